@@ -1,0 +1,401 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace TALTARIA
+{
+    public partial class FrmSignRewardsFeesSet : BaseFrm
+    {
+        DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit repositoryItemCheckedComboBoxEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn MODIFY_SITE;
+        private DevExpress.XtraGrid.Columns.GridColumn MODIFY_MAN;
+        private DevExpress.XtraGrid.Columns.GridColumn MODIFY_DATE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn BL_YFK;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit3;
+        private DevExpress.XtraGrid.Columns.GridColumn BL_OPEN;
+        private DevExpress.XtraGrid.Columns.GridColumn FEE;
+        private DevExpress.XtraGrid.Columns.GridColumn CENTER_NAME;
+        private DevExpress.XtraGrid.Columns.GridColumn SJL_ID;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_SignRewardsFeesSet;
+        private DevExpress.XtraGrid.Columns.GridColumn Edit;
+        private DevExpress.XtraGrid.GridControl gc_SignRewardsFeesSet;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.TextEdit txt_FEE;
+        private DevExpress.XtraEditors.CheckEdit ck_BL_YFK;
+        private DevExpress.XtraEditors.CheckEdit ck_BL_OPEN;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private CurButtonEdit ubtn_CENTER_NAME;
+
+        int flag = 0;
+        DataSet ds_site = new DataSet();
+        DataTable dt_tive = new DataTable();
+        DataTable dt_tiveTwo = new DataTable();
+        SQLiteBusiness sqlitehelper = new SQLiteBusiness();
+        string columnName = "SJL_ID，CENTER_NAME，FEE，BL_OPEN，BL_YFK，MODIFY_DATE，MODIFY_MAN，MODIFY_SITE";
+        string frmFullName = string.Empty;
+        List<string> updateList = new List<string>();
+        BindingSource bindSource = new BindingSource();
+        public DataRow updateRow = null;
+
+
+        public FrmSignRewardsFeesSet()
+        {
+            InitializeComponent();
+        }
+
+        #region =====界面初始化=======
+        private void FrmSignRewardsFeesSet_Load(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region ===============工具栏方法============
+
+        /// <summary>
+        /// 添加
+        /// </summary>
+        public override void Add()
+        {
+            this.gv_SignRewardsFeesSet.OptionsBehavior.Editable = true;
+            this.gv_SignRewardsFeesSet.OptionsCustomization.AllowSort = false;
+
+            int columnCount = gv_SignRewardsFeesSet.SortedColumns.Count;
+            for (; columnCount > 0; columnCount--)
+            {
+                gv_SignRewardsFeesSet.SortedColumns[columnCount - 1].SortOrder = DevExpress.Data.ColumnSortOrder.None;
+            }
+
+            IsNotReadOnly();
+            Clear();
+            DataRow row = dt_tive.NewRow();
+            InitNewRowData(row);
+            dt_tive.Rows.Add(row);
+            gv_SignRewardsFeesSet.MoveLast();
+            IsNotReadOnly();
+            ubtn_CENTER_NAME.Focus();
+            flag = 1;
+        }
+
+        /// <summary>
+        /// 构建datatable列
+        /// </summary>
+        /// <returns></returns>
+        private DataTable CreateColumn()
+        {
+            DataTable dt = new DataTable("T_BASE_SIGNJL");
+            string[] column = columnName.Split('，');
+            foreach (string s in column)
+            {
+                dt.Columns.Add(s);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// 添加新行的时候初始化界面数据
+        /// </summary>
+        /// <param name="row"></param>
+        private void InitNewRowData(DataRow row)
+        {
+            if (row != null)
+            {
+                row["FEE"] = "1";
+                row["BL_OPEN"] = "1";
+                row["MODIFY_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                row["MODIFY_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+                row["MODIFY_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
+                row["Edit"] = "1";
+            }
+        }
+
+
+        /// <summary>
+        /// 修改
+        /// </summary>
+        public override void Modify()
+        {
+            this.gv_SignRewardsFeesSet.OptionsCustomization.AllowSort = false;
+            int columnCount = gv_SignRewardsFeesSet.SortedColumns.Count;
+            for (; columnCount > 0; columnCount--)
+            {
+                gv_SignRewardsFeesSet.SortedColumns[columnCount - 1].SortOrder = DevExpress.Data.ColumnSortOrder.None;
+            }
+
+            this.gv_SignRewardsFeesSet.OptionsBehavior.Editable = true;
+
+            if (gv_SignRewardsFeesSet.SelectedRowsCount > 0)
+            {
+                gv_SignRewardsFeesSet.SetFocusedRowCellValue(Edit.FieldName.ToString(), "1");
+                updateRow = dt_tiveTwo.NewRow();
+                updateRow = gv_SignRewardsFeesSet.GetFocusedDataRow();
+                updateList.Clear();
+                for (columnCount = 0; columnCount < dt_tive.Columns.Count - 1; columnCount++)
+                {
+                    updateList.Add(updateRow[columnCount].ToString());
+                }
+                IsNotReadOnly();
+                flag = 2;
+            }
+        }
+
+
+        /// <summary>
+        /// 删除
+        /// </summary>
+        public override void Delete()
+        {
+        }
+
+        /// <summary>
+        /// 查询
+        /// </summary>
+        public override void Serach()
+        {
+            BindGrid();
+        }
+
+        /// <summary>
+        /// 绑定网格
+        /// </summary>
+        public void BindGrid()
+        {
+        }
+
+        /// <summary>
+        /// 撤消
+        /// </summary>
+        public override void Revocation()
+        {
+            if (dt_tive.GetChanges() != null)
+            {
+                gc_SignRewardsFeesSet.Focus();
+                dt_tive.RejectChanges();
+            }
+            flag = 0;
+            this.gv_SignRewardsFeesSet.OptionsBehavior.Editable = false;
+            IsReadOnly();
+        }
+
+        /// <summary>
+        /// 保存
+        /// </summary>
+        public override void Save()
+        {
+        }
+
+        /// <summary>
+        /// 显示详细
+        /// </summary>
+        public void ShowDetail()
+        {
+        }
+        /// <summary>
+        /// 清空编辑状态
+        /// </summary>
+        public void Clear()
+        {
+            foreach (Control c in panelControl1.Controls)
+            {
+                if (c is TextEdit)
+                {
+                    TextEdit tec = (TextEdit)c;
+                    tec.Text = "";
+                }
+                else if (c is CheckEdit)
+                {
+                    CheckEdit tec = (CheckEdit)c;
+                    tec.Checked = false;
+                }
+                else if (c is LookUpEdit)
+                {
+                    LookUpEdit tec = (LookUpEdit)c;
+                    tec.Text = "";
+                    tec.EditValue = "";
+                }
+                else { }
+            }
+            ubtn_CENTER_NAME.Text = "";
+        }
+        #endregion
+
+        #region ==========网格=============
+        /// <summary>
+        /// 设置行号
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void gv_SignRewardsFeesSet_CustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
+        {
+            if (e.Info.IsRowIndicator)
+            {
+                e.Info.DisplayText = (e.RowHandle + 1).ToString();
+            }
+        }
+        /// <summary>
+        /// 重行获取焦点
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void gv_SignRewardsFeesSet_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+
+            DataRow dr = gv_SignRewardsFeesSet.GetDataRow(gv_SignRewardsFeesSet.FocusedRowHandle);
+            if (dr != null)
+            {
+                ShowDetail();
+            }
+        }
+
+        /// <summary>
+        /// 行失去焦点触发
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void gv_SignRewardsFeesSet_BeforeLeaveRow(object sender, DevExpress.XtraGrid.Views.Base.RowAllowEventArgs e)
+        {
+            if (gv_SignRewardsFeesSet.SelectedRowsCount > 0)
+            {
+
+                object value = gv_SignRewardsFeesSet.GetFocusedRowCellValue(Edit.FieldName.ToString());
+                string editStatus = value == null ? string.Empty : value.ToString();
+                if (editStatus == "1")
+                {
+                    string mes = string.Empty;
+                    ValidateBox(out mes);
+                    if (mes != "ok")
+                    {
+                        XtraMessageBox.Show(mes, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        e.Allow = false;
+                        return;
+                    }
+                    if (flag == 2)
+                    {
+                        CheckFreeData();
+                    }
+                    flag = 0;
+
+                    IsReadOnly();
+                }
+            }
+        }
+
+        private void ValidateBox(out string msg)
+        {
+            msg = "ok";
+            if (string.IsNullOrWhiteSpace(ubtn_CENTER_NAME.Text))
+            {
+                msg = "详细：财务中心不能为空！";
+                ubtn_CENTER_NAME.Focus();
+                return;
+            }
+            if (string.IsNullOrWhiteSpace(txt_FEE.Text))
+            {
+                msg = "详细：费用不能为空！";
+                txt_FEE.Focus();
+                return;
+            }
+        }
+
+        private void IsReadOnly()
+        {
+            txt_FEE.Properties.ReadOnly = true;
+            ck_BL_OPEN.Properties.ReadOnly = true;
+            ck_BL_YFK.Properties.ReadOnly = true;
+            ubtn_CENTER_NAME.Enabled=false;
+        }
+        private void IsNotReadOnly()
+        {
+            txt_FEE.Properties.ReadOnly = false;
+            ck_BL_OPEN.Properties.ReadOnly = false;
+            ck_BL_YFK.Properties.ReadOnly = false;
+            ubtn_CENTER_NAME.Enabled = true;
+        }
+
+        private void gv_SignRewardsFeesSet_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            if (gv_SignRewardsFeesSet.SelectedRowsCount > 0)
+                ShowDetail();
+        }
+
+        private void ubtn_CENTER_NAME_Leave(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(ubtn_CENTER_NAME.Text))
+            {
+                gv_SignRewardsFeesSet.SetFocusedRowCellValue(ubtn_CENTER_NAME.Tag.ToString(), ubtn_CENTER_NAME.Text);
+            }
+        }
+
+        /// <summary>
+        /// 检查修改后的值和数据库中的值是否有修改
+        /// </summary>
+        private void CheckFreeData()
+        {
+            List<bool> isTrueArray = new List<bool>();
+            DataRow dr = gv_SignRewardsFeesSet.GetFocusedDataRow();
+            for (int i = 0; i < dt_tive.Columns.Count - 1; i++)
+            {
+                isTrueArray.Add(updateList[i].Equals(dr[i].ToString()));
+            }
+            if (!isTrueArray.Contains(false))
+            {
+                updateRow.RejectChanges();
+            }
+            else
+            {
+                gv_SignRewardsFeesSet.SetFocusedRowCellValue(Edit, "0");
+            }
+        }
+
+        private void txt_FEE_Leave(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(txt_FEE.Text))
+            {
+                gv_SignRewardsFeesSet.SetFocusedRowCellValue(txt_FEE.Tag.ToString(), txt_FEE.Text);
+            }
+        }
+
+        private void ck_BL_OPEN_Leave(object sender, EventArgs e)
+        {
+            if (flag != 0)
+            {
+                if (gv_SignRewardsFeesSet.SelectedRowsCount > 0)
+                {
+                    gv_SignRewardsFeesSet.SetFocusedRowCellValue(ck_BL_OPEN.Tag.ToString(), ck_BL_OPEN.Checked ? "1" : "0");
+                }
+            }
+        }
+
+        private void ck_BL_YFK_Leave(object sender, EventArgs e)
+        {
+            if (flag != 0)
+            {
+                if (gv_SignRewardsFeesSet.SelectedRowsCount > 0)
+                {
+                    gv_SignRewardsFeesSet.SetFocusedRowCellValue(ck_BL_YFK.Tag.ToString(), ck_BL_YFK.Checked ? "1" : "0");
+                }
+            }
+        }
+        #endregion
+
+        private void FrmSignRewardsFeesSet_Activated(object sender, EventArgs e)
+        {
+
+        }
+
+
+    }
+}

@@ -1,0 +1,339 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Data;
+using DevExpress.XtraEditors;
+using FormulaHelper;
+using BrataNor;
+using TALTARIA.SysLibrary.Dao;
+using TALTARIA.SysLibrary.Entity;
+using TALTARIA.SysLibrary.Util;
+namespace TALTARIA
+{
+    /// <summary>
+    /// 派件附加费
+    /// </summary>
+    public partial class FrmCenterRecDispAddendFreight : BaseFrm
+    {
+        string strqeName;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraTab.XtraTabControl tabInfo;
+        private DevExpress.XtraTab.XtraTabPage 使用中报价;
+        private DevExpress.XtraGrid.GridControl gc_UsingQprice;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_UsingQprice;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_ID;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_NAME;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_CLASS;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repBtnTrans;
+        private DevExpress.XtraGrid.Columns.GridColumn QSR_RELATIONNAME;
+        private DevExpress.XtraGrid.Columns.GridColumn QDR_RELATIONNAME;
+        private DevExpress.XtraGrid.Columns.GridColumn QDR_USESITE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_FEETYPE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_SOONTYPE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_USERSITENAME;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_CARRIESNUM;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_DISCARDSNUM;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_WEIGHTTYPE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_GOODSTYPE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_STARTUP;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit2;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_STARTDATE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_ENDDATE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
+        private DevExpress.XtraGrid.Columns.GridColumn QSA_QSRID;
+        private DevExpress.XtraGrid.Columns.GridColumn QDA_QDRID;
+        private DevExpress.XtraGrid.Columns.GridColumn QDR_RELATIONSITE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repLupSend;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit1;
+        private DevExpress.XtraTab.XtraTabPage 已过时报价;
+        private DevExpress.XtraGrid.GridControl gc_OverDueQprice;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_OverDueQprice;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit2;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit3;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.DateEdit date_QE_ENDDATE;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.DateEdit date_QE_STARTDATE;
+        private DevExpress.XtraEditors.SimpleButton sb_PrintSiteCode;
+        private DevExpress.XtraEditors.TextEdit txt_QDR_RELATIONNAME;
+        private DevExpress.XtraEditors.LabelControl labelControl14;
+        private DevExpress.XtraEditors.SimpleButton btn_AddDisArea;
+        private DevExpress.XtraEditors.SimpleButton btn_AddSendSite;
+        private DevExpress.XtraEditors.MemoEdit me_SiteText;
+        private DevExpress.XtraEditors.LabelControl labelControl13;
+        private DevExpress.XtraEditors.LookUpEdit txt_SendArea;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_Class;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit2;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.TextEdit textEdit2;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_SOONTYPE;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraEditors.ComboBoxEdit cb_QE_WEIGHTTYPE;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.TextEdit textEdit1;
+        private CurButtonEdit ube_QE_USERSITENAME;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.CheckEdit ck_QE_STARTUP;
+        private DevExpress.XtraEditors.TextEdit txt_QE_NAME;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        private DevExpress.XtraEditors.GroupControl groupControl2;
+        private DevExpress.XtraEditors.DateEdit date_End;
+        private DevExpress.XtraEditors.DateEdit date_Start;
+        private DevExpress.XtraEditors.SimpleButton sb_AllDate;
+        private DevExpress.XtraEditors.SimpleButton sb_AllCopy;
+        private DevExpress.XtraEditors.SimpleButton sb_Select;
+        private DevExpress.XtraEditors.SimpleButton sb_Check;
+        private DevExpress.XtraEditors.SimpleButton sb_Copy;
+        private DevExpress.XtraEditors.CheckEdit ck_End;
+        private DevExpress.XtraEditors.CheckEdit ck_Enable;
+        private DevExpress.XtraEditors.TextEdit cb_QE_CLASS;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.GroupControl groupControl4;
+        private DevExpress.XtraGrid.GridControl gc_Formulas;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_Formulas;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_NAME;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_EXPRESSION;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_TEXT;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_BEGINWEIGHT;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_ENDWEIGHT;
+        private DevExpress.XtraEditors.GroupControl group_DetailFormulas;
+        private DevExpress.XtraEditors.SimpleButton btn_Bracket;
+        private DevExpress.XtraEditors.SimpleButton btn_Division;
+        private DevExpress.XtraEditors.SimpleButton btn_Multiplication;
+        private DevExpress.XtraEditors.SimpleButton btn_Minus;
+        private DevExpress.XtraEditors.SimpleButton btn_Plus;
+        private DevExpress.XtraEditors.LabelControl labelControl17;
+        private DevExpress.XtraEditors.LabelControl labelControl16;
+        private DevExpress.XtraEditors.LabelControl labelControl15;
+        private DevExpress.XtraEditors.LabelControl labelControl18;
+        private DevExpress.XtraEditors.SimpleButton btn_LessThan;
+        private DevExpress.XtraEditors.SimpleButton btn_LessThanOrEqual;
+        private DevExpress.XtraEditors.SimpleButton btn_DeleteFormulas;
+        private DevExpress.XtraEditors.SimpleButton btn_Cancel;
+        private DevExpress.XtraEditors.SimpleButton btn_SaveFormulas;
+        private DevExpress.XtraEditors.SimpleButton btn_AddFormulas;
+        private DevExpress.XtraEditors.TextEdit txt_FM_TEXT;
+        private DevExpress.XtraEditors.LabelControl labelControl19;
+        private DevExpress.XtraEditors.TextEdit txt_FM_EXPRESSION;
+        private DevExpress.XtraEditors.LabelControl labelControl20;
+        private DevExpress.XtraEditors.TextEdit txt_FM_NAME;
+        private DevExpress.XtraEditors.LabelControl labelControl21;
+        private CurDataSource curDataSource1;
+        private CurDataSource curDataSource2;
+        private CurDataSource curDataSource3;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_TIMELIMITED;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
+        private DevExpress.XtraEditors.SimpleButton btn_AddCenter;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.MemoEdit memo_Center;
+        private DevExpress.XtraEditors.SimpleButton btnOfferManage;
+        private DevExpress.XtraEditors.SimpleButton btn_AddPlus;
+        private DevExpress.XtraEditors.SimpleButton btn_DelLess;
+        private DevExpress.XtraGrid.Columns.GridColumn CREATEPOSTID;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit3;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_LEASTPRICE;
+        private DevExpress.XtraEditors.ComboBoxEdit cbe_QE_STARTUP;
+        private DevExpress.XtraEditors.SimpleButton sbt_QE_STARTUP;
+        SQLiteBusiness sqlitehelper = new SQLiteBusiness();
+        DataTable dt_Site = new DataTable();
+        DataTable dt_Class = new DataTable();
+        DataTable dt_SoonType = new DataTable();
+        DataTable dt_GoodsType = new DataTable();
+        DataTable dt_Disp = new DataTable();
+        DataTable dt_Send = new DataTable();
+        /// <summary>
+        /// 计算公式中所有参数数据集合
+        /// </summary>
+        DataTable dt_Formulas = new DataTable();
+
+        DataTable dt_usingResult = new DataTable();//使用中报价
+        DataTable dt_overResult = new DataTable();//已过时报价
+        string strFeeType = "";//费用类型
+        int flagFormulas = 0;//添加公式标记
+        private Dictionary<string, string> dicSelect = new Dictionary<string, string>();
+        private string number = string.Empty;
+        private int indexCpoy = 0;
+        private decimal startWeight = 0m;
+        private decimal endWeight = 0m;
+        private System.ComponentModel.IContainer components = null;
+
+        public FrmCenterRecDispAddendFreight()
+        {
+            InitializeComponent();
+        }
+             
+        private void FrmCenterRecDispAddendFreight_Load(object sender, EventArgs e)
+        {
+            this.strFeeType = "派件附加费";
+
+            this.txt_QE_NAME.SelectAll();
+            this.txt_QE_NAME.Focus();
+            //加载站点
+            dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
+            if (Utility.GetRowCount(dt_Site) > 0)
+            {                
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.SITE);
+            }
+            //加载货物类型
+            dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");
+            if (Utility.GetRowCount(dt_Class) > 0)
+            {
+                Utility.SetCombox(dt_Class, "CLASS_NAME", cmb_Class);
+            }
+            //加载派送方式
+            dt_GoodsType = sqlitehelper.GetSqliteData("TAB_DISPATCH_MODE", "");
+            if (Utility.GetRowCount(dt_GoodsType) > 0)
+            {
+                Utility.SetCombox(dt_GoodsType, "DISPATCH_NAME", cmb_SOONTYPE);
+            }
+            //加载托运地区和配送方式
+            this.BindSendArea();
+  
+            //相关区域
+            dt_Disp = OfferHelper.GetDispArea(this.strFeeType);
+            dt_Disp.AcceptChanges();
+            this.BindGridData();//数据绑定
+        }
+             
+        /// <summary>
+        /// 添加
+        /// </summary>
+        public override void Add()
+        {
+            Utility.ClearForm(groupControl1.Controls);//清空值
+          
+            string qda_qdrid = OfferHelper.AddDispRelation(dt_Disp, strFeeType);
+            Dictionary<string, string> dicStyle = new Dictionary<string, string>();
+            dicStyle.Add("QE_USERSITENAME", BaseInfoCommon.CurrentUser.OWNER_SITE);
+            dicStyle.Add("QE_USERSITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
+            dicStyle.Add("QE_SITECENTER", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
+            dicStyle.Add("QE_STARTUP", "1");
+            dicStyle.Add("QE_FEETYPE", strFeeType);
+            dicStyle.Add("QDA_QDRID", qda_qdrid);//默认添加派件线路
+
+            dicStyle.Add("QE_WEIGHTTYPE", "实际重量");
+            dicStyle.Add("QE_PRICETYPE", "四舍五入");
+            dicStyle.Add("QE_CLASS", "汽运");
+            dicStyle.Add("QE_SOONTYPE", "派送");
+
+            dicStyle.Add("UPDATEMAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
+            dicStyle.Add("UPDATEMANCODE", BaseInfoCommon.CurrentUser.EMPLOYEE_CODE);
+            dicStyle.Add("UPDATESITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
+            dicStyle.Add("UPDATESITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
+            dicStyle.Add("UPDATETIME", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            dicStyle.Add("QE_STARTDATE", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            dicStyle.Add("QE_ENDDATE", DateTime.Now.AddYears(10).ToString("yyyy-MM-dd HH:mm:ss"));
+
+            if (this.tabInfo.SelectedTabPageIndex == 0)
+            {//使用中报价
+                this.gv_UsingQprice.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_UsingQprice_FocusedRowChanged);
+                this.curDataSource1.AddData(dicStyle);
+                this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_UsingQprice_FocusedRowChanged);
+            }
+            else
+            {//已过时报价
+                this.gv_OverDueQprice.FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_OverDueQprice_FocusedRowChanged);
+                this.curDataSource2.AddData(dicStyle);
+                this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_OverDueQprice_FocusedRowChanged);
+            }
+
+            ube_QE_USERSITENAME.Enabled = false;
+            txt_QE_NAME.Focus();
+            this.dt_Formulas.Clear();
+            Utility.ClearForm(group_DetailFormulas.Controls);
+        }
+
+        /// <summary>
+        /// 删除
+        /// </summary>
+        public override void Delete()
+        {
+            if (this.tabInfo.SelectedTabPageIndex == 0)
+            {//使用中报价
+                if (gv_UsingQprice.GetSelectedRows().Length > 0)
+                {
+                    if (DevExpress.XtraEditors.XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                    {
+
+                       curDataSource1.DeleteData();
+                        DataRow dr = this.gv_UsingQprice.GetFocusedDataRow();
+                        if (dr != null)
+                        {
+                            LoadDetail(dr);
+                        }
+                    }
+                }
+                else
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("没有可删除的数据！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            else
+            {//已过时报价
+                if (this.gv_OverDueQprice.GetSelectedRows().Length > 0)
+                {
+                    if (DevExpress.XtraEditors.XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                    {
+                        curDataSource2.DeleteData();
+                    }
+                }
+                else
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("没有可删除的数据！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            Istool = false;
+        }
+       
+        /// <summary>
+        /// 修改
+        /// </summary>
+        public override void Modify()
+        {
+            if (this.tabInfo.SelectedTabPageIndex == 0)
+            {//使用中报价
+                if (gv_UsingQprice.SelectedRowsCount > 0)
+                {                    
+                    curDataSource1.ModifyData();
+                }
+            }
+            else
+            {//已过时报价
+                if (gv_OverDueQprice.SelectedRowsCount > 0)
+                {
+                    curDataSource2.ModifyData();
+                }
+            }
+            this.ube_QE_USERSITENAME.Enabled = false;
+        }
+    }
+}

@@ -1,0 +1,532 @@
+namespace TALTARIA
+{
+    using COMMON;
+    using COMMON.Controls;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Base;
+    using DevExpress.XtraGrid.Views.Grid;
+    using DevExpress.XtraTab;
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Linq;
+    using System.Text.RegularExpressions;
+    using System.Windows.Forms;
+
+    public partial class FrmCenterRecOptationFee : BaseFrm
+    {
+        public void BindFormulas(int i)
+        {
+            try
+            {
+                DataRow focusedRow = null;
+                if (this.tabInfo.SelectedTabPageIndex == 0)
+                {
+                    focusedRow = this.gv_UsingQprice.GetDataRow(this.gv_UsingQprice.FocusedRowHandle);
+                }
+                else if (this.tabInfo.SelectedTabPageIndex == 1)
+                {
+                    focusedRow = this.gv_OverDueQprice.GetDataRow(this.gv_OverDueQprice.FocusedRowHandle);
+                }
+                if (focusedRow != null)
+                {
+                    Dictionary<string, string> dic = new Dictionary<string, string>();
+                    dic.Add("UPDATESTATUS", "1");
+                    if (i == 0)
+                    {
+                        dic.Add("FM_QEID", focusedRow["QE_ID"].ToString());
+                    }
+                    else
+                    {
+                        dic.Add("FM_QEID", focusedRow["QE_OLD_ID"].ToString());
+                    }
+                    string pTable = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_FORMULAS_QRY");
+                    DataSet source = HttpHelper.TransData(ServerName.HMS, MethodName.qryT_FINANCE_FORMULAS, pTable);
+                    if (Utility.IsTranOK(source))
+                    {
+                        this.dt_Formulas = source.Tables[0];
+                        if (this.dt_Formulas.Columns.Count == 0)
+                        {
+                            this.dt_Formulas.Columns.Add("FM_ID");
+                            this.dt_Formulas.Columns.Add("FM_NAME");
+                            this.dt_Formulas.Columns.Add("FM_EXPRESSION");
+                            this.dt_Formulas.Columns.Add("FM_TEXT");
+                            this.dt_Formulas.Columns.Add("FM_BEGINWEIGHT");
+                            this.dt_Formulas.Columns.Add("FM_ENDWEIGHT");
+                            this.dt_Formulas.Columns.Add("FM_FLAG");
+                            this.dt_Formulas.Columns.Add("FM_QEID");
+                            this.dt_Formulas.Columns.Add("FM_QENAME");
+                            this.dt_Formulas.Columns.Add("FM_TYPE");
+                        }
+                        this.dt_Formulas.AcceptChanges();
+                        if ((this.dt_Formulas != null) && (Utility.GetRowCount(this.dt_Formulas) > 0))
+                        {
+                            this.number = this.dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                        }
+                        else
+                        {
+                            this.number = "0";
+                        }
+                        this.curDataSource3.DataSource = this.dt_Formulas;
+                        this.gv_Formulas.MoveFirst();
+                        this.curDataSource3.ModifyData();
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
+                }
+            }
+            catch (Exception exception)
+            {
+                XtraMessageBox.Show(exception.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+        }
+
+        public string GetStrName(string strName, int i)
+        {
+            this.indexCpoy++;
+            string filterName = (strName == null) ? strName : strName.Replace("'", "''");
+            if (this.tabInfo.SelectedTabPageIndex == 0)
+            {
+                DataRow[] rowArray = this.dt_usingResult.Select("QE_NAME='" + filterName + "'");
+                if ((rowArray != null) && (rowArray.Length > 0))
+                {
+                    this.strqeName = strName.Substring(0, i) + "副本" + this.indexCpoy;
+                    this.GetStrName(this.strqeName, i);
+                }
+            }
+            else
+            {
+                DataRow[] rowArray2 = this.dt_overResult.Select("QE_NAME='" + filterName + "'");
+                if ((rowArray2 != null) && (rowArray2.Length > 0))
+                {
+                    this.strqeName = strName.Substring(0, i) + "副本" + this.indexCpoy;
+                    this.GetStrName(this.strqeName, i);
+                }
+            }
+            return this.strqeName;
+        }
+
+        public decimal GetMaxEndWeight()
+        {
+            decimal d = 0M;
+            if (Utility.GetRowCount(this.dt_Formulas) > 0)
+            {
+                foreach (DataRow row in this.dt_Formulas.Rows)
+                {
+                    if (row.RowState != DataRowState.Deleted)
+                    {
+                        decimal num2 = 0M;
+                        if (decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out num2) && (num2 > d))
+                        {
+                            d = num2;
+                        }
+                    }
+                }
+            }
+            return d;
+        }
+
+        public bool ValidData()
+        {
+            string str6;
+            string str;
+            string str2;
+            string[] strArray3;
+            string[] strArray4;
+            decimal num;
+            decimal num2;
+            if (!string.IsNullOrWhiteSpace(this.txt_FM_EXPRESSION.Text))
+            {
+                string[] strArray = this.txt_FM_EXPRESSION.Text.Trim().Split(new char[] { 'w' });
+                str = string.Empty;
+                str2 = string.Empty;
+                if (strArray.Length == 2)
+                {
+                    str6 = strArray[0];
+                    string str3 = strArray[1];
+                    if (str6.Contains("<") || str6.Contains("＜"))
+                    {
+                        string str4 = str6.Replace("＜", "<");
+                        char[] separator = new char[] { '<' };
+                        strArray3 = str4.Split(separator);
+                        if (strArray3.Length == 2)
+                        {
+                            if (strArray3[0].Contains("+") || strArray3[0].Contains("-"))
+                            {
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.txt_FM_EXPRESSION.Focus();
+                                return false;
+                            }
+                            str = strArray3[0];
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.txt_FM_EXPRESSION.Focus();
+                        return false;
+                    }
+                    if (str3.Contains<char>('≤'))
+                    {
+                        char[] chArray2 = new char[] { '≤' };
+                        strArray4 = str3.Split(chArray2);
+                        if (strArray4.Length == 2)
+                        {
+                            if (strArray4[1].Contains("+") || strArray4[1].Contains("-"))
+                            {
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.txt_FM_EXPRESSION.Focus();
+                                return false;
+                            }
+                            str2 = strArray4[1];
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.txt_FM_EXPRESSION.Focus();
+                        return false;
+                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if (!decimal.TryParse(str, out this.startWeight))
+                {
+                    XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if (!decimal.TryParse(str2, out this.endWeight))
+                {
+                    XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if ((this.dt_Formulas.Rows.Count == 1) && (this.startWeight != 0M))
+                {
+                    XtraMessageBox.Show("起始重量必须为0", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if (this.startWeight >= this.endWeight)
+                {
+                    XtraMessageBox.Show("开始重量必须小于结束重量", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if ((this.startWeight != this.GetMaxEndWeight()) && (this.flagFormulas == 1))
+                {
+                    XtraMessageBox.Show("重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if ((this.dt_Formulas != null) && (this.dt_Formulas.Rows.Count > 0))
+                {
+                    foreach (DataRow row in this.dt_Formulas.Rows)
+                    {
+                        if (row.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
+                        num = 0M;
+                        num2 = 0M;
+                        if (decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out num) && decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out num2))
+                        {
+                            if (this.startWeight < num2)
+                            {
+                                if (this.flagFormulas == 1)
+                                {
+                                    XtraMessageBox.Show("和开始重量为" + num.ToString() + ",结束重量为" + num2.ToString() + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    this.txt_FM_EXPRESSION.Focus();
+                                    return false;
+                                }
+                                if (this.flagFormulas == 2)
+                                {
+                                    DataRow row2 = this.gv_Formulas.GetDataRow(this.gv_Formulas.FocusedRowHandle);
+                                    if (row2["FM_ID"].ToString() != row["FM_ID"].ToString())
+                                    {
+                                        XtraMessageBox.Show("和开始重量为" + num.ToString() + ",结束重量为" + num2.ToString() + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        this.txt_FM_EXPRESSION.Focus();
+                                        return false;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                if (string.IsNullOrEmpty(this.txt_FM_TEXT.Text.Trim()))
+                {
+                    XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_TEXT.Focus();
+                    return false;
+                }
+                string str5 = this.txt_FM_TEXT.Text.Trim();
+                foreach (char ch in str5)
+                {
+                    if ((ch != '*') && (ch != '/') && (ch != '+') && (ch != '-') && (ch != '(') && (ch != ')') && ((ch < '0') || (ch > '9')) && (ch != 'w') && (ch != '.') && (ch != ',') && (ch != 'r') && (ch != 'e') && (ch != 'x') && (ch != 'i'))
+                    {
+                        XtraMessageBox.Show("计算公式有不合法字符", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.txt_FM_TEXT.Focus();
+                        return false;
+                    }
+                }
+                str5 = str5.Replace("w", "1.4");
+                try
+                {
+                    Regex regex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace);
+                    if (!regex.IsMatch(str5))
+                    {
+                        XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.txt_FM_TEXT.Focus();
+                        return false;
+                    }
+                    new DataTable().Compute(str5, "").ToString();
+                }
+                catch (Exception)
+                {
+                    XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_TEXT.Focus();
+                    return false;
+                }
+            }
+            else
+            {
+                XtraMessageBox.Show("重量范围不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                this.txt_FM_EXPRESSION.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        public bool ValidDateSave()
+        {
+            if (this.gv_Formulas.RowCount > 0)
+            {
+                if (string.IsNullOrWhiteSpace(this.txt_FM_EXPRESSION.Text))
+                {
+                    XtraMessageBox.Show("重量范围不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                string[] strArray = this.txt_FM_EXPRESSION.Text.Trim().Split(new char[] { 'w' });
+                string s = string.Empty;
+                string str2 = string.Empty;
+                if (strArray.Length == 2)
+                {
+                    string str3 = strArray[0];
+                    string str4 = strArray[1];
+                    if (str3.Contains("<") || str3.Contains("＜"))
+                    {
+                        string str5 = str3.Replace("＜", "<");
+                        char[] separator = new char[] { '<' };
+                        string[] strArray2 = str5.Split(separator);
+                        if (strArray2.Length == 2)
+                        {
+                            if (strArray2[0].Contains("+") || strArray2[0].Contains("-"))
+                            {
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.txt_FM_EXPRESSION.Focus();
+                                return false;
+                            }
+                            s = strArray2[0];
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.txt_FM_EXPRESSION.Focus();
+                        return false;
+                    }
+                    if (str4.Contains<char>('≤'))
+                    {
+                        char[] chArray2 = new char[] { '≤' };
+                        string[] strArray4 = str4.Split(chArray2);
+                        if (strArray4.Length == 2)
+                        {
+                            if (strArray4[1].Contains("+") || strArray4[1].Contains("-"))
+                            {
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.txt_FM_EXPRESSION.Focus();
+                                return false;
+                            }
+                            str2 = strArray4[1];
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.txt_FM_EXPRESSION.Focus();
+                        return false;
+                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if (!decimal.TryParse(s, out this.startWeight))
+                {
+                    XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if (!decimal.TryParse(str2, out this.endWeight))
+                {
+                    XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if ((this.dt_Formulas.Rows.Count == 1) && (this.startWeight != 0M))
+                {
+                    XtraMessageBox.Show("起始重量必须为0", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if (this.startWeight >= this.endWeight)
+                {
+                    XtraMessageBox.Show("开始重量必须小于结束重量", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_EXPRESSION.Focus();
+                    return false;
+                }
+                if (string.IsNullOrEmpty(this.txt_FM_TEXT.Text.Trim()))
+                {
+                    XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_TEXT.Focus();
+                    return false;
+                }
+                string str6 = this.txt_FM_TEXT.Text.Trim();
+                foreach (char ch in str6)
+                {
+                    if ((ch != '*') && (ch != '/') && (ch != '+') && (ch != '-') && (ch != '(') && (ch != ')') && ((ch < '0') || (ch > '9')) && (ch != 'w') && (ch != '.') && (ch != ',') && (ch != 'r') && (ch != 'e') && (ch != 'x') && (ch != 'i'))
+                    {
+                        XtraMessageBox.Show("计算公式有不合法字符", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.txt_FM_TEXT.Focus();
+                        return false;
+                    }
+                }
+                str6 = str6.Replace("w", "1.4");
+                try
+                {
+                    Regex regex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace);
+                    if (!regex.IsMatch(str6))
+                    {
+                        XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.txt_FM_TEXT.Focus();
+                        return false;
+                    }
+                    new DataTable().Compute(str6, "").ToString();
+                }
+                catch (Exception)
+                {
+                    XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    this.txt_FM_TEXT.Focus();
+                    return false;
+                }
+            }
+            if (Utility.GetRowCount(this.dt_Formulas) > 0)
+            {
+                if (this.dt_Formulas.Rows.Count > 1)
+                {
+                    decimal num3 = 0M;
+                    foreach (DataRow row in this.dt_Formulas.Rows)
+                    {
+                        if (row.RowState != DataRowState.Deleted)
+                        {
+                            string str7 = row["FM_EXPRESSION"].ToString();
+                            decimal d = decimal.Parse(str7.Replace('＜', '<').Split(new char[] { '<' })[0]);
+                            decimal num2 = decimal.Parse(str7.Split(new char[] { '≤' })[1]);
+                            if (num3 != d)
+                            {
+                                XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.txt_FM_EXPRESSION.Focus();
+                                return false;
+                            }
+                            num3 = num2;
+                            row["FM_BEGINWEIGHT"] = d;
+                            row["FM_ENDWEIGHT"] = num2;
+                        }
+                    }
+                }
+            }
+            return true;
+        }
+
+        private void AddFormulasNewRow()
+        {
+            DataRow focusedRow = null;
+            focusedRow = this.gv_UsingQprice.GetDataRow(this.gv_UsingQprice.FocusedRowHandle);
+            if (focusedRow != null)
+            {
+                this.flagFormulas = 1;
+                if ((this.dt_Formulas != null) && (Utility.GetRowCount(this.dt_Formulas) > 0))
+                {
+                    this.number = this.dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                }
+                else
+                {
+                    this.number = "0";
+                }
+                Dictionary<string, string> columnValues = new Dictionary<string, string>();
+                if (!string.IsNullOrEmpty(this.number))
+                {
+                    columnValues["FM_NAME"] = (int.Parse(this.number) + 1).ToString();
+                }
+                else
+                {
+                    columnValues["FM_NAME"] = "1";
+                }
+                string str = this.GetMaxEndWeight().ToString() + "<w≤";
+                columnValues["FM_EXPRESSION"] = str;
+                columnValues["FM_FLAG"] = "1";
+                columnValues["FM_QEID"] = focusedRow["QE_ID"].ToString();
+                columnValues["FM_QENAME"] = focusedRow["QE_NAME"].ToString();
+                columnValues["FM_TYPE"] = this.strFeeType;
+                this.curDataSource3.AddData(columnValues);
+                this.txt_FM_EXPRESSION.Focus();
+                this.txt_FM_EXPRESSION.Select(this.txt_FM_EXPRESSION.Text.Trim().Length, 0);
+            }
+        }
+
+        private void SaveFormulas()
+        {
+            DataRow focusedDataRow = this.gv_Formulas.GetFocusedDataRow();
+            if (focusedDataRow != null)
+            {
+                focusedDataRow["FM_BEGINWEIGHT"] = this.startWeight.ToString();
+                focusedDataRow["FM_ENDWEIGHT"] = this.endWeight.ToString();
+            }
+        }
+    }
+}

@@ -1,0 +1,355 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.ViewInfo;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Repository.Native;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Scrolling;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraTab;
+using DevExpress.XtraGrid.Views.Grid;
+
+
+namespace TALTARIA
+{
+    public partial class FrmCenterRecTransXFreight : BaseFrm
+    {
+        public FrmCenterRecTransXFreight()
+        {
+            InitializeComponent();
+        }
+
+        public FrmCenterRecTransXFreight(Dictionary<string, string> dicFilter):this()
+        {
+            dicfilter = dicFilter;
+        }
+
+        private SQLiteBusiness sqlitehelper = new SQLiteBusiness();
+        string strqeName;//报价名称
+        DataTable dt_Site = new DataTable();//网点
+        DataTable dt_Class = new DataTable();//类别
+        DataTable dt_SoonType = new DataTable();//时效
+        DataTable dt_GoodsType = new DataTable();//货物类型
+        DataTable dt_Disp = new DataTable();//派送区域
+        DataTable dt_Send = new DataTable();//收件区域
+        DataTable dt_Formulas = new DataTable();//计算公式
+
+        DataTable dt_usingResult = new DataTable();
+        DataTable dt_overResult = new DataTable();
+
+        Dictionary<string, string> dicfilter = new Dictionary<string, string>();
+        string strFeeType = "";
+
+        int flagFormulas = 0;//新增模式或更新模式标志      0表示新增模式,1表示更新模式
+
+        Dictionary<string, string> dicSelect = new Dictionary<string, string>();
+        string number = string.Empty;
+        int indexCpoy = 0;
+        decimal startWeight = 0m;
+        decimal endWeight = 0m;
+
+        private void FrmCenterRecTransFreightX_Load(object sender, EventArgs e)
+        {
+            strFeeType = "中心收干线费";
+            txt_QE_NAME.SelectAll();
+            txt_QE_NAME.Focus();
+
+            dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
+            if (Utility.GetRowCount(dt_Site) > 0)
+            {
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.Site);
+            }
+
+            dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");
+            if (Utility.GetRowCount(dt_Class) > 0)
+            {
+                Utility.SetCombox(dt_Class, "CLASS_NAME", cmb_Class);
+            }
+
+            dt_GoodsType = sqlitehelper.GetSqliteData("TAB_DISPATCH_MODE", "");
+            if (Utility.GetRowCount(dt_GoodsType) > 0)
+            {
+                Utility.SetCombox(dt_GoodsType, "DISPATCH_NAME", cmb_SOONTYPE);
+            }
+
+            BindSendArea();
+            dt_Disp = OfferHelper.GetDispArea(strFeeType);
+            dt_Disp.AcceptChanges();
+
+
+            BindGridData();
+            InvodeMainShowBtnVisByProblem(this);
+            Add();
+
+            ((BaseFrm)MdiParent).SetMenuStatus(Name, MenuStatus.Add.ToString());
+        }
+
+        override public void Add()
+        {
+            Utility.ClearForm(groupControl1.Controls);
+
+            string guid = OfferHelper.AddDispRelation(dt_Disp, strFeeType);
+
+            Dictionary<string, string> dic = new Dictionary<string, string>();
+
+            dic.Add("QE_USERSITENAME", BaseInfoCommon.CurrentUser.OWNER_SITE);
+            dic.Add("QE_USERSITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
+            dic.Add("QE_SITECENTER", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
+            dic.Add("QE_STARTUP", "1");
+            dic.Add("QE_FEETYPE", strFeeType);
+            dic.Add("QDA_QDRID", guid);
+            dic.Add("QE_WEIGHTTYPE", "实际重量");
+            dic.Add("QE_PRICETYPE", "四舍五入");
+            dic.Add("QE_CLASS", "汽运");
+            dic.Add("QE_SOONTYPE", "派送");
+
+            if (dicfilter != null)
+            {
+                foreach (string strKey in dicfilter.Keys)
+                {
+                    dic.Add(strKey, dicfilter[strKey]);
+                }
+            }
+
+            dic.Add("CREATEPOSTID",  "1");
+            dic.Add("UPDATEMAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
+            dic.Add("UPDATEMANCODE", BaseInfoCommon.CurrentUser.EMPLOYEE_CODE);
+            dic.Add("UPDATESITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
+            dic.Add("UPDATESITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
+            dic.Add("UPDATETIME", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+
+            if (tabInfo.SelectedTabPageIndex == 0)
+            {
+                gv_UsingQprice.FocusedRowChanged -= new FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
+                curDataSource1.AddData(dic);
+                gv_UsingQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
+            }
+            else
+            {
+                gv_OverDueQprice.FocusedRowChanged -= new FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                curDataSource2.AddData(dic);
+                gv_OverDueQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+            }
+
+            ube_QE_USERSITENAME.Enabled = false;
+            txt_QE_NAME.Focus();
+
+            dt_Formulas.Clear();
+            Utility.ClearForm(group_DetailFormulas.Controls);
+
+        }
+       
+
+        override public void Delete()
+        {
+            if (tabInfo.SelectedTabPageIndex == 0)
+            {
+                if (gv_UsingQprice.GetSelectedRows().Length > 0)
+                {
+                    if (XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                    {
+                        curDataSource1.DeleteData();
+
+                        DataRow dr = gv_UsingQprice.GetFocusedDataRow();
+
+                        if (dr != null)
+                        {
+                            LoadDetail(dr);
+                        }
+                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("没有可删除的数据！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            else
+            {
+                if (gv_OverDueQprice.GetSelectedRows().Length > 0)
+                {
+                    if (XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                    {
+                        curDataSource2.DeleteData();
+
+                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("没有可删除的数据！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+
+            Istool = false;
+        }
+
+        override public void Modify()
+        {
+            if (tabInfo.SelectedTabPageIndex == 0)
+            {
+                if (gv_UsingQprice.SelectedRowsCount > 0)
+                {
+                    curDataSource1.ModifyData();
+                }
+            }
+            else
+            {
+                if (gv_OverDueQprice.SelectedRowsCount > 0)
+                {
+                    curDataSource2.ModifyData();
+                }
+            }
+
+            ube_QE_USERSITENAME.Enabled = false;
+        }
+
+        private IContainer components = null;
+        private PanelControl panelControl1;
+        private XtraTabControl tabInfo;
+        private XtraTabPage 使用中报价;
+        private GridControl gc_UsingQprice;
+        private GridView gv_UsingQprice;
+        private GridColumn QE_ID;
+        private GridColumn QE_NAME;
+        private GridColumn QE_CLASS;
+        private RepositoryItemButtonEdit repBtnTrans;
+        private GridColumn QSR_RELATIONNAME;
+        private GridColumn QDR_RELATIONNAME;
+        private GridColumn QDR_USESITE;
+        private GridColumn QE_FEETYPE;
+        private GridColumn QE_SOONTYPE;
+        private GridColumn QE_TIMELIMITED;
+        private GridColumn QE_USERSITENAME;
+        private GridColumn QE_CARRIESNUM;
+        private GridColumn QE_DISCARDSNUM;
+        private GridColumn QE_WEIGHTTYPE;
+        private GridColumn QE_GOODSTYPE;
+        private GridColumn QE_STARTUP;
+        private RepositoryItemCheckEdit repositoryItemCheckEdit2;
+        private GridColumn QE_STARTDATE;
+        private RepositoryItemDateEdit repositoryItemDateEdit1;
+        private GridColumn QE_ENDDATE;
+        private RepositoryItemDateEdit repositoryItemDateEdit2;
+        private GridColumn QSA_QSRID;
+        private GridColumn QDA_QDRID;
+        private GridColumn QDR_RELATIONSITE;
+        private RepositoryItemLookUpEdit repLupSend;
+        private RepositoryItemLookUpEdit repositoryItemLookUpEdit1;
+        private XtraTabPage 已过时报价;
+        private GridControl gc_OverDueQprice;
+        private GridView gv_OverDueQprice;
+        private GridColumn gridColumn1;
+        private GridColumn gridColumn2;
+        private GridColumn gridColumn3;
+        private RepositoryItemButtonEdit repositoryItemButtonEdit1;
+        private GridColumn gridColumn4;
+        private GridColumn gridColumn5;
+        private GridColumn gridColumn6;
+        private GridColumn gridColumn7;
+        private GridColumn gridColumn8;
+        private GridColumn gridColumn20;
+        private GridColumn gridColumn9;
+        private GridColumn gridColumn10;
+        private GridColumn gridColumn11;
+        private GridColumn gridColumn12;
+        private GridColumn gridColumn13;
+        private GridColumn gridColumn14;
+        private RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private GridColumn gridColumn15;
+        private RepositoryItemDateEdit repositoryItemDateEdit3;
+        private GridColumn gridColumn16;
+        private RepositoryItemDateEdit repositoryItemDateEdit4;
+        private GridColumn gridColumn17;
+        private GridColumn gridColumn18;
+        private GridColumn gridColumn19;
+        private RepositoryItemLookUpEdit repositoryItemLookUpEdit2;
+        private RepositoryItemLookUpEdit repositoryItemLookUpEdit3;
+        private GroupControl groupControl1;
+        private SimpleButton btn_AddCenter;
+        private LabelControl labelControl3;
+        private LabelControl labelControl4;
+        private DateEdit date_QE_ENDDATE;
+        private LabelControl labelControl5;
+        private DateEdit date_QE_STARTDATE;
+        private SimpleButton sb_PrintSiteCode;
+        private TextEdit txt_QDR_RELATIONNAME;
+        private LabelControl labelControl14;
+        private SimpleButton btn_AddDisArea;
+        private SimpleButton btn_AddSendSite;
+        private MemoEdit me_SiteText;
+        private LabelControl labelControl13;
+        private LookUpEdit txt_SendArea;
+        private ComboBoxEdit cmb_Class;
+        private LabelControl labelControl12;
+        private ComboBoxEdit comboBoxEdit2;
+        private LabelControl labelControl11;
+        private LabelControl labelControl1;
+        private TextEdit textEdit2;
+        private ComboBoxEdit cmb_SOONTYPE;
+        private LabelControl labelControl6;
+        private ComboBoxEdit cb_QE_WEIGHTTYPE;
+        private LabelControl labelControl10;
+        private LabelControl labelControl7;
+        private TextEdit textEdit1;
+        private CurButtonEdit ube_QE_USERSITENAME;
+        private LabelControl labelControl2;
+        private CheckEdit ck_QE_STARTUP;
+        private TextEdit txt_QE_NAME;
+        private LabelControl labelControl8;
+        private LabelControl labelControl9;
+        private GroupControl groupControl2;
+        private DateEdit date_End;
+        private DateEdit date_Start;
+        private SimpleButton sb_AllDate;
+        private SimpleButton sb_AllCopy;
+        private SimpleButton sb_Select;
+        private SimpleButton sb_Check;
+        private SimpleButton sb_Copy;
+        private CheckEdit ck_End;
+        private CheckEdit ck_Enable;
+        private TextEdit cb_QE_CLASS;
+        private MemoEdit memo_Center;
+        private PanelControl panelControl2;
+        private GroupControl groupControl4;
+        private GridControl gc_Formulas;
+        private GridView gv_Formulas;
+        private GridColumn FM_NAME;
+        private GridColumn FM_EXPRESSION;
+        private GridColumn FM_TEXT;
+        private GridColumn FM_BEGINWEIGHT;
+        private GridColumn FM_ENDWEIGHT;
+        private GroupControl group_DetailFormulas;
+        private SimpleButton btn_Bracket;
+        private SimpleButton btn_Division;
+        private SimpleButton btn_Multiplication;
+        private SimpleButton btn_Minus;
+        private SimpleButton btn_Plus;
+        private LabelControl labelControl17;
+        private LabelControl labelControl16;
+        private LabelControl labelControl15;
+        private LabelControl labelControl18;
+        private SimpleButton btn_LessThan;
+        private SimpleButton btn_LessThanOrEqual;
+        private SimpleButton btn_DeleteFormulas;
+        private SimpleButton btn_Cancel;
+        private SimpleButton btn_SaveFormulas;
+        private SimpleButton btn_AddFormulas;
+        private TextEdit txt_FM_TEXT;
+        private LabelControl labelControl19;
+        private TextEdit txt_FM_EXPRESSION;
+        private LabelControl labelControl20;
+        private TextEdit txt_FM_NAME;
+        private LabelControl labelControl21;
+        private CurDataSource curDataSource1;
+        private CurDataSource curDataSource2;
+        private CurDataSource curDataSource3;
+        private SimpleButton btn_DelLess;
+        private SimpleButton btn_AddPlus;
+    }
+}

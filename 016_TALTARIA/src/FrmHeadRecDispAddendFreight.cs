@@ -1,0 +1,325 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid;
+using TALTARIA.WorkBillMaintain;
+using K9WebService;
+
+
+namespace TALTARIA
+{
+    //总部派件附加费
+    public partial class FrmHeadRecDispAddendFreight : BaseFrm
+    {
+        public FrmHeadRecDispAddendFreight()
+        {
+            InitializeComponent();
+        }
+        string strqeName;
+        SQLiteBusiness sqlitehelper = new SQLiteBusiness();
+        DataTable dt_Site = new DataTable();
+        DataTable dt_Class = new DataTable();
+        DataTable dt_SoonType = new DataTable();
+        DataTable dt_GoodsType = new DataTable();
+        DataTable dt_Disp = new DataTable();
+        DataTable dt_Send = new DataTable();
+        DataTable dt_Formulas = new DataTable();
+        DataTable dt_usingResult = new DataTable();
+        DataTable dt_overResult = new DataTable();
+        string strFeeType = "";  //结算类型
+        int flagFormulas = 0;    //公式操作；0表示新增；1表示修改
+        Dictionary<string, string> dicSelect = new Dictionary<string, string>();
+
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraTab.XtraTabControl tabInfo;
+        private DevExpress.XtraTab.XtraTabPage 使用中报价;
+        private DevExpress.XtraGrid.GridControl gc_UsingQprice;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_UsingQprice;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_ID;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_NAME;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_CLASS;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repBtnTrans;
+        private DevExpress.XtraGrid.Columns.GridColumn QSR_RELATIONNAME;
+        private DevExpress.XtraGrid.Columns.GridColumn QDR_RELATIONNAME;
+        private DevExpress.XtraGrid.Columns.GridColumn QDR_USESITE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_FEETYPE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_SOONTYPE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_USERSITENAME;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_CARRIESNUM;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_DISCARDSNUM;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_WEIGHTTYPE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_GOODSTYPE;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_STARTUP;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit2;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_STARTDATE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_ENDDATE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
+        private DevExpress.XtraGrid.Columns.GridColumn QSA_QSRID;
+        private DevExpress.XtraGrid.Columns.GridColumn QDA_QDRID;
+        private DevExpress.XtraGrid.Columns.GridColumn QDR_RELATIONSITE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repLupSend;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit1;
+        private DevExpress.XtraTab.XtraTabPage 已过时报价;
+        private DevExpress.XtraGrid.GridControl gc_OverDueQprice;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_OverDueQprice;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit2;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit3;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.DateEdit date_QE_ENDDATE;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.DateEdit date_QE_STARTDATE;
+        private DevExpress.XtraEditors.SimpleButton sb_PrintSiteCode;
+        private DevExpress.XtraEditors.TextEdit txt_QDR_RELATIONNAME;
+        private DevExpress.XtraEditors.LabelControl labelControl14;
+        private DevExpress.XtraEditors.SimpleButton btn_AddDisArea;
+        private DevExpress.XtraEditors.SimpleButton btn_AddSendSite;
+        private DevExpress.XtraEditors.MemoEdit me_SiteText;
+        private DevExpress.XtraEditors.LabelControl labelControl13;
+        private DevExpress.XtraEditors.LookUpEdit txt_SendArea;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_Class;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit2;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.TextEdit textEdit2;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_SOONTYPE;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraEditors.ComboBoxEdit cb_QE_WEIGHTTYPE;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.TextEdit textEdit1;
+        private CurButtonEdit ube_QE_USERSITENAME;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.CheckEdit ck_QE_STARTUP;
+        private DevExpress.XtraEditors.TextEdit txt_QE_NAME;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        private DevExpress.XtraEditors.GroupControl groupControl2;
+        private DevExpress.XtraEditors.DateEdit date_End;
+        private DevExpress.XtraEditors.DateEdit date_Start;
+        private DevExpress.XtraEditors.SimpleButton sb_AllDate;
+        private DevExpress.XtraEditors.SimpleButton sb_AllCopy;
+        private DevExpress.XtraEditors.SimpleButton sb_Select;
+        private DevExpress.XtraEditors.SimpleButton sb_Check;
+        private DevExpress.XtraEditors.SimpleButton sb_Copy;
+        private DevExpress.XtraEditors.CheckEdit ck_End;
+        private DevExpress.XtraEditors.CheckEdit ck_Enable;
+        private DevExpress.XtraEditors.TextEdit cb_QE_CLASS;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.GroupControl groupControl4;
+        private DevExpress.XtraGrid.GridControl gc_Formulas;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_Formulas;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_NAME;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_EXPRESSION;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_TEXT;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_BEGINWEIGHT;
+        private DevExpress.XtraGrid.Columns.GridColumn FM_ENDWEIGHT;
+        private DevExpress.XtraEditors.GroupControl group_DetailFormulas;
+        private DevExpress.XtraEditors.SimpleButton btn_Bracket;
+        private DevExpress.XtraEditors.SimpleButton btn_Division;
+        private DevExpress.XtraEditors.SimpleButton btn_Multiplication;
+        private DevExpress.XtraEditors.SimpleButton btn_Minus;
+        private DevExpress.XtraEditors.SimpleButton btn_Plus;
+        private DevExpress.XtraEditors.LabelControl labelControl17;
+        private DevExpress.XtraEditors.LabelControl labelControl16;
+        private DevExpress.XtraEditors.LabelControl labelControl15;
+        private DevExpress.XtraEditors.LabelControl labelControl18;
+        private DevExpress.XtraEditors.SimpleButton btn_LessThan;
+        private DevExpress.XtraEditors.SimpleButton btn_LessThanOrEqual;
+        private DevExpress.XtraEditors.SimpleButton btn_DeleteFormulas;
+        private DevExpress.XtraEditors.SimpleButton btn_Cancel;
+        private DevExpress.XtraEditors.SimpleButton btn_SaveFormulas;
+        private DevExpress.XtraEditors.SimpleButton btn_AddFormulas;
+        private DevExpress.XtraEditors.TextEdit txt_FM_TEXT;
+        private DevExpress.XtraEditors.LabelControl labelControl19;
+        private DevExpress.XtraEditors.TextEdit txt_FM_EXPRESSION;
+        private DevExpress.XtraEditors.LabelControl labelControl20;
+        private DevExpress.XtraEditors.TextEdit txt_FM_NAME;
+        private DevExpress.XtraEditors.LabelControl labelControl21;
+        private CurDataSource curDataSource1;
+        private CurDataSource curDataSource2;
+        private CurDataSource curDataSource3;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_TIMELIMITED;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
+        private DevExpress.XtraEditors.SimpleButton btn_AddCenter;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.MemoEdit memo_Center;
+        private DevExpress.XtraEditors.SimpleButton btnOfferManage;
+        private DevExpress.XtraEditors.SimpleButton btn_AddPlus;
+        private DevExpress.XtraEditors.SimpleButton btn_DelLess;
+        private DevExpress.XtraGrid.Columns.GridColumn CREATEPOSTID;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit3;
+        private DevExpress.XtraGrid.Columns.GridColumn QE_LEASTPRICE;
+        private DevExpress.XtraEditors.ComboBoxEdit cbe_QE_STARTUP;
+        private DevExpress.XtraEditors.SimpleButton sbt_QE_STARTUP;
+        private System.ComponentModel.IContainer components = null;
+
+        private void FrmCenterRecDispAddendFreight_Load(object sender, EventArgs e)
+        {
+            strFeeType = "总部派件附加费";
+            txt_QE_NAME.SelectAll();
+            txt_QE_NAME.Focus();
+            dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
+            if (Utility.GetRowCount(dt_Site) > 0)
+            {
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.LocalData);
+            }
+            dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");
+            if (Utility.GetRowCount(dt_Class) > 0)
+            {
+                Utility.SetCombox(dt_Class, "CLASS_NAME", cmb_Class);
+            }
+            dt_GoodsType = sqlitehelper.GetSqliteData("TAB_DISPATCH_MODE", "");
+            if (Utility.GetRowCount(dt_GoodsType) > 0)
+            {
+                Utility.SetCombox(dt_GoodsType, "DISPATCH_NAME", cmb_SOONTYPE);
+            }
+            BindSendArea();
+            dt_Disp = OfferHelper.GetDispArea(strFeeType);
+            dt_Disp.AcceptChanges();
+            BindGridData();
+        }
+
+        string number = string.Empty;
+        /// <summary>
+        /// 新增
+        /// </summary>
+        public override void Add()
+        {
+            Utility.ClearForm(groupControl1.Controls);
+            string QDA_QDRID = OfferHelper.AddDispRelation(dt_Disp,strFeeType);
+            Dictionary<string, string> _dicData = new Dictionary<string, string>();
+            _dicData.Add("QE_USERSITENAME", BaseInfoCommon.CurrentUser.OWNER_SITE);           //QE_USERSITENAME
+            _dicData.Add("QE_USERSITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);           //QE_USERSITECODE
+            _dicData.Add("QE_SITECENTER", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);     //QE_SITECENTER
+            _dicData.Add("QE_STARTUP", "1");    //开启状态
+            _dicData.Add("QE_FEETYPE", strFeeType); //Fee类型
+            _dicData.Add("QDA_QDRID", QDA_QDRID);  //计算公式标识自动创建    
+            _dicData.Add("QE_WEIGHTTYPE", "实际重量");
+            _dicData.Add("QE_PRICETYPE", "四舍五入");
+            _dicData.Add("QE_CLASS","汽运");
+            _dicData.Add("QE_SOONTYPE", "派送");
+            _dicData.Add("UPDATEMAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
+            _dicData.Add("UPDATEMANCODE", BaseInfoCommon.CurrentUser.EMPLOYEE_CODE);
+            _dicData.Add("UPDATESITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
+            _dicData.Add("UPDATESITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
+            _dicData.Add("UPDATETIME", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            _dicData.Add("QE_STARTDATE", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            _dicData.Add("QE_ENDDATE", DateTime.Now.AddYears(10).ToString("yyyy-MM-dd HH:mm:ss"));
+              if (tabInfo.SelectedTabPageIndex == 0)
+              {
+                  gv_UsingQprice.FocusedRowChanged -= new FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
+                  curDataSource1.AddData(_dicData);
+                  gv_UsingQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
+              }
+              else
+              {
+                  gv_OverDueQprice.FocusedRowChanged -= new FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                  curDataSource2.AddData(_dicData);
+                  gv_OverDueQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+              }
+              ube_QE_USERSITENAME.Enabled = false;
+            txt_QE_NAME.Focus();
+            dt_Formulas.Clear();
+            Utility.ClearForm(group_DetailFormulas.Controls);
+        }
+        /// <summary>
+        /// 删除
+        /// </summary>
+        public override void Delete()
+        {
+            if (tabInfo.SelectedTabPageIndex == 0)   //当前报价
+            {
+                if (gv_UsingQprice.GetSelectedRows().Length > 0)
+                {
+                    if (XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
+                    {
+                        curDataSource1.DeleteData();
+                        DataRow drUsing = gv_UsingQprice.GetFocusedDataRow();
+                        if (drUsing != null)
+                        {
+                            LoadDetail(drUsing);
+                        }
+                        
+                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("没有可删除的数据！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            else
+            {
+                if (gv_OverDueQprice.GetSelectedRows().Length > 0)
+                {
+                    if (XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
+                    {
+                        curDataSource2.DeleteData();
+                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("没有可删除的数据！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            BaseFrm.Istool = false;
+        }
+        /// <summary>
+        /// 修改
+        /// </summary>
+        public override void Modify()
+        {
+            if (tabInfo.SelectedTabPageIndex == 0)   //当前报价
+            {
+                if (gv_UsingQprice.SelectedRowsCount > 0)
+                {
+                    curDataSource1.ModifyData();
+                }
+            }
+            else
+            {
+                if (gv_OverDueQprice.SelectedRowsCount > 0)
+                {
+                    curDataSource2.ModifyData();
+                }
+            }
+            ube_QE_USERSITENAME.Enabled = false;
+        }
+        decimal startWeight = 0;
+        decimal endWeight = 0;
+        int indexCpoy = 0;
+    }
+}
