@@ -37,8 +37,30 @@ namespace TALTARIA
             //激活
             Activate = 8,
             //全部
-            All = 9
+            All = 9,
+            //各窗体使用的其它状态名称
+            Edited, Copy, Edit, New, Query, 修改, 新增, btnEdit,
+            View, EDIT, 查询, 可用, 保存, MODIFY, Browse, copy,
+            Normal, NEW, 明细, 复制报价, 刷新, leaf_add, append, Update,
+            Selected, Select, SAVE, Revocation, OnEdit, OnCopy, None, LOAD,
+            KeepPace, EXPORT, CopyQprice, Clear, Check, COPY, AddWorkList, AddV,
+            ADD, 读档, 编辑, 查看, 有结果, 更改, 暂存, 新建,
+            删除, 列表, update, save, queryBegin, modify, leaf_edit, _SELECT,
+            UnSaved, UNSEARCH, UNLOAD, Submited, Serach, SearchPrivV, Saved, SaveOK,
+            SaveCompleted, SUCCEED, SHOWQUERY, Refersh, ReadOnly, Qry, Print, PageChange,
+            PAS, Open, OK, NotEdit, NextAdd, Modified, Maintain, LIMIT_OPERATE2,
+            IsSearch, Invalid, INIT, FrmSave, FirstStatus, Finished, EntryInPutNow, Empty,
+            Editing, Default, Data, Change, CanSave, CLOSENEW, BrowseData, Browsable,
+            BatchChange, BROWSE, AddRow, AddFirst
+        }
 
+        /// <summary>
+        /// 窗体编辑状态
+        /// </summary>
+        public enum FrmState
+        {
+            Add = 1,
+            Edit = 2
         }
 
         /// <summary>

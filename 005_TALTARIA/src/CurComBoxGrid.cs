@@ -7,11 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.Base;
-using TALTARIA.Common;
 using System.Data.SqlClient;
-using DevExpress.XtraGrid.Controls;
-using TALTARIA.Business;
 
 namespace TALTARIA
 {

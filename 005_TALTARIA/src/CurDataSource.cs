@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using Base.SkinAndIcon;
 
 namespace TALTARIA
 {

@@ -44,16 +44,5 @@ namespace TALTARIA
     }
 
     
-    /// <summary>
-    /// Members are Chinese identifiers, so their names appear as-is wherever the enum is converted
-    /// to text.
-    /// </summary>
-    public enum condition
-    {
-        大于,
-        小于,
-        等于,
-        包含
-    }
 
 }

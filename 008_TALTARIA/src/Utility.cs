@@ -15,7 +15,7 @@ using System.IO.Ports;
 using DevExpress.XtraGrid.Views.Grid;
 namespace TALTARIA
 {
-    public class Utility
+    public static class Utility
     {
         #region 变量定义
         /// <summary>
@@ -45,7 +45,7 @@ namespace TALTARIA
         /// </summary>
         /// <param name="ds"></param>
         /// <returns></returns>
-        public static bool IsTranOK(DataSet ds)
+        public static bool IsTranOK(this DataSet ds)
         {
             try
             {
@@ -101,7 +101,7 @@ namespace TALTARIA
         /// </summary>
         /// <param name="dt"></param>
         /// <returns></returns>
-        public static int GetRowCount(System.Data.DataTable dt)
+        public static int GetRowCount(this System.Data.DataTable dt)
         {
             if (dt != null)
                 return dt.Rows.Count;
@@ -113,7 +113,7 @@ namespace TALTARIA
         /// </summary>
         /// <param name="ds"></param>
         /// <returns></returns>
-        public static int GetRowCount(System.Data.DataSet ds)
+        public static int GetRowCount(this System.Data.DataSet ds)
         {
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0] != null)
                 return ds.Tables[0].Rows.Count;
@@ -1151,7 +1151,7 @@ namespace TALTARIA
         /// <summary>
         /// 固定输出格式为0.00
         /// </summary>
-        private string DisplayFormat = "0.00";
+        private static string DisplayFormat = "0.00";
         /// <summary>
         /// 验证开始时间与结束时间是否正确
         /// </summary>

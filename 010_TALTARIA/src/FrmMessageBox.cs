@@ -14,8 +14,8 @@ namespace TALTARIA
         private DataTable dt_Wtj = null;
         public SQLiteBusiness sqllite = new SQLiteBusiness();
          public bool IsSelectPageFlg = true;
-        private string problemQuery = "K9.FrmGetProblemQuery";
-        private string registerProblemQuery = "K9.FrmRegisterProblemQuery";
+        private string problemQuery = "TALTARIA.FrmGetProblemQuery";
+        private string registerProblemQuery = "TALTARIA.FrmRegisterProblemQuery";
 
         public FrmMessageBox()
         {
@@ -188,7 +188,7 @@ namespace TALTARIA
             if (owner == null) return;
 
             string frmName = fullName;
-            string dllName = "SERVICE";
+            string dllName = "009_TALTARIA";
             try
             {
                 Assembly assembly = LoadAssembly(dllName);//取得需载入的程序集

@@ -165,8 +165,8 @@ namespace TALTARIA
             {
                 frmName = "FrmMessageProcess";
             }
-            string strFullName = "K9." + frmName;
-            string DllName = "SERVICE";
+            string strFullName = "TALTARIA." + frmName;
+            string DllName = "009_TALTARIA";
 
             Assembly assembly = LoadAssembly(DllName);
 

@@ -6,22 +6,16 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using TALTARIA.SysLogin.SSO;
-using Kingdee.K3.Controls;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using System.Net;
 
 namespace TALTARIA

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using BaseForm;
-using CommonInvoke;
 using System.Collections.Generic;
-using StandardModel;
-using ToolComponents.Dx.Common;
 
 namespace TALTARIA
 {
@@ -410,9 +406,9 @@ namespace TALTARIA
             current = current.AddDays(-1);
             string sql = string.Format(SELECTSQL, current.ToString("yyyy-MM-dd"), (BaseInfoCommon.CurrentUser.OWNER_SITE ?? string.Empty).Replace("'", "''"));
             parms.Add("SQL", sql.ToString());
-            System.String json = global::CommonInvoke.JsonConvertHelper.DicToTableJson(parms, "DATABASE_QRY");
+            System.String json = JsonConvertHelper.DicToTableJson(parms, "DATABASE_QRY");
             System.Data.DataSet result = HttpHelper.TransData(ServerName.SERVICE, MethodName.qryDATABASE_INTERFACE, json);
-            if (global::CommonInvoke.Utility.IsTranOK(result))
+            if (Utility.IsTranOK(result))
             {
                 Dt_girr = result.Tables[0];
             }
@@ -449,8 +445,8 @@ namespace TALTARIA
         {
             if (!string.IsNullOrWhiteSpace(guid) && !guid.Equals("1"))
             {//消息处理页面
-                string className = "K9.FrmMessageProcess";
-                string dll = "SERVICE";
+                string className = "TALTARIA.FrmMessageProcess";
+                string dll = "009_TALTARIA";
                 System.Reflection.Assembly assembly = LoadAssembly(dll);
                 if (!ContainMDIChild(className))
                 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Text;
 using System.Threading;
-using TALTARIA.SysLogin;
 using DevExpress.XtraEditors;
 
 namespace TALTARIA

@@ -167,6 +167,23 @@ namespace TALTARIA
             openThread.Priority = ThreadPriority.Highest;
             //打开form窗体显示
             openThread.Start();
+
+            //自动关闭：鼠标位于窗体上时中断关闭
+            if (rightBottomTipParameter.AutoClose)
+            {
+                if (rightBottomTipParameter.InteruptAutoClose)
+                {
+                    interuptCloseThread = new Thread(InteruptCloeForm);
+                    interuptCloseThread.IsBackground = true;
+                    interuptCloseThread.Start();
+                }
+                else
+                {
+                    closeThread = new Thread(CloseForm);
+                    closeThread.IsBackground = true;
+                    closeThread.Start();
+                }
+            }
         }
 
         /// <summary>

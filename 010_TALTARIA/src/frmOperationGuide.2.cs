@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using BaseControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
@@ -17,7 +16,7 @@ namespace TALTARIA
     /// <summary>
     /// 功能说明：工作台-攻略
     /// </summary>
-    public partial class FrmOperationGuide : BaseControl.BaseFrm
+    public partial class FrmOperationGuide : BaseFrm
     {
         #region 选中菜单
         /// <summary>

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress.XtraEditors.Mask (DevExpress is served by no registry): mask settings of an editor,
+// written from the TALTARIA callers. The stand-in keeps them only; it does not enforce a mask.
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, Numeric, RegEx, DateTime }
+    public enum AutoCompleteType { None }
+
+    public partial class MaskProperties
+    {
+        public string EditMask { get; set; } = "";
+        public MaskType MaskType { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
+        public bool ShowPlaceHolders { get; set; } = true;
+        public bool IgnoreMaskBlank { get; set; } = true;
+        public AutoCompleteType AutoComplete { get; set; }
+    }
+}

@@ -1,0 +1,445 @@
+// Stand-in for the company's back-end server, which is not part of this project.
+// POST /{ServerName}/{method} with a JSON body of request tables (T_QRY, T_ADD, T_UPT, T_DEL, T, BaseInfo);
+// the reply is a DataSet in Json.NET form (data table first, then ErrorList) plus "__COLUMNS__".
+// Data is kept in a SQLite file (Mono.Data.Sqlite); an empty file is filled from the seed.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using Mono.Data.Sqlite;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace TransServer
+{
+    public class Server
+    {
+        static readonly StringComparison IC = StringComparison.OrdinalIgnoreCase;
+        static readonly string[] Ops = { "_DEL", "_UPT", "_ADD", "" };
+        readonly string dbPath, seedPath, filesDir;
+        readonly int port;
+        readonly Dictionary<string, string[]> keys = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, List<string[]>> colCache = new Dictionary<string, List<string[]>>(StringComparer.OrdinalIgnoreCase);
+        SqliteConnection conn;
+        HttpListener listener;
+        Thread thread;
+
+        class DuplicateKeyException : Exception { }
+
+        public Server(string dbPath, string seedPath, int port)
+        {
+            this.dbPath = Path.GetFullPath(dbPath);
+            this.seedPath = seedPath;
+            this.port = port;
+            filesDir = Path.Combine(Path.GetDirectoryName(this.dbPath), "files");
+        }
+
+        public void Start()
+        {
+            conn = new SqliteConnection("Data Source=" + dbPath);
+            conn.Open();
+            // seed.json, then each part's seed.NNN.json beside it (menu rows and data of that part's screens)
+            var seeds = new List<JObject>();
+            if (File.Exists(seedPath))
+                foreach (string f in new[] { seedPath }.Concat(Directory.GetFiles(Path.GetDirectoryName(Path.GetFullPath(seedPath)), "seed.*.json").OrderBy(x => x)))
+                    seeds.Add((JObject)Parse(File.ReadAllText(f, Encoding.UTF8)));
+            foreach (JObject seed in seeds)
+                if (seed["__KEYS__"] is JObject k)
+                    foreach (JProperty p in k.Properties()) keys[p.Name] = p.Value.Select(v => (string)v).ToArray();
+            if (Convert.ToInt64(Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type='table'")) == 0)
+            {
+                Exec("BEGIN");
+                foreach (JObject seed in seeds)
+                    foreach (JProperty t in seed.Properties().Where(p => p.Name != "__KEYS__"))
+                        foreach (JObject row in Rows(t.Value)) Apply("_INS", t.Name, row);
+                Exec("COMMIT");
+            }
+            listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            thread = new Thread(Loop) { IsBackground = true };
+            thread.Start();
+        }
+
+        public void Stop()
+        {
+            listener.Stop();
+            listener.Close();
+            thread.Join(5000);
+            conn.Close();
+        }
+
+        void Loop()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext ctx;
+                try { ctx = listener.GetContext(); } catch { break; }
+                try { Serve(ctx); }
+                catch (Exception ex) { Console.WriteLine(ex); try { ctx.Response.Abort(); } catch { } }
+            }
+        }
+
+        void Serve(HttpListenerContext ctx)
+        {
+            HttpListenerRequest req = ctx.Request;
+            string path = Uri.UnescapeDataString(req.Url.AbsolutePath).TrimStart('/');
+            byte[] body;
+            using (var ms = new MemoryStream()) { req.InputStream.CopyTo(ms); body = ms.ToArray(); }
+            if (req.HttpMethod == "GET")
+            {
+                string file = Path.Combine(filesDir, path.StartsWith("download/", IC) ? path.Substring(9) : path);
+                Console.WriteLine("GET {0} {1}", path, File.Exists(file) ? 200 : 404);
+                if (File.Exists(file)) Send(ctx, 200, "application/octet-stream", File.ReadAllBytes(file));
+                else Send(ctx, 404, "text/plain", Encoding.ASCII.GetBytes("404"));
+            }
+            else if (path.EndsWith("PeltaLioServer/upload", IC))
+            {
+                string dir = Path.Combine(filesDir, (req.QueryString["FilePath"] ?? "").Replace('\\', '/').Trim('/'));
+                Directory.CreateDirectory(dir);
+                File.WriteAllBytes(Path.Combine(dir, req.QueryString["DestFileName"]), FilePart(body, req.ContentType));
+                Console.WriteLine("upload {0}", Path.Combine(dir, req.QueryString["DestFileName"]));
+                Send(ctx, 200, "text/plain", Encoding.ASCII.GetBytes("1"));
+            }
+            else
+            {
+                string[] parts = path.Split('/');
+                string method = parts[parts.Length - 1];
+                JObject reply = Handle(method, Encoding.UTF8.GetString(body));
+                Console.WriteLine("{0} {1}/{2} {3}", DateTime.Now.ToString("HH:mm:ss"), parts.Length > 1 ? parts[0] : "", method,
+                    reply["ErrorList"][0]["ErrorCode"]);
+                Send(ctx, 200, "application/json; charset=utf-8", Encoding.UTF8.GetBytes(reply.ToString(Formatting.None)));
+            }
+        }
+
+        static void Send(HttpListenerContext ctx, int status, string type, byte[] data)
+        {
+            ctx.Response.StatusCode = status;
+            ctx.Response.ContentType = type;
+            ctx.Response.ContentLength64 = data.Length;
+            ctx.Response.OutputStream.Write(data, 0, data.Length);
+            ctx.Response.Close();
+        }
+
+        /// <summary>multipart/form-data 的第一个部分（WebClient.UploadFile 的格式）；不是 multipart 时为整个请求体</summary>
+        static byte[] FilePart(byte[] body, string contentType)
+        {
+            int b = (contentType ?? "").IndexOf("boundary=", IC);
+            if (b < 0) return body;
+            string boundary = contentType.Substring(b + 9).Split(';')[0].Trim('"', ' ');
+            int start = IndexOf(body, Encoding.ASCII.GetBytes("\r\n\r\n"), 0) + 4;
+            int end = IndexOf(body, Encoding.ASCII.GetBytes("\r\n--" + boundary), start);
+            return start < 4 || end < 0 ? body : body.Skip(start).Take(end - start).ToArray();
+        }
+
+        static int IndexOf(byte[] data, byte[] find, int from)
+        {
+            for (int i = from; i <= data.Length - find.Length; i++)
+            {
+                int j = 0;
+                while (j < find.Length && data[i + j] == find[j]) j++;
+                if (j == find.Length) return i;
+            }
+            return -1;
+        }
+
+        // ---------------------------------------------------------------- requests
+
+        JObject Handle(string method, string body)
+        {
+            try
+            {
+                JToken tok = string.IsNullOrWhiteSpace(body) ? new JObject() : Parse(body);
+                JObject req = tok as JObject ?? new JObject(new JProperty(Strip(method, "save") + "_ADD", tok));
+                List<JProperty> tables = req.Properties().Where(p => p.Name != "BaseInfo").ToList();
+                if (method == "Get_Login") return Login(req);
+                bool save = method.StartsWith("save", IC) || tables.Any(p => Op(p.Name) != "" && Op(p.Name) != "_QRY");
+                return save ? Save(method, tables) : Query(method, tables);
+            }
+            catch (DuplicateKeyException) { return Error("00001", "主键重复"); }
+            catch (Exception ex) { return Error("500", ex.Message); }
+        }
+
+        JObject Query(string method, List<JProperty> tables)
+        {
+            JObject reply = new JObject(), cols = new JObject();
+            foreach (JProperty p in tables.Where(p => Op(p.Name) == "_QRY"))
+            {
+                string t = p.Name.Substring(0, p.Name.Length - 4);
+                JObject row = Rows(p.Value).FirstOrDefault() ?? new JObject();
+                if (t.Equals("TAB_SEQUENCE", IC)) { AddTable(reply, cols, t, Sequence((string)row["SEQUENCE_NAME"] ?? "")); continue; }
+                HashSet<string> names = new HashSet<string>(Columns(t).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
+                var where = row.Properties().Where(f => names.Contains(f.Name) && Text(Value(f.Value)) != "")
+                    .Select(f => new KeyValuePair<string, object>(f.Name, Value(f.Value))).ToList();
+                AddTable(reply, cols, t, Select(t, where));
+            }
+            if (!reply.HasValues) AddTable(reply, cols, Strip(Strip(method, "qry"), "download"), Select("", null));
+            return Finish(reply, cols);
+        }
+
+        JObject Save(string method, List<JProperty> tables)
+        {
+            Exec("BEGIN");
+            try
+            {
+                foreach (string op in Ops)
+                    foreach (JProperty p in tables.Where(p => Op(p.Name) == op))
+                        foreach (JObject row in Rows(p.Value)) Apply(op, p.Name.Substring(0, p.Name.Length - op.Length), row);
+                Exec("COMMIT");
+            }
+            catch
+            {
+                Exec("ROLLBACK");
+                colCache.Clear();
+                throw;
+            }
+            string first = tables.Count > 0 ? tables[0].Name.Substring(0, tables[0].Name.Length - Op(tables[0].Name).Length) : Strip(method, "save");
+            JObject reply = new JObject(), cols = new JObject();
+            AddTable(reply, cols, first, new Tab { Cols = Columns(first) });
+            return Finish(reply, cols);
+        }
+
+        JObject Login(JObject req)
+        {
+            JObject reply = new JObject(), cols = new JObject();
+            AddTable(reply, cols, "time", new Tab
+            {
+                Rows = { new JObject(new JProperty("NOW", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"))) },
+                Cols = { new[] { "NOW", "TEXT" } }
+            });
+            JObject q = req["TAB_EMPLOYEE_QRY"] == null ? null : Rows(req["TAB_EMPLOYEE_QRY"]).FirstOrDefault();
+            if (q != null && q["EMPLOYEE_CODE"] != null)
+            {
+                Tab emp = Select("TAB_EMPLOYEE", new List<KeyValuePair<string, object>> { Pair("EMPLOYEE_CODE", (string)q["EMPLOYEE_CODE"]) });
+                if (emp.Rows.Count == 0 || (string)emp.Rows[0]["E_PWD"] != (string)q["E_PWD"]) return Error("401", "用户名或密码错误");
+                AddTable(reply, cols, "TAB_EMPLOYEE", emp);
+                AddTable(reply, cols, "TAB_SITE", Select("TAB_SITE", new List<KeyValuePair<string, object>> { Pair("SITE_NAME", (string)emp.Rows[0]["OWNER_SITE"]) }));
+            }
+            return Finish(reply, cols);
+        }
+
+        Tab Sequence(string name)
+        {
+            Exec("CREATE TABLE IF NOT EXISTS TAB_SEQUENCE (SEQUENCE_NAME TEXT, SEQUENCE_VALUE NUMERIC)");
+            colCache.Remove("TAB_SEQUENCE");
+            object cur = Scalar("SELECT CAST(SEQUENCE_VALUE AS INTEGER) FROM TAB_SEQUENCE WHERE SEQUENCE_NAME = @p0", name);
+            long next = cur == null || cur is DBNull ? 1 : Convert.ToInt64(cur) + 1;
+            Exec(cur == null ? "INSERT INTO TAB_SEQUENCE (SEQUENCE_VALUE, SEQUENCE_NAME) VALUES (@p0, @p1)"
+                : "UPDATE TAB_SEQUENCE SET SEQUENCE_VALUE = @p0 WHERE SEQUENCE_NAME = @p1", next, name);
+            return new Tab { Rows = { new JObject(new JProperty("SEQUENCE_VALUE", (decimal)next)) }, Cols = { new[] { "SEQUENCE_VALUE", "NUMERIC" } } };
+        }
+
+        // ---------------------------------------------------------------- replies
+
+        class Tab
+        {
+            public List<JObject> Rows = new List<JObject>();
+            public List<string[]> Cols = new List<string[]>();
+        }
+
+        static void AddTable(JObject reply, JObject cols, string name, Tab tab)
+        {
+            reply[name] = new JArray(tab.Rows);
+            cols[name] = new JArray(tab.Cols.Select(c => new JArray(c[0], IsNumeric(c[1]) ? "System.Decimal" : "System.String")));
+        }
+
+        static JObject Finish(JObject reply, JObject cols)
+        {
+            reply["ErrorList"] = new JArray(new JObject(new JProperty("ErrorCode", "200"), new JProperty("ErrorMsg", "")));
+            cols["ErrorList"] = new JArray(new JArray("ErrorCode", "System.String"), new JArray("ErrorMsg", "System.String"));
+            reply["__COLUMNS__"] = cols;
+            return reply;
+        }
+
+        static JObject Error(string code, string msg)
+        {
+            string[] names = { "ErrorCode", "ErrorMsg", "ForeignKey", "Result_sql", "ErrorFields" };
+            return new JObject(
+                new JProperty("ErrorList", new JArray(new JObject(names.Select((n, i) => new JProperty(n, i == 0 ? code : i == 1 ? msg : ""))))),
+                new JProperty("__COLUMNS__", new JObject(new JProperty("ErrorList", new JArray(names.Select(n => new JArray(n, "System.String")))))));
+        }
+
+        // ---------------------------------------------------------------- tables
+
+        /// <summary>op: _DEL, _UPT, _ADD, "" (upsert) or _INS (seed: plain insert)</summary>
+        void Apply(string op, string t, JObject row)
+        {
+            List<JProperty> data = row.Properties().Where(f => !IsOld(t, row, f.Name)).ToList();
+            EnsureTable(t, data);
+            var match = new List<KeyValuePair<string, object>>();
+            foreach (string k in KeyColumns(t) ?? data.Select(f => f.Name).ToArray())
+            {
+                JToken v = (op == "_UPT" ? Field(row, k + "_OLD") : null) ?? Field(row, k);
+                if (v != null) match.Add(Pair(k, Value(v)));
+            }
+            bool exists = op != "_INS" && match.Count > 0 && Count(t, match) > 0;
+            if (op == "_ADD" && exists) throw new DuplicateKeyException();
+            if (op == "_INS" || op == "_ADD" || op == "" && !exists)
+            {
+                if (data.Count > 0)
+                    Exec(string.Format("INSERT INTO {0} ({1}) VALUES ({2})", Q(t), string.Join(",", data.Select(f => Q(f.Name))),
+                        string.Join(",", data.Select((f, i) => "@p" + i))), data.Select(f => Value(f.Value)).ToArray());
+            }
+            else if (match.Count == 0) return;
+            else if (op == "_DEL") Run("DELETE FROM " + Q(t), match);
+            else if (data.Count > 0)
+                Run("UPDATE " + Q(t) + " SET " + string.Join(",", data.Select((f, i) => Q(f.Name) + "=@p" + i)), match,
+                    data.Select(f => Value(f.Value)).ToList());
+        }
+
+        void EnsureTable(string t, List<JProperty> data)
+        {
+            List<string[]> cols = Columns(t);
+            if (data.Count == 0) return;
+            if (cols.Count == 0)
+                Exec(string.Format("CREATE TABLE {0} ({1})", Q(t), string.Join(",", data.Select(f => Q(f.Name) + " " + TypeOf(f.Value)))));
+            else
+                foreach (JProperty f in data.Where(f => !cols.Any(c => c[0].Equals(f.Name, IC))))
+                    Exec(string.Format("ALTER TABLE {0} ADD COLUMN {1} {2}", Q(t), Q(f.Name), TypeOf(f.Value)));
+            colCache.Remove(t);
+        }
+
+        /// <summary>列名与声明类型（表不存在时为空）</summary>
+        List<string[]> Columns(string t)
+        {
+            if (colCache.TryGetValue(t, out List<string[]> cols)) return cols;
+            cols = new List<string[]>();
+            using (SqliteCommand cmd = Command("PRAGMA table_info(" + Q(t) + ")", new object[0]))
+            using (SqliteDataReader r = cmd.ExecuteReader())
+                while (r.Read()) cols.Add(new[] { Convert.ToString(r["name"]), Convert.ToString(r["type"]) });
+            return colCache[t] = cols;
+        }
+
+        /// <summary>__KEYS__ of the seed, else GUID, ID, PREFIX_ID, BILL_CODE; null = all columns</summary>
+        string[] KeyColumns(string t)
+        {
+            if (keys.TryGetValue(t, out string[] k)) return k;
+            List<string> names = Columns(t).Select(c => c[0]).ToList();
+            Func<string, bool> has = n => names.Any(c => c.Equals(n, IC));
+            string key = new[] { "GUID", "ID" }.FirstOrDefault(has)
+                ?? names.Where(c => c.IndexOf('_') > 0).Select(c => c.Substring(0, c.IndexOf('_')) + "_ID").FirstOrDefault(has)
+                ?? (has("BILL_CODE") ? "BILL_CODE" : null);
+            return key == null ? null : new[] { key };
+        }
+
+        bool IsOld(string t, JObject row, string name)
+        {
+            if (!name.EndsWith("_OLD", IC)) return false;
+            string b = name.Substring(0, name.Length - 4);
+            return Field(row, b) != null || Columns(t).Any(c => c[0].Equals(b, IC));
+        }
+
+        Tab Select(string t, List<KeyValuePair<string, object>> where)
+        {
+            Tab tab = new Tab { Cols = Columns(t) };
+            if (tab.Cols.Count == 0) return tab;
+            List<object> ps = new List<object>();
+            string sql = "SELECT " + string.Join(",", tab.Cols.Select(c => "CAST(" + Q(c[0]) + " AS TEXT)")) + " FROM " + Q(t) + Where(where, ps);
+            using (SqliteCommand cmd = Command(sql, ps.ToArray()))
+            using (SqliteDataReader r = cmd.ExecuteReader())
+                while (r.Read())
+                {
+                    JObject row = new JObject();
+                    for (int i = 0; i < tab.Cols.Count; i++)
+                    {
+                        string s = r.IsDBNull(i) ? null : Convert.ToString(r.GetValue(i), CultureInfo.InvariantCulture);
+                        if (!IsNumeric(tab.Cols[i][1])) row[tab.Cols[i][0]] = s;
+                        else row[tab.Cols[i][0]] = decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d)
+                            ? new JValue(d) : JValue.CreateNull();
+                    }
+                    tab.Rows.Add(row);
+                }
+            return tab;
+        }
+
+        long Count(string t, List<KeyValuePair<string, object>> where)
+        {
+            List<object> ps = new List<object>();
+            return Convert.ToInt64(Scalar("SELECT COUNT(*) FROM " + Q(t) + Where(where, ps), ps.ToArray()));
+        }
+
+        void Run(string sql, List<KeyValuePair<string, object>> where, List<object> ps = null)
+        {
+            ps = ps ?? new List<object>();
+            sql += Where(where, ps);
+            Exec(sql, ps.ToArray());
+        }
+
+        /// <summary>值按文本比较</summary>
+        static string Where(List<KeyValuePair<string, object>> where, List<object> ps)
+        {
+            if (where == null || where.Count == 0) return "";
+            return " WHERE " + string.Join(" AND ", where.Select(w =>
+            {
+                ps.Add(w.Value is DBNull ? (object)DBNull.Value : Text(w.Value));
+                return "CAST(" + Q(w.Key) + " AS TEXT) IS @p" + (ps.Count - 1);
+            }));
+        }
+
+        // ---------------------------------------------------------------- helpers
+
+        SqliteCommand Command(string sql, object[] ps)
+        {
+            SqliteCommand cmd = conn.CreateCommand();
+            cmd.CommandText = sql;
+            for (int i = 0; i < ps.Length; i++) cmd.Parameters.Add(new SqliteParameter("@p" + i, ps[i] ?? DBNull.Value));
+            return cmd;
+        }
+
+        void Exec(string sql, params object[] ps)
+        {
+            using (SqliteCommand cmd = Command(sql, ps)) cmd.ExecuteNonQuery();
+        }
+
+        object Scalar(string sql, params object[] ps)
+        {
+            using (SqliteCommand cmd = Command(sql, ps)) return cmd.ExecuteScalar();
+        }
+
+        static JToken Parse(string json)
+        {
+            using (JsonTextReader r = new JsonTextReader(new StringReader(json)) { FloatParseHandling = FloatParseHandling.Decimal })
+                return JToken.ReadFrom(r);
+        }
+
+        static IEnumerable<JObject> Rows(JToken v)
+        {
+            return v is JArray a ? a.OfType<JObject>() : v is JObject o ? new[] { o } : Enumerable.Empty<JObject>();
+        }
+
+        /// <summary>JSON 值 → SQLite 值：数字保持数字，日期为 "yyyy-MM-dd HH:mm:ss"，其余为文本</summary>
+        static object Value(JToken v)
+        {
+            switch (v.Type)
+            {
+                case JTokenType.Null: case JTokenType.Undefined: return DBNull.Value;
+                case JTokenType.Integer: case JTokenType.Float: return ((JValue)v).Value;
+                case JTokenType.Date: return ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss");
+                case JTokenType.String: return (string)v;
+                case JTokenType.Object: case JTokenType.Array: return v.ToString(Formatting.None);
+                default: return v.ToString();
+            }
+        }
+
+        static string Text(object v)
+        {
+            return v is DBNull ? "" : v is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : v.ToString();
+        }
+
+        static string TypeOf(JToken v) => v.Type == JTokenType.Integer || v.Type == JTokenType.Float ? "NUMERIC" : "TEXT";
+        static bool IsNumeric(string type) => type.Equals("NUMERIC", IC);
+        static JToken Field(JObject row, string name) => row.GetValue(name, IC);
+        static KeyValuePair<string, object> Pair(string k, object v) => new KeyValuePair<string, object>(k, v ?? DBNull.Value);
+        static string Q(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+        static string Strip(string s, string prefix) => s.StartsWith(prefix, IC) ? s.Substring(prefix.Length) : s;
+
+        static string Op(string name)
+        {
+            return new[] { "_QRY", "_ADD", "_UPT", "_DEL" }.FirstOrDefault(s => name.EndsWith(s, IC)) ?? "";
+        }
+    }
+}

@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace TALTARIA.Tests
+{
+    /// <summary>Core jobs: local cache, request JSON, CommitData, reply checks, fee calculation, Excel.</summary>
+    public class CoreTests
+    {
+        private static DataTable Table(string name, string[] columns, params object[][] rows)
+        {
+            DataTable dt = new DataTable(name);
+            foreach (string c in columns) dt.Columns.Add(c);
+            foreach (object[] r in rows) dt.Rows.Add(r);
+            return dt;
+        }
+
+        [Fact]
+        public void LocalCache_CreateInsertSelectDelete()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".db");
+            SQLiteBusiness sqlite = new SQLiteBusiness("Data Source=" + file);
+            sqlite.CreateDB();
+            sqlite.AddNewTable(Table("T", new[] { "CODE", "NAME" }, new object[] { "A", "甲" }, new object[] { "B", "乙'" }), "T_CACHE");
+            Assert.Equal(1, sqlite.ValidateIsInt("T_CACHE"));
+            DataTable b = sqlite.GetSqliteData("T_CACHE", " and CODE='B'");
+            Assert.Equal("乙'", ((DataRow)Assert.Single(b.Rows))["NAME"]);
+            sqlite.DeleteData("T_CACHE", "CODE='B'");
+            Assert.Equal("A", ((DataRow)Assert.Single(sqlite.GetSqliteData("T_CACHE").Rows))["CODE"]);
+            // a table the cache has not downloaded yet reads as empty
+            Assert.Equal(0, sqlite.GetSqliteData("T_MISSING").Rows.Count);
+        }
+
+        [Fact]
+        public void RequestJson_HoldsTheTableAndTheUser()
+        {
+            BaseInfoCommon.CurrentUser.EMPLOYEE_CODE = "WD001";
+            JObject json = JObject.Parse(JsonConvertHelper.DicToTableJson(new Dictionary<string, string> { { "SITE_NAME", "上海中心" } }, "TAB_SITE_QRY"));
+            Assert.Equal("上海中心", (string)json["TAB_SITE_QRY"][0]["SITE_NAME"]);
+            Assert.Equal("WD001", (string)json["BaseInfo"][0]["EMPLOYEE_CODE"]);
+
+            DataSet ds = new DataSet();
+            ds.Tables.Add(Table("TAB_DEPT_ADD", new[] { "DEPT_NAME" }, new object[] { " 财务部 " }));
+            JObject mass = JObject.Parse(JsonConvertHelper.MassDataSetConvertJson(ds));
+            Assert.Equal("财务部", (string)mass["TAB_DEPT_ADD"][0]["DEPT_NAME"]);
+        }
+
+        [Fact]
+        public void ReplyChecks_OkAndDuplicate()
+        {
+            Func<string, DataSet> reply = code =>
+            {
+                DataSet ds = new DataSet();
+                ds.Tables.Add(Table("ErrorList", new[] { "ErrorCode", "ErrorMsg" }, new object[] { code, "" }));
+                return ds;
+            };
+            Assert.True(Utility.IsTranOK(reply("200")));
+            Assert.False(Utility.IsTranOK(reply("00001")));
+            Assert.False(Utility.IsTranOK(null));
+            Assert.False(Utility.IsTranOK(new DataSet()));
+            Assert.True(Utility.IsBreachUnique(reply("00001")));
+            Assert.False(Utility.IsBreachUnique(reply("200")));
+        }
+
+        [Fact]
+        public void CommitData_AppliesAddUpdateAndDeleteOnTheServer()
+        {
+            TestEnv.Start();
+            Func<DataTable> query = () => HttpHelper.TransData(ServerName.BASEINFO, MethodName.qryTAB_DEPT,
+                JsonConvertHelper.DicToTableJson(new Dictionary<string, string>(), "TAB_DEPT_QRY")).Tables["TAB_DEPT"];
+            DataTable dt = query();
+            int before = dt.Rows.Count;
+            CurDataSource cds = new CurDataSource();
+            cds.DataSource = dt;
+            string updated = dt.Rows[0]["DEPT_NAME"].ToString(), deleted = dt.Rows[1]["DEPT_NAME"].ToString();
+            dt.Rows[0]["TYPE"] = "已修改";
+            dt.Rows[1].Delete();
+            dt.Rows.Add("新部门", "中心");
+            Assert.True(Utility.IsTranOK(cds.CommitData("TAB_DEPT", MethodName.saveTAB_DEPT)));
+
+            DataTable after = query();
+            Assert.Equal(before, after.Rows.Count);
+            Assert.Equal("已修改", after.Select("DEPT_NAME='" + updated + "'")[0]["TYPE"]);
+            Assert.Empty(after.Select("DEPT_NAME='" + deleted + "'"));
+            Assert.Single(after.Select("DEPT_NAME='新部门'"));
+
+            // nothing changed: no request, null
+            dt.AcceptChanges();
+            Assert.Null(cds.CommitData("TAB_DEPT", MethodName.saveTAB_DEPT));
+            // a duplicate key is refused
+            dt.Rows.Add("新部门", "中心");
+            Assert.True(Utility.IsBreachUnique(cds.CommitData("TAB_DEPT", MethodName.saveTAB_DEPT)));
+        }
+
+        [Fact]
+        public void FeeCalc_PricesByTheCachedRateTable()
+        {
+            TestEnv.Start();
+            SQLiteBusiness sqlite = new SQLiteBusiness();
+            sqlite.AddNewTable(Table("Q", new[] { "QE_ID", "QE_SITECENTERCODE", "QE_SITECENTER", "QE_FEETYPE", "QE_WEIGHTTYPE", "QE_SOONTYPE", "QE_CARRIESNUM", "QE_DISCARDSNUM", "QE_CLASS", "QE_STARTUP", "QE_LEASTPRICE", "QE_PRICETYPE", "QE_USERSITECODE", "QE_USERSITENAME", "QSA_QSRID", "QDA_QDRID", "QE_GOODSTYPE", "QE_STARTDATE", "QE_ENDDATE" },
+                new object[] { "Q1", "", "", "中转费", "1进位", "", "", "", "汽运", "1", "", "", "200001", "上海中心", "S1", "D1", "", "2020-01-01 00:00:00", "2099-01-01 00:00:00" }), "T_FINANCE_QPRICE");
+            sqlite.AddNewTable(Table("DA", new[] { "QDA_QDRID", "QDA_SITE" }, new object[] { "D1", "北京中心" }), "T_FINANCE_DISAREA");
+            sqlite.AddNewTable(Table("DR", new[] { "QDR_ID", "QDR_FEETYPE" }, new object[] { "D1", "中转费" }), "T_FINANCE_DISPRELATION");
+            sqlite.AddNewTable(Table("SA", new[] { "QSA_QSRID", "QSA_SITE" }, new object[] { "S1", "上海浦东网点" }), "T_FINANCE_SENDAREA");
+            sqlite.AddNewTable(Table("SR", new[] { "QSR_ID", "QSR_FEETYPE" }, new object[] { "S1", "中转费" }), "T_FINANCE_SENDRELATION");
+            sqlite.AddNewTable(Table("QL", new[] { "QL_ID", "USE_SITE", "FEE_TYPE", "CLASS1", "WEIGHT", "START_DATE", "END_DATE" }), "T_BASE_QUOTELIMIT");
+            sqlite.AddNewTable(Table("F", new[] { "FM_ID", "FM_NAME", "FM_TEXT", "FM_BEGINWEIGHT", "FM_ENDWEIGHT", "FM_EXPRESSION", "FM_TYPE", "FM_MODEL", "FM_FLAG", "FM_REMARK", "UPDATESTATUS", "FM_QEID", "FM_QENAME", "QUOTE_ID", "QE_USERSITENAME" },
+                new object[] { "F1", "", "10+2*w", "0", "5", "", "", "", "1", "", "", "Q1", "", "", "" }), "T_FINANCE_FORMULAS");
+
+            FeeCalc calc = new FeeCalc();
+            string msg;
+            DateTime scan = new DateTime(2024, 5, 1);
+            // 2.3 kg rounds up to 3 kg ("1进位"): 10 + 2*3
+            Assert.Equal(16, calc.Calculate("120001", 2.3, "200001", "中转费", "汽运", "上海浦东网点", "北京中心", scan, out msg));
+            Assert.Equal("", msg);
+            Assert.Equal(0, calc.Calculate("120001", 2.3, "200001", "", "汽运", "上海浦东网点", "北京中心", scan, out msg));
+            Assert.Equal("费用类型为空", msg);
+            Assert.Equal(0, calc.Calculate("120001", 2.3, "200001", "中转费", "汽运", "上海浦东网点", "广州中心", scan, out msg));
+            Assert.Equal("本地数据库查询不到报价信息", msg);
+        }
+
+        [Fact]
+        public void Excel_ExportThenImport()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            DataTable data = Table("D", new[] { "BILL_CODE", "WEIGHT" }, new object[] { "120001", "1.5" }, new object[] { "120002", "3" });
+            DataTable columns = Table("C", new[] { "Name", "Caption" }, new object[] { "BILL_CODE", "单号" }, new object[] { "WEIGHT", "重量" });
+            Assert.True(ExcelHelper.ExportDataTableToExcel(file, data, "运单", columns, null));
+
+            DataTable sheets = new DataTable();
+            DataSet ds = ExcelHelper.ImportDataSetFromExcel(file, ref sheets);
+            DataTable read = ds.Tables["运单"];
+            Assert.Equal(new[] { "单号", "重量" }, new[] { read.Columns[0].ColumnName, read.Columns[1].ColumnName });
+            Assert.Equal("120002", read.Rows[1]["单号"]);
+            Assert.Equal("3", read.Rows[1]["重量"]);
+            Assert.Equal("运单", ((DataRow)Assert.Single(sheets.Rows))["NAME"]);
+        }
+    }
+}
