@@ -73,9 +73,15 @@ namespace DevExpress.XtraEditors
         public override string Text { get => button.Text; set => button.Text = value; }
         public DialogResult DialogResult { get => button.DialogResult; set => button.DialogResult = value; }
         void IButtonControl.NotifyDefault(bool value) => button.NotifyDefault(value);
-        void IButtonControl.PerformClick() => button.PerformClick();
+        void IButtonControl.PerformClick()
+        {
+            Form f = FindForm();
+            if (f != null && DialogResult != DialogResult.None) f.DialogResult = DialogResult;
+            OnClick(EventArgs.Empty);
+        }
         public new bool Focus() => button.Focus();
-        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); button.Focus(); }
+        // deferred: a form's Enter key makes this its ActiveControl and clicks only while it still is
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); BeginInvoke(new MethodInvoker(() => button.Focus())); }
     }
 
     public partial class SimpleButton : BaseButton
