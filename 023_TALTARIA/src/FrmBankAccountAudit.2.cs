@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BASE;
 using System.Data.SqlClient;
 using System.Web;
 using DevExpress.XtraEditors;

@@ -7,12 +7,9 @@ using System.Data;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Data.Filtering;
-using DevExpress.Printing.ServiceModel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Blending;
 namespace TALTARIA
 {
     public partial class FrmBankAccountAudit : BaseFrm
@@ -203,7 +200,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cur_SUPERIOR_SITE.SetButtonEditConfig(dt_site, LocalDataType.部门);
+                cur_SUPERIOR_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             dt_province = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(dt_province) > 0)

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using TALTARIA.SysLogin;
-using BarcodeControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using TALTARIA;
@@ -42,7 +40,7 @@ namespace TALTARIA
                 else if (cb_BL_HOLD.Text.Equals("否"))
                     whereList.Add(cb_BL_HOLD.Tag.ToString(), "0");//是否已保管账户和正确密码
 
-                whereList.Add(BaseInfoCommon.B_T_SITE_INFORMATION.SITE_NAME.ToString(), BaseInfoCommon.CurrentUser.OWNER_SITE);//所属网点
+                whereList.Add(B_T_SITE_INFORMATION.SITE_NAME.ToString(), BaseInfoCommon.CurrentUser.OWNER_SITE);//所属网点
                 whereList.Add("qryType", "1");//查询类别（0：按网点权限表网点范围查询；1：按下级网点范围查询）
 
                 DataSet resultDataSet = new DataSet();
@@ -206,8 +204,8 @@ namespace TALTARIA
         private void rbe_SUPERIOR_SITE_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("网点编号", BaseInfoCommon.B_T_SITE_INFORMATION.SITE_CODE.ToString());
-            dictionary.Add("网点名称", BaseInfoCommon.B_T_SITE_INFORMATION.SITE_NAME.ToString());
+            dictionary.Add("网点编号", B_T_SITE_INFORMATION.SITE_CODE.ToString());
+            dictionary.Add("网点名称", B_T_SITE_INFORMATION.SITE_NAME.ToString());
             if (Utility.GetRowCount(this.dt_site) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_site, dictionary);
@@ -216,7 +214,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_SiteAccount.SetFocusedRowCellValue(SUPERIOR_SITE, frmCutSerchCombox.Result[BaseInfoCommon.B_T_SITE_INFORMATION.SITE_NAME.ToString()].ToString());
+                        gv_SiteAccount.SetFocusedRowCellValue(SUPERIOR_SITE, frmCutSerchCombox.Result[B_T_SITE_INFORMATION.SITE_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -235,8 +233,8 @@ namespace TALTARIA
         private void rbe_SUPERIOR_SITE_CENTEREMP_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("网点编号", BaseInfoCommon.B_T_SITE_INFORMATION.SITE_CODE.ToString());
-            dictionary.Add("网点名称", BaseInfoCommon.B_T_SITE_INFORMATION.SITE_NAME.ToString());
+            dictionary.Add("网点编号", B_T_SITE_INFORMATION.SITE_CODE.ToString());
+            dictionary.Add("网点名称", B_T_SITE_INFORMATION.SITE_NAME.ToString());
             if (Utility.GetRowCount(this.dt_site) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_site, dictionary);
@@ -245,7 +243,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_CenterEmpAccount.SetFocusedRowCellValue(SUPERIOR_SITE_CENTEREMP, frmCutSerchCombox.Result[BaseInfoCommon.B_T_SITE_INFORMATION.SITE_NAME.ToString()].ToString());
+                        gv_CenterEmpAccount.SetFocusedRowCellValue(SUPERIOR_SITE_CENTEREMP, frmCutSerchCombox.Result[B_T_SITE_INFORMATION.SITE_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -264,8 +262,8 @@ namespace TALTARIA
         private void rbe_SUPERIOR_SITE_CENTERPROVIDE_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("网点编号", BaseInfoCommon.B_T_SITE_INFORMATION.SITE_CODE.ToString());
-            dictionary.Add("网点名称", BaseInfoCommon.B_T_SITE_INFORMATION.SITE_NAME.ToString());
+            dictionary.Add("网点编号", B_T_SITE_INFORMATION.SITE_CODE.ToString());
+            dictionary.Add("网点名称", B_T_SITE_INFORMATION.SITE_NAME.ToString());
             if (Utility.GetRowCount(this.dt_site) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_site, dictionary);
@@ -274,7 +272,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_CenterProvideAccount.SetFocusedRowCellValue(SUPERIOR_SITE_CENTERPROVIDE, frmCutSerchCombox.Result[BaseInfoCommon.B_T_SITE_INFORMATION.SITE_NAME.ToString()].ToString());
+                        gv_CenterProvideAccount.SetFocusedRowCellValue(SUPERIOR_SITE_CENTERPROVIDE, frmCutSerchCombox.Result[B_T_SITE_INFORMATION.SITE_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -293,8 +291,8 @@ namespace TALTARIA
         private void rbe_SUPERIOR_SITE_CENTERSTITING_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("网点编号", BaseInfoCommon.B_T_SITE_INFORMATION.SITE_CODE.ToString());
-            dictionary.Add("网点名称", BaseInfoCommon.B_T_SITE_INFORMATION.SITE_NAME.ToString());
+            dictionary.Add("网点编号", B_T_SITE_INFORMATION.SITE_CODE.ToString());
+            dictionary.Add("网点名称", B_T_SITE_INFORMATION.SITE_NAME.ToString());
             if (Utility.GetRowCount(this.dt_site) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_site, dictionary);
@@ -303,7 +301,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_CenterStitchingAccount.SetFocusedRowCellValue(SUPERIOR_SITE_CENTERSTITING, frmCutSerchCombox.Result[BaseInfoCommon.B_T_SITE_INFORMATION.SITE_NAME.ToString()].ToString());
+                        gv_CenterStitchingAccount.SetFocusedRowCellValue(SUPERIOR_SITE_CENTERSTITING, frmCutSerchCombox.Result[B_T_SITE_INFORMATION.SITE_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -323,8 +321,8 @@ namespace TALTARIA
         private void rbe_HOLDER_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("员工编号", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
-            dictionary.Add("员工名称", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
+            dictionary.Add("员工编号", B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
+            dictionary.Add("员工名称", B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
             if (Utility.GetRowCount(this.dt_emp) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_emp, dictionary);
@@ -333,7 +331,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_SiteAccount.SetFocusedRowCellValue(HOLDER, frmCutSerchCombox.Result[BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
+                        gv_SiteAccount.SetFocusedRowCellValue(HOLDER, frmCutSerchCombox.Result[B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -352,8 +350,8 @@ namespace TALTARIA
         private void rbe_HOLDER_CENTEREMP_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("员工编号", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
-            dictionary.Add("员工名称", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
+            dictionary.Add("员工编号", B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
+            dictionary.Add("员工名称", B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
             if (Utility.GetRowCount(this.dt_emp) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_emp, dictionary);
@@ -362,7 +360,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_CenterEmpAccount.SetFocusedRowCellValue(HOLDER_CENTEREMP, frmCutSerchCombox.Result[BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
+                        gv_CenterEmpAccount.SetFocusedRowCellValue(HOLDER_CENTEREMP, frmCutSerchCombox.Result[B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -381,8 +379,8 @@ namespace TALTARIA
         private void rbe_HOLDER_CENTERPROVIDE_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("员工编号", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
-            dictionary.Add("员工名称", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
+            dictionary.Add("员工编号", B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
+            dictionary.Add("员工名称", B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
             if (Utility.GetRowCount(this.dt_emp) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_emp, dictionary);
@@ -391,7 +389,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_CenterProvideAccount.SetFocusedRowCellValue(HOLDER_CENTERPROVIDE, frmCutSerchCombox.Result[BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
+                        gv_CenterProvideAccount.SetFocusedRowCellValue(HOLDER_CENTERPROVIDE, frmCutSerchCombox.Result[B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -410,8 +408,8 @@ namespace TALTARIA
         private void rbe_HOLDER_CENTERSTITING_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("员工编号", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
-            dictionary.Add("员工名称", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
+            dictionary.Add("员工编号", B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
+            dictionary.Add("员工名称", B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
             if (Utility.GetRowCount(this.dt_emp) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_emp, dictionary);
@@ -420,7 +418,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_CenterStitchingAccount.SetFocusedRowCellValue(HOLDER_CENTERSTITING, frmCutSerchCombox.Result[BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
+                        gv_CenterStitchingAccount.SetFocusedRowCellValue(HOLDER_CENTERSTITING, frmCutSerchCombox.Result[B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -448,8 +446,8 @@ namespace TALTARIA
         private void rbe_ACCOUNT_NAME_CENTEREMP_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("员工编号", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
-            dictionary.Add("员工名称", BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
+            dictionary.Add("员工编号", B_T_EMPLOYEE.EMPLOYEE_CODE.ToString());
+            dictionary.Add("员工名称", B_T_EMPLOYEE.EMPLOYEE_NAME.ToString());
             if (Utility.GetRowCount(this.dt_emp) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_emp, dictionary);
@@ -458,7 +456,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_CenterEmpAccount.SetFocusedRowCellValue(ACCOUNT_NAME_CENTEREMP, frmCutSerchCombox.Result[BaseInfoCommon.B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
+                        gv_CenterEmpAccount.SetFocusedRowCellValue(ACCOUNT_NAME_CENTEREMP, frmCutSerchCombox.Result[B_T_EMPLOYEE.EMPLOYEE_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -477,8 +475,8 @@ namespace TALTARIA
         private void rbe_ACCOUNT_NAME_CENTERPROVIDE_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("客户编号", BaseInfoCommon.B_T_CUSTOMER.CUSTOMER_CODE.ToString());
-            dictionary.Add("客户名称", BaseInfoCommon.B_T_CUSTOMER.CUSTOMER_NAME.ToString());
+            dictionary.Add("客户编号", B_T_CUSTOMER.CUSTOMER_CODE.ToString());
+            dictionary.Add("客户名称", B_T_CUSTOMER.CUSTOMER_NAME.ToString());
             if (Utility.GetRowCount(this.dt_cus) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_cus, dictionary);
@@ -487,7 +485,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_CenterProvideAccount.SetFocusedRowCellValue(ACCOUNT_NAME_CENTERPROVIDE, frmCutSerchCombox.Result[BaseInfoCommon.B_T_CUSTOMER.CUSTOMER_NAME.ToString()].ToString());
+                        gv_CenterProvideAccount.SetFocusedRowCellValue(ACCOUNT_NAME_CENTERPROVIDE, frmCutSerchCombox.Result[B_T_CUSTOMER.CUSTOMER_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();
@@ -506,9 +504,9 @@ namespace TALTARIA
         private void rbe_ACCOUNT_NAME_CENTERSTITING_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            dictionary.Add("车线名称", BaseInfoCommon.B_C_TRUCK.TRUCK_NAME.ToString());
-            dictionary.Add("车主", BaseInfoCommon.B_C_TRUCK.TRUCK_MAN.ToString());
-            dictionary.Add("所属网点", BaseInfoCommon.B_C_TRUCK.OWNER_SITE.ToString());
+            dictionary.Add("车线名称", B_C_TRUCK.TRUCK_NAME.ToString());
+            dictionary.Add("车主", B_C_TRUCK.TRUCK_MAN.ToString());
+            dictionary.Add("所属网点", B_C_TRUCK.OWNER_SITE.ToString());
             if (Utility.GetRowCount(this.dt_truck) > 0)
             {
                 FrmCutSearchCombox frmCutSerchCombox = new FrmCutSearchCombox(this.dt_truck, dictionary);
@@ -517,7 +515,7 @@ namespace TALTARIA
                 {
                     if (frmCutSerchCombox.Result != null)
                     {
-                        gv_CenterStitchingAccount.SetFocusedRowCellValue(ACCOUNT_NAME_CENTERSTITING, frmCutSerchCombox.Result[BaseInfoCommon.B_C_TRUCK.TRUCK_NAME.ToString()].ToString());
+                        gv_CenterStitchingAccount.SetFocusedRowCellValue(ACCOUNT_NAME_CENTERSTITING, frmCutSerchCombox.Result[B_C_TRUCK.TRUCK_NAME.ToString()].ToString());
                     }
                 }
                 frmCutSerchCombox.Close();

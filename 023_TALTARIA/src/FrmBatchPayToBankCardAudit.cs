@@ -184,14 +184,14 @@ namespace TALTARIA
             if (Utility.GetRowCount(this.dtSite) > 0)
             {
                 //设置人员查询控件
-                this.cur_SITE_NAME.SetButtonEditConfig(this.dtSite, LocalDataType.单位);
+                this.cur_SITE_NAME.SetButtonEditConfig(this.dtSite, LocalDataType.TAB_SITE);
             }
 
             dtCus = this.sqlitehelper.GetSqliteData("TAB_CUSTOMER");
             if (Utility.GetRowCount(this.dtCus) > 0)
             {
                 //设置客户查询控件
-                this.cur_SITE_NAME1.SetButtonEditConfig(this.dtCus, LocalDataType.客户);
+                this.cur_SITE_NAME1.SetButtonEditConfig(this.dtCus, LocalDataType.TAB_CUSTOMER);
             }
 
             CreateColumn();

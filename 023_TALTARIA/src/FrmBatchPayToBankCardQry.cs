@@ -35,12 +35,12 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.SITE_CODE_NEW);
+                cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             dt_cus = sqlitehelper.GetSqliteData("TAB_CUSTOMER");
             if (Utility.GetRowCount(dt_cus) > 0)
             {
-                cur_SITE_NAME1.SetButtonEditConfig(dt_cus,LocalDataType.CUS_NUMBR);
+                cur_SITE_NAME1.SetButtonEditConfig(dt_cus,LocalDataType.TAB_CUSTOMER);
             }
         }
         //查询

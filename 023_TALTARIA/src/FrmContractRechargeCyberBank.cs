@@ -392,7 +392,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
-                Common.LogHelper.Error("财付通充值失败：" + ex.Message);
+                LogHelper.Error("财付通充值失败：" + ex.Message);
                 XtraMessageBox.Show("充值失败：" + ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
@@ -461,7 +461,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
-                Common.LogHelper.Error("财付通充值打开浏览器失败！", ex);
+                LogHelper.Error("财付通充值打开浏览器失败！", ex);
                 blResult = false;
             }
             return blResult;

@@ -5,14 +5,11 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
-using Common;
-using Common.Data;
-using Common.Services;
 using DevExpress.XtraEditors;
 
 namespace TALTARIA
 {
-    public class FrmRechargeCyberBank : Common.BaseFrm
+    public class FrmRechargeCyberBank : BaseFrm
     {
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
@@ -377,7 +374,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
-                Common.BaseFrm.Istool = false;
+                BaseFrm.Istool = false;
                 LogHelper.Error("财付通充值失败：" + ex.Message);
                 XtraMessageBox.Show("充值失败：" + ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

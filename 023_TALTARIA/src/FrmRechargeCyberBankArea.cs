@@ -14,7 +14,6 @@ using System.Net;
 using System.Web;
 using System.Web.Security;
 using System.IO;
-using ThoughtWorks.QRCode.Codec;
 using System.Drawing.Imaging;
 
 namespace TALTARIA

@@ -34,16 +34,16 @@ namespace TALTARIA
             date_Begin.Text = DateTime.Now.ToString("yyyy-MM-dd 00:00:00");
             date_End.Text = DateTime.Now.ToString("yyyy-MM-dd 23:59:59");
 
-            dt_site = sqlitehelper.GetSqliteData("site");   //  从SQLite中取出site表
+            dt_site = sqlitehelper.GetSqliteData("TAB_SITE");   //  从SQLite中取出TAB_SITE表
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.AndSqlite);
+                cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
-            dt_centerSite = sqlitehelper.GetSqliteData("site", " and TYPE='财务中心'");   //  从SQLite中取出site表
+            dt_centerSite = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE='财务中心'");   //  从SQLite中取出TAB_SITE表
             if (Utility.GetRowCount(dt_centerSite) > 0)
             {
-                cur_CENTER_NAME.SetButtonEditConfig(dt_centerSite, LocalDataType.AndSqlite);
+                cur_CENTER_NAME.SetButtonEditConfig(dt_centerSite, LocalDataType.TAB_SITE);
             }
         }
         /// <summary>
@@ -772,17 +772,17 @@ namespace TALTARIA
             itemWaiting.CellValue = "待处理";
             itemWaiting.Color = System.Drawing.Color.FromArgb(192, 255, 255);
             itemWaiting.Column = "STATUS";
-            itemWaiting.Condition = condition.Equal;
+            itemWaiting.Condition = condition.等于;
             itemWaiting.IsToRow = true;
             itemFailed.CellValue = "处理失败";
             itemFailed.Color = System.Drawing.Color.FromArgb(255, 128, 128);
             itemFailed.Column = "STATUS";
-            itemFailed.Condition = condition.Equal;
+            itemFailed.Condition = condition.等于;
             itemFailed.IsToRow = true;
             itemProcessing.CellValue = "处理中";
             itemProcessing.Color = System.Drawing.Color.FromArgb(255, 255, 128);
             itemProcessing.Column = "STATUS";
-            itemProcessing.Condition = condition.Equal;
+            itemProcessing.Condition = condition.等于;
             itemProcessing.IsToRow = true;
             this.DS_Rechange.CurItems.Add(itemWaiting);
             this.DS_Rechange.CurItems.Add(itemFailed);

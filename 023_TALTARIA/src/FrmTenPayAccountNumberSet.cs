@@ -12,7 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.WarehouseBase;
 
 namespace TALTARIA
 {
@@ -31,7 +30,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.ManageData);
+                cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             CreateColumn();
             DS_Account.DataSource = dt_Account;
@@ -842,12 +841,12 @@ namespace TALTARIA
             listItem1.CellValue = "1";
             listItem1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
             listItem1.Column = "BL_OPEN";
-            listItem1.Condition = condition.Equal;
+            listItem1.Condition = condition.等于;
             listItem1.IsToRow = true;
             listItem2.CellValue = "1";
             listItem2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             listItem2.Column = "BL_CHECKOK";
-            listItem2.Condition = condition.Equal;
+            listItem2.Condition = condition.等于;
             listItem2.IsToRow = true;
             this.DS_Account.CurItems.Add(listItem1);
             this.DS_Account.CurItems.Add(listItem2);

@@ -1,5 +1,5 @@
 // Stand-in additions for DevExpress (DevExpress is served by no registry) that part 010 calls, written from its callers:
-// designers cast PanelControl/GroupControl to ISupportInitialize, and the home page's PictureEdit tiles and notice
+// designers cast PanelControl/GroupControl and XtraTabControl to ISupportInitialize, and the home page's PictureEdit tiles and notice
 // TreeList take clicks that land on their hosted controls.
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -20,6 +20,15 @@ namespace DevExpress.XtraEditors
             base.OnControlAdded(e);
             e.Control.Click += (s, a) => OnClick(a);
         }
+    }
+}
+
+namespace DevExpress.XtraTab
+{
+    public partial class XtraTabControl : ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
 

@@ -174,7 +174,11 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void DataSourceChanged()
         {
             if (list is IBindingList old) old.ListChanged -= OnListChanged;
+            if (position != null) position.PositionChanged -= OnPositionChanged;
             list = GridControl != null && GridControl.MainView == this ? GridControl.DataList : null;
+            // a BindingSource's position (MoveLast after AddNew ...) moves the focused row
+            position = list != null ? GridControl.DataSource as BindingSource : null;
+            if (position != null) position.PositionChanged += OnPositionChanged;
             props = list != null ? ListBindingHelper.GetListItemProperties(list) : null;
             if (list is IBindingList now) now.ListChanged += OnListChanged;
             if (Columns.Count == 0 && props != null && AutoPopulateColumns) PopulateColumns();
@@ -211,6 +215,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.Reset)
                 props = ListBindingHelper.GetListItemProperties(list);
             Rebuild(false);
+        }
+
+        BindingSource position;
+        void OnPositionChanged(object sender, EventArgs e)
+        {
+            object current = position.Position >= 0 && position.Position < position.Count ? position[position.Position] : null;
+            int h = current == null ? -1 : rows.FindIndex(r => Equals(Key(r), Key(current)));
+            if (h >= 0 && h != focused) FocusedRowHandle = h;
         }
 
         static object Key(object item) { return item is DataRowView v ? v.Row : item; }
