@@ -520,6 +520,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void RaiseFocusedRowChanged(int prev, int now)
         {
+            // and the focused row moves the BindingSource, whose bound editors then show and edit that row
+            if (position != null && now >= 0 && now < rows.Count)
+            {
+                int i = position.IndexOf(rows[now]);
+                if (i >= 0 && i != position.Position) position.Position = i;
+            }
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
         }
 

@@ -55,6 +55,8 @@ namespace DevExpress.XtraGrid
             Grid.CellBeginEdit += OnCellBeginEdit;
             Grid.CellMouseDown += OnCellMouseDown;
             Grid.CellMouseClick += OnCellMouseClick;
+            // Mono's grid reports a double click only as CellMouseDoubleClick: it is a click with Clicks == 2
+            Grid.CellMouseDoubleClick += (s, e) => OnCellMouseClick(s, new DataGridViewCellMouseEventArgs(e.ColumnIndex, e.RowIndex, e.X, e.Y, new MouseEventArgs(e.Button, 2, e.X, e.Y, e.Delta)));
             Grid.CurrentCellChanged += OnCurrentCellChanged;
             Grid.CellContentClick += OnCellContentClick;
             Grid.SelectionChanged += OnSelectionChanged;

@@ -106,6 +106,9 @@ namespace TALTARIA.Tests
                 {
                     frm.ShowDialog();
                 }
+                // the seeded upload/download addresses name the stand-in's usual port; here it runs on Port
+                sqlite.sh.ExecuteSql("update TAB_SHARE_SET set SHARE_VALUE = replace(SHARE_VALUE, '127.0.0.1:8350', '127.0.0.1:" + Port + "')");
+                sqlite.sh.ExecuteSql("update T_BASE_SYSPARAM set SM_VALUE = replace(SM_VALUE, '127.0.0.1:8350', '127.0.0.1:" + Port + "')");
                 if (Main != null) Main.Dispose();
                 Main = new FrmMain();
                 Main.Show();
