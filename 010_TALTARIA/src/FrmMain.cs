@@ -206,12 +206,15 @@ namespace TALTARIA
             btnModify.Enabled = child != null && mode.Modify;
             btnDelete.Enabled = child != null && mode.Delete;
             btnSerach.Enabled = btnImport.Enabled = btnExport.Enabled = btnPrint.Enabled = child != null && mode.Search;
-            btnSave.Enabled = child != null && mode.Save;
-            btnRevocation.Enabled = child != null && mode.Cancel;
-            btnExit.Enabled = child != null && mode.Close;
             DataRow[] rows = child == null || !dtAuthority.Columns.Contains("A_KEY") ? new DataRow[0]
                 : dtAuthority.Select(string.Format("A_KEY = '{0}'", child.GetType().ToString()));
-            ShowBtnVisible(rows.Length > 0 ? rows[0] : null);
+            DataRow right = rows.Length > 0 ? rows[0] : null;
+            //只有保存权限（无新增、修改）的窗体：保存、撤销一直可用
+            bool saveOnly = right != null && right["A_DEFINE11"].ToString() == "1" && right["A_DEFINE1"].ToString() != "1" && right["A_DEFINE2"].ToString() != "1";
+            btnSave.Enabled = child != null && (mode.Save || saveOnly);
+            btnRevocation.Enabled = child != null && (mode.Cancel || saveOnly);
+            btnExit.Enabled = child != null && mode.Close;
+            ShowBtnVisible(right);
         }
 
         /// <summary>

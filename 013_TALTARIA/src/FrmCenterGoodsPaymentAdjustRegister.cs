@@ -1,4 +1,3 @@
-using BaseData;
 using DevExpress.XtraEditors;
 using System;
 using System.Data;
@@ -47,8 +46,8 @@ namespace TALTARIA
             DataTable dt = this.sqlitehelper.GetSqliteData("TAB_SITE");//表
             if (Utility.GetRowCount(dt) > 0)
             {
-                this.cur_SendSite.SetButtonEditConfig(dt, LocalDataType.SQLITEDB);//寄件网点
-                this.cur_DispSite.SetButtonEditConfig(dt, LocalDataType.SQLITEDB);//派件网点
+                this.cur_SendSite.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);//寄件网点
+                this.cur_DispSite.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);//派件网点
             }
         }
 

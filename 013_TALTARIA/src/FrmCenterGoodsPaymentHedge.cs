@@ -58,12 +58,12 @@ namespace TALTARIA
             DataTable tableSite = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(tableSite) > 0)
             {
-                cur_Site.SetButtonEditConfig(tableSite);
+                cur_Site.SetButtonEditConfig(tableSite, LocalDataType.TAB_SITE);
             }
             DataTable tableSite1 = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE='财务中心'");
             if (Utility.GetRowCount(tableSite1) > 0)
             {
-                cur_FinanceCenter.SetButtonEditConfig(tableSite1);
+                cur_FinanceCenter.SetButtonEditConfig(tableSite1, LocalDataType.TAB_SITE);
             }
             // Defaults to the user's superior finance centre. The designer disables this picker,
             // so this value is the one BindGrid sends.

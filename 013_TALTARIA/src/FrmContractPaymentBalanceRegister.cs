@@ -42,7 +42,7 @@ namespace TALTARIA
                 if (Utility.GetRowCount(ds) > 0)
                 {
                     dtSite = ds.Tables[0];
-                    cur_Contract.SetButtonEditConfig(dtSite, LocalDataType.CACHE);
+                    cur_Contract.SetButtonEditConfig(dtSite, LocalDataType.TAB_EMPLOYEE);
                 }
 
             }

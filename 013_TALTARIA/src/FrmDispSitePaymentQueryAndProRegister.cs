@@ -44,21 +44,21 @@ namespace TALTARIA
             dt = this.sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt) > 0)
             {
-                this.cur_DispSite.SetButtonEditConfig(dt, LocalDataType.SingleSelect);
+                this.cur_DispSite.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
             }
 
             //收件网点
             dt = this.sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt) > 0)
             {
-                this.cur_SendSite.SetButtonEditConfig(dt, LocalDataType.SingleSelect);
+                this.cur_SendSite.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
             }
 
             //承包区
             dt = this.sqlitehelper.GetSqliteData("ownerEmployee", " and employee_type='承包区'");
             if (Utility.GetRowCount(dt) > 0)
             {
-                this.cur_Contract.SetButtonEditConfig(dt, LocalDataType.MultiSelect);
+                this.cur_Contract.SetButtonEditConfig(dt, LocalDataType.TAB_EMPLOYEE);
 
             }
 

@@ -10,11 +10,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonLib.K3Bill;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using CommonLib;
 using System.Data;
 
 namespace TALTARIA
@@ -52,19 +50,18 @@ namespace TALTARIA
             // with " and ", that keeps only contract-area employees.
             DataTable empdt = sqlitehelper.GetSqliteData("OWNEREMPLOYEE", "");
             DataTable citydt = sqlitehelper.GetSqliteData("OWNEREMPLOYEE", " and employee_type='承包区'");
-            // Each picker is configured only when its list has rows. The site picker uses
-            // LocalDataType.DataTable, while the other two use ApiType.
+            // Each picker is configured only when its list has rows.
             if (Utility.GetRowCount(sitedt) > 0)
             {
-                this.cur_SiteName.SetButtonEditConfig(sitedt, LocalDataType.DataTable);
+                this.cur_SiteName.SetButtonEditConfig(sitedt, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(empdt) > 0)
             {
-                this.cur_Employee.SetButtonEditConfig(empdt, LocalDataType.ApiType);
+                this.cur_Employee.SetButtonEditConfig(empdt, LocalDataType.TAB_EMPLOYEE);
             }
             if (Utility.GetRowCount(citydt) > 0)
             {
-                this.cur_Contract.SetButtonEditConfig(citydt, LocalDataType.ApiType);
+                this.cur_Contract.SetButtonEditConfig(citydt, LocalDataType.TAB_EMPLOYEE);
             }
         }
 

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -99,25 +98,25 @@ namespace TALTARIA
         private void cur_CenterNameBalance_Leave(object sender, EventArgs e)
         {
             DataTable dtSite = sqlitehelper.GetSqliteData("loginSiteOwner", " and SUPERIOR_FINANCE_CENTER='" + cur_CenterNameBalance.Text.Replace("'", "''") + "'");
-            cur_SiteNameBalance.SetButtonEditConfig(dtSite, LocalDataType.Sqlite);
+            cur_SiteNameBalance.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
         }
         //站点货款统计
         private void cur_CenterName_Leave(object sender, EventArgs e)
         {
             DataTable dtSite = sqlitehelper.GetSqliteData("loginSiteOwner", " and SUPERIOR_FINANCE_CENTER='" + cur_CenterName.Text.Replace("'", "''") + "'");
-            cur_SiteName.SetButtonEditConfig(dtSite, LocalDataType.Sqlite);
+            cur_SiteName.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
         }
         //财务统计
         private void cur_CenterNameDay_Leave(object sender, EventArgs e)
         {
             DataTable dtSite = sqlitehelper.GetSqliteData("loginSiteOwner", " and SUPERIOR_FINANCE_CENTER='" + cur_CenterNameDay.Text.Replace("'", "''") + "'");
-            cur_SiteNameDay.SetButtonEditConfig(dtSite, LocalDataType.Sqlite);
+            cur_SiteNameDay.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
         }
         //站点货款明细
         private void cur_CenterNameCount_Leave(object sender, EventArgs e)
         {
             DataTable dtSite = sqlitehelper.GetSqliteData("loginSiteOwner", " and SUPERIOR_FINANCE_CENTER='" + cur_CenterNameCount.Text.Replace("'", "''") + "'");
-            cur_SiteNameCount.SetButtonEditConfig(dtSite, LocalDataType.Sqlite);
+            cur_SiteNameCount.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
         }
         #endregion
 

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Collections.Generic;
 
-using CODES.GENERATION;
-using CouchbaseRestApi.BusinessLogic;
-using CODES.GENERATION.CouchbaseRestApi.BusinessLogic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -326,22 +323,22 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dt_CenterSite) > 0)
             {
-                cur_CenterName.SetButtonEditConfig(dt_CenterSite);
-                cur_CenterNameBalance.SetButtonEditConfig(dt_CenterSite);
-                cur_CenterNameDay.SetButtonEditConfig(dt_CenterSite);
-                cur_CenterNameCount.SetButtonEditConfig(dt_CenterSite);
+                cur_CenterName.SetButtonEditConfig(dt_CenterSite, LocalDataType.TAB_SITE);
+                cur_CenterNameBalance.SetButtonEditConfig(dt_CenterSite, LocalDataType.TAB_SITE);
+                cur_CenterNameDay.SetButtonEditConfig(dt_CenterSite, LocalDataType.TAB_SITE);
+                cur_CenterNameCount.SetButtonEditConfig(dt_CenterSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(dt_FenboCenterSite) > 0)
             {
-                cur_FenboCenterBalance.SetButtonEditConfig(dt_FenboCenterSite);
-                cur_FenboCenterCount.SetButtonEditConfig(dt_FenboCenterSite);
+                cur_FenboCenterBalance.SetButtonEditConfig(dt_FenboCenterSite, LocalDataType.TAB_SITE);
+                cur_FenboCenterCount.SetButtonEditConfig(dt_FenboCenterSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(dt_allsite) > 0)
             {
-                cur_SiteName.SetButtonEditConfig(dt_allsite);
-                cur_SiteNameBalance.SetButtonEditConfig(dt_allsite);
-                cur_SiteNameDay.SetButtonEditConfig(dt_allsite);
-                cur_SiteNameCount.SetButtonEditConfig(dt_allsite);
+                cur_SiteName.SetButtonEditConfig(dt_allsite, LocalDataType.TAB_SITE);
+                cur_SiteNameBalance.SetButtonEditConfig(dt_allsite, LocalDataType.TAB_SITE);
+                cur_SiteNameDay.SetButtonEditConfig(dt_allsite, LocalDataType.TAB_SITE);
+                cur_SiteNameCount.SetButtonEditConfig(dt_allsite, LocalDataType.TAB_SITE);
             }
 
             this.cur_CenterNameBalance.Text = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;

@@ -37,7 +37,7 @@ namespace TALTARIA
             DataTable dt = sqlite.GetSqliteData("ownerEmployee");
             if (Utility.GetRowCount(dt) > 0)
             {
-                btn_BackMan.SetButtonEditConfig(dt, LocalDataType.TableName);
+                btn_BackMan.SetButtonEditConfig(dt, LocalDataType.TAB_EMPLOYEE);
             }
             CreadColumn();
         }

@@ -36,22 +36,22 @@ namespace TALTARIA
             DataTable dtSitel = sqlHttpler.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dtSitel) > 0)
             {
-                cbe_SEND_SITE.SetButtonEditConfig(dtSitel, LocalDataType.其他数据);
+                cbe_SEND_SITE.SetButtonEditConfig(dtSitel, LocalDataType.TAB_SITE);
             }
             DataTable dtDelivery = sqlHttpler.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dtDelivery) > 0)
             {
-                cbe_DISPATCH_SITE.SetButtonEditConfig(dtDelivery, LocalDataType.其他数据);
+                cbe_DISPATCH_SITE.SetButtonEditConfig(dtDelivery, LocalDataType.TAB_SITE);
             }
             DataTable dtEmployee = sqlHttpler.GetSqliteData("loginSiteEmployeeOwner");
             if (Utility.GetRowCount(dtEmployee) > 0)
             {
-                cbe_SEND_OWNER_RANGE.SetButtonEditConfig(dtEmployee, LocalDataType.范围);
+                cbe_SEND_OWNER_RANGE.SetButtonEditConfig(dtEmployee, LocalDataType.TAB_EMPLOYEE);
             }
             DataTable dtRange = sqlHttpler.GetSqliteData("TAB_RANGE");
             if (Utility.GetRowCount(dtRange) > 0)
             {
-                cb_RANGE_NAME.SetButtonEditConfig(dtRange, LocalDataType.所属区域);
+                cb_RANGE_NAME.SetButtonEditConfig(dtRange, LocalDataType.TAB_RANGE);
             }
             //财务中心默认当前用户的上级财务中心
             cbe_SEND_FINANCE_CENTER.Text = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;

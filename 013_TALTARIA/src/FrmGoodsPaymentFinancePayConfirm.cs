@@ -33,12 +33,12 @@ namespace TALTARIA
             DataTable dt_owner = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_owner) > 0)
             {
-                cur_SiteName.SetButtonEditConfig(dt_owner, LocalDataType.SQLite);
+                cur_SiteName.SetButtonEditConfig(dt_owner, LocalDataType.TAB_SITE);
             }
             DataTable dt_center = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE='财务中心'");
             if (Utility.GetRowCount(dt_center) > 0)
             {
-                cur_CenterName.SetButtonEditConfig(dt_center, LocalDataType.SQLite);
+                cur_CenterName.SetButtonEditConfig(dt_center, LocalDataType.TAB_SITE);
             }
             CreateColumn();
         }

@@ -10,9 +10,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using COMMON;
-using BASE;
-using CONTROL;
 
 namespace TALTARIA
 {

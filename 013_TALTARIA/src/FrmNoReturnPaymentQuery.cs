@@ -31,20 +31,20 @@ namespace TALTARIA
             DataTable dt = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE='财务中心'");
             if (Utility.GetRowCount(dt) > 0)
             {
-                cur_DispCenter.SetButtonEditConfig(dt, LocalDataType.Table);
+                cur_DispCenter.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
             }
             //cur_DispSite
             DataTable dt_DispSite = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_DispSite) > 0)
             {
-                cur_DispSite.SetButtonEditConfig(dt_DispSite, LocalDataType.Table);
+                cur_DispSite.SetButtonEditConfig(dt_DispSite, LocalDataType.TAB_SITE);
             }
             DataRow[] dr = dt_DispSite.Select(" SITE_NAME='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "'");
             //cb_RANGE_NAME
             DataTable dt_RANGE_NAME = sqlitehelper.GetSqliteData("TAB_RANGE", " and province='"+ EscapeSql(dr[0]["PROVINCE"].ToString()) +"'");
             if (Utility.GetRowCount(dt_RANGE_NAME) > 0)
             {
-                cb_RANGE_NAME.SetButtonEditConfig(dt_RANGE_NAME, LocalDataType.List);
+                cb_RANGE_NAME.SetButtonEditConfig(dt_RANGE_NAME, LocalDataType.TAB_RANGE);
             }
         }
 
@@ -140,7 +140,7 @@ namespace TALTARIA
             {
                 dt = sqlitehelper.GetSqliteData("loginSiteOwner");
             }
-            cur_DispSite.SetButtonEditConfig(dt, LocalDataType.Table);
+            cur_DispSite.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
             cur_DispSite.Text = string.Empty;
         }
 

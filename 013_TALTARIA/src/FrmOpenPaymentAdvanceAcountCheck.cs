@@ -1,7 +1,5 @@
 namespace TALTARIA
 {
-    using BLLCommon;
-    using COMMOM.Common;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Mask;

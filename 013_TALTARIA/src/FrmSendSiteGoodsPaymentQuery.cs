@@ -14,7 +14,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraGrid.Columns;
 using System.Dynamic;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 
 
 namespace TALTARIA
@@ -44,17 +43,17 @@ namespace TALTARIA
             DataTable dt1 = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (dt1.GetRowCount() > 0)
             {
-                this.cur_SendSite.SetButtonEditConfig(dt1, LocalDataType.SiteType);//路由区域下网点
+                this.cur_SendSite.SetButtonEditConfig(dt1, LocalDataType.TAB_SITE);//路由区域下网点
             }
             DataTable dt2 = sqlitehelper.GetSqliteData("TAB_SITE");
             if (dt2.GetRowCount() > 0)
             {
-                this.cur_DispSite.SetButtonEditConfig(dt2, LocalDataType.SiteType);
+                this.cur_DispSite.SetButtonEditConfig(dt2, LocalDataType.TAB_SITE);
             }
             DataTable dt3 = sqlitehelper.GetSqliteData("ownerEmployee", " and employee_type='承包区'");
             if (dt3.GetRowCount() > 0)
             {
-                this.cur_Contract.SetButtonEditConfig(dt3, LocalDataType.ReUserCode);
+                this.cur_Contract.SetButtonEditConfig(dt3, LocalDataType.TAB_EMPLOYEE);
             }
         }
 

@@ -6,7 +6,6 @@ using System.Linq;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
-using DevExpress.XtraPrinting.Drawing;
 using System.Drawing.Printing;
 using System.Data;
 

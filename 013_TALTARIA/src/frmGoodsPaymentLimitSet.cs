@@ -29,12 +29,12 @@ namespace TALTARIA
             DataTable siteTable = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(siteTable) > 0)
             {
-                this.cur_Site.SetButtonEditConfig(siteTable, LocalDataType.SQLite);
+                this.cur_Site.SetButtonEditConfig(siteTable, LocalDataType.TAB_SITE);
             }
             DataTable FinanceCenter = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE='财务中心'");
             if (Utility.GetRowCount(FinanceCenter) > 0)
             {
-                this.cur_FinanceCenter.SetButtonEditConfig(FinanceCenter, LocalDataType.SQLite);
+                this.cur_FinanceCenter.SetButtonEditConfig(FinanceCenter, LocalDataType.TAB_SITE);
             }
             Serach();
         }

@@ -712,10 +712,21 @@ namespace DevExpress.XtraEditors
         public RadioGroup() { Size = new Size(100, 96); }
         internal override RepositoryItem CreateProperties() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
+        int chosen = -1;
+        /// <summary>The chosen item: the one last picked when several items share the EditValue.</summary>
         public int SelectedIndex
         {
-            get { for (int i = 0; i < Properties.Items.Count; i++) if (EditValues.Same(Properties.Items[i].Value, EditValue)) return i; return -1; }
-            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+            get
+            {
+                if (chosen >= 0 && chosen < Properties.Items.Count && EditValues.Same(Properties.Items[chosen].Value, EditValue)) return chosen;
+                for (int i = 0; i < Properties.Items.Count; i++) if (EditValues.Same(Properties.Items[i].Value, EditValue)) return i;
+                return -1;
+            }
+            set
+            {
+                chosen = value;
+                if (!SetEditValue(value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null)) { ShowSelection(); IndexChanged(); }
+            }
         }
         public event EventHandler SelectedIndexChanged;
         internal override void OnPropertiesChanged()
@@ -749,6 +760,10 @@ namespace DevExpress.XtraEditors
         {
             ShowSelection();
             base.OnEditValueChanged();
+            IndexChanged();
+        }
+        void IndexChanged()
+        {
             int i = SelectedIndex;
             if (i == lastIndex) return;
             lastIndex = i;

@@ -36,10 +36,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column, object cellValue) : base(e, rowHandle)
         {
             Column = column;
-            CellValue = cellValue;
+            this.cellValue = cellValue;
         }
         public GridColumn Column { get; }
-        public object CellValue { get; }
+        readonly object cellValue;
+        internal Func<object> read;
+        /// <summary>The cell's value as it is now (a handler may change it and read it again).</summary>
+        public object CellValue => read != null ? read() : cellValue;
     }
 
     public class RowStyleEventArgs : EventArgs
@@ -185,7 +188,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void RaiseRowClicks(MouseEventArgs e, int rowHandle, GridColumn column)
         {
-            RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column)));
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column)) { read = () => GetRowCellValue(rowHandle, column) });
             RowClick?.Invoke(this, new RowClickEventArgs(e, rowHandle));
         }
 

@@ -56,7 +56,12 @@ namespace DevExpress.XtraGrid
             Grid.CellMouseDown += OnCellMouseDown;
             Grid.CellMouseClick += OnCellMouseClick;
             // Mono's grid reports a double click only as CellMouseDoubleClick: it is a click with Clicks == 2
-            Grid.CellMouseDoubleClick += (s, e) => OnCellMouseClick(s, new DataGridViewCellMouseEventArgs(e.ColumnIndex, e.RowIndex, e.X, e.Y, new MouseEventArgs(e.Button, 2, e.X, e.Y, e.Delta)));
+            // (and with coordinates relative to the grid, not the cell)
+            Grid.CellMouseDoubleClick += (s, e) =>
+            {
+                Rectangle r = e.RowIndex < 0 || e.ColumnIndex < 0 ? Rectangle.Empty : Grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                OnCellMouseClick(s, new DataGridViewCellMouseEventArgs(e.ColumnIndex, e.RowIndex, e.X - r.X, e.Y - r.Y, new MouseEventArgs(e.Button, 2, e.X, e.Y, e.Delta)));
+            };
             Grid.CurrentCellChanged += OnCurrentCellChanged;
             Grid.CellContentClick += OnCellContentClick;
             Grid.SelectionChanged += OnSelectionChanged;

@@ -53,9 +53,10 @@ namespace TransServer
             if (Convert.ToInt64(Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type='table'")) == 0)
             {
                 Exec("BEGIN");
-                foreach (JObject seed in seeds)
-                    foreach (JProperty t in seed.Properties().Where(p => p.Name != "__KEYS__"))
-                        foreach (JObject row in Rows(t.Value)) Apply("_INS", t.Name, row);
+                // a part's seed row with the key of an earlier one replaces it
+                for (int i = 0; i < seeds.Count; i++)
+                    foreach (JProperty t in seeds[i].Properties().Where(p => p.Name != "__KEYS__"))
+                        foreach (JObject row in Rows(t.Value)) Apply(i == 0 ? "_INS" : "", t.Name, row);
                 Exec("COMMIT");
             }
             listener = new HttpListener();
@@ -175,6 +176,17 @@ namespace TransServer
                 HashSet<string> names = new HashSet<string>(Columns(t).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
                 var where = row.Properties().Where(f => names.Contains(f.Name) && Text(Value(f.Value)) != "")
                     .Select(f => new KeyValuePair<string, object>(f.Name, Value(f.Value))).ToList();
+                // qry<T>OfMAX<COL>: one row, column MAX<COL> = the number after the largest COL of the matching rows,
+                // which the callers use as the new key ("0" when there is none)
+                int of = method.IndexOf("OfMAX", StringComparison.Ordinal);
+                if (of > 0)
+                {
+                    string c = method.Substring(of + 5);
+                    string max = Select(t, where).Rows.Select(r => Text(Value(r[c] ?? ""))).Where(v => v != "").DefaultIfEmpty("0").Max();
+                    if (max != "0" && max.All(char.IsDigit)) max = (long.Parse(max) + 1).ToString().PadLeft(max.Length, '0');
+                    AddTable(reply, cols, t, new Tab { Rows = { new JObject(new JProperty("MAX" + c, max)) }, Cols = { new[] { "MAX" + c, "TEXT" } } });
+                    continue;
+                }
                 AddTable(reply, cols, t, Select(t, where));
             }
             if (!reply.HasValues) AddTable(reply, cols, Strip(Strip(method, "qry"), "download"), Select("", null));
