@@ -19,9 +19,9 @@ namespace TALTARIA
         /// 费用计算，成功返回运费
         /// </summary>
         /// <param name="DisParam">参数列表，使用key/value的字典类型</param>
-        /// <param name="ExecMsg">out参数，输出计算过程中的错误信息</param>
+        /// <param name="ExecMsg">ref参数，输出计算过程中的错误信息</param>
         /// <returns>如果成功返回运费，否则返回0</returns>
-        public double Calculate(Dictionary<string, string> DisParam, out string ExecMsg)
+        public double Calculate(Dictionary<string, string> DisParam, ref string ExecMsg)
         {
             ExecMsg = string.Empty;
             //单号
@@ -519,9 +519,9 @@ namespace TALTARIA
         /// <param name="SendSite">寄件网点</param>
         /// <param name="Dispatch">结算目的地</param>
         /// <param name="ScanDate">扫描日期</param>
-        /// <param name="ExecMsg">out参数，输出计算过程中的错误信息</param>
+        /// <param name="ExecMsg">ref参数，输出计算过程中的错误信息</param>
         /// <returns>如果成功返回运费，否则返回0</returns>
-        public double Calculate(string BillCode, double Weight, string ScanSiteCode, string FeeType, string ClassMode, string SendSite, string Dispatch, DateTime ScanDate, out string ExecMsg)
+        public double Calculate(string BillCode, double Weight, string ScanSiteCode, string FeeType, string ClassMode, string SendSite, string Dispatch, DateTime ScanDate, ref string ExecMsg)
         {
             if (string.IsNullOrWhiteSpace(FeeType))
             {

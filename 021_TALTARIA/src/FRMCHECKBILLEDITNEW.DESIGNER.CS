@@ -2322,7 +2322,7 @@ namespace TALTARIA
                 CellValue = "1",
                 Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128))))),
                 Column = "BL_PROBLEM1",
-                Condition = condition.Equal,
+                Condition = condition.等于,
                 IsToRow = true
             });
             this.curDataSource1.CurItems.Add(new ListItem
@@ -2330,7 +2330,7 @@ namespace TALTARIA
                 CellValue = "1",
                 Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128))))),
                 Column = "BL_PROBLEM2",
-                Condition = condition.Equal,
+                Condition = condition.等于,
                 IsToRow = true
             });
             this.curDataSource1.CurLockRow = false;

@@ -2,8 +2,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using TALTARIA.Base;
-using TALTARIA.Base.ExtensionMethod;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -33,7 +31,7 @@ namespace TALTARIA
             System.Data.DataTable dt = sqlitehelper.GetSqliteData("TAB_SITE", " AND TYPE = '财务中心'");
             if (Utility.GetRowCount(dt) > 0)
             {
-                cur_SCAN_SITE.SetButtonEditConfig(dt, LocalDataType.localSqlite);
+                cur_SCAN_SITE.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
             }
             CreateColumn();
             BindGrid();

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using TALTARIA.Base;
-using TALTARIA.Common;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,7 +11,7 @@ namespace TALTARIA
     /// <summary>
     /// 网点预付款账户的余额报表
     /// </summary>
-    public partial class FrmAccountManage : TALTARIA.Base.BaseFrm
+    public partial class FrmAccountManage : BaseFrm
     {
         DataTable dtInfo = new DataTable();
         DataTable dtSite = new DataTable();
@@ -37,12 +35,12 @@ namespace TALTARIA
             dtArea = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                this.cur_Site.SetButtonEditConfig(dtSite, LocalDataType.logindata);
-                this.cur_CenterName.SetButtonEditConfig(dtSite, LocalDataType.logindata);
+                this.cur_Site.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                this.cur_CenterName.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(dtArea) > 0)
             {
-                this.cur_Area.SetButtonEditConfig(dtArea, LocalDataType.area);
+                this.cur_Area.SetButtonEditConfig(dtArea, LocalDataType.TAB_PROVINCE);
             }
             CreateColumn();
             this.curDataSource1.DataSource = dtInfo;
@@ -200,7 +198,7 @@ namespace TALTARIA
                 BindGrid();
             }
             Istool = false;
-            ((TALTARIA.Base.BaseFrm)this.MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.Edit.ToString());
+            ((BaseFrm)this.MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.Edit.ToString());
         }
         /// <summary>
         ///  保存

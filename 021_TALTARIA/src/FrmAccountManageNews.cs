@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TALTARIA.CMBBLL;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -58,8 +57,8 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dtSite) > 0)   //网点下拉框
             {
-                cur_Site.SetButtonEditConfig(dtSite, LocalDataType.machine);
-                cur_CenterName.SetButtonEditConfig(dtSite, LocalDataType.machine);
+                cur_Site.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                cur_CenterName.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(dtArea) > 0)   //片区下拉框

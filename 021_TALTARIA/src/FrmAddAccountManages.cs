@@ -34,7 +34,7 @@ namespace TALTARIA
             if (Utility.GetRowCount(dt_site) > 0)
             {
                 //网点
-                this.txt_site.SetButtonEditConfig(dt_site, LocalDataType.SITE_NAME);
+                this.txt_site.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             if (BaseInfoCommon.CurrentUser.TYPE.Contains("一级网点"))
             {
@@ -42,7 +42,7 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_site) > 0)
                 {
                     //财务中心
-                    this.cbe_SE_BLFENAME.SetButtonEditConfig(dt_site, LocalDataType.SITE_NAME);
+                    this.cbe_SE_BLFENAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
                 }
             }
             else
@@ -51,7 +51,7 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_feeCenter) > 0)
                 {
                     //财务中心
-                    this.cbe_SE_BLFENAME.SetButtonEditConfig(dt_feeCenter, LocalDataType.SITE_NAME);
+                    this.cbe_SE_BLFENAME.SetButtonEditConfig(dt_feeCenter, LocalDataType.TAB_SITE);
                 }
             }
            

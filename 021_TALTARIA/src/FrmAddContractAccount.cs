@@ -30,7 +30,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("ownerEmployee", "  and EMPLOYEE_TYPE='承包区'");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                txt_site.SetButtonEditConfig(dt_site, LocalDataType.DataTable);
+                txt_site.SetButtonEditConfig(dt_site, LocalDataType.TAB_EMPLOYEE);
             }
         }
 

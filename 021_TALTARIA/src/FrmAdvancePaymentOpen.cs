@@ -25,7 +25,7 @@ namespace TALTARIA
             dtemp = sqlitehelper.GetSqliteData("ownerEmployee");
             if (Utility.GetRowCount(dtemp) > 0)
             {
-                cur_SITE_NAME.SetButtonEditConfig(dtemp, LocalDataType.承包区);
+                cur_SITE_NAME.SetButtonEditConfig(dtemp, LocalDataType.TAB_EMPLOYEE);
             }       
             BindGrid();
             curDataSource1.ModifyData();

@@ -44,7 +44,7 @@ namespace TALTARIA
             dt_CenterSite = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE='财务中心'");
             if (Utility.GetRowCount(dt_CenterSite) > 0)
             {
-                this.cur_CENTER_NAME.SetButtonEditConfig(dt_CenterSite, LocalDataType.SQLite);
+                this.cur_CENTER_NAME.SetButtonEditConfig(dt_CenterSite, LocalDataType.TAB_SITE);
                 this.cur_CENTER_NAME.Text = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
             }
             try

@@ -43,7 +43,7 @@ namespace TALTARIA
                 if (coll.Length > 0)
                 {
                     dtSite = coll.CopyToDataTable<DataRow>();
-                    cur_SITE_NAME.SetButtonEditConfig(dtSite, LocalDataType.DataTable);
+                    cur_SITE_NAME.SetButtonEditConfig(dtSite, LocalDataType.TAB_EMPLOYEE);
                 }
             }
 

@@ -208,20 +208,20 @@ namespace TALTARIA
             dispatch = sqlitehelper.GetSqliteData("TAB_DISPATCH_MODE");
             if (Utility.GetRowCount(allCenter) > 0)
             {
-                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.BaseInfo);
-                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.BaseInfo);
-                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.BaseInfo);
+                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(allSite) > 0)
             {
-                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.BaseInfo);
-                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.BaseInfo);
-                cur_DESSITE.SetButtonEditConfig(allSite, LocalDataType.BaseInfo);
-                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.BaseInfo);
+                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_DESSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(des) > 0)
             {
-                cur_DES.SetButtonEditConfig(des, LocalDataType.BaseInfoWithAssNo);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
             if (Utility.GetRowCount(faType) > 0)
             {

@@ -65,8 +65,8 @@ namespace TALTARIA
             dtSite = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_SENDSITE.SetButtonEditConfig(dtSite, LocalDataType.Site);
-                cur_SIGNSTE.SetButtonEditConfig(dtSite, LocalDataType.Site);
+                cur_SENDSITE.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                cur_SIGNSTE.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
         }
 
@@ -662,14 +662,14 @@ namespace TALTARIA
             // 
             this.curDataSource1.CurAddCellValueChanged = false;
             this.curDataSource1.CurAddLeave = false;
-            this.curDataSource1.CurGridControl = null;
-            this.curDataSource1.CurGridView = null;
+            this.curDataSource1.CurGridControl = this.gc_Info;
+            this.curDataSource1.CurGridView = this.gv_Info;
             this.curDataSource1.CurItems.Add(new ListItem()
             {
                 CellValue = "1",
                 Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128))))),
                 Column = "BL_PROBLEM2",
-                Condition = condition.Equal,
+                Condition = condition.等于,
                 IsToRow = true
             });
             this.curDataSource1.CurItems.Add(new ListItem()
@@ -677,7 +677,7 @@ namespace TALTARIA
                 CellValue = "0",
                 Color = System.Drawing.Color.LightGreen,
                 Column = "BL_NECHECK_STATUS",
-                Condition = condition.Equal,
+                Condition = condition.等于,
                 IsToRow = true
             });
             this.curDataSource1.CurLockRow = false;

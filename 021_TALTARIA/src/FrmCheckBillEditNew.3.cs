@@ -7,10 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using ObbeDex.Framwork.Business;
-using ObbeDex.Framwork.Business;
 using DevExpress.XtraTab;
-using ObbeDex.Framwork.BusinessFrm;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 namespace TALTARIA

@@ -254,24 +254,24 @@ namespace TALTARIA
             area = sqlitehelper.GetSqliteData("TAB_AREA");
             if (Utility.GetRowCount(allCenter) > 0)
             {
-                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.Name);
-                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.Name);
-                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.Name);
+                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(allSite) > 0)
             {
-                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.Name);
-                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.Name);
-                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.Name);
+                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(dtCenter) > 0)
             {
-                cur_SendSuper.SetButtonEditConfig(dtCenter, LocalDataType.Name);
-                cur_DispSuper.SetButtonEditConfig(dtCenter, LocalDataType.Name);
+                cur_SendSuper.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
+                cur_DispSuper.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(des) > 0)
             {
-                cur_DES.SetButtonEditConfig(des, LocalDataType.Code);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
             if (Utility.GetRowCount(faType) > 0)
             {
@@ -288,7 +288,7 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(area) > 0)
             {
-                cur_TAB_PROVINCE.SetButtonEditConfig(area, LocalDataType.Province);
+                cur_TAB_PROVINCE.SetButtonEditConfig(area, LocalDataType.TAB_AREA);
             }
             //cms 批量修改
             cms.Name = "批量修改";

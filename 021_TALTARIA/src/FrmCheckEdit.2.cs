@@ -3,16 +3,9 @@ using System.Collections.Generic;
 using System.Text;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using Common;
-using Common.Controls;
 using System.Data;
-using Model;
-using Model.FactoryModel;
-using Util;
-using Common.Business;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
-using ILog;
 
 namespace TALTARIA
 {
@@ -396,7 +389,7 @@ namespace TALTARIA
                     mme_ACCD_BILLCODE.Focus();
                     return;
                 }
-                sql.Append(" AND T.BILL_CODE IN (" + Common.Utility.GetCodes(mme_ACCD_BILLCODE.Lines, 1) + ")");
+                sql.Append(" AND T.BILL_CODE IN (" + Utility.GetCodes(mme_ACCD_BILLCODE.Lines, 1) + ")");
             }
             else
             {

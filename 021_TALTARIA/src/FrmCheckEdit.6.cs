@@ -7,14 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using Common.Transmission.Report;
 using DevExpress.XtraEditors.Controls;
-using Common.Transmission.DataAccess;
-using Common.Transmission.Common;
-using Common.Transmission.Model;
-using Common.Transmission.DataTransmission;
-using Common.Transmission.DevExpControl;
-using Common.Transmission.Control;
 
 
 namespace TALTARIA
@@ -381,12 +374,12 @@ namespace TALTARIA
             AddCell1.CellValue = "1";
             AddCell1.Color = System.Drawing.Color.FromArgb(255, 192, 128);
             AddCell1.Column = "BL_PROBLEM1";
-            AddCell1.Condition = condition.Like;
+            AddCell1.Condition = condition.包含;
             AddCell1.IsToRow = true;
             AddCell2.CellValue = "1";
             AddCell2.Color = System.Drawing.Color.FromArgb(255, 192, 128);
             AddCell2.Column = "BL_PROBLEM2";
-            AddCell2.Condition = condition.Like;
+            AddCell2.Condition = condition.包含;
             AddCell2.IsToRow = true;
             this.curDataSource1.CurItems.Add(AddCell1);
             this.curDataSource1.CurItems.Add(AddCell2);

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System.Linq;
-using TALTARIA.Settlement;
 
 namespace TALTARIA
 {
@@ -272,27 +271,27 @@ namespace TALTARIA
             this.area = sqlitehelper.GetSqliteData("TAB_AREA");
             if (Utility.GetRowCount(this.allCenter) > 0)
             {
-                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.HYPHENSET);
-                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.HYPHENSET);
-                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.HYPHENSET);
+                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(this.allSite) > 0)
             {
-                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.HYPHENSET);
-                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.HYPHENSET);
-                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.HYPHENSET);
+                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(this.dtCenter) > 0)
             {
-                cur_SendSuper.SetButtonEditConfig(dtCenter, LocalDataType.HYPHENSET);
-                cur_DispSuper.SetButtonEditConfig(dtCenter, LocalDataType.HYPHENSET);
+                cur_SendSuper.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
+                cur_DispSuper.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(this.des) > 0)
             {
-                this.cur_DES.SetButtonEditConfig(des, LocalDataType.HYPHENSET_NAME);
+                this.cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
 
             if (Utility.GetRowCount(this.faType) > 0)
@@ -312,7 +311,7 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(this.area) > 0)
             {
-                cur_TAB_PROVINCE.SetButtonEditConfig(area, LocalDataType.AREA);
+                cur_TAB_PROVINCE.SetButtonEditConfig(area, LocalDataType.TAB_AREA);
             }
 
 

@@ -5,13 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraReports.UI;
-using TALTARIA.BaseClass;
-using TALTARIA.WindowsService.QUOTE;
-using TALTARIA.WindowsService.SYSTEM;
-using TALTARIA.WindowsService.WaybillService;
-using VIP.SETTLEMENT.BILL_ACCEPT_BILL_OLD;
 using DevExpress.XtraGrid.Columns;
 
 namespace TALTARIA

@@ -3,13 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BELREBEX.K9;
-using BELREBEX.COMMON;
-using BELREBEX.BASE;
-using BELREBEX.STD.Rules;
 using DevExpress.XtraEditors;
-using BELREBEX.COMMON.ComponentEditConvert;
-using BELREBEX.STD.Model.BU;
 using System.Linq;
 
 

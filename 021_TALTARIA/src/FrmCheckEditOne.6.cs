@@ -14,34 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using TALTARIA.SystemMana;
-using Lib.Bll.BaseInfoMana.BllDept;
-using Lib.Bll.BillMana.BillCenterMana;
-using Lib.Bll.BillMana.BllAccount;
-using Lib.Bll.ConfigMana;
-using Lib.Bll.ConfigMana.BllDeptConfig;
-using Lib.Bll.DictMana;
-using Lib.Bll.Mana;
-using Lib.Bll.MsgMana;
-using Lib.Bll.WorkLogMana.BllInner;
-using Lib.Common.CommonUtils;
-using Lib.Dal;
-using Lib.Dal.EntLib;
-using Lib.Dal.EntLib.DAO;
-using Lib.Dal.EntLib.Factory;
-using Lib.Helpers.GUI;
-using Lib.Helpers.MsgHelper;
-using Lib.Helpers.SqlHelper;
-using Lib.IBll.ConfigMana;
-using Lib.IBll.DictMana;
-using Lib.IBll.SpecialBMana.BillCenter;
-using Lib.Model.BaseInfoMana;
-using Lib.Model.ConfigMana;
-using Lib.Model.DictMana;
-using Lib.Model.WorkLogMana;
-using Lib.Report.ReportMana;
-using Lib.Report.ReportMana.WebForm1;
-using Userinfo = Lib.Model.DictMana.Userinfo;
 
 #endregion
 

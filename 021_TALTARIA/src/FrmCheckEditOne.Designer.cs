@@ -1,4 +1,3 @@
-using TALTARIA.WordArtSample;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.ComponentModel;

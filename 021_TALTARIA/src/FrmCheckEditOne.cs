@@ -10,16 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
-using Bririnor.Framework.Model;
-using Bririnor.Framework.Json;
-using Bririnor.Framework.Utility;
-using Bririnor.Framework.WinUI.Attribute;
-using Bririnor.Framework.WindowsUI.AppCode;
-using Bririnor.Framework.WindowsUI.Frm;
-using Bririnor.Framework.DbFramework.DBase;
-using Bririnor.Framework.DbFramework.HttpHelper;
-using Bririnor.Framework.DbFramework.SqliteHelper;
-using Bririnor.Framework.DbFramework.BaseInfo;
 
 namespace TALTARIA
 {
@@ -298,28 +288,28 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(allCenter) > 0)
             {
-                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.Site);
-                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.Site);
-                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.Site);
+                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(allSite) > 0)
             {
-                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.Site);
-                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.Site);
-                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.Site);
+                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(dtCenter) > 0)
             {
-                cur_SendSuper.SetButtonEditConfig(dtCenter, LocalDataType.Site);
-                cur_DispSuper.SetButtonEditConfig(dtCenter, LocalDataType.Site);
+                cur_SendSuper.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
+                cur_DispSuper.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(des) > 0)
             {
-                cur_DES.SetButtonEditConfig(des, LocalDataType.Destination);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
             if (Utility.GetRowCount(allSite) > 0)
             {
-                cur_DISPATCH_SITE.SetButtonEditConfig(allSite, LocalDataType.Site);
+                cur_DISPATCH_SITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(faType) > 0)
             {
@@ -336,7 +326,7 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(area) > 0)
             {
-                cur_TAB_PROVINCE.SetButtonEditConfig(area, LocalDataType.Area);
+                cur_TAB_PROVINCE.SetButtonEditConfig(area, LocalDataType.TAB_AREA);
             }
 
             cms.Name = "批量修改";

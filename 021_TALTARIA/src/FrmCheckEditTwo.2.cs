@@ -15,7 +15,6 @@ namespace TALTARIA
 {
     public partial class FrmCheckEditTwo : BaseFrm
     {
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn SCAN_SITE;
 
         #region 网点选择，修改20160131
         /// <summary>

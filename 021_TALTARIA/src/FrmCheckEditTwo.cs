@@ -339,29 +339,29 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(allCenter) > 0)
             {
-                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.Sqlite);
-                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.Sqlite);
-                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.Sqlite);
+                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
 
 
             if (Utility.GetRowCount(allSite) > 0)
             {
-                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.Sqlite);
-                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.Sqlite);
-                cur_SendSuper.SetButtonEditConfig(allSite, LocalDataType.Sqlite);
-                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.Sqlite);
+                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_PRO.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_SendSuper.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_NEXTSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(dtCenter) > 0)
             {
-                cur_SendSuper.SetButtonEditConfig(dtCenter, LocalDataType.Sqlite);
-                cur_DispSuper.SetButtonEditConfig(dtCenter, LocalDataType.Sqlite);
+                cur_SendSuper.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
+                cur_DispSuper.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
 
             }
             if (Utility.GetRowCount(des) > 0)
             {
-                cur_DES.SetButtonEditConfig(des, LocalDataType.DESTINATIOIN);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
 
             if (Utility.GetRowCount(faType) > 0)
@@ -382,7 +382,7 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(area) > 0)
             {
-                cur_TAB_PROVINCE.SetButtonEditConfig(area, LocalDataType.AREA);
+                cur_TAB_PROVINCE.SetButtonEditConfig(area, LocalDataType.TAB_AREA);
             }
 
             cms.Name = "批量修改";

@@ -4,14 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using BaseModel;
 using DevExpress.XtraEditors;
-using Melvira.VOL.SCP.Core.Enumerate;
-using ThoughtWorks.QRCode.Codec;
-using CommonBase;
-using VOL.K9.BLL;
-using VOL.K9.Model;
-using Melvira.VOL.SCP.Core.ADO;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
@@ -19,6 +12,56 @@ namespace TALTARIA
 {
     public partial class FrmContractOneSiteAccount : BaseFrm
     {
+        DataTable dtEmp = new DataTable();
+        DataTable des = new DataTable();
+        DataTable dispatch = new DataTable();
+        DataTable dtEmpC = new DataTable();
+        DataTable dtInfo1 = new DataTable();
+        DataTable dtInfo2 = new DataTable();
+        SQLiteBusiness sqlitehelper = new SQLiteBusiness();
+
+        public FrmContractOneSiteAccount()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmContractOneSiteAccount_Load(object sender, EventArgs e)
+        {
+            date_Begin.Text = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd 08:00:00");
+            date_End.Text = DateTime.Now.ToString("yyyy-MM-dd 07:59:59");
+            dtEmp = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner");
+            des = sqlitehelper.GetSqliteData("TAB_DESTINATION");
+            dispatch = sqlitehelper.GetSqliteData("TAB_DISPATCH_MODE");
+            dtEmpC = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner", "and EMPLOYEE_TYPE='承包区'");
+            DataRow[] dr = dtEmp.Select("EMPLOYEE_CODE='" + EscapeSql(BaseInfoCommon.CurrentUser.EMPLOYEE_CODE) + "'");
+            if (dr.Length > 0 && dr[0]["EMPLOYEE_TYPE"].ToString() == "承包区")
+            {
+                btn_fee.Visible = false;
+                cur_CONTRACT.Enabled = false;
+                cur_CONTRACT.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+            }
+            if (Utility.GetRowCount(dtEmpC) > 0)
+            {
+                cur_CONTRACT.SetButtonEditConfig(dtEmpC, LocalDataType.TAB_EMPLOYEE);
+            }
+            if (Utility.GetRowCount(dtEmp) > 0)
+            {
+                cur_EMP.SetButtonEditConfig(dtEmp, LocalDataType.TAB_EMPLOYEE);
+            }
+            if (Utility.GetRowCount(des) > 0)
+            {
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
+            }
+            if (Utility.GetRowCount(dispatch) > 0)
+            {
+                Utility.SetCombox(dispatch, "DISPATCH_NAME", cmb_SERVICETYPE);
+            }
+        }
+
+        private void usbtn_Clear_Click(object sender, EventArgs e)
+        {
+            mme_ACCD_BILLCODE.Text = string.Empty;
+        }
 
         /// <summary>
         /// 查询

@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using BaseInfo;
-using TALTARIA.Base;
-using TALTARIA.WggSorting.Entity;
-using VAN_INTERFACE;
-using BasicData;
 
 namespace TALTARIA
 {
@@ -154,8 +149,6 @@ namespace TALTARIA
                 {
                     string beginDate = date_Begin.Text;
                     string endDate = date_End.Text;
-                    DateTime timeDate = Convert.ToDateTime(date_Begin.Text).AddDays(31);
-                    DateTime timeEndDate = Convert.ToDateTime(date_End.Text);
                     if (string.IsNullOrWhiteSpace(beginDate) || string.IsNullOrWhiteSpace(endDate))
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("时间不能为空！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -168,7 +161,7 @@ namespace TALTARIA
                         date_End.Focus();
                         return;
                     }
-                    else if (timeEndDate > timeDate)
+                    else if (Convert.ToDateTime(date_End.Text) > Convert.ToDateTime(date_Begin.Text).AddDays(31))
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("日期范围应在31天以内！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         date_End.Focus();

@@ -12,10 +12,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Menu;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraTab; 
 #endregion
 

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BLL;
-using Model;
 using DevExpress.Data;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraGrid.Columns;

@@ -1,6 +1,4 @@
 using System;
-using BLL;
-using Model;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
@@ -306,16 +304,16 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount (dtEmpC )>0)
             {
-                cur_CONTRACT.SetButtonEditConfig(dtEmpC, LocalDataType.SITE);
+                cur_CONTRACT.SetButtonEditConfig(dtEmpC, LocalDataType.TAB_EMPLOYEE);
             }
             if (Utility.GetRowCount(dtEmp) > 0)
             {
-                cur_EMP .SetButtonEditConfig(dtEmp, LocalDataType.SITE);
+                cur_EMP .SetButtonEditConfig(dtEmp, LocalDataType.TAB_EMPLOYEE);
 
             }
             if (Utility.GetRowCount(des) > 0)
             {
-                cur_DES.SetButtonEditConfig(des, LocalDataType.DESTINATION);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
 
             }
             if (Utility.GetRowCount(dispatch) > 0)

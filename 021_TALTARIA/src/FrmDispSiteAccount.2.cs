@@ -534,7 +534,7 @@ namespace TALTARIA
             try
             {
                 Params[FeeCalcParam.费用类型] = "派件费(承包区)";
-                msg = Fee.Calculate(Params, out feeCaluFlag);
+                msg = (decimal)Fee.Calculate(Params, ref feeCaluFlag);
                 row1["DISPATCH_FEE2"] = msg;
                 UPdateCheckRow("RANGE_DISPATCH_FEE", msg.ToString(), row1, rec_man);
                 UPdateCheckRow("RANGE_REC_CHARGE", "REC_TOPAYMENT_CHARGE", row1, rec_man);

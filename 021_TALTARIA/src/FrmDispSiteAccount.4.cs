@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
-using BLL = TALTARIA.SysMagrSvr.BLL;
-using Model = TALTARIA.SysMagrSvr.Model;
 
 
 namespace TALTARIA
@@ -2192,7 +2190,7 @@ namespace TALTARIA
             listItem1.CellValue = "1";
             listItem1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             listItem1.Column = "BL_PROBLEM";
-            listItem1.Condition = condition.Equal;
+            listItem1.Condition = condition.等于;
             listItem1.IsToRow = true;
             this.curDataSource1.CurItems.Add(listItem1);
             this.curDataSource1.CurLockRow = false;

@@ -262,23 +262,23 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(dtEmpC) > 0)
             {
-                cur_CONTRACT.SetButtonEditConfig(dtEmpC, LocalDataType.MULTIPLE);
+                cur_CONTRACT.SetButtonEditConfig(dtEmpC, LocalDataType.TAB_EMPLOYEE);
             }
             if (Utility.GetRowCount(dtEmp) > 0)
             {
-                cur_EMP.SetButtonEditConfig(dtEmp, LocalDataType.MULTIPLE);
+                cur_EMP.SetButtonEditConfig(dtEmp, LocalDataType.TAB_EMPLOYEE);
             }
             if (Utility.GetRowCount(allCenter) > 0)
             {
-                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.SINGLE);
+                cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(allSite) > 0)
             {
-                cur_SENDSITE.SetButtonEditConfig(allSite, LocalDataType.SINGLE);
+                cur_SENDSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(des) > 0)
             {
-                cur_DES.SetButtonEditConfig(des, LocalDataType.DES);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
             if (Utility.GetRowCount(faType) > 0)
             {

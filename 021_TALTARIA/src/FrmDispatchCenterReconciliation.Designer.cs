@@ -633,12 +633,12 @@ namespace TALTARIA
             listItem1.CellValue = "1";
             listItem1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             listItem1.Column = "BL_PROBLEM2";
-            listItem1.Condition = condition.Equal;
+            listItem1.Condition = condition.等于;
             listItem1.IsToRow = true;
             listItem2.CellValue = "0";
             listItem2.Color = System.Drawing.Color.LightGreen;
             listItem2.Column = "BL_NECHECK_STATUS";
-            listItem2.Condition = condition.Equal;
+            listItem2.Condition = condition.等于;
             listItem2.IsToRow = true;
             this.curDataSource1.CurItems.Add(listItem1);
             this.curDataSource1.CurItems.Add(listItem2);

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using BLL;
-using COMMON;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -52,7 +49,7 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(des) > 0)
             {
-                cur_DES.SetButtonEditConfig(des, LocalDataType.目的地);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
 
             if (Utility.GetRowCount(faType) > 0)
@@ -127,8 +124,6 @@ namespace TALTARIA
                     }
                     string begin = date_Begin.Text;
                     string end = date_End.Text;
-                    DateTime date_BeginMonth = Convert.ToDateTime(date_Begin.Text).AddDays(31);
-                    DateTime date_EndMonth = Convert.ToDateTime(date_End.Text);
 
                     #region 判断时间格式
                     if (string.IsNullOrWhiteSpace(begin) || string.IsNullOrWhiteSpace(end))
@@ -137,6 +132,8 @@ namespace TALTARIA
                         date_Begin.Focus();
                         return;
                     }
+                    DateTime date_BeginMonth = Convert.ToDateTime(date_Begin.Text).AddDays(31);
+                    DateTime date_EndMonth = Convert.ToDateTime(date_End.Text);
                     if (Convert.ToDateTime(end) < Convert.ToDateTime(begin))
                     {
                         XtraMessageBox.Show("结束时间不能早于开始时间！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -102,7 +102,7 @@ namespace TALTARIA
             this.CHECK1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.repositoryItemImageComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
-            this.curDataSource1 = new CommomExp.CurDataSource();
+            this.curDataSource1 = new CurDataSource();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ck_NotShowTwoSiteType.Properties)).BeginInit();
@@ -957,7 +957,7 @@ namespace TALTARIA
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox1;
         private CurButtonEdit cur_SITE;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private CommomExp.CurDataSource curDataSource1;
+        private CurDataSource curDataSource1;
         private CurButtonEdit curArea;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView gv_Recharge;

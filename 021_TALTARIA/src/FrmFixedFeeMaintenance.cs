@@ -29,17 +29,17 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_SITE.SetButtonEditConfig(dtSite, LocalDataType.Local);
+                cur_SITE.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(dtCenter) > 0)
             {
-                cur_CENTER.SetButtonEditConfig(dtCenter, LocalDataType.Local);
+                cur_CENTER.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(dtArea) > 0)
             {
-                this.curArea.SetButtonEditConfig(dtArea, LocalDataType.Province);
+                this.curArea.SetButtonEditConfig(dtArea, LocalDataType.TAB_PROVINCE);
             }
 
             cur_CENTER.BindText(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);

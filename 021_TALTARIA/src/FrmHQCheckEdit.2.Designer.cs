@@ -1,4 +1,3 @@
-using Base.Server;
 namespace TALTARIA
 {
     partial class FrmHQCheckEdit

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using TALTARIA.WorkBillsService;
-using FormBase;
 
 namespace TALTARIA
 {

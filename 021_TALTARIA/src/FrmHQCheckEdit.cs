@@ -19,11 +19,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using TALTARIA.Base;
-using TALTARIA.Common;
-using TALTARIA.FeeCalc;
-using TALTARIA.Service;
-using TALTARIA.SqliteData;
 
 namespace TALTARIA
 {

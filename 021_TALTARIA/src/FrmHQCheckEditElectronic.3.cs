@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TALTARIA.SettlementService;
 namespace TALTARIA
 {
     public partial class FrmHQCheckEditElectronic : BaseFrm

@@ -16,17 +16,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.Buttons;
-using DevExpress.XtraTab.ViewInfo;
-using WEF.Interface;
-using WEF.Common;
 
 namespace TALTARIA
 {
@@ -135,20 +130,20 @@ namespace TALTARIA
             if (Utility.GetRowCount(allCenter) > 0)
             {
                 // Both centre pickers share the same finance-centre table.
-                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.SQLite);
-                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.SQLite);
+                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(allSite) > 0)
             {
                 // Both site pickers share the full site list.
-                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.SQLite);
-                cur_DESSITE.SetButtonEditConfig(allSite, LocalDataType.SQLite);
+                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_DESSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(des) > 0)
             {
                 // Destinations use LocalDataType.SQLiteOneParam, while sites and centres use
                 // LocalDataType.SQLite.
-                cur_DES.SetButtonEditConfig(des, LocalDataType.SQLiteOneParam);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
             if (Utility.GetRowCount(faType) > 0)
             {

@@ -18,7 +18,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using TALTARIA.SysLogin;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
-using TALTARIA.K9web;
-using TALTARIA.SYS;
 using System.ComponentModel;
 
 namespace TALTARIA

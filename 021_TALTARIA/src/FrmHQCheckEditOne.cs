@@ -16,7 +16,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.Utils.Menu;
 
 namespace TALTARIA
 {
@@ -173,16 +172,16 @@ namespace TALTARIA
             {
                 // Both centre pickers get the same table and the same LOCAL mode, so they offer
                 // identical choices.
-                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.LOCAL);
-                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.LOCAL);
+                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(allSite) > 0)
             {
                 // The full site list serves both the sending-site picker and the destination-site
                 // picker.
-                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.LOCAL);
-                cur_DESSITE.SetButtonEditConfig(allSite, LocalDataType.LOCAL);
+                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_DESSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(dtCenter) > 0)
@@ -192,7 +191,7 @@ namespace TALTARIA
             if (Utility.GetRowCount(des) > 0)
             {
                 // The destination picker is the only one configured with LOCAL6 rather than LOCAL.
-                cur_DES.SetButtonEditConfig(des, LocalDataType.LOCAL6);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
 
             if (Utility.GetRowCount(faType) > 0)

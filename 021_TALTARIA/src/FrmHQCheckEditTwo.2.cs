@@ -13,8 +13,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.CommonBase;
-using TALTARIA.WleClass;
 
 namespace TALTARIA
 {

@@ -8,8 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Common;
-using TALTARIA.WinServiceInterface;
 using DevExpress.XtraGrid.Columns;
 
 namespace TALTARIA

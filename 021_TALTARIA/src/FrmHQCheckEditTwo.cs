@@ -395,6 +395,7 @@ namespace TALTARIA
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand15;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand3;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand band3;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand22;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand28;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand29;
@@ -504,15 +505,15 @@ namespace TALTARIA
             {
                 // The centre pickers are both handed the same allCenter table, so the same rows
                 // back both lists.
-                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.Sqlite);
-                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.Sqlite);
+                cur_PRECENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
+                cur_DISPCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(allSite) > 0)
             {
                 // The site pickers are both handed allSite, the unfiltered site table, unlike the
                 // centre pickers, which get the filtered allCenter.
-                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.Sqlite);
-                cur_DESSITE.SetButtonEditConfig(allSite, LocalDataType.Sqlite);
+                cur_PROSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
+                cur_DESSITE.SetButtonEditConfig(allSite, LocalDataType.TAB_SITE);
                 
             }
             if (Utility.GetRowCount(dtCenter) > 0)
@@ -522,7 +523,7 @@ namespace TALTARIA
             {
                // Destination data goes through LocalDataType.Destination, the only call here that
                // does not use LocalDataType.Sqlite.
-               cur_DES.SetButtonEditConfig(des, LocalDataType.Destination);
+               cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
             if (Utility.GetRowCount(faType) > 0)
             {

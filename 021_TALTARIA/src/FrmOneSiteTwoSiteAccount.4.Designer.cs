@@ -147,7 +147,7 @@ namespace TALTARIA
             _li1.CellValue = "1";
             _li1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             _li1.Column = "BL_PROBLEM";
-            _li1.Condition = condition.Equal;
+            _li1.Condition = condition.等于;
             _li1.IsToRow = true;
             this.curDataSource1.CurItems.Add(_li1);
 
@@ -167,7 +167,7 @@ namespace TALTARIA
             _li2.CellValue = "1";
             _li2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             _li2.Column = "BL_PROBLEM";
-            _li2.Condition = condition.Equal;
+            _li2.Condition = condition.等于;
             _li2.IsToRow = true;
             this.curDataSource2.CurItems.Add(_li2);
 

@@ -302,11 +302,11 @@ namespace TALTARIA
          
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_AccountSite.SetButtonEditConfig(dtSite, LocalDataType.ONESITE);
+                cur_AccountSite.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(des) > 0)
             {
-                cur_DES.SetButtonEditConfig(des, LocalDataType.DESTINATION);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
             if (Utility.GetRowCount(dispatch) > 0)
             {

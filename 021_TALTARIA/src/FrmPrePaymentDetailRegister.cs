@@ -51,7 +51,7 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_SITE_NAME.SetButtonEditConfig(dtSite, LocalDataType.SQLite);
+                cur_SITE_NAME.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(blType) > 0)

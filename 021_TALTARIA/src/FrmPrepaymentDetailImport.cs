@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using KCFastJson;
 using DevExpress.Utils;
 using System.Data.Common;
 using System.Web;
@@ -44,7 +43,7 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_SITE_NAME.SetButtonEditConfig(dtSite, LocalDataType.SQLiteTable);
+                cur_SITE_NAME.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
 
             //加载财务中心
@@ -62,7 +61,7 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(dtCenter) > 0)
             {
-                cur_CENTER_NAME.SetButtonEditConfig(dtCenter, LocalDataType.SQLiteTable);
+                cur_CENTER_NAME.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
             }
 
             //加载收支类型

@@ -37,7 +37,7 @@ namespace TALTARIA
             blType = sqlitehelper.GetSqliteData("TAB_BALANCE_TYPE");//预付款类型档案
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_SITE_NAME.SetButtonEditConfig(dtSite, LocalDataType.Sqlite);
+                cur_SITE_NAME.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(blType) > 0)
             {

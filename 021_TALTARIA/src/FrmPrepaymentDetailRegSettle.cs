@@ -35,7 +35,7 @@ namespace TALTARIA
             blType = sqlitehelper.GetSqliteData("TAB_BALANCE_TYPE");
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_SITE_NAME.SetButtonEditConfig(dtSite,LocalDataType.SQLITE);
+                cur_SITE_NAME.SetButtonEditConfig(dtSite,LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(blType) > 0)
             {
@@ -61,7 +61,7 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(dtCenter) > 0)
             {
-                cur_CENTER_NAME.SetButtonEditConfig(dtCenter, LocalDataType.SQLITE);
+                cur_CENTER_NAME.SetButtonEditConfig(dtCenter, LocalDataType.TAB_SITE);
             }
             #endregion
 

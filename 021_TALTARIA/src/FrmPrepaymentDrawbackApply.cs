@@ -27,7 +27,7 @@ namespace TALTARIA
             dt_CenterSite = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE='财务中心'");
             if (Utility.GetRowCount(dt_CenterSite) > 0)
             {
-                cur_CENTER_NAME.SetButtonEditConfig(dt_CenterSite, LocalDataType.SQLITE);
+                cur_CENTER_NAME.SetButtonEditConfig(dt_CenterSite, LocalDataType.TAB_SITE);
             }
             CreateColumn();
             DS_BalanceApply.DataSource = dt_BalanceApply;

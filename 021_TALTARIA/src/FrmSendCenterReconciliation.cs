@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using TALTARIA.SysLogin;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -141,7 +140,7 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(des) > 0)
             {
-                cur_DES.SetButtonEditConfig(des, LocalDataType.Site);
+                cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
             if (Utility.GetRowCount(faType) > 0)
             {
@@ -1556,12 +1555,12 @@ namespace TALTARIA
             listItem1.CellValue = "1";
             listItem1.Color = System.Drawing.Color.FromArgb(255, 192, 128);
             listItem1.Column = "BL_PROBLEM2";
-            listItem1.Condition = condition.Equal;
+            listItem1.Condition = condition.等于;
             listItem1.IsToRow = true;
             listItem2.CellValue = "0";
             listItem2.Color = System.Drawing.Color.LightGreen;
             listItem2.Column = "BL_NECHECK_STATUS";
-            listItem2.Condition = condition.Equal;
+            listItem2.Condition = condition.等于;
             listItem2.IsToRow = true;
             this.curDataSource1.CurItems.Add(listItem1);
             this.curDataSource1.CurItems.Add(listItem2);

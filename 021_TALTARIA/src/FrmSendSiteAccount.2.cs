@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.Base;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.SUPERSETTLEMENT.DefinedSettlement;
-using TALTARIA.SUPERSETTLEMENT.ExportSettlement;
-using TALTARIA.Common;
 
 namespace TALTARIA
 {

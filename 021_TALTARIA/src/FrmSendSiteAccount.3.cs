@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
-using TALTARIA.WhseAndPa.PackAndCheck;
-using Base;
 
 namespace TALTARIA
 {

@@ -1,15 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using BaseInfo;
 using DevExpress.XtraEditors;
 using System.Data;
-using Common;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using BillInfo;
 using DevExpress.XtraGrid;
 
 namespace TALTARIA
@@ -65,33 +62,33 @@ namespace TALTARIA
                     cur_CONTRACT.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
                 }
             }
-            if (Common.Utility.GetRowCount(dtEmpC) > 0)
+            if (Utility.GetRowCount(dtEmpC) > 0)
             {
-                cur_CONTRACT.SetButtonEditConfig(dtEmpC, LocalDataType.Employee);
+                cur_CONTRACT.SetButtonEditConfig(dtEmpC, LocalDataType.TAB_EMPLOYEE);
             }
-            if (Common.Utility.GetRowCount(dtEmp) > 0)
+            if (Utility.GetRowCount(dtEmp) > 0)
             {
-                cur_EMP.SetButtonEditConfig(dtEmp, LocalDataType.Employee);
+                cur_EMP.SetButtonEditConfig(dtEmp, LocalDataType.TAB_EMPLOYEE);
             }
-            if (Common.Utility.GetRowCount(allCenter) > 0)
+            if (Utility.GetRowCount(allCenter) > 0)
             {
-                this.cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.Local);
+                this.cur_ACCOUNTCENTER.SetButtonEditConfig(allCenter, LocalDataType.TAB_SITE);
             }
-            if (Common.Utility.GetRowCount(des) > 0)
+            if (Utility.GetRowCount(des) > 0)
             {
-                this.cur_DES.SetButtonEditConfig(des, LocalDataType.Destination);
+                this.cur_DES.SetButtonEditConfig(des, LocalDataType.TAB_DESTINATION);
             }
-            if (Common.Utility.GetRowCount(faType) > 0)
+            if (Utility.GetRowCount(faType) > 0)
             {
-                Common.Utility.SetCombox(this.faType, "CLASS_NAME", this.cmb_FASTTYPE);
+                Utility.SetCombox(this.faType, "CLASS_NAME", this.cmb_FASTTYPE);
             }
-            if (Common.Utility.GetRowCount(goods) > 0)
+            if (Utility.GetRowCount(goods) > 0)
             {
-                Common.Utility.SetCombox(this.goods, "GOODS_NAME", this.cmb_GOODSTYPE);
+                Utility.SetCombox(this.goods, "GOODS_NAME", this.cmb_GOODSTYPE);
             }
-            if (Common.Utility.GetRowCount(dispatch) > 0)
+            if (Utility.GetRowCount(dispatch) > 0)
             {
-                Common.Utility.SetCombox(this.dispatch, "DISPATCH_NAME", this.cmb_SERVICETYPE);
+                Utility.SetCombox(this.dispatch, "DISPATCH_NAME", this.cmb_SERVICETYPE);
             }
         }
         private void usbtn_Clear_Click(object sender, EventArgs e)

@@ -1,16 +1,12 @@
 namespace TALTARIA
 {
-    using BASE;
-    using COMMON.Models;
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.Container;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Repository;
     using DevExpress.XtraGrid.Views.BandedGrid;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
@@ -221,11 +217,11 @@ namespace TALTARIA
             {
                 if (BaseInfoCommon.CurrentUser.OWNER_SITE.Equals("总部"))
                 {
-                    this.cur_sitecountcenter.SetButtonEditConfig(this.dtSite, LocalDataType.QuerySQLite);
+                    this.cur_sitecountcenter.SetButtonEditConfig(this.dtSite, LocalDataType.TAB_SITE);
                 }
                 else if (BaseInfoCommon.CurrentUser.TYPE.Equals("财务中心"))
                 {
-                    this.cur_sitecountcenter.SetButtonEditConfig(this.dtSite2, LocalDataType.QuerySQLite);
+                    this.cur_sitecountcenter.SetButtonEditConfig(this.dtSite2, LocalDataType.TAB_SITE);
                 }
             }
         }

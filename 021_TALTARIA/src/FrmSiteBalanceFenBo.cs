@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -42,18 +41,18 @@ namespace TALTARIA
             dtSite1 = sqlLite.GetSqliteData("TAB_SITE", " AND TYPE='中心' AND SUPERIOR_FINANCE_CENTER='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "' ");
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_sitecountcenter.SetButtonEditConfig(dtSite, LocalDataType.Sqlite);
+                cur_sitecountcenter.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
                 //总部专员只有这个
                 if (BaseInfoCommon.CurrentUser.OWNER_SITE.Equals("总部") || BaseInfoCommon.CurrentUser.TYPE.Equals("财务中心"))
                 {
                     if (BaseInfoCommon.CurrentUser.TYPE.Equals("财务中心"))
                     {
                         //财务中心，下属的中心查询
-                        cur_sitecountcenter.SetButtonEditConfig(dtSite1, LocalDataType.Sqlite);
+                        cur_sitecountcenter.SetButtonEditConfig(dtSite1, LocalDataType.TAB_SITE);
                     }
                     else
                     {
-                        cur_sitecountcenter.SetButtonEditConfig(dtSite, LocalDataType.Sqlite);
+                        cur_sitecountcenter.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
                     }
                     cur_sitecountcenter.Text = string.Empty;
                     cur_sitecountcenter.Visible = true;

@@ -7,9 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.COMMON;
 using System.Linq;
-using CommonFuncLib;
 namespace TALTARIA
 {
     public class FrmSiteBalanceQry : BaseFrm
@@ -38,8 +36,8 @@ namespace TALTARIA
             dtSite = sqlLite.GetSqliteData("loginSiteOwner", " AND TYPE='中心' ");
             if (dtSite.GetRowCount() > 0)
             {
-                cur_sitecountcenter.SetButtonEditConfig(dtSite);
-                cur_sendcountcenter.SetButtonEditConfig(dtSite);
+                cur_sitecountcenter.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                cur_sendcountcenter.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
         }
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using K9Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -503,14 +502,14 @@ namespace TALTARIA
                 }
                 beginTime = this.date_Begin.Text;
                 endTime = this.date_End.Text;
-                DateTime dt = Convert.ToDateTime(date_Begin.Text).AddDays(31);
-                DateTime dtEnd = Convert.ToDateTime(date_End.Text);
                 if (string.IsNullOrWhiteSpace(beginTime) || string.IsNullOrWhiteSpace(endTime))
                 {
                     XtraMessageBox.Show("时间不能为空！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     date_Begin.Focus();
                     return;
                 }
+                DateTime dt = Convert.ToDateTime(date_Begin.Text).AddDays(31);
+                DateTime dtEnd = Convert.ToDateTime(date_End.Text);
                 if (Convert.ToDateTime(endTime) < Convert.ToDateTime(beginTime))
                 {
                     XtraMessageBox.Show("结束时间不能早于开始时间！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using DevExpress.XtraEditors;
-using Common.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 
@@ -25,7 +24,7 @@ namespace TALTARIA
                           if (chk_Check.Checked)
 									  {
 										  dr["BL_CHECKALL"] = 1;
-										  dr["CHECKALL_MAN"] = BaseInfo.BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+										  dr["CHECKALL_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
 										  dr["CHECKALL_DATE"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 									  }
 									  else

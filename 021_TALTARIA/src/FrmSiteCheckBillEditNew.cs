@@ -1,8 +1,5 @@
 namespace TALTARIA
 {
-    using CATS.BD.BusinessFacade;
-    using CATS.BD.Common;
-    using CATS.BD.Location;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;

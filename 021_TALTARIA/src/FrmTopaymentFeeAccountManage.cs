@@ -65,12 +65,12 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_Site.SetButtonEditConfig(dtSite, LocalDataType.Site);
-                cur_CenterName.SetButtonEditConfig(dtSite, LocalDataType.Site);
+                cur_Site.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                cur_CenterName.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(dtArea) > 0)
             {
-                cur_Area.SetButtonEditConfig(dtArea, LocalDataType.Province);
+                cur_Area.SetButtonEditConfig(dtArea, LocalDataType.TAB_PROVINCE);
             }
             CreateColumn();
             curDataSource1.DataSource = dtInfo;

@@ -427,7 +427,7 @@ namespace TALTARIA
         {
             //根据切换初始化件网点弹出而更改
             DataTable dt = sqlitehelper.GetSqliteData("loginSiteOwner", " and SUPERIOR_FINANCE_CENTER='" + EscapeSql(curFINANCE_CENTER1.Text) + "'");
-            this.curSite1.SetButtonEditConfig(dt, LocalDataType.Site);
+            this.curSite1.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
         }
 
         //打印选中行的收款单

@@ -241,8 +241,8 @@ namespace TALTARIA
 
             if (BaseInfoCommon.CurrentUser.OWNER_SITE.Equals("总部")) //如果是总部，显示所有
             {
-                this.curFINANCE_CENTER2.SetButtonEditConfig(dtLoginSite, LocalDataType.Access); //财务中心2
-                this.cur_center.SetButtonEditConfig(dtLoginSite, LocalDataType.Access);         //中心1
+                this.curFINANCE_CENTER2.SetButtonEditConfig(dtLoginSite, LocalDataType.TAB_SITE); //财务中心2
+                this.cur_center.SetButtonEditConfig(dtLoginSite, LocalDataType.TAB_SITE);         //中心1
                 this.curFINANCE_CENTER2.Text = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
                 this.cur_center.Text = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
             }
@@ -255,8 +255,8 @@ namespace TALTARIA
                     newRow["SITE_NAME"] = BaseInfoCommon.CurrentUser.SUPERIOR_SITE;
                     dtNew.Rows.Add(newRow);
 
-                    this.curFINANCE_CENTER2.SetButtonEditConfig(dtNew, LocalDataType.Access);
-                    this.cur_center.SetButtonEditConfig(dtNew, LocalDataType.Access);
+                    this.curFINANCE_CENTER2.SetButtonEditConfig(dtNew, LocalDataType.TAB_SITE);
+                    this.cur_center.SetButtonEditConfig(dtNew, LocalDataType.TAB_SITE);
                     this.curFINANCE_CENTER2.Text = BaseInfoCommon.CurrentUser.SUPERIOR_SITE;
                     this.cur_center.Text = BaseInfoCommon.CurrentUser.SUPERIOR_SITE;
                 }
@@ -271,8 +271,8 @@ namespace TALTARIA
                     DataRow newRow2 = dtNew.NewRow();
                     newRow2["SITE_NAME"] = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
                     dtNew.Rows.Add(newRow2);
-                    this.curFINANCE_CENTER2.SetButtonEditConfig(dtNew, LocalDataType.Access);
-                    this.cur_center.SetButtonEditConfig(dtNew, LocalDataType.Access);
+                    this.curFINANCE_CENTER2.SetButtonEditConfig(dtNew, LocalDataType.TAB_SITE);
+                    this.cur_center.SetButtonEditConfig(dtNew, LocalDataType.TAB_SITE);
                     this.curFINANCE_CENTER2.Text = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
                     this.cur_center.Text = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
                 }
@@ -280,9 +280,9 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dtFnCenter) > 0)             //加载财务中心
             {
-                this.cur_center.SetButtonEditConfig(dtFnCenter, LocalDataType.Access);
+                this.cur_center.SetButtonEditConfig(dtFnCenter, LocalDataType.TAB_SITE);
 
-                this.curFINANCE_CENTER1.SetButtonEditConfig(dtFnCenter, LocalDataType.Access);
+                this.curFINANCE_CENTER1.SetButtonEditConfig(dtFnCenter, LocalDataType.TAB_SITE);
             }
 
             curFINANCE_CENTER1.BindText(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
@@ -307,16 +307,16 @@ namespace TALTARIA
             DataTable sqlTableSite = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(sqlTableSite) > 0)
             {
-                this.cur_sitename.SetButtonEditConfig(sqlTableSite, LocalDataType.Access);
-                this.cur_Transite.SetButtonEditConfig(sqlTableSite, LocalDataType.Access);
-                this.curSite1.SetButtonEditConfig(sqlTableSite, LocalDataType.Access);
-                this.curSite2.SetButtonEditConfig(sqlTableSite, LocalDataType.Access);
+                this.cur_sitename.SetButtonEditConfig(sqlTableSite, LocalDataType.TAB_SITE);
+                this.cur_Transite.SetButtonEditConfig(sqlTableSite, LocalDataType.TAB_SITE);
+                this.curSite1.SetButtonEditConfig(sqlTableSite, LocalDataType.TAB_SITE);
+                this.curSite2.SetButtonEditConfig(sqlTableSite, LocalDataType.TAB_SITE);
             }
 
             if (BaseInfoCommon.CurrentUser.TYPE.Equals("财务中心"))                              //如果是财务中心登陆
             {
                 DataTable dtFIN = sqlitehelper.GetSqliteData("TAB_SITE", " AND TYPE='财务中心'");
-                this.curFINANCE_CENTER1.SetButtonEditConfig(dtFIN, LocalDataType.Access);
+                this.curFINANCE_CENTER1.SetButtonEditConfig(dtFIN, LocalDataType.TAB_SITE);
                 this.curFINANCE_CENTER1.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
                 this.curFINANCE_CENTER1.Enabled = true;
             }

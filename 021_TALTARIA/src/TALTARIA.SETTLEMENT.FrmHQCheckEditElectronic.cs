@@ -6,8 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Data;
 using System.Windows.Forms;
 
-using TALTARIA.SysLibrary;
-using TALTARIA.WinformLibrary;
 namespace TALTARIA
 {
     public partial class FrmHQCheckEditElectronic : BaseFrm

@@ -111,14 +111,14 @@ namespace TALTARIA.Tests
                 new object[] { "F1", "", "10+2*w", "0", "5", "", "", "", "1", "", "", "Q1", "", "", "" }), "T_FINANCE_FORMULAS");
 
             FeeCalc calc = new FeeCalc();
-            string msg;
+            string msg = "";
             DateTime scan = new DateTime(2024, 5, 1);
             // 2.3 kg rounds up to 3 kg ("1进位"): 10 + 2*3
-            Assert.Equal(16, calc.Calculate("120001", 2.3, "200001", "中转费", "汽运", "上海浦东网点", "北京中心", scan, out msg));
+            Assert.Equal(16, calc.Calculate("120001", 2.3, "200001", "中转费", "汽运", "上海浦东网点", "北京中心", scan, ref msg));
             Assert.Equal("", msg);
-            Assert.Equal(0, calc.Calculate("120001", 2.3, "200001", "", "汽运", "上海浦东网点", "北京中心", scan, out msg));
+            Assert.Equal(0, calc.Calculate("120001", 2.3, "200001", "", "汽运", "上海浦东网点", "北京中心", scan, ref msg));
             Assert.Equal("费用类型为空", msg);
-            Assert.Equal(0, calc.Calculate("120001", 2.3, "200001", "中转费", "汽运", "上海浦东网点", "广州中心", scan, out msg));
+            Assert.Equal(0, calc.Calculate("120001", 2.3, "200001", "中转费", "汽运", "上海浦东网点", "广州中心", scan, ref msg));
             Assert.Equal("本地数据库查询不到报价信息", msg);
         }
 

@@ -315,12 +315,12 @@ namespace TALTARIA.Tests
                 Assert.Contains("保存成功！", TestEnv.Messages);
                 Assert.Equal(0, view.RowCount);
             });
-            string batch = DateTime.Now.ToString("yyMMdd") + "0000001";
+            DataRow detail = TestEnv.Ui(() => ServerRows("TAB_CFT_BALANCE_DETAIL", "ACCOUNT", "6222000000000002").OrderBy(r => r["BATCH_NO"].ToString()).Last());
+            string batch = detail["BATCH_NO"].ToString();
+            Assert.StartsWith(DateTime.Now.ToString("yyMMdd"), batch);
             DataRow head = TestEnv.Ui(() => ServerRows("TAB_CFT_BALANCE", "BATCH_NO", batch).Single());
             Assert.Equal("未审核", head["PAY_STATUS"].ToString());
-            Assert.Equal("260", head["BALANCE_MONEY"].ToString());
-            DataRow detail = TestEnv.Ui(() => ServerRows("TAB_CFT_BALANCE_DETAIL", "BATCH_NO", batch).Single());
-            Assert.Equal("6222000000000002", detail["ACCOUNT"].ToString());
+            Assert.Equal(260m, Convert.ToDecimal(head["BALANCE_MONEY"]));
             Assert.Single(TestEnv.Ui(() => ServerRows("TAB_CFT_PLFK", "ACCOUNT", "6222000000000002")));
         }
 

@@ -1,0 +1,909 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace TALTARIA.Tests
+{
+    /// <summary>
+    /// Part 021: accounts — reconciliation, bill checks, advance payments and balances, through the screens as the
+    /// main window opens them, against the stand-in server (seed.021.json).
+    /// </summary>
+    public class Part021Tests
+    {
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static BaseFrm Open(string name, string user)
+        {
+            Type type = typeof(FrmSendSiteAccount).Assembly.GetType("TALTARIA." + name);
+            TestEnv.Login(user);
+            return TestEnv.Ui(() =>
+            {
+                foreach (Form f in TestEnv.Main.MdiChildren.Where(f => f.GetType() == type)) f.Close();
+                TestEnv.Main.OpenForm(type.FullName, "021_TALTARIA", type.Name);
+                return (BaseFrm)TestEnv.Main.MdiChildren.First(f => f.GetType() == type);
+            });
+        }
+
+        static List<DataRow> Rows(GridView view) => Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).Where(r => r != null).ToList();
+
+        /// <summary>Rows of a server table whose columns equal the given values.</summary>
+        static DataTable Server(string table, params string[] pairs)
+        {
+            var dic = new Dictionary<string, string>();
+            for (int i = 0; i < pairs.Length; i += 2) dic.Add(pairs[i], pairs[i + 1]);
+            return TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "qry" + table, JsonConvertHelper.DicToTableJson(dic, table + "_QRY")).Tables[0]);
+        }
+
+        static DataRow RowOf(GridView view, string bill) => Rows(view).First(r => r["BILL_CODE"].ToString() == bill);
+
+        /// <summary>The screen's query as its user runs it with the default inputs: the grid shows the stand-in's rows
+        /// (the value in the column), and not those of another site or centre (absent).</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount", "WD001", "curDataSource1", "BILL_CODE", "9021000001", "9021000004")]
+        [InlineData("FrmDispSiteAccount", "WD001", "curDataSource1", "BILL_CODE", "9021000002", "9021000004")]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmContractOneSiteAccount", "WD001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmContractTwoSiteAccount", "WD002", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmSendCenterReconciliation", "CW001", "curDataSource1", "BILL_CODE", "9021000003", "9021000004")]
+        [InlineData("FrmDispatchCenterReconciliation", "CW001", "curDataSource1", "BILL_CODE", "9021000003", "9021000004")]
+        [InlineData("FrmCenterCheckQry", "ZB001", "curDataSource1", "BILL_CODE", "9021000004", null)]
+        [InlineData("FrmCheckEdit", "CW001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmCheckBillEditNew", "CW001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmHQCheckEdit", "ZB001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmHQCheckEditOne", "ZB001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmHQCheckEditTwo", "ZB001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmCheckAndBillSignCompare", "ZB001", "curDataSource1", "BILL_CODE", "9021000011", null)]
+        [InlineData("FrmAccountManage", "ZB001", "curDataSource1", "SITE_NAME", "上海浦东网点", null)]
+        [InlineData("FrmAccountManageNews", "ZB001", "curDataSource1", "SITE_NAME", "上海浦东网点", null)]
+        [InlineData("FrmTopaymentFeeAccountManage", "ZB001", "curDataSource1", "SITE_NAME", "上海浦东网点", null)]
+        [InlineData("FrmAdvancePaymentOpen", "WD001", "curDataSource1", "SITE_NAME", "浦东承包甲", null)]
+        [InlineData("FrmtTopaymentQry", "ZB001", "curDataSource2", "SITE_NAME", "上海浦东网点", null)]
+        [InlineData("FrmSiteBalanceCai", "ZB001", "curDataSource1", "SITE_NAME", "上海浦东网点", null)]
+        [InlineData("FrmSiteBalanceFenBo", "ZB001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmSiteBalanceQry", "ZB001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmSiteBalanceZidanQry", "ZB001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        public void Query_ShowsTheServerRows(string name, string user, string source, string column, string present, string absent)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = F<CurDataSource>(frm, source).CurGridView;
+            TestEnv.Ui(() => frm.Serach());
+            Assert.Equal(new string[0], TestEnv.Messages.ToArray());
+            string[] shown = TestEnv.Ui(() => Rows(view).Select(r => r.Table.Columns.Contains(column) ? r[column].ToString() : "").ToArray());
+            Assert.Contains(present, shown);
+            if (absent != null) Assert.DoesNotContain(absent, shown);
+        }
+
+        [Fact]
+        public void MenuOpensEveryScreenOfThePart()
+        {
+            TestEnv.Login("WD021");
+            TestEnv.Ui(() =>
+            {
+                MenuStrip menu = TestEnv.Main.Controls.OfType<MenuStrip>().First();
+                ToolStripMenuItem group = menu.Items.OfType<ToolStripMenuItem>().First(i => i.DropDownItems.OfType<ToolStripMenuItem>()
+                    .Any(d => d.Tag is DataRow r && r["A_PARAENTID"].ToString() == "21000"));
+                Assert.Equal(36, group.DropDownItems.Count);
+                foreach (ToolStripMenuItem item in group.DropDownItems)
+                {
+                    item.PerformClick();
+                    Form opened = TestEnv.Main.ActiveMdiChild;
+                    Assert.True(((DataRow)item.Tag)["A_KEY"].ToString() == opened.GetType().FullName, item.Text + ": " + string.Join("|", TestEnv.Messages));
+                    opened.Close();
+                }
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+    
+
+        /// <summary>A remark typed into a queried bill is saved to the server's bill table.</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount", "WD001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmDispSiteAccount", "WD001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmContractOneSiteAccount", "WD001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmContractTwoSiteAccount", "WD002", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmSendCenterReconciliation", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmDispatchCenterReconciliation", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmCheckEdit", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmCheckBillEditNew", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmHQCheckEdit", "ZB001", "TAB_UNIFIED_BILLS")]
+        [InlineData("FrmHQCheckEditOne", "ZB001", "TAB_UNIFIED_BILLS")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001", "TAB_UNIFIED_BILLS")]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001", "TAB_UNIFIED_BILLS")]
+        public void Save_StoresTheEditedBill(string name, string user, string table)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            string remark = name + "备注";
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                frm.Modify();
+                RowOf(view, "9021000002")["REMARK"] = remark;
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Equal(remark, Server(table, "BILL_CODE", "9021000002").Rows[0]["REMARK"].ToString());
+        }
+    
+
+        /// <summary>A bill code typed into the code list queries that bill only.</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount", "WD001", "9021000003")]
+        [InlineData("FrmDispSiteAccount", "WD001", "9021000003")]
+        [InlineData("FrmSendCenterReconciliation", "CW001", "9021000002")]
+        [InlineData("FrmDispatchCenterReconciliation", "CW001", "9021000002")]
+        [InlineData("FrmCenterCheckQry", "ZB001", "9021000004")]
+        [InlineData("FrmCheckAndBillSignCompare", "ZB001", "9021000012")]
+        public void QueryByBillCode_ShowsThatBill(string name, string user, string bill)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(frm, "mme_ACCD_BILLCODE").Text = bill;
+                frm.Serach();
+                Assert.Equal(new[] { bill }, Rows(view).Select(r => r["BILL_CODE"].ToString()).ToArray());
+            });
+        }
+
+        /// <summary>The query refuses an empty date, an end before the start and a range over the screen's limit.</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount", "WD001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmDispSiteAccount", "WD001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmContractOneSiteAccount", "WD001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmContractTwoSiteAccount", "WD002", "date_Begin", "date_End", 31)]
+        [InlineData("FrmSendCenterReconciliation", "CW001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmDispatchCenterReconciliation", "CW001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmCenterCheckQry", "ZB001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmCheckEdit", "CW001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmCheckBillEditNew", "CW001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmHQCheckEdit", "ZB001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmHQCheckEditOne", "ZB001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmHQCheckEditTwo", "ZB001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmCheckAndBillSignCompare", "ZB001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmtTopaymentQry", "ZB001", "date_Begin", "date_End", 90)]
+        [InlineData("FrmSiteBalanceCai", "ZB001", "date_sitestart", "date_siteend", 90)]
+        [InlineData("FrmSiteBalanceFenBo", "ZB001", "date_sitestart", "date_siteend", 31)]
+        [InlineData("FrmSiteBalanceQry", "ZB001", "date_sitestart", "date_siteend", 31)]
+        [InlineData("FrmSiteBalanceZidanQry", "ZB001", "date_sitestart", "date_siteend", 31)]
+        public void Query_RefusesAnEmptyOrWrongDateRange(string name, string user, string begin, string end, int days)
+        {
+            BaseFrm frm = Open(name, user);
+            DateEdit from = F<DateEdit>(frm, begin), to = F<DateEdit>(frm, end);
+            Action<string, string, string> check = (a, b, message) => TestEnv.Ui(() =>
+            {
+                from.Text = a;
+                to.Text = b;
+                frm.Serach();
+                Assert.Contains(message, TestEnv.Messages);
+            });
+            string today = DateTime.Today.ToString("yyyy-MM-dd 00:00:00");
+            check("", today, "时间不能为空！");
+            check(today, DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd 00:00:00"), "结束时间不能早于开始时间！");
+            check(DateTime.Today.AddDays(-days - 1).ToString("yyyy-MM-dd 00:00:00"), today, "日期范围应在" + days + "天以内！");
+        }
+
+        /// <summary>Export offers the rows the grid shows, and the written file opens with them.</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount", "WD001", "curDataSource1")]
+        [InlineData("FrmDispSiteAccount", "WD001", "curDataSource1")]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001", "curDataSource1")]
+        [InlineData("FrmContractOneSiteAccount", "WD001", "curDataSource1")]
+        [InlineData("FrmContractTwoSiteAccount", "WD002", "curDataSource1")]
+        [InlineData("FrmSendCenterReconciliation", "CW001", "curDataSource1")]
+        [InlineData("FrmDispatchCenterReconciliation", "CW001", "curDataSource1")]
+        [InlineData("FrmCenterCheckQry", "ZB001", "curDataSource1")]
+        [InlineData("FrmCheckEdit", "CW001", "curDataSource1")]
+        [InlineData("FrmCheckBillEditNew", "CW001", "curDataSource1")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001", "curDataSource1")]
+        [InlineData("FrmHQCheckEdit", "ZB001", "curDataSource1")]
+        [InlineData("FrmHQCheckEditOne", "ZB001", "curDataSource1")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001", "curDataSource1")]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001", "curDataSource1")]
+        [InlineData("FrmCheckAndBillSignCompare", "ZB001", "curDataSource1")]
+        [InlineData("FrmAccountManage", "ZB001", "curDataSource1")]
+        [InlineData("FrmAccountManageNews", "ZB001", "curDataSource1")]
+        [InlineData("FrmTopaymentFeeAccountManage", "ZB001", "curDataSource1")]
+        [InlineData("FrmtTopaymentQry", "ZB001", "curDataSource2")]
+        [InlineData("FrmSiteBalanceCai", "ZB001", "curDataSource1")]
+        [InlineData("FrmSiteBalanceFenBo", "ZB001", "curDataSource1")]
+        [InlineData("FrmSiteBalanceQry", "ZB001", "curDataSource1")]
+        [InlineData("FrmSiteBalanceZidanQry", "ZB001", "curDataSource1")]
+        public void Export_WritesTheShownRowsToAFileThatOpens(string name, string user, string source)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = F<CurDataSource>(frm, source).CurGridView;
+            string file = Path.Combine(TestEnv.Dir, name + ".xls");
+            int offered = -1;
+            TestEnv.OnDialog = f =>
+            {
+                if (!(f is FrmExportGrid)) return false;
+                f.GetType().GetMethod("sbtn_SelectAll_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                DataTable data = F<DataTable>(f, "dtInfo");
+                offered = data.Rows.Count;
+                Assert.True(ExcelHelper.ExportDataTableToExcel(file, data, "table1", F<DataTable>(f, "dtChoices"), F<DataTable>(f, "SumDt")));
+                f.DialogResult = DialogResult.Cancel;
+                return true;
+            };
+            try
+            {
+                TestEnv.Ui(() => frm.Serach());
+                TestEnv.Ui(() => frm.Export());
+            }
+            finally { TestEnv.OnDialog = null; }
+            Assert.True(offered > 0);
+            Assert.Equal(TestEnv.Ui(() => view.RowCount), offered);
+            DataTable sheets = new DataTable();
+            // the file holds the offered rows, then the sum row of the summed columns
+            Assert.InRange(ExcelHelper.ImportDataSetFromExcel(file, ref sheets).Tables[0].Rows.Count, offered, offered + 1);
+        }
+
+        /// <summary>Revocation takes back an edit that was not saved; a save without edits is refused.</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount", "WD001")]
+        [InlineData("FrmDispSiteAccount", "WD001")]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001")]
+        [InlineData("FrmContractOneSiteAccount", "WD001")]
+        [InlineData("FrmContractTwoSiteAccount", "WD002")]
+        [InlineData("FrmSendCenterReconciliation", "CW001")]
+        [InlineData("FrmDispatchCenterReconciliation", "CW001")]
+        [InlineData("FrmCheckEdit", "CW001")]
+        [InlineData("FrmCheckBillEditNew", "CW001")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001")]
+        [InlineData("FrmHQCheckEdit", "ZB001")]
+        [InlineData("FrmHQCheckEditOne", "ZB001")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001")]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001")]
+        public void Revocation_TakesBackAnEditAndSaveWithoutEditsIsRefused(string name, string user)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                frm.Modify();
+                string before = RowOf(view, "9021000003")["REMARK"].ToString();
+                RowOf(view, "9021000003")["REMARK"] = "不保存的备注";
+                frm.Revocation();
+                Assert.Equal(before, RowOf(view, "9021000003")["REMARK"].ToString());
+                frm.Save();
+                Assert.Contains(TestEnv.Messages, m => m.StartsWith("没有改变任何数据"));
+            });
+        }
+
+        /// <summary>The clear button empties the list of bill codes.</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount")]
+        [InlineData("FrmDispSiteAccount")]
+        [InlineData("FrmOneSiteTwoSiteAccount")]
+        [InlineData("FrmContractOneSiteAccount")]
+        [InlineData("FrmContractTwoSiteAccount")]
+        [InlineData("FrmSendCenterReconciliation")]
+        [InlineData("FrmDispatchCenterReconciliation")]
+        [InlineData("FrmCenterCheckQry")]
+        [InlineData("FrmCheckEdit")]
+        [InlineData("FrmCheckEditOne")]
+        [InlineData("FrmCheckEditTwo")]
+        [InlineData("FrmCheckBillEditNew")]
+        [InlineData("FrmSiteCheckBillEditNew")]
+        [InlineData("FrmHQCheckEdit")]
+        [InlineData("FrmHQCheckEditOne")]
+        [InlineData("FrmHQCheckEditTwo")]
+        [InlineData("FrmHQCheckEditElectronic")]
+        public void ClearButton_EmptiesTheBillCodes(string name)
+        {
+            BaseFrm frm = Open(name, "CW001");
+            TestEnv.Ui(() =>
+            {
+                MemoEdit codes = F<MemoEdit>(frm, "mme_ACCD_BILLCODE");
+                codes.Text = "9021000001\r\n9021000002";
+                frm.GetType().GetMethod("usbtn_Clear_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
+                Assert.Equal("", codes.Text);
+            });
+        }
+    
+
+        /// <summary>An account's remark is edited and saved, then another account is deleted and saved; an edit and a
+        /// delete saved at once are refused.</summary>
+        [Theory]
+        [InlineData("FrmAccountManage", "ZB001", "TAB_BALANCE_ACCOUNT", "上海金桥网点", "上海张江二部")]
+        [InlineData("FrmAccountManageNews", "ZB001", "TAB_BALANCE_ACCOUNT", "上海金桥网点", "上海张江三部")]
+        [InlineData("FrmTopaymentFeeAccountManage", "ZB001", "TAB_BALANCE_ACCOUNT_DF", "上海浦东网点", "上海张江二部")]
+        [InlineData("FrmAdvancePaymentOpen", "WD001", "TAB_BALANCE_ACCOUNT_EMP", "浦东承包甲", "浦东承包乙")]
+        public void Account_SaveStoresAnEditAndDeleteRemovesTheAccount(string name, string user, string table, string edited, string deleted)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            Func<string, int> row = site => Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["SITE_NAME"].ToString() == site);
+            TestEnv.Answer = DialogResult.Yes;
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    frm.Serach();
+                    view.GetDataRow(row(edited))["REMARK"] = "改过";
+                    view.FocusedRowHandle = row(deleted);
+                    frm.Delete();
+                    frm.Save();
+                    Assert.Contains("有删除的数据，先保存删除数据再进行修改保存！", TestEnv.Messages);
+                    frm.Revocation();
+                });
+                TestEnv.Ui(() =>
+                {
+                    view.GetDataRow(row(edited))["REMARK"] = name + "备注";
+                    frm.Save();
+                    Assert.Contains("保存成功！", TestEnv.Messages);
+                });
+                TestEnv.Ui(() =>
+                {
+                    view.FocusedRowHandle = row(deleted);
+                    frm.Delete();
+                    frm.Save();
+                    Assert.Contains("保存成功！", TestEnv.Messages);
+                });
+            }
+            finally { TestEnv.Answer = DialogResult.OK; }
+            Assert.Equal(name + "备注", Server(table, "SITE_NAME", edited).Rows[0]["REMARK"].ToString());
+            Assert.Equal(0, Server(table, "SITE_NAME", deleted).Rows.Count);
+        }
+    
+
+        /// <summary>The add dialog of the account screens refuses an empty name and a site the server already has an
+        /// account for (its check reads the stand-in's answer to the SQL query, which has rows).</summary>
+        [Theory]
+        [InlineData("FrmAccountManage", "ZB001", "网点名称不能为空！", "网点已开户")]
+        [InlineData("FrmTopaymentFeeAccountManage", "ZB001", "网点名称不能为空！", "网点已开户")]
+        [InlineData("FrmAdvancePaymentOpen", "WD001", "承包区名称不能为空！", "承包区已开户")]
+        public void Account_AddDialogRefusesAnEmptyNameAndAnOpenedAccount(string name, string user, string empty, string opened)
+        {
+            BaseFrm frm = Open(name, user);
+            List<string> shown = new List<string>();
+            TestEnv.OnDialog = f =>
+            {
+                if (!(f is FrmAddAccountManages) && !(f is FrmAddContractAccount)) return false;
+                TestEnv.OnDialog = null;
+                Action save = () => f.GetType().GetMethod("simpleButton1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                // typed in after the dialog has shown, as a user does; its message boxes are answered meanwhile
+                f.BeginInvoke(new MethodInvoker(() =>
+                {
+                    save();
+                    F<CurButtonEdit>(f, "txt_site").Text = "上海张江网点";
+                    F<Control>(f, "cbe_SE_BLFENAME").Text = "华东财务中心";
+                    F<TextEdit>(f, "txt_CLOSE_MONEY").Text = "0";
+                    F<TextEdit>(f, "txt_WATCH_MONEY").Text = "100";
+                    save();
+                    shown.AddRange(TestEnv.Messages);
+                    f.Close();
+                }));
+                return true;
+            };
+            try { TestEnv.Ui(() => frm.Add()); }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Equal(new[] { empty, opened }, shown.ToArray());
+        }
+    
+
+        /// <summary>A register row without a site is refused; filled in it is saved as a new detail row; a deleted row
+        /// leaves the list.</summary>
+        [Theory]
+        [InlineData("FrmAdvancePaymentRegister", "WD001", "TAB_BALANCE_DETAIL_EMP", "浦东承包甲", "承包区不能为空！")]
+        [InlineData("FrmPrepaymentDetailReg", "CW001", "TAB_BALANCE_DETAIL", "上海浦东网点", "网点名称不能为空！")]
+        [InlineData("FrmPrepaymentDetailRegSettle", "CW001", "TAB_BALANCE_DETAIL", "上海张江网点", "网点名称不能为空！")]
+        public void Register_SaveAddsTheDetailRowAndRefusesAnEmptySite(string name, string user, string table, string site, string empty)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            string remark = name + "登记";
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                frm.Save();
+                Assert.Contains(empty, TestEnv.Messages);
+                DataRow row = view.GetFocusedDataRow();
+                row["SITE_NAME"] = site;
+                row["BALANCE_TYPE"] = "预付款充值";
+                row["BALANCE_CUR_MONEY"] = 300;
+                row["REMARK"] = remark;
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Assert.Equal(0, view.RowCount);
+                frm.Add();
+                frm.Delete();
+                Assert.Equal(0, view.RowCount);
+            });
+            DataRow saved = Server(table, "REMARK", remark).Rows.Cast<DataRow>().Single();
+            Assert.Equal(site, saved["SITE_NAME"].ToString());
+            Assert.Equal("300", saved["BALANCE_CONFIRM_MONEY"].ToString());
+        }
+    
+
+        /// <summary>The refund application shows the site's advance payment, refuses an empty or too large amount and
+        /// saves an allowed one.</summary>
+        [Fact]
+        public void RefundApply_SavesAnAllowedAmountAndRefusesAnEmptyOrTooLargeOne()
+        {
+            BaseFrm frm = Open("FrmAdvancePaymentRefundApply", "WD021");
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal("8000", F<TextEdit>(frm, "txt_APPLY_IMPREST").Text);
+                Action save = () => frm.GetType().GetMethod("btn_Save_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
+                TextEdit money = F<TextEdit>(frm, "txt_APPLY_MONEY");
+                save();
+                money.Text = "5500";
+                save();
+                money.Text = "1000";
+                F<TextEdit>(frm, "txt_REMARK").Text = "网点退款";
+                save();
+                Assert.Equal(new[] { "申请金额不能为空！", "申请金额不能大于当前预付款减3000元", "保存成功！" }, TestEnv.Messages.ToArray());
+            });
+            DataRow saved = Server("TAB_BALANCE_APPLY", "REMARK", "网点退款").Rows.Cast<DataRow>().Single();
+            Assert.Equal("上海金桥网点|1000|未审核", saved["APPLY_SITE"] + "|" + saved["APPLY_MONEY"] + "|" + saved["STATUS"]);
+        }
+
+        /// <summary>A drawback application takes the site's account and bank card, refuses an amount over the balance less
+        /// 5000, saves an allowed one, and a deleted application leaves the list.</summary>
+        [Fact]
+        public void DrawbackApply_AddTakesTheAccountAndSaveStoresTheApplication()
+        {
+            BaseFrm frm = Open("FrmPrepaymentDrawbackApply", "WD021");
+            GridView view = F<CurDataSource>(frm, "DS_BalanceApply").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                DataRow row = view.GetFocusedDataRow();
+                Assert.Equal("8000|6222002100000001|周九", row["APPLY_IMPREST"] + "|" + row["ACCOUNT"] + "|" + row["HOLDER"]);
+                TextEdit money = F<TextEdit>(frm, "txt_APPLY_MONEY");
+                money.Text = "3500";
+                frm.Save();
+                Assert.Contains("申请金额不能大于当前预付款减5000元", TestEnv.Messages);
+                money.Text = "2000";
+                row["APPLY_MONEY"] = "2000";
+                row["REMARK"] = "财务退款";
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Assert.Equal(0, view.RowCount);
+                frm.Add();
+                frm.Delete();
+                Assert.Equal(0, view.RowCount);
+            });
+            DataRow saved = Server("TAB_BALANCE_APPLY", "REMARK", "财务退款").Rows.Cast<DataRow>().Single();
+            Assert.Equal("上海金桥网点|华东财务中心", saved["APPLY_SITE"] + "|" + saved["CENTER_NAME"]);
+            Assert.Equal(2000m, decimal.Parse(saved["APPLY_MONEY"].ToString()));
+        }
+    
+
+        /// <summary>The settlement entry refuses an empty site, saves the entered detail and, asked to print, shows the
+        /// receipt (013's GatheringReceipt) of the detail it reads back.</summary>
+        [Fact]
+        public void DetailRegister_SaveStoresTheDetailAndPrintsTheReceipt()
+        {
+            BaseFrm frm = Open("FrmPrePaymentDetailRegister", "CW001");
+            string receipt = null;
+            TestEnv.OnDialog = f =>
+            {
+                if (f.GetType() != typeof(Form) || !f.Controls.OfType<TextBox>().Any()) return false;
+                receipt = f.Text;
+                f.Close();
+                return true;
+            };
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    Action save = () => frm.GetType().GetMethod("btn_Save_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
+                    save();
+                    Assert.Equal(new[] { "网点名称不能为空！" }, TestEnv.Messages.ToArray());
+                    F<CurButtonEdit>(frm, "cur_SITE_NAME").Text = "上海浦东网点";
+                    F<TextEdit>(frm, "cur_CENTER_NAME").Text = "华东财务中心";
+                    F<ComboBoxEdit>(frm, "cb_BALANCE_TYPE").Text = "预付款充值";
+                    F<TextEdit>(frm, "txt_BALANCE_CUR_MONEY").Text = "500";
+                    F<TextEdit>(frm, "txt_REMARK").Text = "柜台收款";
+                    save();
+                    Assert.Contains("数据保存成功,是否立即打印数据?", TestEnv.Messages);
+                });
+            }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Equal("GatheringReceipt", receipt);
+            DataRow saved = Server("TAB_BALANCE_DETAIL", "REMARK", "柜台收款").Rows.Cast<DataRow>().Single();
+            Assert.Equal("上海浦东网点|500|预付款充值", saved["SITE_NAME"] + "|" + saved["BALANCE_CUR_MONEY"] + "|" + saved["BALANCE_TYPE"]);
+        }
+    
+
+        /// <summary>An Excel file with the given sheet, read by the screen's import dialog as a user would choose it.</summary>
+        static bool ImportFile(Form f, DataTable sheet)
+        {
+            if (!(f is FrmExcelImport)) return false;
+            string file = Path.Combine(TestEnv.Dir, Guid.NewGuid().ToString("N") + ".xls");
+            DataTable columns = new DataTable();
+            columns.Columns.Add("Name");
+            columns.Columns.Add("Caption");
+            foreach (DataColumn c in sheet.Columns) columns.Rows.Add(c.ColumnName, c.ColumnName);
+            Assert.True(ExcelHelper.ExportDataTableToExcel(file, sheet, "Sheet1", columns, null));
+            DataTable sheets = F<DataTable>(f, "dt_sheet");
+            typeof(FrmExcelImport).GetField("ds_shorder", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, ExcelHelper.ImportDataSetFromExcel(file, ref sheets));
+            ComboBoxEdit cb = F<ComboBoxEdit>(f, "cb_sheet");
+            foreach (DataRow r in sheets.Rows) cb.Properties.Items.Add(r["NAME"].ToString());
+            cb.SelectedIndex = 0;
+            f.GetType().GetMethod("btn_Import_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+            return true;
+        }
+
+        /// <summary>Import reads an Excel file and lists the rows it refuses; save stores the valid ones. (The stand-in's
+        /// cache of the user's sites holds the user's own site, so 总部 imports for itself.)</summary>
+        [Fact]
+        public void DetailImport_ImportListsTheRefusedRowsAndSaveStoresTheValidOnes()
+        {
+            BaseFrm frm = Open("FrmPrepaymentDetailImport", "ZB001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            DataTable sheet = new DataTable();
+            foreach (string c in new[] { "网点名称", "收支类型", "金额", "运单编号", "备注" }) sheet.Columns.Add(c);
+            sheet.Rows.Add("总部", "预付款充值", "100", "", "导入甲");
+            sheet.Rows.Add("无此网点", "预付款充值", "50", "", "导入乙");
+            string tip = null;
+            TestEnv.OnDialog = f =>
+            {
+                if (f is FrmExcelTip) { tip = F<MemoEdit>(f, "memoMessage").Text; f.Close(); return true; }
+                return ImportFile(f, sheet);
+            };
+            try { TestEnv.Ui(() => frm.Import()); }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Equal("无此网点网点名称有误或没有权限！\r\n", tip);
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(2, view.RowCount);
+                frm.Save();
+                Assert.Equal(new[] { "确认要往【预付款账户】导入结算明细吗！", "保存成功!" }, TestEnv.Messages.ToArray());
+                                Assert.Equal(new[] { "无此网点" }, Rows(view).Select(r => r["SITE_NAME"].ToString()).ToArray());
+            });
+            Assert.Equal("总部|100", Server("TAB_BALANCE_DETAIL", "REMARK", "导入甲").Rows.Cast<DataRow>().Select(r => r["SITE_NAME"] + "|" + Convert.ToDecimal(r["BALANCE_CUR_MONEY"])).Single());
+            Assert.Equal(0, Server("TAB_BALANCE_DETAIL", "REMARK", "导入乙").Rows.Count);
+        }
+    
+
+        static void Click(object o, string handler) =>
+            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
+
+        /// <summary>The fee button recalculates the fees of the chosen bill by the local price tables (the stand-in's
+        /// cache has none, so the recalculated fees are 0); the other bills keep theirs.</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount", "WD001", "btn_fee_Click")]
+        [InlineData("FrmDispSiteAccount", "WD001", "btn_fee_Click")]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001", "btn_fee_Click")]
+        [InlineData("FrmContractOneSiteAccount", "WD001", "btn_fee_Click")]
+        [InlineData("FrmContractTwoSiteAccount", "WD002", "btn_fee_Click")]
+        [InlineData("FrmCheckEdit", "CW001", "btn_FEE_Click")]
+        [InlineData("FrmCheckBillEditNew", "CW001", "btn_FEE_Click")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001", "btn_FEE_Click")]
+        [InlineData("FrmHQCheckEdit", "ZB001", "btn_FEE_Click")]
+        [InlineData("FrmHQCheckEditOne", "ZB001", "btn_FEE_Click")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001", "btn_FEE_Click")]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001", "btn_FEE_Click")]
+        public void FeeButton_RecalculatesTheChosenBill(string name, string user, string handler)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            string[] before = null, otherBefore = null;
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                frm.Modify();
+                before = RowOf(view, "9021000003").ItemArray.Select(v => v.ToString()).ToArray();
+                otherBefore = RowOf(view, "9021000001").ItemArray.Select(v => v.ToString()).ToArray();
+            });
+            TestEnv.Ui(() =>
+            {
+                view.FocusedRowHandle = Rows(view).FindIndex(r => r["BILL_CODE"].ToString() == "9021000003");
+                Assert.Equal("9021000003", view.GetFocusedDataRow()["BILL_CODE"].ToString());
+                Click(frm, handler);
+                Assert.Contains("计算完成！", TestEnv.Messages);
+                string[] after = RowOf(view, "9021000003").ItemArray.Select(v => v.ToString()).ToArray();
+                Assert.True(Enumerable.Range(0, before.Length).Any(i => before[i] != after[i] && (after[i] == "0" || after[i] == "")),
+                    " all:" + string.Join(";", Rows(view).Select(r => r["BILL_CODE"] + "=" + (r.Table.Columns.Contains("RANGE_REC_OPTATION_FEE2") ? r["RANGE_REC_OPTATION_FEE2"] : ""))) + " sel:" + string.Join(",", view.GetSelectedRows()) + " focus:" + view.FocusedRowHandle);
+                Assert.Equal(otherBefore, RowOf(view, "9021000001").ItemArray.Select(v => v.ToString()).ToArray());
+            });
+        }
+    
+
+        /// <summary>Queries the screen and focuses the bill's row, as a user clicking it.</summary>
+        static GridView QueryAndFocus(BaseFrm frm, string bill)
+        {
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                frm.Modify();
+                view.FocusedRowHandle = Rows(view).FindIndex(r => r["BILL_CODE"].ToString() == bill);
+            });
+            return view;
+        }
+
+        /// <summary>The server recalculation button sends the chosen bill to the server and asks for a new query.</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount", "WD001")]
+        [InlineData("FrmDispSiteAccount", "WD001")]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001")]
+        [InlineData("FrmCheckEdit", "CW001")]
+        [InlineData("FrmCheckBillEditNew", "CW001")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001")]
+        [InlineData("FrmHQCheckEdit", "ZB001")]
+        [InlineData("FrmHQCheckEditOne", "ZB001")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001")]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001")]
+        public void ServerCalcButton_SendsTheChosenBillForRecalculation(string name, string user)
+        {
+            BaseFrm frm = Open(name, user);
+            QueryAndFocus(frm, "9021000003");
+            TestEnv.Ui(() =>
+            {
+                Click(frm, "btn_ServerCalc_Click");
+                Assert.Contains("重算完成！请重新查询", TestEnv.Messages);
+            });
+        }
+
+        /// <summary>Lock marks the chosen bill locked on the server; unlock clears the mark.</summary>
+        [Theory]
+        [InlineData("FrmCheckEdit", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmHQCheckEdit", "ZB001", "TAB_UNIFIED_BILLS")]
+        [InlineData("FrmHQCheckEditOne", "ZB001", "TAB_UNIFIED_BILLS")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001", "TAB_UNIFIED_BILLS")]
+        public void LockButtons_LockAndUnlockTheChosenBill(string name, string user, string table)
+        {
+            BaseFrm frm = Open(name, user);
+            QueryAndFocus(frm, "9021000001");
+            TestEnv.Ui(() => Click(frm, "sb_lock_Click"));
+            Assert.Equal("1", Server(table, "BILL_CODE", "9021000001").Rows[0]["BL_LOCK"].ToString());
+            GridView view = QueryAndFocus(frm, "9021000001");
+            TestEnv.Ui(() =>
+            {
+                // the stand-in answers the screen's SQL query from its BALANCE rows, which keep BL_LOCK 0: the bill is
+                // shown locked as the locked bill table row would show it
+                RowOf(view, "9021000001")["BL_LOCK"] = "1";
+                Click(frm, "sb_nolock_Click");
+            });
+            Assert.Equal("0", Server(table, "BILL_CODE", "9021000001").Rows[0]["BL_LOCK"].ToString());
+        }
+
+        /// <summary>Checking "check all" marks every bill checked by the user, and a save stores the mark.</summary>
+        [Theory]
+        [InlineData("FrmCheckEdit", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmCheckBillEditNew", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmHQCheckEdit", "ZB001", "TAB_UNIFIED_BILLS")]
+        [InlineData("FrmHQCheckEditOne", "ZB001", "TAB_UNIFIED_BILLS")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001", "TAB_UNIFIED_BILLS")]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001", "TAB_UNIFIED_BILLS")]
+        public void CheckAll_MarksEveryBillAndSaveStoresIt(string name, string user, string table)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = QueryAndFocus(frm, "9021000002");
+            TestEnv.Ui(() =>
+            {
+                F<CheckEdit>(frm, "chk_Check").Checked = true;
+                Assert.All(Rows(view), r => Assert.Equal("1", r["BL_CHECKALL"].ToString()));
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Server(table, "BILL_CODE", "9021000002").Rows[0];
+            Assert.Equal("1", saved["BL_CHECKALL"].ToString());
+            Assert.Equal(TestEnv.Ui(() => BaseInfoCommon.CurrentUser.EMPLOYEE_NAME), saved["CHECKALL_MAN"].ToString());
+            TestEnv.Ui(() => { F<CheckEdit>(frm, "chk_Check").Checked = false; frm.Revocation(); });
+        }
+
+        /// <summary>The batch edit writes the chosen field of the chosen bill (of every bill, on 一级对二级).</summary>
+        [Theory]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001")]
+        [InlineData("FrmCheckEdit", "CW001")]
+        [InlineData("FrmCheckBillEditNew", "CW001")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001")]
+        [InlineData("FrmHQCheckEdit", "ZB001")]
+        [InlineData("FrmHQCheckEditOne", "ZB001")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001")]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001")]
+        public void BatchEdit_WritesTheChosenFieldOfTheChosenBill(string name, string user)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = QueryAndFocus(frm, "9021000003");
+            TestEnv.Ui(() =>
+            {
+                F<ComboBoxEdit>(frm, "ddlFilter").Text = "备注";
+                F<TextEdit>(frm, "txtValue").Text = "批量备注";
+                Click(frm, "btn_EditValue_Click");
+                Assert.Equal("批量备注", RowOf(view, "9021000003")["REMARK"].ToString());
+                frm.Revocation();
+            });
+        }
+
+        /// <summary>A bill code typed into the locate box confirms that bill (an unknown code is reported); "confirm all"
+        /// confirms every bill; a save stores the confirmation.</summary>
+        [Theory]
+        [InlineData("FrmSendSiteAccount", "BL_PRE_CONFIRM")]
+        [InlineData("FrmDispSiteAccount", "BL_NEXT_CONFIRM")]
+        public void Confirm_ByLocatedCodeOrAllAndSaved(string name, string flag)
+        {
+            BaseFrm frm = Open(name, "WD001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                TextEdit locate = F<TextEdit>(frm, "txt_moveByCode");
+                locate.Text = "9029999999";
+                frm.GetType().GetMethod("txt_moveByCode_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { locate, new KeyEventArgs(Keys.Enter) });
+                Assert.Contains("没有找到对应的记录！", TestEnv.Messages);
+                locate.Text = "9021000002";
+                frm.GetType().GetMethod("txt_moveByCode_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { locate, new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(new[] { "0", "1", "0" }, new[] { "9021000001", "9021000002", "9021000003" }.Select(b => RowOf(view, b)[flag].ToString()).ToArray());
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                CheckEdit all = F<CheckEdit>(frm, "ck_CONFIRM");
+                all.Checked = true;
+                Assert.All(Rows(view), r => Assert.Equal("1", r[flag].ToString()));
+                all.Checked = false;
+                Assert.All(Rows(view), r => Assert.Equal("0", r[flag].ToString()));
+                frm.Revocation();
+            });
+            Assert.Equal("1", Server("TAB_ACCOUNT_LIST", "BILL_CODE", "9021000002").Rows[0][flag].ToString());
+        }
+    
+
+        /// <summary>The to-pay query shows the stand-in's rows on each of its tabs, prints the receipt of the focused
+        /// detail and clears its bill codes.</summary>
+        [Fact]
+        public void TopaymentQuery_QueriesEachTabAndPrintsTheFocusedReceipt()
+        {
+            BaseFrm frm = Open("FrmtTopaymentQry", "ZB001");
+            DevExpress.XtraTab.XtraTabControl tabs = F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1");
+            string receipt = null;
+            TestEnv.OnDialog = f =>
+            {
+                if (f.GetType() != typeof(Form) || !f.Controls.OfType<TextBox>().Any()) return false;
+                receipt = f.Text;
+                f.Close();
+                return true;
+            };
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    foreach (var page in new[] { "Page1", "Page2", "Page3" }.Zip(new[] { "curDataSource1", "curDataSource2", "curDataSource3" }, Tuple.Create))
+                    {
+                        tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(frm, page.Item1);
+                        frm.Serach();
+                        Assert.True(F<CurDataSource>(frm, page.Item2).CurGridView.RowCount > 0, page.Item1);
+                    }
+                    tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(frm, "Page2");
+                    frm.Serach();
+                    F<GridView>(frm, "gv_Info").FocusedRowHandle = 1;
+                    Click(frm, "btn_PringData_Click");
+                    MemoEdit codes = F<MemoEdit>(frm, "mme_ACCD_BILLCODE");
+                    codes.Text = "9021000001";
+                    Click(frm, "simpleButton3_Click");
+                    Assert.Equal("", codes.Text);
+                });
+            }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Equal("GatheringReceipt", receipt);
+        }
+
+        /// <summary>A new lock row without a finance centre is refused; with one it is saved; modify needs a chosen row.
+        /// (Its query is SQL that the stand-in answers without rows.)</summary>
+        [Fact]
+        public void AccountLocking_AddSavesTheLockAndRefusesAnEmptyCentre()
+        {
+            BaseFrm frm = Open("FrmAccountLocking", "CW001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                frm.Modify();
+                Assert.Contains("请选择操作行！", TestEnv.Messages);
+                frm.Add();
+                frm.Save();
+                Assert.Contains("财务中心不能为空！", TestEnv.Messages);
+                F<CurButtonEdit>(frm, "cur_SCAN_SITE").Text = "华东财务中心";
+                view.GetFocusedDataRow()["SCAN_SITE"] = "华东财务中心";
+                view.GetFocusedDataRow()["REMARK"] = "月末锁账";
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Server("TAB_ACCOUNT_CONTROL", "SCAN_SITE", "华东财务中心").Rows.Cast<DataRow>().Single();
+            Assert.Equal("月末锁账|华东财务中心", saved["REMARK"] + "|" + saved["REGISTER_SITE"]);
+        }
+
+        /// <summary>The fixed fee screen queries (SQL that the stand-in answers without rows) and refuses a save without
+        /// edits.</summary>
+        [Fact]
+        public void FixedFee_SaveWithoutEditsIsRefused()
+        {
+            BaseFrm frm = Open("FrmFixedFeeMaintenance", "CW001");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                frm.Save();
+                Assert.Contains(TestEnv.Messages, m => m.StartsWith("没有改变任何数据"));
+            });
+        }
+
+        /// <summary>"Lock all" marks every shown account locked, and a save stores it.</summary>
+        [Theory]
+        [InlineData("FrmAccountManage", "TAB_BALANCE_ACCOUNT", "上海金桥网点")]
+        [InlineData("FrmTopaymentFeeAccountManage", "TAB_BALANCE_ACCOUNT_DF", "上海浦东网点")]
+        public void LockAll_MarksEveryAccountAndSaveStoresIt(string name, string table, string site)
+        {
+            BaseFrm frm = Open(name, "ZB001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                F<CheckEdit>(frm, "ck_AllLock").Checked = true;
+                Assert.All(Rows(view), r => Assert.Equal("1", r["BL_LOCK"].ToString()));
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Equal("1", Server(table, "SITE_NAME", site).Rows[0]["BL_LOCK"].ToString());
+        }
+    
+
+        /// <summary>初审/复审 have no query of their own, so their grid stays empty: a save without edits is refused and
+        /// the fee buttons ask for a chosen bill.</summary>
+        [Theory]
+        [InlineData("FrmCheckEditOne")]
+        [InlineData("FrmCheckEditTwo")]
+        public void CheckOneAndTwo_WithoutRowsSaveIsRefusedAndFeeButtonsAskForABill(string name)
+        {
+            BaseFrm frm = Open(name, "CW001");
+            TestEnv.Ui(() =>
+            {
+                frm.Save();
+                Click(frm, "btn_FEE_Click");
+                Click(frm, "btn_ServerCalc_Click");
+            });
+            Assert.Equal(name == "FrmCheckEditOne" ? new[] { "没有改变任何数据,因此不需要保存！", "请选择要修改的记录！", "请选择要修改的记录！" }
+                : new[] { "请选择要修改的记录！", "请选择要修改的记录！" }, TestEnv.Messages.ToArray());
+        }
+    
+
+        /// <summary>The contract area register imports the valid rows of an Excel file and lists the refused ones.</summary>
+        [Fact]
+        public void AdvanceRegister_ImportTakesTheValidRowsAndListsTheOthers()
+        {
+            BaseFrm frm = Open("FrmAdvancePaymentRegister", "WD001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            DataTable sheet = new DataTable();
+            foreach (string c in new[] { "承包区", "收支类型", "金额", "运单编号", "备注" }) sheet.Columns.Add(c);
+            sheet.Rows.Add("浦东承包乙", "预付款充值", "80", "", "导入");
+            sheet.Rows.Add("无此承包区", "预付款充值", "80", "", "");
+            string tip = null;
+            TestEnv.OnDialog = f =>
+            {
+                if (f is FrmExcelTip) { tip = F<MemoEdit>(f, "memoMessage").Text; f.Close(); return true; }
+                return ImportFile(f, sheet);
+            };
+            try { TestEnv.Ui(() => Click(frm, "btn_Import_Click")); }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Equal(new[] { "浦东承包乙|80|上海浦东网点" }, TestEnv.Ui(() => Rows(view).Select(r => r["SITE_NAME"] + "|" + r["BALANCE_CUR_MONEY"] + "|" + r["CENTER_NAME"]).ToArray()));
+            Assert.Contains("无此承包区:详细：承包区不存在！", tip);
+        }
+    }
+}
