@@ -80,7 +80,7 @@ namespace TALTARIA
         public DataTable ExecuteDataTable(string sql, SqliteParameter[] parameters)
         {
             DataSet ds = ExecuteDataSet(sql, parameters);
-            return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
+            return ds.Tables.Count > 0 ? ds.Tables[0] : null;
         }
 
         public DataSet ExecuteDataSet(string sql, SqliteParameter[] parameters)
@@ -101,7 +101,7 @@ namespace TALTARIA
                     }
                     catch (SqliteException ex)
                     {
-                        //表不存在等：返回空结果
+                        //表不存在等：没有结果表，ExecuteDataTable 返回 null
                         LogHelper.Error("本地查询失败:" + sql, ex);
                     }
                 }

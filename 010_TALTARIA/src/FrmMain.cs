@@ -229,6 +229,8 @@ namespace TALTARIA
                 return;
             }
             string key = BaseFrm.FrmName;
+            MainMenuMode before;
+            MenuMode.MainMenu.TryGetValue(key ?? string.Empty, out before);
             BaseFrm.Istool = true;
             try
             {
@@ -252,13 +254,17 @@ namespace TALTARIA
                 LogHelper.Error("工具栏操作出错:", ex);
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            if (BaseFrm.Istool && key == BaseFrm.FrmName)
+            MainMenuMode after;
+            MenuMode.MainMenu.TryGetValue(key ?? string.Empty, out after);
+            //操作成功且窗体自己没有设置按钮状态时
+            if (BaseFrm.Istool && key == BaseFrm.FrmName && after == before)
             {
-                if (tag == 1 || tag == 2)
+                //删除后由保存提交，保存、撤销可用
+                if (tag == 1 || tag == 2 || tag == 3)
                 {
                     SetMenuStatus(key, (tag == 1 ? MenuStatus.Add : MenuStatus.Modify).ToString());
                 }
-                else if (tag == 3 || tag == 4 || tag == 11 || tag == 15)
+                else if (tag == 4 || tag == 11 || tag == 15)
                 {
                     SetMenuStatus(key, MenuStatus.Save.ToString());
                 }

@@ -299,11 +299,12 @@ namespace DevExpress.XtraGrid
             e.Value = IsCheck(c) ? (object)IsChecked(value, (RepositoryItemCheckEdit)c.ColumnEdit) : value;
         }
 
-        /// <summary>Whether a cell value shows checked: ValueChecked/ValueUnchecked, else true, non-zero or "1".</summary>
+        /// <summary>Whether a cell value shows checked: ValueChecked/ValueUnchecked, else (boolean check values) true, non-zero or "1".</summary>
         static bool IsChecked(object value, RepositoryItemCheckEdit edit)
         {
             if (DevExpress.XtraEditors.EditValues.Same(value, edit.ValueChecked)) return true;
             if (DevExpress.XtraEditors.EditValues.Same(value, edit.ValueUnchecked) || value == null || value is DBNull) return false;
+            if (!(edit.ValueChecked is bool)) return false;
             if (value is bool b) return b;
             if (value is string s) return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase);
             try { return Convert.ToDecimal(value, CultureInfo.InvariantCulture) != 0; }

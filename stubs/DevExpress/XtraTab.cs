@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraTab (DevExpress is served by no registry): a tab control on top of the WinForms
 // TabControl, only with the members the TALTARIA parts call. Appearance settings are kept only.
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -29,7 +30,14 @@ namespace DevExpress.XtraTab
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public BorderStyles BorderStyle { get; set; }
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
-        public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
+        /// <summary>Counts the pages hidden by PageVisible = false, which DevExpress keeps among its pages.</summary>
+        public int SelectedTabPageIndex
+        {
+            get { int i = SelectedIndex; if (i >= 0) foreach (XtraTabPage h in hidden.OrderBy(p => p.hiddenAt)) if (h.hiddenAt <= i) i++; return i; }
+            set { if (hidden.Any(h => h.hiddenAt == value)) return; int i = value; foreach (XtraTabPage h in hidden) if (h.hiddenAt < value) i--; SelectedIndex = i; }
+        }
+        internal bool reselecting;
+        internal readonly System.Collections.Generic.List<XtraTabPage> hidden = new System.Collections.Generic.List<XtraTabPage>();
         public event TabPageChangedEventHandler SelectedPageChanged;
         /// <summary>Pages set invisible before they were added leave the tabs when the control is shown.</summary>
         protected override void OnCreateControl()
@@ -40,6 +48,7 @@ namespace DevExpress.XtraTab
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            if (reselecting) return;
             XtraTabPage prev = shown;
             shown = SelectedTabPage;
             if (prev != shown) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, shown));
@@ -51,7 +60,7 @@ namespace DevExpress.XtraTab
     {
         bool pageVisible = true;
         XtraTabControl hiddenFrom;
-        int hiddenAt;
+        internal int hiddenAt;
         public new PageAppearance Appearance { get; } = new PageAppearance();
         public bool PageVisible
         {
@@ -63,6 +72,7 @@ namespace DevExpress.XtraTab
                 else if (value && hiddenFrom != null)
                 {
                     hiddenFrom.TabPages.Insert(Math.Min(hiddenAt, hiddenFrom.TabPages.Count), this);
+                    hiddenFrom.hidden.Remove(this);
                     hiddenFrom = null;
                 }
             }
@@ -71,7 +81,10 @@ namespace DevExpress.XtraTab
         {
             hiddenFrom = tc;
             hiddenAt = tc.TabPages.IndexOf(this);
+            tc.hidden.Add(this);
             tc.TabPages.Remove(this);
+            // the page left selected is shown again (Mono keeps it hidden when the removed page sat before it)
+            if (tc.SelectedTab is XtraTabPage sel && !sel.Visible) { tc.reselecting = true; tc.SelectedIndex = -1; tc.reselecting = false; tc.SelectedTab = sel; }
         }
     }
 }

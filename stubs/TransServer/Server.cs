@@ -211,7 +211,10 @@ namespace TransServer
             }
             string first = tables.Count > 0 ? tables[0].Name.Substring(0, tables[0].Name.Length - Op(tables[0].Name).Length) : Strip(method, "save");
             JObject reply = new JObject(), cols = new JObject();
-            AddTable(reply, cols, first, new Tab { Cols = Columns(first) });
+            // the data table of the reply holds the rows saved into the first table
+            Tab saved = new Tab { Cols = Columns(first) };
+            if (tables.Count > 0) saved.Rows.AddRange(Rows(tables[0].Value));
+            AddTable(reply, cols, first, saved);
             return Finish(reply, cols);
         }
 
@@ -281,6 +284,8 @@ namespace TransServer
         void Apply(string op, string t, JObject row)
         {
             List<JProperty> data = row.Properties().Where(f => !IsOld(t, row, f.Name)).ToList();
+            // an update sets the columns the table has; the client's own fields stay out
+            if (op == "_UPT" && Columns(t).Count > 0) data = data.Where(f => Columns(t).Any(c => c[0].Equals(f.Name, IC))).ToList();
             EnsureTable(t, data);
             var match = new List<KeyValuePair<string, object>>();
             foreach (string k in KeyColumns(t) ?? data.Select(f => f.Name).ToArray())

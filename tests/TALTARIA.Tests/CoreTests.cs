@@ -30,8 +30,8 @@ namespace TALTARIA.Tests
             Assert.Equal("乙'", ((DataRow)Assert.Single(b.Rows))["NAME"]);
             sqlite.DeleteData("T_CACHE", "CODE='B'");
             Assert.Equal("A", ((DataRow)Assert.Single(sqlite.GetSqliteData("T_CACHE").Rows))["CODE"]);
-            // a table the cache has not downloaded yet reads as empty
-            Assert.Equal(0, sqlite.GetSqliteData("T_MISSING").Rows.Count);
+            // a table the cache does not hold reads as null, which Utility.GetRowCount counts as -1
+            Assert.Equal(-1, Utility.GetRowCount(sqlite.GetSqliteData("T_MISSING")));
         }
 
         [Fact]
