@@ -996,12 +996,12 @@ namespace TALTARIA
             listItem1.CellValue = "1";
             listItem1.Color = System.Drawing.Color.Transparent;
             listItem1.Column = "STATUS";
-            listItem1.Condition = condition.Equal;
+            listItem1.Condition = condition.等于;
             listItem1.IsToRow = true;
             listItem2.CellValue = "1";
             listItem2.Color = System.Drawing.Color.SpringGreen;
             listItem2.Column = "RELY_FLAG";
-            listItem2.Condition = condition.Equal;
+            listItem2.Condition = condition.等于;
             listItem2.IsToRow = true;
             this.curDataSource1.CurItems.Add(listItem1);
             this.curDataSource1.CurItems.Add(listItem2);

@@ -31,18 +31,18 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(ds_site) > 0)
             {
-                cb_EXCEPTIONSITE.SetButtonEditConfig(ds_site.Tables[0], LocalDataType.OnlyDataName);
+                cb_EXCEPTIONSITE.SetButtonEditConfig(ds_site.Tables[0], LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(ds_EXCEPTION_SITE) > 0)
             {
-                cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(ds_EXCEPTION_SITE.Tables[0], LocalDataType.OnlyDataName);
+                cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(ds_EXCEPTION_SITE.Tables[0], LocalDataType.TAB_SITE);
             }
 
             if (Utility.GetRowCount(ds_EXCEPTION_PERSON) > 0)
             {
-                cb_ANTIMAN.SetButtonEditConfig(ds_EXCEPTION_PERSON.Tables[0], LocalDataType.All);
-                cb_BEANTI.SetButtonEditConfig(ds_EXCEPTION_PERSON.Tables[0], LocalDataType.All);
+                cb_ANTIMAN.SetButtonEditConfig(ds_EXCEPTION_PERSON.Tables[0], LocalDataType.TAB_EMPLOYEE);
+                cb_BEANTI.SetButtonEditConfig(ds_EXCEPTION_PERSON.Tables[0], LocalDataType.TAB_EMPLOYEE);
             }
 
             Dictionary<string, string> et_Queryexception_type = new Dictionary<string, string>();
@@ -333,7 +333,7 @@ namespace TALTARIA
                     /*打开运单跟踪查询*/
                     DataRow f = gv_EXCEPTION.GetFocusedDataRow();
                     FrmExpressTraceQuery t = new FrmExpressTraceQuery(f["BILL_CODE"].ToString());
-                    string cName = "K9.FrmExpressTraceQuery";
+                    string cName = "TALTARIA.FrmExpressTraceQuery";
                     if (!ContainMDIChild(cName))
                     {
                         t.MdiParent = this.MdiParent;

@@ -6,7 +6,6 @@ using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
-using TALTARIA.SysLogin;
 using DevExpress.XtraWaitForm;
 
 namespace TALTARIA

@@ -1388,12 +1388,12 @@ namespace TALTARIA
             listItem1.CellValue = "1";
             listItem1.Color = System.Drawing.Color.Silver;
             listItem1.Column = "BL_AGREE";
-            listItem1.Condition = condition.Equal;
+            listItem1.Condition = condition.等于;
             listItem1.IsToRow = true;
             listItem2.CellValue = "1";
             listItem2.Color = System.Drawing.Color.DarkSeaGreen;
             listItem2.Column = "BL_CENTERCHECK";
-            listItem2.Condition = condition.Equal;
+            listItem2.Condition = condition.等于;
             listItem2.IsToRow = true;
             this.curDataSource1.CurItems.Add(listItem1);
             this.curDataSource1.CurItems.Add(listItem2);

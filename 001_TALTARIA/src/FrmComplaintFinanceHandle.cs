@@ -37,15 +37,15 @@ namespace TALTARIA
             DataSet dt1 = sqlitehelper.GetSqliteDataSet("TAB_SITE", string.Empty);
             if (Utility.GetRowCount(dt1) > 0)
             {
-                cb_EXCEPTIONSITE.SetButtonEditConfig(dt1.Tables[0], LocalDataType.KeyAndText);
-                cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dt1.Tables[0], LocalDataType.KeyAndText);
+                cb_EXCEPTIONSITE.SetButtonEditConfig(dt1.Tables[0], LocalDataType.TAB_SITE);
+                cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dt1.Tables[0], LocalDataType.TAB_SITE);
             }
 
             DataSet dt2 = sqlitehelper.GetSqliteDataSet("loginSiteEmployeeOwner", "");
             if (Utility.GetRowCount(dt2) > 0)
             {
-                cb_ANTIMAN.SetButtonEditConfig(dt2.Tables[0], LocalDataType.LoginSite);
-                cb_BEANTI.SetButtonEditConfig(dt2.Tables[0], LocalDataType.LoginSite);
+                cb_ANTIMAN.SetButtonEditConfig(dt2.Tables[0], LocalDataType.TAB_EMPLOYEE);
+                cb_BEANTI.SetButtonEditConfig(dt2.Tables[0], LocalDataType.TAB_EMPLOYEE);
             }
 
             Dictionary<string, string> dic = new Dictionary<string, string>();

@@ -7,10 +7,6 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
-using BASE;
-using SERVICE;
-using SERVICE.Local;
-using COMMON;
 
 namespace TALTARIA
 {
@@ -32,15 +28,15 @@ namespace TALTARIA
             DataSet ds_site = sqlitehelper.GetSqliteDataSet("TAB_SITE", "");
             if (Utility.GetRowCount(ds_site) > 0)
             {
-                cb_EXCEPTIONSITE.SetButtonEditConfig(ds_site.Tables[0], LocalDataType.None);
-                this.cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(ds_site.Tables[0], LocalDataType.None);
+                cb_EXCEPTIONSITE.SetButtonEditConfig(ds_site.Tables[0], LocalDataType.TAB_SITE);
+                this.cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(ds_site.Tables[0], LocalDataType.TAB_SITE);
             }
 
             DataSet ds_Employer = sqlitehelper.GetSqliteDataSet("loginSiteEmployeeOwner", "");
             if (Utility.GetRowCount(ds_Employer) > 0)
             {
-                cb_ANTIMAN.SetButtonEditConfig(ds_Employer.Tables[0], LocalDataType.User);
-                cb_BEANTI.SetButtonEditConfig(ds_Employer.Tables[0], LocalDataType.User);
+                cb_ANTIMAN.SetButtonEditConfig(ds_Employer.Tables[0], LocalDataType.TAB_EMPLOYEE);
+                cb_BEANTI.SetButtonEditConfig(ds_Employer.Tables[0], LocalDataType.TAB_EMPLOYEE);
             }
 
             Dictionary<string, string> dicValues = new Dictionary<string, string>();

@@ -254,20 +254,20 @@ namespace TALTARIA
 			DataSet dataSet = this.sqlitehelper.GetSqliteDataSet("loginSiteOwner", "");
 			if (Utility.GetRowCount(dataSet) > 0)
 			{
-				this.cb_EXCEPTIONSITE.SetButtonEditConfig(dataSet.Tables[0], LocalDataType.T0);
+				this.cb_EXCEPTIONSITE.SetButtonEditConfig(dataSet.Tables[0], LocalDataType.TAB_SITE);
 			}
 			//绑定网点
 			DataSet dataSet_Site = this.sqlitehelper.GetSqliteDataSet("TAB_SITE", "");
 			if (Utility.GetRowCount(dataSet_Site) > 0)
 			{
-				this.cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dataSet_Site.Tables[0], LocalDataType.T0);
+				this.cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dataSet_Site.Tables[0], LocalDataType.TAB_SITE);
 			}
 			//绑定人员
 			DataSet allSiteEmployee = this.sqlitehelper.GetSqliteDataSet("loginSiteEmployeeOwner", "");
 			if (Utility.GetRowCount(allSiteEmployee) > 0)
 			{
-				this.cb_ANTIMAN.SetButtonEditConfig(allSiteEmployee.Tables[0], LocalDataType.T1);
-				this.cb_BEANTI.SetButtonEditConfig(allSiteEmployee.Tables[0], LocalDataType.T1);
+				this.cb_ANTIMAN.SetButtonEditConfig(allSiteEmployee.Tables[0], LocalDataType.TAB_EMPLOYEE);
+				this.cb_BEANTI.SetButtonEditConfig(allSiteEmployee.Tables[0], LocalDataType.TAB_EMPLOYEE);
 			}
 			//绑定投诉类型
 			Dictionary<string, string> dicList = new Dictionary<string, string>();
@@ -490,7 +490,7 @@ namespace TALTARIA
 			{
 				if (DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation))
 				{
-					string status = this.gv_EXCEPTION.GetFocusedRowCellValue(this.STATUS_NAME).ToString();
+					string status = this.gv_EXCEPTION.GetFocusedRowCellValue(this.STATUS).ToString();
 					if (status != "1")
 					{
 						XtraMessageBox.Show("只可以删除“新建”状态下的投诉信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -1909,22 +1909,22 @@ namespace TALTARIA
 			listItem.CellValue = "1";
 			listItem.Color = System.Drawing.Color.Transparent;
 			listItem.Column = "STATUS";
-			listItem.Condition = condition.Equal;
+			listItem.Condition = condition.等于;
 			listItem.IsToRow = true;
 			listItem2.CellValue = "2";
 			listItem2.Color = System.Drawing.Color.SpringGreen;
 			listItem2.Column = "STATUS";
-			listItem2.Condition = condition.Equal;
+			listItem2.Condition = condition.等于;
 			listItem2.IsToRow = true;
 			listItem3.CellValue = "3";
 			listItem3.Color = System.Drawing.Color.Silver;
 			listItem3.Column = "STATUS";
-			listItem3.Condition = condition.Equal;
+			listItem3.Condition = condition.等于;
 			listItem3.IsToRow = true;
 			listItem4.CellValue = "4";
 			listItem4.Color = System.Drawing.Color.DarkSeaGreen;
 			listItem4.Column = "STATUS";
-			listItem4.Condition = condition.Equal;
+			listItem4.Condition = condition.等于;
 			listItem4.IsToRow = true;
 			this.curDataSource1.CurItems.Add(listItem);
 			this.curDataSource1.CurItems.Add(listItem2);

@@ -154,16 +154,16 @@ namespace TALTARIA
             DataSet dsSITE = this.sqlitehelper.GetSqliteDataSet("TAB_SITE", "");
             if (Utility.GetRowCount(dsSITE) > 0)
             {
-                this.cb_EXCEPTIONSITE.SetButtonEditConfig(dsSITE.Tables[0], LocalDataType.Network);
-                this.cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dsSITE.Tables[0], LocalDataType.Network);
+                this.cb_EXCEPTIONSITE.SetButtonEditConfig(dsSITE.Tables[0], LocalDataType.TAB_SITE);
+                this.cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dsSITE.Tables[0], LocalDataType.TAB_SITE);
             }
 
             DataSet dsEMP = this.sqlitehelper.GetSqliteDataSet("loginSiteEmployeeOwner", "");
             if (Utility.GetRowCount(dsEMP) > 0)
             {
                 this.dt_emp = dsEMP.Tables[0];
-                this.cb_ANTIMAN.SetButtonEditConfig(dsEMP.Tables[0], LocalDataType.Employee);
-                this.cb_BEANTI.SetButtonEditConfig(dsEMP.Tables[0], LocalDataType.Employee);
+                this.cb_ANTIMAN.SetButtonEditConfig(dsEMP.Tables[0], LocalDataType.TAB_EMPLOYEE);
+                this.cb_BEANTI.SetButtonEditConfig(dsEMP.Tables[0], LocalDataType.TAB_EMPLOYEE);
             }
 
             Dictionary<string, string> dict = new Dictionary<string, string>();

@@ -51,8 +51,8 @@ namespace TALTARIA
             DataSet dsSite = sqlitehelper.GetSqliteDataSet("TAB_SITE", "");
             if (Utility.GetRowCount(dsSite) > 0)
             {
-                cb_EXCEPTIONSITE.SetButtonEditConfig(dsSite.Tables[0], LocalDataType.SITE);
-                cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dsSite.Tables[0], LocalDataType.SITE);
+                cb_EXCEPTIONSITE.SetButtonEditConfig(dsSite.Tables[0], LocalDataType.TAB_SITE);
+                cb_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dsSite.Tables[0], LocalDataType.TAB_SITE);
             }
 
             //绑定员工
@@ -60,8 +60,8 @@ namespace TALTARIA
             if (Utility.GetRowCount(dsEmp) > 0)
             {
                 dt_emp = dsEmp.Tables[0];
-                cb_ANTIMAN.SetButtonEditConfig(dsEmp.Tables[0], LocalDataType.EMP);
-                cb_BEANTI.SetButtonEditConfig(dsEmp.Tables[0], LocalDataType.EMP);
+                cb_ANTIMAN.SetButtonEditConfig(dsEmp.Tables[0], LocalDataType.TAB_EMPLOYEE);
+                cb_BEANTI.SetButtonEditConfig(dsEmp.Tables[0], LocalDataType.TAB_EMPLOYEE);
             }
 
             //查询投诉类型
@@ -508,9 +508,9 @@ namespace TALTARIA
         /// </summary>
         private void InitializeComponent()
         {
-            SIMPLE.ListItem listItem1 = new SIMPLE.ListItem();
-            SIMPLE.ListItem listItem2 = new SIMPLE.ListItem();
-            SIMPLE.ListItem listItem3 = new SIMPLE.ListItem();
+            ListItem listItem1 = new ListItem();
+            ListItem listItem2 = new ListItem();
+            ListItem listItem3 = new ListItem();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.sb_Reply = new DevExpress.XtraEditors.SimpleButton();
             this.sb_look = new DevExpress.XtraEditors.SimpleButton();
@@ -609,7 +609,7 @@ namespace TALTARIA
             this.repositoryItemCheckEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.rp_SendSite = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.rp_PM_REVERSION = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.curDataSource1 = new SIMPLE.CurDataSource();
+            this.curDataSource1 = new CurDataSource();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cb_AudiType.Properties)).BeginInit();
@@ -780,7 +780,6 @@ namespace TALTARIA
             // 
             this.cb_BEANTI.Config = null;
             this.cb_BEANTI.ConnectTxt = null;
-            this.cb_BEANTI.Editable = false;
             this.cb_BEANTI.Location = new System.Drawing.Point(479, 76);
             this.cb_BEANTI.Name = "cb_BEANTI";
             this.cb_BEANTI.Properties.AutoHeight = false;
@@ -806,7 +805,6 @@ namespace TALTARIA
             // 
             this.cb_EXCEPTIONSITE_SIDE.Config = null;
             this.cb_EXCEPTIONSITE_SIDE.ConnectTxt = null;
-            this.cb_EXCEPTIONSITE_SIDE.Editable = false;
             this.cb_EXCEPTIONSITE_SIDE.Location = new System.Drawing.Point(260, 76);
             this.cb_EXCEPTIONSITE_SIDE.Name = "cb_EXCEPTIONSITE_SIDE";
             this.cb_EXCEPTIONSITE_SIDE.Properties.AutoHeight = false;
@@ -840,7 +838,6 @@ namespace TALTARIA
             // 
             this.cb_ANTIMAN.Config = null;
             this.cb_ANTIMAN.ConnectTxt = null;
-            this.cb_ANTIMAN.Editable = false;
             this.cb_ANTIMAN.Location = new System.Drawing.Point(479, 47);
             this.cb_ANTIMAN.Name = "cb_ANTIMAN";
             this.cb_ANTIMAN.Properties.AutoHeight = false;
@@ -866,7 +863,6 @@ namespace TALTARIA
             // 
             this.cb_EXCEPTIONSITE.Config = null;
             this.cb_EXCEPTIONSITE.ConnectTxt = null;
-            this.cb_EXCEPTIONSITE.Editable = false;
             this.cb_EXCEPTIONSITE.Location = new System.Drawing.Point(260, 47);
             this.cb_EXCEPTIONSITE.Name = "cb_EXCEPTIONSITE";
             this.cb_EXCEPTIONSITE.Properties.AutoHeight = false;
@@ -1814,17 +1810,17 @@ namespace TALTARIA
             listItem1.CellValue = "1";
             listItem1.Color = System.Drawing.Color.Transparent;
             listItem1.Column = "STATUS";
-            listItem1.Condition = SIMPLE.condition.Equal;
+            listItem1.Condition = condition.等于;
             listItem1.IsToRow = true;
             listItem2.CellValue = "1";
             listItem2.Color = System.Drawing.Color.SpringGreen;
             listItem2.Column = "RELY_FLAG";
-            listItem2.Condition = SIMPLE.condition.Equal;
+            listItem2.Condition = condition.等于;
             listItem2.IsToRow = true;
             listItem3.CellValue = "1";
             listItem3.Color = System.Drawing.Color.Silver;
             listItem3.Column = "BL_AGREE1";
-            listItem3.Condition = SIMPLE.condition.Equal;
+            listItem3.Condition = condition.等于;
             listItem3.IsToRow = true;
             this.curDataSource1.CurItems.Add(listItem1);
             this.curDataSource1.CurItems.Add(listItem2);
@@ -1951,7 +1947,7 @@ namespace TALTARIA
         private RepositoryItemCheckEdit repositoryItemCheckEdit2;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rp_SendSite;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit rp_PM_REVERSION;
-        private SIMPLE.CurDataSource curDataSource1;
+        private CurDataSource curDataSource1;
         private DevExpress.XtraEditors.SimpleButton sb_Reply;
         private DevExpress.XtraEditors.SimpleButton sb_look;
         private BandedGridColumn FORFEIT_SITE1;

@@ -9,15 +9,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using LayeringCommon.BaseComponent;
 using DevExpress.XtraEditors;
-using TALTARIA.SystemManage.BLL;
-using TALTARIA.SystemManage.Model;
-using LayeringCommon;
 using System.Diagnostics;
-using Base.CommonFacade;
-using Base;
-using Common;
 
 namespace TALTARIA
 {
@@ -30,7 +23,7 @@ namespace TALTARIA
 
         private void FrmBaiDuMap_Load(object sender, EventArgs e)
         {
-            string url_express = string.Format("http://203.0.113.10:8355/MapInterface/jsp/map/main.jsp");
+            string url_express = string.Format("http://{0}:{1}/MapInterface/jsp/map/main.jsp", BussHelper.ipAddress, BussHelper.port);
             this.wb_Express.Navigate(url_express);
         }
 
@@ -41,7 +34,7 @@ namespace TALTARIA
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            string url_express = string.Format("http://203.0.113.10:8355/MapInterface/jsp/map/main.jsp");
+            string url_express = string.Format("http://{0}:{1}/MapInterface/jsp/map/main.jsp", BussHelper.ipAddress, BussHelper.port);
             // Starts explorer.exe with the address as its only argument, so the shell opens the
             // page outside this form; the handler returns without waiting for that process.
             System.Diagnostics.Process p = new System.Diagnostics.Process();

@@ -8,14 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using LayeringCommon.BaseComponent;
 using DevExpress.XtraEditors;
-using TALTARIA.SystemManage.BLL;
-using TALTARIA.SystemManage.Model;
-using LayeringCommon;
-using Base.CommonFacade;
-using Base;
-using Common;
 
 namespace TALTARIA
 {
@@ -28,7 +21,7 @@ namespace TALTARIA
 
         private void FrmBaiDuMapEdit_Load(object sender, EventArgs e)
         {
-            string url_express = string.Format("http://203.0.113.20:8315/MapInterface/map2.jsp");
+            string url_express = string.Format("http://{0}:{1}/MapInterface/map2.jsp", BussHelper.ipAddress, BussHelper.port);
             this.wb_Express.Navigate(url_express);
         }
 

@@ -318,12 +318,12 @@ namespace TALTARIA
             //初始化绑定自动完成信息
             if (Utility.GetRowCount(this.dt_province) > 0)
             {
-                this.cbe_AREA_NAME.SetButtonEditConfig(this.dt_province, LocalDataType.AreaName);
-                this.cbe_PROVINCE2.SetButtonEditConfig(this.dt_province, LocalDataType.AreaName);
+                this.cbe_AREA_NAME.SetButtonEditConfig(this.dt_province, LocalDataType.TAB_PROVINCE1);
+                this.cbe_PROVINCE2.SetButtonEditConfig(this.dt_province, LocalDataType.TAB_PROVINCE1);
             }
             if (Utility.GetRowCount(this.dt_city) > 0)
             {
-                this.cbe_CITY_NAME.SetButtonEditConfig(this.dt_city, LocalDataType.CityName);
+                this.cbe_CITY_NAME.SetButtonEditConfig(this.dt_city, LocalDataType.TAB_CITY1);
             }
           
             this.curDataSource1.RemoveFilter();

@@ -1,7 +1,3 @@
-using LayeringCommon.BaseComponent;
-using LayeringCommon;
-using Base;
-using Common;
 
 namespace TALTARIA
 {

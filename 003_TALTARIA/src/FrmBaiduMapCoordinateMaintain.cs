@@ -15,15 +15,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using LayeringCommon.BaseComponent;
 using DevExpress.XtraEditors;
-using TALTARIA.DataAccess.Business;
-using TALTARIA.SystemManage.BLL;
-using TALTARIA.SystemManage.Model;
-using LayeringCommon;
-using Base;
-using Common;
-using Base.CommonFacade;
 
 namespace TALTARIA
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.Base;
 namespace TALTARIA
 {
     public partial class FrmBalanceDestinationBatchModify : BaseFrm

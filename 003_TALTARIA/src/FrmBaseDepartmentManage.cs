@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using TALTARIA.Base;
 using System.Data;
 
 namespace TALTARIA

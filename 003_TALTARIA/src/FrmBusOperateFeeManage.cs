@@ -33,16 +33,16 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cbe_OWNER_SITE.SetButtonEditConfig(dt_site, LocalDataType.Taxis_Type);
-                cbe_OWNER_SITE1.SetButtonEditConfig(dt_site, LocalDataType.Taxis_Type);
+                cbe_OWNER_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
+                cbe_OWNER_SITE1.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             dt_employee = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner");
             if (Utility.GetRowCount(dt_employee) > 0)
             {
-                cbe_TRUCK_MAN.SetButtonEditConfig(dt_employee, LocalDataType.EMPLOYEE);
-                cbe_SCAN_MAN.SetButtonEditConfig(dt_employee, LocalDataType.EMPLOYEE);
-                cbe_TRUCK_MAN1.SetButtonEditConfig(dt_employee, LocalDataType.EMPLOYEE);
-                cbe_SCAN_MAN1.SetButtonEditConfig(dt_employee, LocalDataType.EMPLOYEE);
+                cbe_TRUCK_MAN.SetButtonEditConfig(dt_employee, LocalDataType.TAB_EMPLOYEE);
+                cbe_SCAN_MAN.SetButtonEditConfig(dt_employee, LocalDataType.TAB_EMPLOYEE);
+                cbe_TRUCK_MAN1.SetButtonEditConfig(dt_employee, LocalDataType.TAB_EMPLOYEE);
+                cbe_SCAN_MAN1.SetButtonEditConfig(dt_employee, LocalDataType.TAB_EMPLOYEE);
             }
             BindGrid();
         }

@@ -1,6 +1,3 @@
-using BASE;
-using CONTROL;
-using COMMON;
 
 using DevExpress.Utils;
 using System;
@@ -33,18 +30,18 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)//网点
             {
-                txt_SUPERIOR_SITE_SEL.SetButtonEditConfig(dt_site, LocalDataType.BaseSite);
-                txt_SUPERIOR_SITE.SetButtonEditConfig(dt_site, LocalDataType.BaseSite);
+                txt_SUPERIOR_SITE_SEL.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
+                txt_SUPERIOR_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             dt_employee = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner");
             if (Utility.GetRowCount(dt_employee) > 0)//登陆用户的在职员工
             {
-                txt_SCAN_MAN.SetButtonEditConfig(dt_employee, LocalDataType.EmployeeSite);
+                txt_SCAN_MAN.SetButtonEditConfig(dt_employee, LocalDataType.TAB_EMPLOYEE);
             }
             DataTable dt_area = sqlitehelper.GetSqliteData("TAB_AREA");
             if (Utility.GetRowCount(dt_area) > 0)
             {
-                cbe_AREA_NAME.SetButtonEditConfig(dt_area, LocalDataType.BaseArea);
+                cbe_AREA_NAME.SetButtonEditConfig(dt_area, LocalDataType.TAB_AREA);
             }
             BindGrid();
         }

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.WelneriaModel;
-using TALTARIA.Base;
-using TALTARIA.WindowsService;
 using System.Collections.Generic;
 
 namespace TALTARIA
@@ -27,19 +24,19 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                txt_SUPERIOR_SITE_SEL.SetButtonEditConfig(dt_site, LocalDataType.Site);
+                txt_SUPERIOR_SITE_SEL.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             dt_employee = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner");
             if (Utility.GetRowCount(dt_employee) > 0)
             {
-                txt_SCAN_MAN.SetButtonEditConfig(dt_employee, LocalDataType.User);
+                txt_SCAN_MAN.SetButtonEditConfig(dt_employee, LocalDataType.TAB_EMPLOYEE);
             }
 
             DataTable dt_define = sqlitehelper.GetSqliteData("TAB_AREA");
             if (Utility.GetRowCount(dt_define) > 0)
             {
-                cbe_AREA_NAME.SetButtonEditConfig(dt_define, LocalDataType.Area);
+                cbe_AREA_NAME.SetButtonEditConfig(dt_define, LocalDataType.TAB_AREA);
             }
         }
 

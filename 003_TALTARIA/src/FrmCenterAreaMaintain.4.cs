@@ -575,7 +575,7 @@ namespace TALTARIA
             this.ck_SE_ALLOW_COD.Properties.ValueUnchecked = 0D;
             this.ck_SE_ALLOW_COD.Size = new System.Drawing.Size(95, 19);
             this.ck_SE_ALLOW_COD.TabIndex = 22;
-            this.ck_SE_ALLOW_COD.Tag = "";
+            this.ck_SE_ALLOW_COD.Tag = "BL_ALLOW_AGENT_MONEY";
             // 
             // txt_PRIVATE_REMARK
             // 

@@ -252,16 +252,16 @@ namespace TALTARIA
             System.Data.DataTable AREA_NAME = sqlitehelper.GetSqliteData("TAB_AREA");
             if (Utility.GetRowCount(AREA_NAME) > 0)
             {
-                cbe_AREA_NAME.SetButtonEditConfig(AREA_NAME, LocalDataType.NetWork);
+                cbe_AREA_NAME.SetButtonEditConfig(AREA_NAME, LocalDataType.TAB_AREA);
             }
             //绑定省份选择按钮
             //网点中省
             System.Data.DataTable PROVINCE = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(PROVINCE) > 0)
             {
-                cbe_PROVINCE.SetButtonEditConfig(PROVINCE, LocalDataType.Province);
+                cbe_PROVINCE.SetButtonEditConfig(PROVINCE, LocalDataType.TAB_PROVINCE);
                 //市区中省
-                txt_PROVINCE.SetButtonEditConfig(PROVINCE, LocalDataType.Province);
+                txt_PROVINCE.SetButtonEditConfig(PROVINCE, LocalDataType.TAB_PROVINCE);
             }
             //绑定网点选择按钮
             dt_siteAll = sqlitehelper.GetSqliteData("TAB_SITE");
@@ -275,26 +275,26 @@ namespace TALTARIA
                 cbe_SITE_CODE.Searchcolumn = "SITE_NAME,SITE_CODE";
                 cbe_SITE_CODE.SetAutoComplete(true);
                 cbe_SITE_CODE.SourceData = dt_siteAll;
-                cbe_SITE_NAME.SetButtonEditConfig(dt_siteAll, LocalDataType.NamePinyinShortCode);
+                cbe_SITE_NAME.SetButtonEditConfig(dt_siteAll, LocalDataType.TAB_SITE);
             }
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cbe_OWNER_SITE.SetButtonEditConfig(dt_site, LocalDataType.NamePinyinShortCode);
+                cbe_OWNER_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             //绑定城市选择按钮
             System.Data.DataTable CITY_NAME = sqlitehelper.GetSqliteData("TAB_CITY");
             if (Utility.GetRowCount(CITY_NAME) > 0)
             {
                 //网点中市
-                txt_CITY.SetButtonEditConfig(CITY_NAME, LocalDataType.City);
+                txt_CITY.SetButtonEditConfig(CITY_NAME, LocalDataType.TAB_CITY);
             }
             //绑定区域选择按钮
             //网点中区域
             System.Data.DataTable RANGE_NAME = sqlitehelper.GetSqliteData("TAB_RANGE");
             if (Utility.GetRowCount(RANGE_NAME) > 0)
             {
-                cbe_RANGE_NAME.SetButtonEditConfig(RANGE_NAME, LocalDataType.Range);
+                cbe_RANGE_NAME.SetButtonEditConfig(RANGE_NAME, LocalDataType.TAB_RANGE);
             }
             try
             {
@@ -304,7 +304,7 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                 {
                     //绑定市区查询
-                    txt_COUNTY.SetButtonEditConfig(ds.Tables[0], LocalDataType.TownName);
+                    txt_COUNTY.SetButtonEditConfig(ds.Tables[0], LocalDataType.TAB_TOWN);
                 }
             }
             catch (Exception ex)

@@ -29,10 +29,10 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(this.dt_center) > 0)
             {
-                cbe_OWNER_SITE1.SetButtonEditConfig(this.dt_center, LocalDataType.SQLLite);
+                cbe_OWNER_SITE1.SetButtonEditConfig(this.dt_center, LocalDataType.TAB_SITE);
                 cbe_OWNER_SITE1.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
 
-                txt_SUPERIOR_SITE_SEL.SetButtonEditConfig(this.dt_center, LocalDataType.SQLLite);
+                txt_SUPERIOR_SITE_SEL.SetButtonEditConfig(this.dt_center, LocalDataType.TAB_SITE);
                 txt_SUPERIOR_SITE_SEL.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
             }
 

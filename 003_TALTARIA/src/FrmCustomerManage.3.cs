@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.BaseClass;
-using TALTARIA.Control;
 using DevExpress.XtraGrid.Columns;
-using TALTARIA.Common;
 
 namespace TALTARIA
 {

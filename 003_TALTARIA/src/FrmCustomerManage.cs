@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using K9.WebService;
 
 namespace TALTARIA
 {
@@ -194,9 +193,9 @@ namespace TALTARIA
             if (Utility.GetRowCount(dt_loginSite) > 0)
             {
                 dt_Site = dt_loginSite;
-                cbe_CUSTOMER_OWNER_SITE.SetButtonEditConfig(dt_Site, LocalDataType.site);
+                cbe_CUSTOMER_OWNER_SITE.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
                 cbe_CUSTOMER_OWNER_SITE.BindText(BaseInfoCommon.CurrentUser.OWNER_SITE);
-                cbe_CUSTOMER_OWNER_SITE1.SetButtonEditConfig(dt_Site, LocalDataType.site);
+                cbe_CUSTOMER_OWNER_SITE1.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             //操作员员工
             dt_emp = sqlitehelper.GetSqliteData("ownerEmployee");
@@ -214,17 +213,17 @@ namespace TALTARIA
                 cbe_EMPLOYEE_CODE.SourceData = dt_emp;
                 cbe_EMPLOYEE_CODE.SetAutoComplete(true);
                 //揽件员工
-                cbe_OPERATION_EMPLOYEE.SetButtonEditConfig(dt_emp, LocalDataType.employee);
+                cbe_OPERATION_EMPLOYEE.SetButtonEditConfig(dt_emp, LocalDataType.TAB_EMPLOYEE);
             }
             dt_ownerEmp = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner", " and EMPLOYEE_TYPE = '承包区'");
             if (Utility.GetRowCount(dt_ownerEmp) > 0)
             {
-                cbe_FIELD_MAN.SetButtonEditConfig(dt_ownerEmp, LocalDataType.employee);
+                cbe_FIELD_MAN.SetButtonEditConfig(dt_ownerEmp, LocalDataType.TAB_EMPLOYEE);
             }
             dt_ownerEmp1 = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner", "");
             if (Utility.GetRowCount(dt_ownerEmp1) > 0)
             {
-                cbe_FIELD_MAN1.SetButtonEditConfig(dt_ownerEmp1, LocalDataType.employee);
+                cbe_FIELD_MAN1.SetButtonEditConfig(dt_ownerEmp1, LocalDataType.TAB_EMPLOYEE);
             }
 
             //付款类型

@@ -26,13 +26,13 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site)>0)
             {
-                cbe_SITE_NAME1.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE_NAME);
+                cbe_SITE_NAME1.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             dt_range = sqlitehelper.GetSqliteData("TAB_RANGE");
             if (Utility.GetRowCount(dt_range) > 0)
             {
-                cbe_DISTRICT1.SetButtonEditConfig(dt_range,LocalDataType.TAB_CITY);
-                cbe_QUOTE_DISTRICT.SetButtonEditConfig(dt_range, LocalDataType.TAB_CITY);
+                cbe_DISTRICT1.SetButtonEditConfig(dt_range,LocalDataType.TAB_RANGE);
+                cbe_QUOTE_DISTRICT.SetButtonEditConfig(dt_range, LocalDataType.TAB_RANGE);
             }
             CreateColumn();//创建表字段
             BindGrid();

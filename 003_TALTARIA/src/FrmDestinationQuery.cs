@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using TALTARIA.Properties;
 using DevExpress.XtraReports.UI;
 
 namespace TALTARIA
@@ -30,13 +29,13 @@ namespace TALTARIA
             System.Data.DataTable dt_Site = this.sqlitehelper.GetSqliteData("TAB_SITE");
             if (dt_Site != null)
             {
-                this.cbe_SITE_NAME.SetButtonEditConfig(dt_Site, LocalDataType.LocalDataType_SITE);
+                this.cbe_SITE_NAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             //范围
             System.Data.DataTable dt_Range = this.sqlitehelper.GetSqliteData("TAB_RANGE");
             if (dt_Range != null)
             {
-                this.cbe_DISTRICT.SetButtonEditConfig(dt_Range, LocalDataType.LocalDataType_RANGE);
+                this.cbe_DISTRICT.SetButtonEditConfig(dt_Range, LocalDataType.TAB_RANGE);
             }
             InitColumns();
         }

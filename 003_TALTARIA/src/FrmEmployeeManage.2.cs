@@ -267,7 +267,7 @@ namespace TALTARIA
                 dt = Utility.GetBooks(owner_Site_Code);
                 if (Utility.GetRowCount(dt) > 0)
                 {
-                    cbe_TSBK_NAME.SetButtonEditConfig(dt, LocalDataType.Table);
+                    cbe_TSBK_NAME.SetButtonEditConfig(dt, LocalDataType.T_FINANCE_ACCOUNT);
                     cbe_TSBK_NAME.Result = dt.Rows[0];
                     cbe_TSBK_NAME.Text = dt.Rows[0]["BK_NAME"].ToString();
                 }
@@ -553,9 +553,9 @@ namespace TALTARIA
                 }
                 else if (!string.IsNullOrWhiteSpace(cbe_OWNER_SITE.Text.Trim()))
                 {
-                    if (Utility.GetRowCount(dt_site) > 0)
+                    if (Utility.GetRowCount(Dt_site) > 0)
                     {
-                        DataRow[] drs = dt_site.Select(" SITE_NAME = '" + cbe_OWNER_SITE.Text.Trim() + "'");
+                        DataRow[] drs = Dt_site.Select(" SITE_NAME = '" + cbe_OWNER_SITE.Text.Trim() + "'");
                         if (drs.Length > 0)
                         {
                             txt_OWNER_SITE_CODE.Text = drs[0]["SITE_CODE"].ToString();
@@ -593,7 +593,7 @@ namespace TALTARIA
                             dr["EMPLOYEE_CODE"] = owner_Range_CODE;
                             dr["EMPLOYEE_NAME"] = txt_EMPLOYEE_NAME.Text.Trim();
                             dt_emp.Rows.Add(dr);
-                            cbe_OWNER_RANGE1.SetButtonEditConfig(dt_emp, LocalDataType.ArrayList);
+                            cbe_OWNER_RANGE1.SetButtonEditConfig(dt_emp, LocalDataType.TAB_EMPLOYEE);
                         }
                     }
                     else
@@ -605,7 +605,7 @@ namespace TALTARIA
                             dr["EMPLOYEE_CODE"] = owner_Range_CODE;
                             dr["EMPLOYEE_NAME"] = txt_EMPLOYEE_NAME.Text.Trim();
                             dt_data.Rows.Add(dr);
-                            cbe_OWNER_RANGE1.SetButtonEditConfig(dt_data, LocalDataType.ArrayList);
+                            cbe_OWNER_RANGE1.SetButtonEditConfig(dt_data, LocalDataType.TAB_EMPLOYEE);
                         }
                     }
                 }

@@ -87,12 +87,12 @@ namespace TALTARIA
 
         private void rbtn_OWNER_SITE_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if(Utility.GetRowCount(dt_site)>0)
+            if(Utility.GetRowCount(Dt_site)>0)
             {
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 dic.Add("网点编号", "SITE_CODE");
                 dic.Add("网点名称", "SITE_NAME");
-                FrmCutSearchCombox frmCombox = new FrmCutSearchCombox(dt_site, dic);
+                FrmCutSearchCombox frmCombox = new FrmCutSearchCombox(Dt_site, dic);
                 frmCombox.StartPosition = FormStartPosition.CenterScreen;
                 if (frmCombox.ShowDialog() == DialogResult.OK)
                 {
@@ -106,7 +106,7 @@ namespace TALTARIA
             }
             else
             {
-                dt_site.Rows.Clear();
+                Dt_site.Rows.Clear();
             }
         }
 
@@ -157,7 +157,7 @@ namespace TALTARIA
                 DataSet ds = HttpHelper.TransData(ServerName.BusinessServer, MethodName.qryDATABASE_INTERFACE, json);
                 if(ds.Tables[0].Rows.Count>0)
                 {
-                    cbe_OWNER_RANGE1.SetButtonEditConfig(ds.Tables[0], LocalDataType.Server);
+                    cbe_OWNER_RANGE1.SetButtonEditConfig(ds.Tables[0], LocalDataType.TAB_SITE);
                 }
                 
             }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using System.Linq;
-using DevExpress.Accessibility;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace TALTARIA
@@ -168,9 +167,9 @@ namespace TALTARIA
                 Dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
                 if (Utility.GetRowCount(Dt_site) > 0)
                 {
-                    cbe_OWNER_SITE1.SetButtonEditConfig(Dt_site, LocalDataType.Site);
+                    cbe_OWNER_SITE1.SetButtonEditConfig(Dt_site, LocalDataType.TAB_SITE);
                     cbe_OWNER_SITE1.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
-                    cbe_OWNER_SITE.SetButtonEditConfig(Dt_site, LocalDataType.Site);
+                    cbe_OWNER_SITE.SetButtonEditConfig(Dt_site, LocalDataType.TAB_SITE);
                 }
                 DataTable dt_dept = sqlitehelper.GetSqliteData("TAB_DEPT");
                 if (Utility.GetRowCount(dt_dept) > 0)
@@ -189,14 +188,14 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds1) && Utility.GetRowCount(ds1) > 0)
                 {
                     dt_emp = ds1.Tables[0];
-                    this.cbe_OWNER_RANGE.SetButtonEditConfig(dt_emp, LocalDataType.Employee);
+                    this.cbe_OWNER_RANGE.SetButtonEditConfig(dt_emp, LocalDataType.TAB_EMPLOYEE);
                 }
 
                 //省份
                 DataTable dt_pro = sqlitehelper.GetSqliteData("TAB_PROVINCE");
                 if (Utility.GetRowCount(dt_pro) > 0)
                 {
-                    crb_PROVINCE.SetButtonEditConfig(dt_pro, LocalDataType.Province);
+                    crb_PROVINCE.SetButtonEditConfig(dt_pro, LocalDataType.TAB_PROVINCE);
                 }
 
                 //获取账套信息

@@ -18,10 +18,10 @@ namespace TALTARIA
             dt_out_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (dt_out_site != null && dt_out_site.Rows.Count > 0)
             {
-                ubtn_DESTINATION.SetButtonEditConfig(dt_out_site, LocalDataType.BasicInfo);
-                cub_SEND_SITE.SetButtonEditConfig(dt_out_site, LocalDataType.BasicInfo);
-                cub_REGISTER_SITE.SetButtonEditConfig(dt_out_site, LocalDataType.BasicInfo);
-                cub_DISPATCH_SITE.SetButtonEditConfig(dt_out_site, LocalDataType.BasicInfo);
+                ubtn_DESTINATION.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);
+                cub_SEND_SITE.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);
+                cub_REGISTER_SITE.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);
+                cub_DISPATCH_SITE.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);
             }
             date_Start.Text = DateTime.Now.ToString("yyyy-MM-dd 00:00:00");
             date_End.Text = DateTime.Now.ToString("yyyy-MM-dd 23:59:59");

@@ -1,4 +1,3 @@
-using BASE;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System;

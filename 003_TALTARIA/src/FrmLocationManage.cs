@@ -47,29 +47,29 @@ namespace TALTARIA
             dt_PcArea = sqlitehelper.GetSqliteData("TAB_AREA");
             if (Utility.GetRowCount(dt_PcArea) > 0)
             {
-                cbe_AREA_NAME.SetButtonEditConfig(dt_PcArea, LocalDataType.Built);
-                cbe_PROVINCE.SetButtonEditConfig(dt_PcArea, LocalDataType.Built);
-                cbe_PROVINCE2.SetButtonEditConfig(dt_PcArea, LocalDataType.Built);
+                cbe_AREA_NAME.SetButtonEditConfig(dt_PcArea, LocalDataType.TAB_AREA);
+                cbe_PROVINCE.SetButtonEditConfig(dt_PcArea, LocalDataType.TAB_AREA);
+                cbe_PROVINCE2.SetButtonEditConfig(dt_PcArea, LocalDataType.TAB_AREA);
             }
 
             dt_PcProvince = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(dt_PcProvince) > 0)
             {
-                cbe_AREA_NAME1.SetButtonEditConfig(dt_PcProvince, LocalDataType.Province);
-                cub_pro.SetButtonEditConfig(dt_PcProvince, LocalDataType.Province);
+                cbe_AREA_NAME1.SetButtonEditConfig(dt_PcProvince, LocalDataType.TAB_PROVINCE);
+                cub_pro.SetButtonEditConfig(dt_PcProvince, LocalDataType.TAB_PROVINCE);
             }
 
             dt_PcRange = sqlitehelper.GetSqliteData("TAB_RANGE");
             if (Utility.GetRowCount(dt_PcRange) > 0)
             {
-                cbe_RANGE_NAME.SetButtonEditConfig(dt_PcRange, LocalDataType.Despatch);
-                cbe_COUNTY_NAME.SetButtonEditConfig(dt_PcRange, LocalDataType.Despatch);
+                cbe_RANGE_NAME.SetButtonEditConfig(dt_PcRange, LocalDataType.TAB_RANGE);
+                cbe_COUNTY_NAME.SetButtonEditConfig(dt_PcRange, LocalDataType.TAB_RANGE);
             }
 
             dt_PcCity = sqlitehelper.GetSqliteData("TAB_CITY");
             if (Utility.GetRowCount(dt_PcCity) > 0)
             {
-                cbe_CITY_NAME.SetButtonEditConfig(dt_PcCity, LocalDataType.Cityname);
+                cbe_CITY_NAME.SetButtonEditConfig(dt_PcCity, LocalDataType.TAB_CITY);
             }
 
             AreaCreateColumn();
@@ -383,7 +383,7 @@ namespace TALTARIA
                             {
                                 cbe_CITY_NAME.Text = dt_PcCity1.Rows[0]["CITY_NAME"].ToString();
                                 cbe_PROVINCE2.Text = dt_PcCity1.Rows[0]["PROVINCE"].ToString();
-                                cbe_CITY_NAME.SetButtonEditConfig(dt_PcCity1, LocalDataType.Cityname);
+                                cbe_CITY_NAME.SetButtonEditConfig(dt_PcCity1, LocalDataType.TAB_CITY);
                             }
                             else
                             {
@@ -391,7 +391,7 @@ namespace TALTARIA
                                 {
                                     cbe_CITY_NAME.Text = string.Empty;
                                     System.Data.DataTable dataPc = dt_PcCity.Clone();
-                                    cbe_CITY_NAME.SetButtonEditConfig(dataPc, LocalDataType.Cityname);
+                                    cbe_CITY_NAME.SetButtonEditConfig(dataPc, LocalDataType.TAB_CITY);
                                 }
                             }
 
@@ -499,7 +499,7 @@ namespace TALTARIA
             {
                 if (Utility.GetRowCount(dt_area) > 0)
                 {
-                    cbe_AREA_NAME.SetButtonEditConfig(dt_area, LocalDataType.Built);
+                    cbe_AREA_NAME.SetButtonEditConfig(dt_area, LocalDataType.TAB_AREA);
                 }
 
                 Dictionary<string, string> areaParaList = new Dictionary<string, string>();
@@ -544,12 +544,12 @@ namespace TALTARIA
             {
                 if (Utility.GetRowCount(dt_PcProvince) > 0)
                 {
-                    cbe_AREA_NAME1.SetButtonEditConfig(dt_PcProvince, LocalDataType.Province);
+                    cbe_AREA_NAME1.SetButtonEditConfig(dt_PcProvince, LocalDataType.TAB_PROVINCE);
                 }
 
                 if (Utility.GetRowCount(dt_area) > 0)
                 {
-                    cbe_PROVINCE.SetButtonEditConfig(dt_area, LocalDataType.Built);
+                    cbe_PROVINCE.SetButtonEditConfig(dt_area, LocalDataType.TAB_AREA);
                 }
                 Dictionary<string, string> areaParaList = new Dictionary<string, string>();
                 string jsonPara = JsonConvertHelper.DicToTableJson(areaParaList, "TAB_RANGE_QRY");
@@ -592,12 +592,12 @@ namespace TALTARIA
             {
                 if (Utility.GetRowCount(dt_range) > 0)
                 {
-                    cbe_RANGE_NAME.SetButtonEditConfig(dt_range, LocalDataType.Despatch);
+                    cbe_RANGE_NAME.SetButtonEditConfig(dt_range, LocalDataType.TAB_RANGE);
                 }
 
                 if (Utility.GetRowCount(dt_PcProvince) > 0)
                 {
-                    cub_pro.SetButtonEditConfig(dt_PcProvince, LocalDataType.Province);
+                    cub_pro.SetButtonEditConfig(dt_PcProvince, LocalDataType.TAB_PROVINCE);
                 }
 
                 Dictionary<string, string> areaParaList = new Dictionary<string, string>();
@@ -641,17 +641,17 @@ namespace TALTARIA
             {
                 if (Utility.GetRowCount(dt_area) > 0)
                 {
-                    cbe_PROVINCE2.SetButtonEditConfig(dt_area, LocalDataType.Built);
+                    cbe_PROVINCE2.SetButtonEditConfig(dt_area, LocalDataType.TAB_AREA);
                 }
 
                 if (Utility.GetRowCount(dt_city) > 0)
                 {
-                    cbe_CITY_NAME.SetButtonEditConfig(dt_city, LocalDataType.Cityname);
+                    cbe_CITY_NAME.SetButtonEditConfig(dt_city, LocalDataType.TAB_CITY);
                 }
 
                 if (Utility.GetRowCount(dt_range) > 0)
                 {
-                    cbe_COUNTY_NAME.SetButtonEditConfig(dt_range, LocalDataType.Despatch);
+                    cbe_COUNTY_NAME.SetButtonEditConfig(dt_range, LocalDataType.TAB_RANGE);
                 }
                 Dictionary<string, string> areaParaList = new Dictionary<string, string>();
                 string jsonPara = JsonConvertHelper.DicToTableJson(areaParaList,  "TAB_TOWN_QRY");

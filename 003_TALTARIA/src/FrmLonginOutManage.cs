@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Common.Serializes;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Nodes;
 
@@ -28,7 +27,7 @@ namespace TALTARIA
                 dt_Site = this.sqlitehelper.GetSqliteData("loginSiteOwner");
                 if (Utility.GetRowCount(dt_Site) > 0)
                 {
-                    cbe_TS_ID.SetButtonEditConfig(dt_Site, LocalDataType.SingleTable);
+                    cbe_TS_ID.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
                     cbe_TS_ID.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
                 }
                 this.BindGrid();

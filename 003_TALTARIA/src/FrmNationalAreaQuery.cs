@@ -22,7 +22,7 @@ namespace TALTARIA
 		    try
 		    {
                 string ipAddress = BussHelper.ipAddress;
-		        string port = "8313";
+		        string port = BussHelper.port;
 		        string url = string.Format("http://{0}:{1}/NewSearchPaiSongWeb/", ipAddress, port);
 		        wb_Express.Navigate(url);
 		    }

@@ -1,4 +1,3 @@
-using BasicForm;
 namespace TALTARIA
 {
     partial class FrmOtherData

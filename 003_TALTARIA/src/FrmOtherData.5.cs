@@ -15,16 +15,11 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraReports.UI;
-using DataRepository.client;
 using System.Runtime.Remoting.Messaging;
-using MODEL;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraPrintingLinks;
-using ClientCommand.export.util;
 
 namespace TALTARIA
 {

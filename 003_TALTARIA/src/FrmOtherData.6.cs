@@ -8,8 +8,6 @@
  */
 namespace TALTARIA
 {
-    using BaseK9;
-    using BasicInfo;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;

@@ -1,9 +1,6 @@
-using CONTROL;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.StyleFormatConditions;
-using DevExpress.XtraGrid.StyleFormatConditions;
 using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;
 using System.Windows.Forms;

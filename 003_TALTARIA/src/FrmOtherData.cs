@@ -208,11 +208,11 @@ namespace TALTARIA
             // zero rows both pickers are left as the designer built them.
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                // The same site table feeds both pickers with LocalDataType.SITE, so they offer
+                // The same site table feeds both pickers with LocalDataType.TAB_SITE, so they offer
                 // the same list; cbe_SITE_NAME1 is where Add and Modify put the focus on the
                 // 第三方支付账户 page.
-                cbe_SITE_NAME1.SetButtonEditConfig(dt_site, LocalDataType.SITE);
-                cbe_CENTER_NAME5.SetButtonEditConfig(dt_site, LocalDataType.SITE);
+                cbe_SITE_NAME1.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
+                cbe_CENTER_NAME5.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CommonControlLibrary;
-using BasicInfo = CommonControlLibrary.BasicInfo;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors;
 
@@ -84,7 +82,7 @@ namespace TALTARIA
             DataTable dtSite = sqlitehelper.GetSqliteData("TAB_SITE", "and SITE_NAME = '" + ownerSite + "'");
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cbe_R_CENTER_NAME.SetButtonEditConfig(dtSite, LocalDataType.Sqlite);
+                cbe_R_CENTER_NAME.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
             try
             {

@@ -32,10 +32,10 @@ namespace TALTARIA
             if (Utility.GetRowCount(dtCity) > 0)
             {
                 //出发地
-                cur_START_CITY.SetControl(dtCity, groupControl1, this, LocalDataType.City);
+                cur_START_CITY.SetControl(dtCity, groupControl1, this, LocalDataType.TAB_CITY);
 
                 //目的地
-                cur_GOAL_CITY.SetControl(dtCity, groupControl1, this, LocalDataType.City);
+                cur_GOAL_CITY.SetControl(dtCity, groupControl1, this, LocalDataType.TAB_CITY);
             }
 
             Init();
@@ -312,12 +312,12 @@ namespace TALTARIA
                     cur_START_SITE.Text = string.Empty;
 
                     //出发网点
-                    cur_START_SITE.SetControl(dr_Start.CopyToDataTable(), groupControl1, this, LocalDataType.Local);
+                    cur_START_SITE.SetControl(dr_Start.CopyToDataTable(), groupControl1, this, LocalDataType.TAB_SITE);
                 }
                 else
                 {
                     cur_START_SITE.Text = string.Empty;
-                    cur_START_SITE.SetControl(dtSite.Clone(), groupControl1, this, LocalDataType.Local);
+                    cur_START_SITE.SetControl(dtSite.Clone(), groupControl1, this, LocalDataType.TAB_SITE);
                 }
             }
         }
@@ -332,12 +332,12 @@ namespace TALTARIA
                 {
                     cur_GOAL_SITE.Text = string.Empty;
                     //目的网点
-                    cur_GOAL_SITE.SetControl(dr_goal.CopyToDataTable(), groupControl1, this, LocalDataType.Local);
+                    cur_GOAL_SITE.SetControl(dr_goal.CopyToDataTable(), groupControl1, this, LocalDataType.TAB_SITE);
                 }
                 else
                 {
                     cur_GOAL_SITE.Text = string.Empty;
-                    cur_GOAL_SITE.SetControl(dtSite.Clone(), groupControl1, this, LocalDataType.Local);
+                    cur_GOAL_SITE.SetControl(dtSite.Clone(), groupControl1, this, LocalDataType.TAB_SITE);
                     
                 }
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using CYVETIXReport;
 namespace TALTARIA
 {
     using DevExpress.XtraEditors;
@@ -31,11 +30,11 @@ namespace TALTARIA
             dtSite = sqlite.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_SUPER_SITE1.SetControl(dtSite, groupControl1, this);
-                cur_SITE_NAME1.SetControl(dtSite, groupControl1, this);
+                cur_SUPER_SITE1.SetControl(dtSite, groupControl1, this, LocalDataType.TAB_SITE);
+                cur_SITE_NAME1.SetControl(dtSite, groupControl1, this, LocalDataType.TAB_SITE);
                 
-                cur_SUPER_SITE.SetControl(dtSite, panelControl1, this);
-                cur_SITE_NAME.SetControl(dtSite, panelControl1, this);
+                cur_SUPER_SITE.SetControl(dtSite, panelControl1, this, LocalDataType.TAB_SITE);
+                cur_SITE_NAME.SetControl(dtSite, panelControl1, this, LocalDataType.TAB_SITE);
             }
             Init();
         }
@@ -95,7 +94,7 @@ CREATE_TIME, F_GET_NODEINFO(SITE_CODE,'2') AS LEVEL_SITE, F_GET_NODEINFO(SITE_CO
                 dicDATABASE.Add("SQL", strbSql.ToString());
 
                 string jsonDic = JsonConvertHelper.DicToTableJson(dicDATABASE, "DATABASE_QRY");
-                var ds = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "qryDATABASE_INTERFACE", jsonDic);
+                var ds = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "qryDATABASE_INTERFACE", jsonDic);
 
                 if (Utility.IsTranOK(ds))
                 {
@@ -251,7 +250,7 @@ CREATE_TIME, F_GET_NODEINFO(SITE_CODE,'2') AS LEVEL_SITE, F_GET_NODEINFO(SITE_CO
                         dtDel.RejectChanges();
                         //删除二表
                         var jsonDel = JsonConvertHelper.DicToTableJson(dtDel, "TAB_RUNNING_LINE_NODE_INFO2_DEL");
-                        var dsDel = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonDel);
+                        var dsDel = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonDel);
                     } 
                     #endregion
                     XtraMessageBox.Show("保存成功！", "系统提示",
@@ -500,7 +499,7 @@ CREATE_TIME, F_GET_NODEINFO(SITE_CODE,'2') AS LEVEL_SITE, F_GET_NODEINFO(SITE_CO
                         return;
                     }
                     string jsonDic = JsonConvertHelper.DicToTableJson(dtDB, "TAB_RUNNING_LINE_NODE_INFO_ADD");
-                    var ds = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO", jsonDic);
+                    var ds = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO", jsonDic);
 
                     if (ds == null)
                     {
@@ -530,7 +529,7 @@ CREATE_TIME, F_GET_NODEINFO(SITE_CODE,'2') AS LEVEL_SITE, F_GET_NODEINFO(SITE_CO
                                 dt2.Rows.Add(rows);
                             }
                             string jsonDic2 = JsonConvertHelper.DicToTableJson(dt2, "TAB_RUNNING_LINE_NODE_INFO2_DEL");
-                            var ds2 = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonDic2);
+                            var ds2 = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonDic2);
                             if (Utility.IsTranOK(ds2) && Utility.GetRowCount(ds2) > 0)
                             {
                                 XtraMessageBox.Show("删除二表成功！", "系统提示",
@@ -565,7 +564,7 @@ CREATE_TIME, F_GET_NODEINFO(SITE_CODE,'2') AS LEVEL_SITE, F_GET_NODEINFO(SITE_CO
             dicDATABASE.Add("SQL", strSql.ToString());
 
             string jsonDic = JsonConvertHelper.DicToTableJson(dicDATABASE, "DATABASE_QRY");
-            var ds = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "qryDATABASE_INTERFACE", jsonDic);
+            var ds = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "qryDATABASE_INTERFACE", jsonDic);
 
             if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
             {
@@ -580,7 +579,7 @@ CREATE_TIME, F_GET_NODEINFO(SITE_CODE,'2') AS LEVEL_SITE, F_GET_NODEINFO(SITE_CO
             DataTable dtSave = dtInfo.Clone();
             dtSave.Rows.Add(row.ItemArray);
             string jsonDic = JsonConvertHelper.DicToTableJson(dtSave, "TAB_RUNNING_LINE_NODE_INFO2_" + type);
-            var ds = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonDic);
+            var ds = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonDic);
             if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
             {
                 #region 查询是否循环
@@ -595,7 +594,7 @@ CONNECT BY PRIOR A.SUPER_SITE_CODE = A.SITE_CODE ", row["SITE_CODE"].ToString().
                 dicDATABASE.Add("SQL", strSql.ToString());
 
                 string jsonDic2 = JsonConvertHelper.DicToTableJson(dicDATABASE, "DATABASE_QRY");
-                var dsLoop = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "qryDATABASE_INTERFACE", jsonDic2);
+                var dsLoop = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "qryDATABASE_INTERFACE", jsonDic2);
                 #endregion
                 if (Utility.IsTranOK(dsLoop))
                 {
@@ -608,7 +607,7 @@ CONNECT BY PRIOR A.SUPER_SITE_CODE = A.SITE_CODE ", row["SITE_CODE"].ToString().
                         DataTable dtDel = dtInfo.Clone();
                         dtDel.Rows.Add(row.ItemArray);
                         var jsonDel = JsonConvertHelper.DicToTableJson(dtDel, "TAB_RUNNING_LINE_NODE_INFO2_" + type2);
-                        var dsDel = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonDel);
+                        var dsDel = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonDel);
                         if (Utility.IsTranOK(dsDel) && Utility.GetRowCount(dsDel) > 0)
                         {
                             return row["SITE_NAME"] + "网点名称与上级网点出现循环，请检查";
@@ -638,12 +637,12 @@ CONNECT BY PRIOR A.SUPER_SITE_CODE = A.SITE_CODE ", row["SITE_CODE"].ToString().
                         dicDATABASELine.Add("SQL", strSqlLine.ToString());
 
                         string jsonDicLine = JsonConvertHelper.DicToTableJson(dicDATABASELine, "DATABASE_QRY");
-                        var dsLine = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "qryDATABASE_INTERFACE", jsonDicLine);
+                        var dsLine = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "qryDATABASE_INTERFACE", jsonDicLine);
 
                         if (Utility.IsTranOK(dsLine) && Utility.GetRowCount(dsLine) > 0)
                         {
                             var jsonAdd = JsonConvertHelper.DicToTableJson(dsLine.Tables[0], "TAB_RUNNING_LINE_NODE_INFO2_ADD");
-                            var dsAdd = HttpHelper.TransData(TALTARIA.SysDataline.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonAdd);
+                            var dsAdd = HttpHelper.TransData(TALTARIA.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", jsonAdd);
                             if (Utility.IsTranOK(dsAdd) && Utility.GetRowCount(dsAdd) > 0)
                             {
                                 return string.Empty;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using TALTARIA.SysLogin;
 
 namespace TALTARIA
 {

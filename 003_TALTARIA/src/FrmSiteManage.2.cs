@@ -4,14 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using TALTARIA.Common;
-using TALTARIA.BaseInfo.Controller;
-using DevExpress.XtraEditors.DXErrorProvider;
-using TALTARIA.BaseInfo.Model;
-using TALTARIA.Base;
 
 namespace TALTARIA
 {
@@ -135,6 +129,75 @@ namespace TALTARIA
                 return ds.Tables[0];
             }
             return null;
+        }
+        /// <summary>
+        /// 绑定网点
+        /// </summary>
+        private void BindGrid()
+        {
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                if (!string.IsNullOrWhiteSpace(txt_SiteCode.Text))
+                    dic.Add("SITE_CODE", txt_SiteCode.Text.Trim());
+                if (!string.IsNullOrWhiteSpace(txt_SiteName.Text))
+                    dic.Add("SITE_NAME", txt_SiteName.Text.Trim());
+                if (!string.IsNullOrWhiteSpace(cmbx_type.Text))
+                    dic.Add("TYPE", cmbx_type.Text.Trim());
+                if (!string.IsNullOrWhiteSpace(cub_SUPERIOR_SITE.Text))
+                    dic.Add("SUPERIOR_SITE", cub_SUPERIOR_SITE.Text.Trim());
+                if (!string.IsNullOrWhiteSpace(curb_AREA_NAME.Text))
+                    dic.Add("AREA_NAME", curb_AREA_NAME.Text.Trim());
+                if (!string.IsNullOrWhiteSpace(crb_PROVINCE.Text))
+                    dic.Add("PROVINCE", crb_PROVINCE.Text.Trim());
+                if (!string.IsNullOrWhiteSpace(cur_RANGE_NAME.Text))
+                    dic.Add("RANGE_NAME", cur_RANGE_NAME.Text.Trim());
+                string json = JsonConvertHelper.DicToTableJson(dic, "TAB_SITE_QRY");
+                DataSet ds = HttpHelper.TransData(ServerName.BaseInfoManage, MethodName.qryTAB_SITE, json);
+                if (!Utility.IsTranOK(ds))
+                {
+                    CloseWait();
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    BaseFrm.Istool = false;
+                    return;
+                }
+                //按网点表的列装入查询结果
+                dt_Site.Rows.Clear();
+                foreach (DataRow r in ds.Tables[0].Rows)
+                {
+                    DataRow row = dt_Site.NewRow();
+                    foreach (DataColumn c in dt_Site.Columns)
+                    {
+                        if (ds.Tables[0].Columns.Contains(c.ColumnName) && !string.IsNullOrEmpty(r[c.ColumnName].ToString()))
+                            row[c] = r[c.ColumnName];
+                    }
+                    dt_Site.Rows.Add(row);
+                }
+                dt_Site.AcceptChanges();
+                curDataSource1.RemoveFilter();
+                curDataSource1.DataSource = dt_Site;
+            }
+            catch (Exception ex)
+            {
+                LogHelper.Error("查询网点报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            CloseWait();
+        }
+        /// <summary>
+        /// 网点详细资料
+        /// </summary>
+        private void sb_Detail_Click(object sender, EventArgs e)
+        {
+            DataRow row = gv_Site.GetFocusedDataRow();
+            if (row == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            FrmSiteManageOpa frm = new FrmSiteManageOpa(dt_Site, row, flag == 1 || flag == 2 ? 1 : 0);
+            frm.Owner = this;
+            frm.ShowDialog();
         }
         /// <summary>
         /// 初始化表格列

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using TALTARIA.Base;
-using TALTARIA.Common;
 
 namespace TALTARIA
 {

@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using BaseInfo;
 
-using Common;
-using Common.Communication;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;

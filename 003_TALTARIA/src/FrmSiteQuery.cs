@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using TALTARIA.WebService.Implementation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
@@ -55,17 +54,17 @@ namespace TALTARIA
             dt_siteNo = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_siteNo) > 0)
             {
-                this.cbe_SUPERIOR_SITE.SetButtonEditConfig(dt_siteNo);
+                this.cbe_SUPERIOR_SITE.SetButtonEditConfig(dt_siteNo, LocalDataType.TAB_SITE);
             }
             dt_feeCenter = sqlitehelper.GetSqliteData("TAB_SITE", "and TYPE='财务中心'");
             if (Utility.GetRowCount(dt_feeCenter) > 0)
             {
-                this.cbe_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_feeCenter);
+                this.cbe_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_feeCenter, LocalDataType.TAB_SITE);
             }
             dt_District = sqlitehelper.GetSqliteData("TAB_RANGE");
             if (Utility.GetRowCount(dt_District) > 0)
             {
-                this.cbe_RANGE_NAME.SetButtonEditConfig(dt_District, LocalDataType.AREA);
+                this.cbe_RANGE_NAME.SetButtonEditConfig(dt_District, LocalDataType.TAB_RANGE);
             }
             try
             {

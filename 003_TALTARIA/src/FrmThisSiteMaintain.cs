@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Operate;
 
 
 namespace TALTARIA

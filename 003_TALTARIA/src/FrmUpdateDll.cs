@@ -8,7 +8,6 @@ using DevExpress.XtraReports.UI;
 using System.Data.OleDb;
 using System.Security;
 using System.IO;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 
 namespace TALTARIA

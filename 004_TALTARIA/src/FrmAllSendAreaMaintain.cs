@@ -25,9 +25,18 @@ namespace TALTARIA
         private string strFeeType = string.Empty;
         private string strID = string.Empty;
         private string strSelect = string.Empty;
+        private string offerFeeType = string.Empty;//报价维护打开时限定的费用类型
         public FrmAllSendAreaMaintain()
         {
             InitializeComponent();
+        }
+        public FrmAllSendAreaMaintain(string FeeType, string ID)
+        {
+            InitializeComponent();
+            offerFeeType = FeeType;
+            strFeeType = FeeType;
+            strID = ID;
+            this.FormClosed += new FormClosedEventHandler(FrmSendOfferAreaMaintain_FormClosed);
         }
         /// <summary>
         /// 窗体加载
@@ -49,7 +58,7 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(dt_siteAll) > 0)
             {
-                ube_QSR_USESITE.SetButtonEditConfig(dt_siteAll, LocalDataType.SQL);
+                ube_QSR_USESITE.SetButtonEditConfig(dt_siteAll, LocalDataType.TAB_SITE);
             }
             ube_QSR_USESITE.BindText(BaseInfoCommon.CurrentUser.OWNER_SITE);
             ube_QSR_USESITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
@@ -59,6 +68,16 @@ namespace TALTARIA
             BindTextData();
             //构造知道过程中的数据源
             CreateDataTable();
+            //定位到报价使用的区域
+            for (int i = 0; i < dt_sendArea.Rows.Count && !string.IsNullOrEmpty(strID); i++)
+            {
+                if (strID.Equals(dt_sendArea.Rows[i]["QSR_ID"].ToString()))
+                {
+                    gv_SendArea.FocusedRowHandle = i;
+                    BindTextData();
+                    break;
+                }
+            }
             ube_QSR_USESITE.Enabled = false;
             //不显示别的字段
             if (Utility.GetRowCount(dt_sendArea) <= 0)
@@ -86,6 +105,10 @@ namespace TALTARIA
                 dicJson.Add("UPDATESTATUS", "1");
                 dicJson.Add("qryType", "1");
                 dicJson.Add("QSR_USESITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
+                if (!string.IsNullOrEmpty(offerFeeType))
+                {
+                    dicJson.Add("QSR_FEETYPE", offerFeeType);
+                }
                 String strJosn = JsonConvertHelper.DicToTableJson(dicJson, "T_FINANCE_SENDRELATION_QRY");
                 DataSet retDS = HttpHelper.TransData(ServerName.FINANCE, MethodName.qryT_FINANCE_SENDRELATION, strJosn);
                 if (Utility.IsTranOK(retDS) && retDS.Tables.Contains("T_FINANCE_SENDRELATION"))
@@ -622,7 +645,7 @@ namespace TALTARIA
         {
             FrmAddTip fAdd = new FrmAddTip();
             fAdd.StartPosition = FormStartPosition.CenterScreen;
-            fAdd.ShowDialog();
+            if (string.IsNullOrEmpty(offerFeeType)) fAdd.ShowDialog(); else fAdd.strFee = offerFeeType;
             if (string.IsNullOrWhiteSpace(fAdd.strFee))
             {
                 return;
@@ -936,6 +959,15 @@ namespace TALTARIA
         private void gv_SendArea_EndSorting(object sender, EventArgs e)
         {
             gv_SendArea.MoveFirst();
+        }
+
+        private void FrmSendOfferAreaMaintain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DataRow[] drs = dt_sendArea.Select(" QSR_RELATIONNAME='" + txt_QSR_RELATIONNAME.Text.Trim().Replace("'", "''") + "'");
+            if (drs != null && drs.Length > 0)
+            {
+                rowSel = drs[0];
+            }
         }
        
     }

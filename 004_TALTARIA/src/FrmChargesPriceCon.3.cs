@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CommonUtility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -14,10 +13,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraLayout;
-using BaseObject = CommonUtility.BaseObject;
+using DevExpress.XtraGrid.Views.Base;
 using System.Text.RegularExpressions;
-using TALTARIA.SysLogin;
 #endregion
 
 namespace TALTARIA

@@ -1,7 +1,4 @@
-using DALVEVEL.Miletra.Net.Common;
 using DevExpress.XtraEditors;
-using TALTARIA.Const;
-using TALTARIA.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using TALTARIA.Handller;
 using System.Windows.Forms;
 
 namespace TALTARIA

@@ -180,7 +180,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.sqlite);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             #endregion
             strName = BaseInfoCommon.CurrentUser.OWNER_SITE;

@@ -8,10 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
-using TALTARIA.WindowsServer.BLL;
-using TALTARIA.SysLogin;
 using System.Linq;
 using System.Text.RegularExpressions;
 namespace TALTARIA

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.Base;
-using TALTARIA.Service;
 
 namespace TALTARIA
 {

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Model;
 using DevExpress.XtraEditors;
-using BLL;
-using COMMON;
-using DevExpress.XtraEditors.DXErrorProvider;
-using Business.UCA;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using System.Drawing;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraTab;
 namespace TALTARIA
@@ -48,7 +42,7 @@ namespace TALTARIA
             this.gc_OverDueQprice = new DevExpress.XtraGrid.GridControl();
             this.已过时报价 = new DevExpress.XtraTab.XtraTabPage();
             this.group_Detail = new DevExpress.XtraEditors.GroupControl();
-            this.ube_QE_USERSITENAME = new Business.UCA.CurButtonEdit();
+            this.ube_QE_USERSITENAME = new CurButtonEdit();
             this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.btn_AddDisArea = new DevExpress.XtraEditors.SimpleButton();

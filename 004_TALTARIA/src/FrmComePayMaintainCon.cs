@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data;
-using CommonBase;
 
 namespace TALTARIA {
     public partial class FrmComePayMaintainCon : BaseFrm {
@@ -169,7 +168,7 @@ namespace TALTARIA {
 
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_site) > 0) {
-                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.LOCAL);
+                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             strName = BaseInfoCommon.CurrentUser.OWNER_SITE;
             this.ube_QE_USERSITENAME.BindText(strName);

@@ -1,4 +1,3 @@
-using Common.Business;
 
 namespace TALTARIA
 {

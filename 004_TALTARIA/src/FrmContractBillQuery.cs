@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Common.Business;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 namespace TALTARIA
@@ -56,7 +55,7 @@ namespace TALTARIA
             cur_TAKE_PIECE_EMPLOYEE.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
             if (Utility.GetRowCount(dtsite) > 0)
             {
-                ube_SEND_SITE.SetButtonEditConfig(dtsite, LocalDataType.Site);
+                ube_SEND_SITE.SetButtonEditConfig(dtsite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(dtCus) > 0)
             {
@@ -64,7 +63,7 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(dtdes) > 0)
             {
-                ube_DESTINATION.SetButtonEditConfig(dtdes, LocalDataType.Destination);
+                ube_DESTINATION.SetButtonEditConfig(dtdes, LocalDataType.TAB_DESTINATION);
             }
             if (Utility.GetRowCount(dtpay) > 0)
             {
@@ -76,9 +75,9 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(dtemp) > 0)
             {
-                cur_MARKET_MAN.SetButtonEditConfig(dtemp, LocalDataType.Employee);
-                cur_REGISTER_MAN.SetButtonEditConfig(dtemp, LocalDataType.Employee);
-                cur_TAKE_PIECE_EMPLOYEE.SetButtonEditConfig(dtemp, LocalDataType.Employee);
+                cur_MARKET_MAN.SetButtonEditConfig(dtemp, LocalDataType.TAB_EMPLOYEE);
+                cur_REGISTER_MAN.SetButtonEditConfig(dtemp, LocalDataType.TAB_EMPLOYEE);
+                cur_TAKE_PIECE_EMPLOYEE.SetButtonEditConfig(dtemp, LocalDataType.TAB_EMPLOYEE);
             }
             if (Utility.GetRowCount(dtgoodtype) > 0)
             {
@@ -86,7 +85,7 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(dtallsite) > 0)
             {
-                ube_DISPATCH_SITE.SetButtonEditConfig(dtallsite, LocalDataType.Site);
+                ube_DISPATCH_SITE.SetButtonEditConfig(dtallsite, LocalDataType.TAB_SITE);
             }
         }
         #endregion

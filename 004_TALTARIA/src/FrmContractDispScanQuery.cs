@@ -1,6 +1,5 @@
 namespace TALTARIA
 {
-    using CarSite;
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
@@ -77,18 +76,18 @@ namespace TALTARIA
             DataTable sqliteData = this.sqlitehelper.GetSqliteData("ownerEmployee");
             if (Utility.GetRowCount(sqliteData) > 0)
             {
-                this.cbe_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(sqliteData, LocalDataType.Employee);
+                this.cbe_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(sqliteData, LocalDataType.TAB_EMPLOYEE);
             }
             DataTable table2 = this.sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(table2) > 0)
             {
-                this.cbe_SCAN_SITE.SetButtonEditConfig(table2, LocalDataType.Site);
-                this.cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(table2, LocalDataType.Site);
+                this.cbe_SCAN_SITE.SetButtonEditConfig(table2, LocalDataType.TAB_SITE);
+                this.cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(table2, LocalDataType.TAB_SITE);
             }
             DataTable table3 = this.sqlitehelper.GetSqliteData("TAB_DESTINATION");
             if (Utility.GetRowCount(table3) > 0)
             {
-                this.cbe_DESTINATION.SetButtonEditConfig(table3, LocalDataType.Destination);
+                this.cbe_DESTINATION.SetButtonEditConfig(table3, LocalDataType.TAB_DESTINATION);
             }
             this.cbe_DISPATCH_OR_SEND_MAN.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
             this.cbe_SCAN_SITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;

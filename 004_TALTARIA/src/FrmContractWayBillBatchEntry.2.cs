@@ -16,7 +16,8 @@ namespace TALTARIA
         /// </summary>
         /// <param name="row"></param>
         /// <param name="type"></param>
-        private void GetFee(DataRow row, string type)
+        /// <returns>计算出的费用（单票录入也用）</returns>
+        internal static double GetFee(DataRow row, string type)
         {
             string erroMsg = string.Empty;
             double fee = 0;
@@ -72,7 +73,6 @@ namespace TALTARIA
             if (type == "到付款限额")
             {
                 fee = fc.Calculate(param, ref erroMsg);
-                ToPaymentLimite = fee;
             }
             else if (type == "中转费")
             {
@@ -132,6 +132,7 @@ namespace TALTARIA
                 fee = fc.Calculate(param, ref erroMsg);
                 row["DISPATCH_SITE_RE_TOPAY"] = fee;
             }
+            return fee;
         }
         #endregion
         #region

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using BillManagement;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 
 namespace TALTARIA
 {
@@ -481,7 +479,7 @@ namespace TALTARIA
 
                     if (topayment > 0)
                     {
-                        GetFee(gv_BillBatch.GetFocusedDataRow(), "到付款限额");
+                        ToPaymentLimite = GetFee(gv_BillBatch.GetFocusedDataRow(), "到付款限额");
                         if (Convert.ToDouble(topayment) > ToPaymentLimite)
                         {
                             SMG = "到付款限制不能超过【" + ToPaymentLimite.ToString() + "】！";

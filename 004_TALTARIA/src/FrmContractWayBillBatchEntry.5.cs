@@ -300,7 +300,7 @@ namespace TALTARIA
                         if (tt > 0)
                         {
                             //调接口返回到付款的限制值
-                            GetFee(gv_BillBatch.GetFocusedDataRow(), "到付款限额");
+                            ToPaymentLimite = GetFee(gv_BillBatch.GetFocusedDataRow(), "到付款限额");
                             if (Convert.ToDouble(val) > ToPaymentLimite)
                             {
                                 gv_BillBatch.FocusedColumn = TOPAYMENT;

@@ -7,20 +7,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Base.Function;
 using DevExpress.XtraEditors.Repository;
-using ModelSpace.Vo;
-using FlsService;
-using DevExpress.XtraEditors.DXErrorProvider;
 using TALTARIA;
-using K9.Common;
-using Base;
-using Common;
-using Control;
 
 namespace TALTARIA
 {
-    public partial class FrmContractWayBillBatchEntry : Base.BaseFrm
+    public partial class FrmContractWayBillBatchEntry : BaseFrm
     {
         #region 公用事件 单据表格回车和回删
         private void gv_BillBatch_KeyDown(object sender, KeyEventArgs e)

@@ -1,6 +1,5 @@
 namespace TALTARIA
 {
-    using BLL;
     using System;
     using System.ComponentModel;
     using System.Data;

@@ -67,7 +67,7 @@ namespace TALTARIA
           DataTable dt = dataRowArray.CopyToDataTable<DataRow>();
           if (Utility.GetRowCount(dt) > 0)
           {
-            this.txt_SEND_ADDRESS.SetButtonEditConfig(dt, LocalDataType.分部);
+            this.txt_SEND_ADDRESS.SetButtonEditConfig(dt, LocalDataType.TAB_DESTINATION);
             ((Control) this.txt_SEND_ADDRESS).Text = dt.Rows[0]["DESTINATION_NAME"].ToString();
           }
         }

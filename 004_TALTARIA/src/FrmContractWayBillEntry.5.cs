@@ -10,11 +10,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using System.Text.RegularExpressions;
 using DevExpress.XtraGrid.Columns;
-using BASE;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;
-using DevExpress.Data.Filtering;
 
 namespace TALTARIA
 {
@@ -540,5 +538,28 @@ namespace TALTARIA
             e.Handled = true;
         }
 
+        /// <summary>
+        /// 计算费用（与批量录入同一算法）
+        /// </summary>
+        private void GetFee(DataRow row, string type)
+        {
+            FrmContractWayBillBatchEntry.GetFee(row, type);
+        }
+
+        /// <summary>
+        /// 查询到付款限额
+        /// </summary>
+        private void QryTopayLimite()
+        {
+            DataRow row = dt_add.NewRow();
+            row["BILL_CODE"] = txt_BL_CODE.Text.Trim();
+            row["SETTLEMENT_WEIGHT"] = Convert.ToDouble(txt_SETTLEMENT_WEIGHT.Text);
+            row["SEND_SITE"] = ube_BL_SENDSITENAME.Text;
+            row["DESTINATION"] = ube_BL_DESTINATION.Text;
+            row["CLASS"] = lue_SOON_PIECE_TYPE.Text;
+            row["DISPATCH_MODE"] = lue_DISPATCH_MODE.Text;
+            row["REGISTER_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            ToPaymentLimite = FrmContractWayBillBatchEntry.GetFee(row, "到付款限额");
+        }
     }
 }

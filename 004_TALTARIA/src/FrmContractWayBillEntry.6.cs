@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using BASE;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
 

@@ -4,11 +4,6 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using TALTARIA.Base;
-using TALTARIA.DBLocalHelper;
-using TALTARIA.Base.HttpUtit;
-using TALTARIA.Define;
-using TALTARIA.Base.BaseInfoClassLibrary;
   
 
 namespace TALTARIA
@@ -284,7 +279,7 @@ namespace TALTARIA
             ds_pay = sqlitehelper.GetSqliteDataSet("TAB_PAY_MODE", "");
             if (ds_pay != null && ds_pay.Tables.Count > 0)
             {
-                luo_PAYMENT_TYPE.SetButtonEditConfig(ds_pay.Tables[0], LocalDataType.Currency);
+                luo_PAYMENT_TYPE.SetButtonEditConfig(ds_pay.Tables[0], LocalDataType.TAB_PAY_MODE);
             }
 
             
@@ -302,10 +297,10 @@ namespace TALTARIA
                     DataTable dt = dr.CopyToDataTable<DataRow>();
                     if (Utility.GetRowCount(dt)>0)
                     {
-                        txt_SEND_ADDRESS.SetButtonEditConfig(dt, LocalDataType.Destination);
+                        txt_SEND_ADDRESS.SetButtonEditConfig(dt, LocalDataType.TAB_DESTINATION);
                     }
                 }
-                 ube_BL_DESTINATION.SetButtonEditConfig(ds_destination.Tables[0], LocalDataType.Destination);
+                 ube_BL_DESTINATION.SetButtonEditConfig(ds_destination.Tables[0], LocalDataType.TAB_DESTINATION);
             }
             #endregion 绑定收件站点
 
@@ -319,7 +314,7 @@ namespace TALTARIA
             dtGoodstype = sqlitehelper.GetSqliteData("TAB_GOODS_CODES");
             if (Utility.GetRowCount(dtGoodstype) > 0)
             {
-                txt_GOODS_NAME.SetButtonEditConfig(dtGoodstype, LocalDataType.TOName);
+                txt_GOODS_NAME.SetButtonEditConfig(dtGoodstype, LocalDataType.TAB_GOODS_CODES);
             }
             //绑定发件站
             ube_BL_SENDSITENAME.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
@@ -332,7 +327,7 @@ namespace TALTARIA
                     DataTable dt = dr.CopyToDataTable<DataRow>();
                     if (Utility.GetRowCount(dt) > 0)
                     {
-                        txt_SEND_ADDRESS.SetButtonEditConfig(dt, LocalDataType.Destination);
+                        txt_SEND_ADDRESS.SetButtonEditConfig(dt, LocalDataType.TAB_DESTINATION);
                         txt_SEND_ADDRESS.Text = dt.Rows[0]["DESTINATION_NAME"].ToString();
                     }
                 }
@@ -341,7 +336,7 @@ namespace TALTARIA
             ds_emp = sqlitehelper.GetSqliteDataSet("ownerEmployee", "and EMPLOYEE_TYPE = '承包区'");
             if (ds_emp != null && ds_emp.Tables.Count > 0)
             {
-                ube_MARKET_MAN.SetButtonEditConfig(ds_emp.Tables[0], LocalDataType.Employee);
+                ube_MARKET_MAN.SetButtonEditConfig(ds_emp.Tables[0], LocalDataType.TAB_EMPLOYEE);
             }
 
             ds_first = sqlitehelper.GetSqliteDataSet("T_CONTRACT_BILL", " and REGISTER_SITE='" + SqlText(BaseInfoCommon.CurrentUser.OWNER_SITE) + "'");

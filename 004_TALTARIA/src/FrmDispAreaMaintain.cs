@@ -7,8 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.Export;
-using TALTARIA.WebService.DataBaseAccess;
 using System.Collections.Generic;
 using System.Linq;
 namespace TALTARIA
@@ -82,7 +80,7 @@ namespace TALTARIA
             dt_Des = sqlitehelper.GetSqliteData("TAB_DESTINATION", "");//往网点信息
             if (Utility.GetRowCount(dt_siteAll) > 0)
             {
-                this.ube_QSR_USESITE.SetButtonEditConfig(dt_siteAll, LocalDataType.Normal);
+                this.ube_QSR_USESITE.SetButtonEditConfig(dt_siteAll, LocalDataType.TAB_SITE);
             }
 
             ube_QSR_USESITE.BindText(BaseInfoCommon.CurrentUser.OWNER_SITE);

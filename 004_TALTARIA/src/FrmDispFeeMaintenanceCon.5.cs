@@ -7,20 +7,10 @@ using System.Data.Common;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using BaseInfo.Common;
-using BaseInfo.FieldCommon;
-using BaseInfo.Model;
-using CONTROL.CommonControl;
-using CalculateFee;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using CONTROL.UserControl;
-using Models.UIFramework;
-using DevExpress.XtraGrid.Views.Layout.Helpers;
-using Models.ServerCommon;
 
 #endregion
 

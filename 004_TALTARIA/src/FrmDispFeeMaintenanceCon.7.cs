@@ -1,15 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using BasBLL;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TALTARIA.WorkFlow;
 
 namespace TALTARIA
 {

@@ -4,13 +4,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BasicCodeController.Interface;
-using BasicCodeController.Controller;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 
 namespace TALTARIA
@@ -199,7 +196,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.Mysql);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             dt_classtype = sqlitehelper.GetSqliteData("TAB_CLASS", "");

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
-using TALTARIA.CONTROL;
 using System;
 using System.Collections.Generic;
 using System.Data;

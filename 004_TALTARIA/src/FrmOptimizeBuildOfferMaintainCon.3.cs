@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.WsMainService;
-using TALTARIA.WsTransFerData;
 using System.Linq;
 using System.Text.RegularExpressions;
 

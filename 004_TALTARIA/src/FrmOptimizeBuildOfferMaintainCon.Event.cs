@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
-using TALTARIA.Base;
 namespace TALTARIA
 {
     public partial class FrmOptimizeBuildOfferMaintainCon : BaseFrm

@@ -197,7 +197,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             //绑定运输类型

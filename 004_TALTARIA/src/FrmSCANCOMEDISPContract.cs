@@ -6,12 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using BaseInfo.BaseCommon;
-using BaseInfo.Model;
-using Business.BaseBusiness;
-using Business.SQLiteBaseBusiness;
 using DevExpress.XtraEditors;
-using FrameWork.Logic.EntitySpecial;
 
 namespace TALTARIA
 {
@@ -406,7 +401,7 @@ namespace TALTARIA
             {
                 if( ds_employe.Tables.Count > 0 )
                 {
-                    ube.SetButtonEditConfig( ds_employe.Tables[ 0 ] , LocalDataType.EMPLOYEE );
+                    ube.SetButtonEditConfig( ds_employe.Tables[ 0 ] , LocalDataType.TAB_EMPLOYEE );
                 }
             }
         }

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TALTARIA.K9Interface;
 namespace TALTARIA
 {
     public class FrmSCANRECContract : BaseFrm

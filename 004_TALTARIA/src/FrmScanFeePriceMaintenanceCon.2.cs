@@ -1,5 +1,3 @@
-using TALTARIA.DataAccess;
-using TALTARIA.CommonUtility;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -596,7 +594,7 @@ namespace TALTARIA
                 dic.Add("QE_FEETYPE", "扫描费(承包区)");
 
                 string strJson = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_QPRICE_QRY");
-                DataSet result = HttpHelper.TransData(ServerName.Finance, TALTARIA.CommonUtility.MethodName.qryT_FINANCE_QPRICE, strJson);
+                DataSet result = HttpHelper.TransData(ServerName.Finance, MethodName.qryT_FINANCE_QPRICE, strJson);
                 if (Utility.IsTranOK(result) && Utility.GetRowCount(result) > 0)
                 {
                     dt_usingResult = result.Tables[0];
@@ -643,7 +641,7 @@ namespace TALTARIA
                 dic.Add("QE_ENDDATE", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 
                 string strJson = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_QPRICE_QRY");
-                DataSet result = HttpHelper.TransData(ServerName.Finance, TALTARIA.CommonUtility.MethodName.qryT_FINANCE_QPRICE, strJson);
+                DataSet result = HttpHelper.TransData(ServerName.Finance, MethodName.qryT_FINANCE_QPRICE, strJson);
                 if (Utility.IsTranOK(result) && Utility.GetRowCount(result) > 0)
                 {
                     dt_overResult = result.Tables[0];

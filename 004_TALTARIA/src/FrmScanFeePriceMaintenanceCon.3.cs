@@ -7,7 +7,6 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using BaseInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.Data;

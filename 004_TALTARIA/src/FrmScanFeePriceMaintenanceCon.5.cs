@@ -1,7 +1,5 @@
 namespace TALTARIA
 {
-    using BASE;
-    using COMMON;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTab;
-using TALTARIA.lib;
 
 namespace TALTARIA
 {
@@ -241,7 +240,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.LocalQAD);
+                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             //绑定种类下拉框

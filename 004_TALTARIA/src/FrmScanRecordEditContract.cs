@@ -51,7 +51,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.ToSite);
+                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
 
@@ -59,12 +59,12 @@ namespace TALTARIA
             if (BaseInfoCommon.CurrentUser.TYPE.Contains("网点"))
             {
                 if (Utility.GetRowCount(dt_stieX) > 0)
-                    ube_SCAN_SITE.SetButtonEditConfig(dt_stieX, LocalDataType.ToSite);
+                    ube_SCAN_SITE.SetButtonEditConfig(dt_stieX, LocalDataType.TAB_SITE);
             }
             else
             {
                 if (Utility.GetRowCount(dt_site) > 0)
-                    ube_SCAN_SITE.SetButtonEditConfig(dt_site, LocalDataType.ToSite);
+                    ube_SCAN_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
 
@@ -78,14 +78,14 @@ namespace TALTARIA
             ds_emp = sqlitehelper.GetSqliteData("ownerEmployee", " and EMPLOYEE_TYPE = '承包区' ");
             if (Utility.GetRowCount(ds_emp) > 0)
             {
-                ube_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(ds_emp, LocalDataType.ToEmp);
-                ube_SCAN_MAN.SetButtonEditConfig(ds_emp, LocalDataType.ToEmp);
+                ube_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(ds_emp, LocalDataType.TAB_EMPLOYEE);
+                ube_SCAN_MAN.SetButtonEditConfig(ds_emp, LocalDataType.TAB_EMPLOYEE);
             }
 
             dt_truck = sqlitehelper.GetSqliteData("TAB_TRUCK_PLATE");
             if (Utility.GetRowCount(dt_truck) > 0)
             {
-                ube_TRUCK_NUM.SetButtonEditConfig(dt_truck, LocalDataType.ToTruckPlate);
+                ube_TRUCK_NUM.SetButtonEditConfig(dt_truck, LocalDataType.TAB_TRUCK_PLATE);
             }
 
             dt_fasttype = sqlitehelper.GetSqliteData("TAB_CLASS");

@@ -37,8 +37,8 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.Site);
-                ube_SEND_SITE.SetButtonEditConfig(dt_site, LocalDataType.Site);
+                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
+                ube_SEND_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             //未知网点
@@ -48,12 +48,12 @@ namespace TALTARIA
             if (BaseInfoCommon.CurrentUser.TYPE.Contains("网点"))
             {
                 if (Utility.GetRowCount(dt_stieX) > 0)
-                    ube_SCAN_SITE.SetButtonEditConfig(dt_stieX, LocalDataType.Site);
+                    ube_SCAN_SITE.SetButtonEditConfig(dt_stieX, LocalDataType.TAB_SITE);
             }
             else
             {
                 if (Utility.GetRowCount(dt_site) > 0)
-                    ube_SCAN_SITE.SetButtonEditConfig(dt_site, LocalDataType.Site);
+                    ube_SCAN_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             //扫描类型
@@ -67,15 +67,15 @@ namespace TALTARIA
             ds_emp = sqlitehelper.GetSqliteData("ownerEmployee", " and EMPLOYEE_TYPE = '承包区' ");
             if (Utility.GetRowCount(ds_emp) > 0)
             {
-                ube_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(ds_emp, LocalDataType.Employee);
-                ube_SCAN_MAN.SetButtonEditConfig(ds_emp, LocalDataType.Employee);
+                ube_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(ds_emp, LocalDataType.TAB_EMPLOYEE);
+                ube_SCAN_MAN.SetButtonEditConfig(ds_emp, LocalDataType.TAB_EMPLOYEE);
             }
 
             //班车编号
             dt_truck = sqlitehelper.GetSqliteData("TAB_TRUCK_PLATE");
             if (Utility.GetRowCount(dt_truck) > 0)
             {
-                ube_TRUCK_NUM.SetButtonEditConfig(dt_truck, LocalDataType.Truck);
+                ube_TRUCK_NUM.SetButtonEditConfig(dt_truck, LocalDataType.TAB_TRUCK_PLATE);
             }
 
             
@@ -83,7 +83,7 @@ namespace TALTARIA
             dtdestination = sqlitehelper.GetSqliteData("TAB_DESTINATION");
             if (Utility.GetRowCount(dtdestination) > 0)
             {
-                ube_DESTINATION.SetButtonEditConfig(dtdestination, LocalDataType.Destination);
+                ube_DESTINATION.SetButtonEditConfig(dtdestination, LocalDataType.TAB_DESTINATION);
             }
         }
 

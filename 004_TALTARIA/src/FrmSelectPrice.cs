@@ -1,7 +1,4 @@
 using System;
-using TALTARIA.Base;
-using TALTARIA.Const;
-using TALTARIA.Proxy;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -26,12 +23,13 @@ namespace TALTARIA
         private DevExpress.XtraEditors.TextEdit txt_QE_NAME;
         private DevExpress.XtraEditors.LabelControl labelControl12;
         public DataTable dt_price = null;
+        public DataSet ds_price = null;
         private string formName = string.Empty;
         private string type = string.Empty; //页面类型
         private string feeType = string.Empty; //计费类型
         private string userSite = string.Empty; //用户所属网点
         private bool bol = false;
-        private int flag = 0;
+        public int flag = 0;
         public Dictionary<string, string> dicSelect = new Dictionary<string, string>();
         SQLiteBusiness sqlitehelper = new SQLiteBusiness();
         private System.ComponentModel.IContainer components = null;
@@ -126,6 +124,7 @@ namespace TALTARIA
                 DataSet ds = null;
                 string sXml = JsonConvertHelper.DicToTableJson(newtDict, "T_FINANCE_QPRICE_QRY");
                 ds = HttpHelper.TransData(ServerName.WCP, MethodName.qryT_FINANCE_QPRICE, sXml);
+                ds_price = ds;
                 dt_price.Clear();
                 if (Utility.IsTranOK(ds))
                 {

@@ -37,30 +37,30 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                ube_SEND_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.SITE); 
+                ube_SEND_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE); 
             }
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_SIGN_SITE.SetButtonEditConfig(dt_site, LocalDataType.SITE);
+                ube_SIGN_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             ds_destination = sqlitehelper.GetSqliteDataSet("TAB_DESTINATION", "");
             if (Utility.GetRowCount(ds_destination) > 0)
             {
-                ube_DESTINATION.SetButtonEditConfig(ds_destination.Tables[0], LocalDataType.DESTINATION_SITE);
+                ube_DESTINATION.SetButtonEditConfig(ds_destination.Tables[0], LocalDataType.TAB_DESTINATION);
             }
             ds_emp = sqlitehelper.GetSqliteDataSet("ownerEmployee", "");
             if (Utility.GetRowCount(ds_emp) > 0)
             {
-                ube_DISPATCH_NAME.SetButtonEditConfig(ds_emp.Tables[0], LocalDataType.EMPLOYEE);
+                ube_DISPATCH_NAME.SetButtonEditConfig(ds_emp.Tables[0], LocalDataType.TAB_EMPLOYEE);
             }
             dt_cus = sqlitehelper.GetSqliteData("TAB_CUSTOMER");
             if (Utility.GetRowCount(dt_cus) > 0)
             {
-                ube_CUSTOMER_NAME.SetButtonEditConfig(dt_cus, LocalDataType.MONTH_CUSTOMER);
+                ube_CUSTOMER_NAME.SetButtonEditConfig(dt_cus, LocalDataType.TAB_CUSTOMER);
             }
             dt_sign = sqlitehelper.GetSqliteData("TAB_SIGN");
-            if(Utility.GetRowCount(dt_sign)==-1)
+            if(Utility.GetRowCount(dt_sign)==-1 || dt_sign.Columns.Count == 0)
             {
                 dt_sign = new DataTable();
                 this.InitColumns();

@@ -11,14 +11,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO.Compression;
-using TALTARIA.WebService.ApiJson;
-using TALTARIA.WebService;
 
 namespace TALTARIA
 {
@@ -107,19 +103,19 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                ubtn_SEND_SITE.SetButtonEditConfig(dt_Allsite, Common.LocalDataType.TAB_SITE);
+                ubtn_SEND_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ubtn_SIGN_SITE.SetButtonEditConfig(dt_site, Common.LocalDataType.TAB_SITE);
+                ubtn_SIGN_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
                 ubtn_SIGN_SITE.BindText(BaseInfoCommon.CurrentUser.OWNER_SITE);
             }
             dt_emp = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner");
             if (Utility.GetRowCount(dt_emp) > 0)
             {
-                ubtn_RECORD_MAN.SetButtonEditConfig(dt_emp, Common.LocalDataType.TAB_EMPLOYEE);
-                ubtn_DISPATCH_NAME.SetButtonEditConfig(dt_emp, Common.LocalDataType.TAB_EMPLOYEE);
+                ubtn_RECORD_MAN.SetButtonEditConfig(dt_emp, LocalDataType.TAB_EMPLOYEE);
+                ubtn_DISPATCH_NAME.SetButtonEditConfig(dt_emp, LocalDataType.TAB_EMPLOYEE);
             }
             ubtn_DISPATCH_NAME.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
             ubtn_SIGN_SITE.Text =BaseInfoCommon.CurrentUser.OWNER_SITE;

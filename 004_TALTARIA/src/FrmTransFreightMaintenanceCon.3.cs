@@ -8,9 +8,6 @@ using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using TALTARIA.WcfNetClient;
-using TALTARIA.WCF.DataEntity;
 using DevExpress.XtraEditors;
 
 namespace TALTARIA
@@ -141,6 +138,7 @@ namespace TALTARIA
             if (!String.IsNullOrWhiteSpace(str))
             {
                 DataRow[] dr = dt_Disp.Select("QDR_ID='" + str.Replace("'", "''") + "'");
+                if (dr.Length > 0 && !string.IsNullOrWhiteSpace(dr[0]["DISPSITENAME"].ToString())) return dr[0]["DISPSITENAME"].ToString();
                     try
                     {
                         Dictionary<string, string> TabEntity = new Dictionary<string, string>();

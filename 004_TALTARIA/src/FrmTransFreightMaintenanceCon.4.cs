@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
-using DevExpress.XtraEditors.Popup;
 
 namespace TALTARIA
 {

@@ -8,13 +8,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.WinFormsUI.Controls;
-using TALTARIA.SysLibrary.Models;
-using TALTARIA.SysLibrary.Entity;
-using TALTARIA.SysLibrary.Basic;
-using TALTARIA.Base.Skin;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TALTARIA.Base.Templates;
 
 namespace TALTARIA
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using K9.WebService.Utility;
 
 namespace TALTARIA
 {
@@ -202,7 +201,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.SQLite);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             dt_classtype = sqlitehelper.GetSqliteData("TAB_CLASS", "");

@@ -4,10 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using CRM;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using BaseData.DTREntityModule;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace TALTARIA

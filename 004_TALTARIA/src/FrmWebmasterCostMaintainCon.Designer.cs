@@ -1,4 +1,3 @@
-using BasDal;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
@@ -7,8 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using TALTARIA.Base;
-using TALTARIA.DataexUtility;
 using DevExpress.XtraTab;
 
 namespace TALTARIA

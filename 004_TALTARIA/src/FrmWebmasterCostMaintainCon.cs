@@ -10,7 +10,6 @@ using DevExpress.Utils;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
-using CommonController;
 using System.Data;
 
 namespace TALTARIA
@@ -193,7 +192,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.SqlLite);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             //获取业务类别
             dt_classtype = sqlitehelper.GetSqliteData("TAB_CLASS","");

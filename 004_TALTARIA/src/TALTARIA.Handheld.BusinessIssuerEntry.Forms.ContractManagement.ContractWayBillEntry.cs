@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TALTARIA.Base;
 using DevExpress.XtraEditors;
-using TALTARIA.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -17,7 +15,7 @@ namespace TALTARIA
         private void InitializeComponent()
         {
             this.nav = new DevExpress.XtraEditors.DataNavigator();
-            this.ube_BL_SENDSITENAME = new TALTARIA.Controls.CurButtonEdit();
+            this.ube_BL_SENDSITENAME = new CurButtonEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.lbl_BL_DISPATCHTYPE = new DevExpress.XtraEditors.LabelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
@@ -67,14 +65,14 @@ namespace TALTARIA
             this.txt_GOODS_COUNT = new DevExpress.XtraEditors.SpinEdit();
             this.luo_CLASS_TYPE = new DevExpress.XtraEditors.LookUpEdit();
             this.pc_Type3 = new DevExpress.XtraEditors.PanelControl();
-            this.txt_GOODS_NAME = new TALTARIA.Controls.CurButtonEdit();
-            this.luo_PAYMENT_TYPE = new TALTARIA.Controls.CurButtonEdit();
+            this.txt_GOODS_NAME = new CurButtonEdit();
+            this.luo_PAYMENT_TYPE = new CurButtonEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.txt_TRANSFER_CODE = new DevExpress.XtraEditors.TextEdit();
             this.labelControl39 = new DevExpress.XtraEditors.LabelControl();
-            this.ube_MARKET_MAN = new TALTARIA.Controls.CurButtonEdit();
+            this.ube_MARKET_MAN = new CurButtonEdit();
             this.labelControl38 = new DevExpress.XtraEditors.LabelControl();
-            this.ube_TAKE_PIECE_EMPLOYEE = new TALTARIA.Controls.CurButtonEdit();
+            this.ube_TAKE_PIECE_EMPLOYEE = new CurButtonEdit();
             this.lc_Commissioner = new DevExpress.XtraEditors.LabelControl();
             this.labelControl37 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl34 = new DevExpress.XtraEditors.LabelControl();
@@ -120,7 +118,7 @@ namespace TALTARIA
             this.txt_TOPAYMENT = new DevExpress.XtraEditors.SpinEdit();
             this.txt_GOODS_PAYMENT = new DevExpress.XtraEditors.SpinEdit();
             this.pc_DetailRecInfo = new DevExpress.XtraEditors.PanelControl();
-            this.cur_DISPATCH_SITE = new TALTARIA.Controls.CurButtonEdit();
+            this.cur_DISPATCH_SITE = new CurButtonEdit();
             this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
             this.txt_ACCEPT_MAN_COMPANY = new DevExpress.XtraEditors.TextEdit();
             this.labelControl25 = new DevExpress.XtraEditors.LabelControl();
@@ -129,7 +127,7 @@ namespace TALTARIA
             this.labelControl24 = new DevExpress.XtraEditors.LabelControl();
             this.txt_ACCEPT_MAN_PHONE = new DevExpress.XtraEditors.TextEdit();
             this.labelControl23 = new DevExpress.XtraEditors.LabelControl();
-            this.ube_BL_DESTINATION = new TALTARIA.Controls.CurButtonEdit();
+            this.ube_BL_DESTINATION = new CurButtonEdit();
             this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
             this.lc_Destination = new DevExpress.XtraEditors.LabelControl();
             this.pc_DetailSendInfo = new DevExpress.XtraEditors.PanelControl();
@@ -145,7 +143,7 @@ namespace TALTARIA
             this.lc_Peopel = new DevExpress.XtraEditors.LabelControl();
             this.lc_Customer = new DevExpress.XtraEditors.LabelControl();
             this.pc_DetailBillInfo = new DevExpress.XtraEditors.PanelControl();
-            this.txt_SEND_ADDRESS = new TALTARIA.Controls.CurButtonEdit();
+            this.txt_SEND_ADDRESS = new CurButtonEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.memo_BL_BILLCODESUB = new DevExpress.XtraEditors.MemoEdit();
             this.txt_CodeType = new DevExpress.XtraEditors.TextEdit();
@@ -283,7 +281,6 @@ namespace TALTARIA
             this.ube_BL_SENDSITENAME.SourceData = null;
             this.ube_BL_SENDSITENAME.TabIndex = 4;
             this.ube_BL_SENDSITENAME.Tag = "SEND_SITE";
-            this.ube_BL_SENDSITENAME.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ube_BL_SENDSITENAME_KeyDown);
             // 
             // labelControl2
             // 
@@ -343,8 +340,6 @@ namespace TALTARIA
             this.date_BL_SENDDATE.Size = new System.Drawing.Size(110, 20);
             this.date_BL_SENDDATE.TabIndex = 3;
             this.date_BL_SENDDATE.Tag = "SEND_DATE";
-            this.date_BL_SENDDATE.Leave += new System.EventHandler(this.date_BL_SENDDATE_Leave);
-            this.date_BL_SENDDATE.Validating += new System.ComponentModel.CancelEventHandler(this.date_BL_SENDDATE_Validating);
             // 
             // labelControl1
             // 
@@ -365,8 +360,6 @@ namespace TALTARIA
             this.gc_recInfo.TabIndex = 0;
             this.gc_recInfo.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gv_recInfo});
-            this.gc_recInfo.MouseLeave += new System.EventHandler(this.gc_recInfo_MouseLeave);
-            this.gc_recInfo.MouseMove += new System.Windows.Forms.MouseEventHandler(this.gc_recInfo_MouseMove);
             // 
             // gv_recInfo
             // 
@@ -383,9 +376,6 @@ namespace TALTARIA
             this.gv_recInfo.OptionsView.ColumnAutoWidth = false;
             this.gv_recInfo.OptionsView.ShowFooter = true;
             this.gv_recInfo.OptionsView.ShowGroupPanel = false;
-            this.gv_recInfo.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gv_recInfo_RowClick);
-            this.gv_recInfo.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gv_recInfo_CustomDrawRowIndicator);
-            this.gv_recInfo.EndSorting += new System.EventHandler(this.gv_recInfo_EndSorting);
             this.gv_recInfo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gv_recInfo_KeyDown);
             // 
             // ACCEPT_MAN_PHONE
@@ -871,7 +861,6 @@ namespace TALTARIA
             this.txt_GOODS_COUNT.Size = new System.Drawing.Size(215, 20);
             this.txt_GOODS_COUNT.TabIndex = 4;
             this.txt_GOODS_COUNT.Tag = "GOODS_COUNT";
-            this.txt_GOODS_COUNT.EditValueChanged += new System.EventHandler(this.txt_GOODS_COUNT_EditValueChanged);
             // 
             // luo_CLASS_TYPE
             // 
@@ -944,7 +933,6 @@ namespace TALTARIA
             this.txt_GOODS_NAME.SourceData = null;
             this.txt_GOODS_NAME.TabIndex = 1;
             this.txt_GOODS_NAME.Tag = "GOODS_NAME";
-            this.txt_GOODS_NAME.Validating += new System.ComponentModel.CancelEventHandler(this.txt_GOODS_NAME_Validating);
             // 
             // luo_PAYMENT_TYPE
             // 
@@ -964,8 +952,6 @@ namespace TALTARIA
             this.luo_PAYMENT_TYPE.SourceData = null;
             this.luo_PAYMENT_TYPE.TabIndex = 14;
             this.luo_PAYMENT_TYPE.Tag = "PAYMENT_TYPE";
-            this.luo_PAYMENT_TYPE.Leave += new System.EventHandler(this.luo_PAYMENT_TYPE_Leave);
-            this.luo_PAYMENT_TYPE.Validating += new System.ComponentModel.CancelEventHandler(this.luo_PAYMENT_TYPE_Validating);
             // 
             // labelControl4
             // 
@@ -985,7 +971,6 @@ namespace TALTARIA
             this.txt_TRANSFER_CODE.Size = new System.Drawing.Size(158, 20);
             this.txt_TRANSFER_CODE.TabIndex = 17;
             this.txt_TRANSFER_CODE.Tag = "TRANSFER_CODE";
-            this.txt_TRANSFER_CODE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_TRANSFER_CODE_KeyDown);
             // 
             // labelControl39
             // 
@@ -994,7 +979,6 @@ namespace TALTARIA
             this.labelControl39.Size = new System.Drawing.Size(48, 14);
             this.labelControl39.TabIndex = 43;
             this.labelControl39.Text = "转入单号";
-            this.labelControl39.Click += new System.EventHandler(this.labelControl39_Click);
             // 
             // ube_MARKET_MAN
             // 
@@ -1022,7 +1006,6 @@ namespace TALTARIA
             this.labelControl38.Size = new System.Drawing.Size(48, 14);
             this.labelControl38.TabIndex = 40;
             this.labelControl38.Text = "计费重量";
-            this.labelControl38.Click += new System.EventHandler(this.labelControl38_Click);
             // 
             // ube_TAKE_PIECE_EMPLOYEE
             // 
@@ -1044,7 +1027,6 @@ namespace TALTARIA
             this.ube_TAKE_PIECE_EMPLOYEE.SourceData = null;
             this.ube_TAKE_PIECE_EMPLOYEE.TabIndex = 15;
             this.ube_TAKE_PIECE_EMPLOYEE.Tag = "SEND_OWNER_RANGE";
-            this.ube_TAKE_PIECE_EMPLOYEE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ube_BL_TAKEENAME_KeyDown);
             // 
             // lc_Commissioner
             // 
@@ -1062,7 +1044,6 @@ namespace TALTARIA
             this.labelControl37.Size = new System.Drawing.Size(36, 14);
             this.labelControl37.TabIndex = 38;
             this.labelControl37.Text = "体积重";
-            this.labelControl37.Click += new System.EventHandler(this.labelControl37_Click);
             // 
             // labelControl34
             // 
@@ -1071,7 +1052,6 @@ namespace TALTARIA
             this.labelControl34.Size = new System.Drawing.Size(36, 14);
             this.labelControl34.TabIndex = 36;
             this.labelControl34.Text = "保险费";
-            this.labelControl34.Click += new System.EventHandler(this.labelControl34_Click);
             // 
             // lc_Take
             // 
@@ -1089,7 +1069,6 @@ namespace TALTARIA
             this.labelControl30.Size = new System.Drawing.Size(48, 14);
             this.labelControl30.TabIndex = 32;
             this.labelControl30.Text = "清关价值";
-            this.labelControl30.Click += new System.EventHandler(this.labelControl30_Click);
             // 
             // labelControl29
             // 
@@ -1098,7 +1077,6 @@ namespace TALTARIA
             this.labelControl29.Size = new System.Drawing.Size(48, 14);
             this.labelControl29.TabIndex = 31;
             this.labelControl29.Text = "清关单价";
-            this.labelControl29.Click += new System.EventHandler(this.labelControl29_Click);
             // 
             // ck_Insurance
             // 
@@ -1109,7 +1087,6 @@ namespace TALTARIA
             this.ck_Insurance.Size = new System.Drawing.Size(96, 19);
             this.ck_Insurance.TabIndex = 3;
             this.ck_Insurance.Tag = "BL_INSURE";
-            this.ck_Insurance.CheckedChanged += new System.EventHandler(this.ck_Insurance_CheckedChanged);
             // 
             // labelControl12
             // 
@@ -1129,7 +1106,6 @@ namespace TALTARIA
             this.txt_BAR_CODE.Size = new System.Drawing.Size(158, 20);
             this.txt_BAR_CODE.TabIndex = 2;
             this.txt_BAR_CODE.Tag = "BAR_CODE";
-            this.txt_BAR_CODE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_BAR_CODE_KeyDown);
             // 
             // labelControl26
             // 
@@ -1138,7 +1114,6 @@ namespace TALTARIA
             this.labelControl26.Size = new System.Drawing.Size(48, 14);
             this.labelControl26.TabIndex = 29;
             this.labelControl26.Text = "物品编码";
-            this.labelControl26.Click += new System.EventHandler(this.labelControl26_Click);
             // 
             // labelControl36
             // 
@@ -1156,7 +1131,6 @@ namespace TALTARIA
             this.labelControl9.Size = new System.Drawing.Size(48, 14);
             this.labelControl9.TabIndex = 27;
             this.labelControl9.Text = "物品价值";
-            this.labelControl9.Click += new System.EventHandler(this.labelControl9_Click);
             // 
             // txt_PIECE_NUMBER
             // 
@@ -1179,7 +1153,6 @@ namespace TALTARIA
             this.txt_PIECE_NUMBER.Size = new System.Drawing.Size(39, 20);
             this.txt_PIECE_NUMBER.TabIndex = 8;
             this.txt_PIECE_NUMBER.Tag = "PIECE_NUMBER";
-            this.txt_PIECE_NUMBER.EditValueChanged += new System.EventHandler(this.txt_PIECE_NUMBER_EditValueChanged);
             this.txt_PIECE_NUMBER.Click += new System.EventHandler(this.txt_BL_PIECENUMBER_Click);
             this.txt_PIECE_NUMBER.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_BL_PIECENUMBER_KeyDown);
             this.txt_PIECE_NUMBER.Validating += new System.ComponentModel.CancelEventHandler(this.txt_BL_PIECENUMBER_Validating);
@@ -1398,8 +1371,6 @@ namespace TALTARIA
             this.txt_REAL_VALUE.Size = new System.Drawing.Size(158, 20);
             this.txt_REAL_VALUE.TabIndex = 6;
             this.txt_REAL_VALUE.Tag = "REAL_VALUE";
-            this.txt_REAL_VALUE.Leave += new System.EventHandler(this.txt_REAL_VALUE_Leave);
-            this.txt_REAL_VALUE.Validating += new System.ComponentModel.CancelEventHandler(this.txt_REAL_VALUE_Validating);
             // 
             // txt_INSURANCE
             // 
@@ -1477,7 +1448,6 @@ namespace TALTARIA
             this.labelControl20.Size = new System.Drawing.Size(48, 14);
             this.labelControl20.TabIndex = 47;
             this.labelControl20.Text = "货款类型";
-            this.labelControl20.Click += new System.EventHandler(this.labelControl20_Click);
             // 
             // labelControl19
             // 
@@ -1486,7 +1456,6 @@ namespace TALTARIA
             this.labelControl19.Size = new System.Drawing.Size(48, 14);
             this.labelControl19.TabIndex = 44;
             this.labelControl19.Text = "代收货款";
-            this.labelControl19.Click += new System.EventHandler(this.labelControl19_Click);
             // 
             // ck_BL_INDENTURE
             // 
@@ -1505,7 +1474,6 @@ namespace TALTARIA
             this.labelControl18.Size = new System.Drawing.Size(72, 14);
             this.labelControl18.TabIndex = 42;
             this.labelControl18.Text = "其它费用金额";
-            this.labelControl18.Click += new System.EventHandler(this.labelControl18_Click);
             // 
             // cb_FREIGHT_CURRENCY
             // 
@@ -1554,7 +1522,6 @@ namespace TALTARIA
             this.labelControl16.Size = new System.Drawing.Size(72, 14);
             this.labelControl16.TabIndex = 38;
             this.labelControl16.Text = "其它费用名称";
-            this.labelControl16.Click += new System.EventHandler(this.labelControl16_Click);
             // 
             // txt_R_BILLCODE
             // 
@@ -1566,8 +1533,6 @@ namespace TALTARIA
             this.txt_R_BILLCODE.Size = new System.Drawing.Size(110, 20);
             this.txt_R_BILLCODE.TabIndex = 9;
             this.txt_R_BILLCODE.Tag = "R_BILLCODE";
-            this.txt_R_BILLCODE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_BL_RETURNCODE_KeyDown);
-            this.txt_R_BILLCODE.Leave += new System.EventHandler(this.txt_R_BILLCODE_Leave);
             this.txt_R_BILLCODE.Validating += new System.ComponentModel.CancelEventHandler(this.txt_BL_RETURNCODE_Validating);
             // 
             // labelControl28
@@ -1586,7 +1551,6 @@ namespace TALTARIA
             this.labelControl15.Size = new System.Drawing.Size(36, 14);
             this.labelControl15.TabIndex = 36;
             this.labelControl15.Text = "到付款";
-            this.labelControl15.Click += new System.EventHandler(this.labelControl15_Click);
             // 
             // labelControl13
             // 
@@ -1595,7 +1559,6 @@ namespace TALTARIA
             this.labelControl13.Size = new System.Drawing.Size(72, 14);
             this.labelControl13.TabIndex = 34;
             this.labelControl13.Text = "代收款手续费";
-            this.labelControl13.Click += new System.EventHandler(this.labelControl13_Click);
             // 
             // labelControl14
             // 
@@ -1713,8 +1676,6 @@ namespace TALTARIA
             this.txt_TOPAYMENT.Size = new System.Drawing.Size(117, 20);
             this.txt_TOPAYMENT.TabIndex = 2;
             this.txt_TOPAYMENT.Tag = "TOPAYMENT";
-            this.txt_TOPAYMENT.Leave += new System.EventHandler(this.txt_TOPAYMENT_Leave);
-            this.txt_TOPAYMENT.Validating += new System.ComponentModel.CancelEventHandler(this.txt_TOPAYMENT_Validating);
             // 
             // txt_GOODS_PAYMENT
             // 
@@ -1740,7 +1701,6 @@ namespace TALTARIA
             this.txt_GOODS_PAYMENT.Size = new System.Drawing.Size(117, 20);
             this.txt_GOODS_PAYMENT.TabIndex = 6;
             this.txt_GOODS_PAYMENT.Tag = "GOODS_PAYMENT";
-            this.txt_GOODS_PAYMENT.Validating += new System.ComponentModel.CancelEventHandler(this.txt_GOODS_PAYMENT_Validating);
             // 
             // pc_DetailRecInfo
             // 
@@ -1799,7 +1759,6 @@ namespace TALTARIA
             this.txt_ACCEPT_MAN_COMPANY.Size = new System.Drawing.Size(323, 20);
             this.txt_ACCEPT_MAN_COMPANY.TabIndex = 4;
             this.txt_ACCEPT_MAN_COMPANY.Tag = "ACCEPT_MAN_COMPANY";
-            this.txt_ACCEPT_MAN_COMPANY.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_BL_ACCEPTCOMPANY_KeyDown);
             // 
             // labelControl25
             // 
@@ -1819,8 +1778,6 @@ namespace TALTARIA
             this.txt_ACCEPT_MAN.Size = new System.Drawing.Size(108, 20);
             this.txt_ACCEPT_MAN.TabIndex = 3;
             this.txt_ACCEPT_MAN.Tag = "ACCEPT_MAN";
-            this.txt_ACCEPT_MAN.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_BL_ACCEPTMAN_KeyDown);
-            this.txt_ACCEPT_MAN.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.txt_BL_ACCEPTMAN_PreviewKeyDown);
             // 
             // memo_ACCEPT_MAN_ADDRESS
             // 
@@ -1832,7 +1789,6 @@ namespace TALTARIA
             this.memo_ACCEPT_MAN_ADDRESS.TabIndex = 5;
             this.memo_ACCEPT_MAN_ADDRESS.Tag = "ACCEPT_MAN_ADDRESS";
             this.memo_ACCEPT_MAN_ADDRESS.UseOptimizedRendering = true;
-            this.memo_ACCEPT_MAN_ADDRESS.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.memo_BL_ACCEPTADDRESS_PreviewKeyDown);
             // 
             // labelControl24
             // 
@@ -1854,8 +1810,6 @@ namespace TALTARIA
             this.txt_ACCEPT_MAN_PHONE.Tag = "ACCEPT_MAN_PHONE";
             this.txt_ACCEPT_MAN_PHONE.EditValueChanged += new System.EventHandler(this.txt_BL_ACCEPTTEL_EditValueChanged);
             this.txt_ACCEPT_MAN_PHONE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_BL_ACCEPTTEL_KeyDown);
-            this.txt_ACCEPT_MAN_PHONE.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_BL_ACCEPTTEL_KeyUp);
-            this.txt_ACCEPT_MAN_PHONE.Leave += new System.EventHandler(this.txt_ACCEPT_MAN_PHONE_Leave);
             // 
             // labelControl23
             // 
@@ -1936,8 +1890,6 @@ namespace TALTARIA
             this.cur_CUSTOMER_NAME.Size = new System.Drawing.Size(110, 20);
             this.cur_CUSTOMER_NAME.TabIndex = 1;
             this.cur_CUSTOMER_NAME.Tag = "CUSTOMER_NAME";
-            this.cur_CUSTOMER_NAME.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.cur_CUSTOMER_NAME_ButtonClick);
-            this.cur_CUSTOMER_NAME.Validating += new System.ComponentModel.CancelEventHandler(this.cur_CUSTOMER_NAME_Validating);
             // 
             // ck_message
             // 
@@ -1959,8 +1911,6 @@ namespace TALTARIA
             this.memo_BL_SENDADDRESS.TabIndex = 5;
             this.memo_BL_SENDADDRESS.Tag = "SEND_MAN_ADDRESS";
             this.memo_BL_SENDADDRESS.UseOptimizedRendering = true;
-            this.memo_BL_SENDADDRESS.EnabledChanged += new System.EventHandler(this.memo_BL_SENDADDRESS_EnabledChanged);
-            this.memo_BL_SENDADDRESS.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.memo_BL_SENDADDRESS_PreviewKeyDown);
             // 
             // txt_BL_SENDCOMPANY
             // 
@@ -1971,7 +1921,6 @@ namespace TALTARIA
             this.txt_BL_SENDCOMPANY.Size = new System.Drawing.Size(324, 20);
             this.txt_BL_SENDCOMPANY.TabIndex = 4;
             this.txt_BL_SENDCOMPANY.Tag = "SEND_MAN_COMPANY";
-            this.txt_BL_SENDCOMPANY.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_BL_SENDCOMPANY_KeyDown);
             // 
             // labelControl22
             // 
@@ -2001,8 +1950,6 @@ namespace TALTARIA
             this.txt_BL_SENDTEL.TabIndex = 2;
             this.txt_BL_SENDTEL.Tag = "SEND_MAN_PHONE";
             this.txt_BL_SENDTEL.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_BL_SENDTEL_KeyDown);
-            this.txt_BL_SENDTEL.Leave += new System.EventHandler(this.txt_BL_SENDTEL_Leave);
-            this.txt_BL_SENDTEL.Validating += new System.ComponentModel.CancelEventHandler(this.txt_BL_SENDTEL_Validating);
             // 
             // lc_Phone
             // 
@@ -2040,7 +1987,6 @@ namespace TALTARIA
             this.lc_Customer.Size = new System.Drawing.Size(48, 14);
             this.lc_Customer.TabIndex = 0;
             this.lc_Customer.Text = "寄件客户";
-            this.lc_Customer.Click += new System.EventHandler(this.lc_Customer_Click);
             // 
             // pc_DetailBillInfo
             // 
@@ -2124,7 +2070,6 @@ namespace TALTARIA
             this.txt_BL_CODE.Size = new System.Drawing.Size(117, 20);
             this.txt_BL_CODE.TabIndex = 0;
             this.txt_BL_CODE.Tag = "BILL_CODE";
-            this.txt_BL_CODE.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmWayBillEntry_KeyDown);
             this.txt_BL_CODE.Validating += new System.ComponentModel.CancelEventHandler(this.txt_BL_CODE_Validating);
             // 
             // labelControl40
@@ -2186,9 +2131,6 @@ namespace TALTARIA
             this.Name = "FrmContractWayBillEntry";
             this.Text = "运单录入";
             this.Load += new System.EventHandler(this.FrmWayBillEntry_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmWayBillEntry_KeyDown);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmWayBillEntry_KeyPress);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.FrmWayBillEntry_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.ube_BL_SENDSITENAME.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.date_BL_SENDDATE.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.date_BL_SENDDATE.Properties)).EndInit();

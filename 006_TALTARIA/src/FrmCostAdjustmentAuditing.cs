@@ -32,12 +32,12 @@ namespace TALTARIA
             DataSet ds = sqlitehelper.GetSqliteDataSet("TAB_SITE", "");
             if (Utility.GetRowCount(ds) > 0)
             {
-                cb_APPLY_SITE.SetButtonEditConfig(ds.Tables[0], LocalDataType.DataTable);
+                cb_APPLY_SITE.SetButtonEditConfig(ds.Tables[0], LocalDataType.TAB_SITE);
             }
             DataSet ds1 = sqlitehelper.GetSqliteDataSet("loginSiteOwner", "");//当前登录的站点，及下级的站点：MYOWN_SITES
             if (Utility.GetRowCount(ds1) > 0)
             {
-                cb_DEST_SITE.SetButtonEditConfig(ds1.Tables[0], LocalDataType.DataTable);
+                cb_DEST_SITE.SetButtonEditConfig(ds1.Tables[0], LocalDataType.TAB_SITE);
             }
         }
 

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using COMMON;
 using TALTARIA;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
@@ -63,14 +62,14 @@ namespace TALTARIA
             if (Utility.GetRowCount(dsOwnRange) > 0)
             {
                 //绑定登记网点
-                cb_APPLY_SITE.SetButtonEditConfig(dsOwnRange.Tables[0], LocalDataType.LOCAL);
+                cb_APPLY_SITE.SetButtonEditConfig(dsOwnRange.Tables[0], LocalDataType.TAB_SITE);
             }
             //查询接收网点
             System.Data.DataSet ds = sqlitehelper.GetSqliteDataSet("TAB_SITE", " and TYPE like '%网点%'");
             if (Utility.GetRowCount(ds) > 0)
             {
                 //绑定接收网点
-                cb_DEST_SITE.SetButtonEditConfig(ds.Tables[0], LocalDataType.LOCAL);
+                cb_DEST_SITE.SetButtonEditConfig(ds.Tables[0], LocalDataType.TAB_SITE);
             }
             if (BaseInfoCommon.CurrentUser.TYPE.Contains("网点"))
             {

@@ -31,13 +31,13 @@ namespace TALTARIA
             DataSet ds_site = sqlitehelper.GetSqliteDataSet("TAB_SITE", " and TYPE like '%网点%'");
             if (Utility.GetRowCount(ds_site) > 0)
             {
-                this.cb_APPLY_SITE.SetButtonEditConfig(ds_site.Tables[0]);
+                this.cb_APPLY_SITE.SetButtonEditConfig(ds_site.Tables[0], LocalDataType.TAB_SITE);
             }
             //绑定网点 
             DataSet ds_loginSite = sqlitehelper.GetSqliteDataSet("loginSiteOwner", "");
             if (Utility.GetRowCount(ds_loginSite) > 0)
             {
-                this.cb_DEST_SITE.SetButtonEditConfig(ds_loginSite.Tables[0]);
+                this.cb_DEST_SITE.SetButtonEditConfig(ds_loginSite.Tables[0], LocalDataType.TAB_SITE);
             }
             // 查询快递员
             Dictionary<string, string> emp_dic = new Dictionary<string, string>();

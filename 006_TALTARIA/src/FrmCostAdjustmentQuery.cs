@@ -39,12 +39,12 @@ namespace TALTARIA
             DataSet ds = this.sqlitehelper.GetSqliteDataSet("loginSiteOwner", "");
             if (Utility.GetRowCount(ds) > 0)
             {
-                cb_APPLY_SITE.SetButtonEditConfig(ds.Tables[0], LocalDataType.VIRTUAL);
+                cb_APPLY_SITE.SetButtonEditConfig(ds.Tables[0], LocalDataType.TAB_SITE);
             }
             DataSet ds1 = this.sqlitehelper.GetSqliteDataSet("TAB_SITE", " and TYPE like '%网点%'");
             if (Utility.GetRowCount(ds1) > 0)
             {
-                cb_DEST_SITE.SetButtonEditConfig(ds1.Tables[0], LocalDataType.VIRTUAL);
+                cb_DEST_SITE.SetButtonEditConfig(ds1.Tables[0], LocalDataType.TAB_SITE);
             }
             if (BaseInfoCommon.CurrentUser.TYPE.Contains("网点"))
             {

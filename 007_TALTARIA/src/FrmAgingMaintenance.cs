@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Repository;
-using TalriZo.Enum;
 
 namespace TALTARIA
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System;
-using BarcodeCenter.DAO;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
@@ -429,7 +428,7 @@ namespace TALTARIA
 
                 if (Utility.GetRowCount(dt_site) > 0)
                 {
-                    FrmSendSitesTree form = new FrmSendSitesTree();
+                    FrmSendSiteTree form = new FrmSendSiteTree();
                     form.dt_data = dt_site;
                     form.dt_result = dt_result;
                     form.ShowDialog();

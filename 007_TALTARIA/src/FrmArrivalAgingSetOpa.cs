@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using TALTARIA.Base;
-using TALTARIA.Common;
-using TALTARIA.Core;
 using DevExpress.XtraEditors;
 
 namespace TALTARIA

@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Minotec.Communication;
 using DevExpress.XtraGrid.Views.Base;
 using System.Data;
-using TALTARIA.Common;
 using System.Collections.Generic;
-using Minotec.Serialize;
-using Minotec.Helper;
 
 namespace TALTARIA
 {

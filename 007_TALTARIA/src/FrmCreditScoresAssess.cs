@@ -29,24 +29,24 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                this.ube_Site.SetButtonEditConfig(dt_site, LocalDataType.VIEW);
+                this.ube_Site.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             dt_center = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE = '中心'");
             if (Utility.GetRowCount(dt_center) > 0)
             {
-                this.ube_DispatchCenter.SetButtonEditConfig(dt_center, LocalDataType.VIEW);
+                this.ube_DispatchCenter.SetButtonEditConfig(dt_center, LocalDataType.TAB_SITE);
             }
 
             dt_finance = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE = '财务中心'");
             if (Utility.GetRowCount(dt_finance) > 0)
             {
-                this.ube_FinanceCenter.SetButtonEditConfig(dt_finance, LocalDataType.VIEW);
+                this.ube_FinanceCenter.SetButtonEditConfig(dt_finance, LocalDataType.TAB_SITE);
             }
             dt_pro = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(dt_pro) > 0)
             {
-                this.ube_Province.SetButtonEditConfig(dt_pro, LocalDataType.PROVINCE);
+                this.ube_Province.SetButtonEditConfig(dt_pro, LocalDataType.TAB_PROVINCE);
             }
 
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Business.TransMmessagesBusiness;
 using DevExpress.XtraGrid.Columns;
 namespace TALTARIA
 {
@@ -201,7 +200,7 @@ namespace TALTARIA
                 }
                 if (Utility.GetRowCount(dtData) > 0)
                 { 
-                    FrmSendSitesTree frmSendsitesFrmSendsites = new FrmSendSitesTree();
+                    FrmSendSiteTree frmSendsitesFrmSendsites = new FrmSendSiteTree();
                     frmSendsitesFrmSendsites.dt_data = dtData; //检索出来的数据
                     frmSendsitesFrmSendsites.dt_result = dtDataSource; //选中需要的数据
                     frmSendsitesFrmSendsites.ShowDialog();

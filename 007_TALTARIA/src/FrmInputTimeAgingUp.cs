@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.Data;
-using DevExpress.Utils.Menu;
 
 namespace TALTARIA
 {
@@ -395,7 +394,7 @@ namespace TALTARIA
                 }
                 if (Utility.GetRowCount(dt_SIGNSITE) > 0)
                 {
-                    FrmSendSitesTree fts = new FrmSendSitesTree();
+                    FrmSendSiteTree fts = new FrmSendSiteTree();
                     fts.dt_data = dt_SIGNSITE;
                     fts.dt_result = dt_SIGNSITE_LAST;
                     fts.ShowDialog();

@@ -35,10 +35,10 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_Site1.SetButtonEditConfig(dt_site, LocalDataType.Looked);
-                ube_OWNER_SITE.SetButtonEditConfig(dt_site, LocalDataType.Looked);
-                ube_CREATE_SITE.SetButtonEditConfig(dt_site, LocalDataType.Looked);
-                ube_MODIFY_SITE.SetButtonEditConfig(dt_site, LocalDataType.Looked);
+                ube_Site1.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
+                ube_OWNER_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
+                ube_CREATE_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
+                ube_MODIFY_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             //获取班次基础数据
@@ -59,8 +59,8 @@ namespace TALTARIA
             dt_truck = sqlitehelper.GetSqliteData("TAB_TRUCK_SECOND_MANAGE", " and BL_DISUSE !=1");
             if (Utility.GetRowCount(dt_truck) > 0)
             {
-                ube_TRUCK_NAME1.SetButtonEditConfig(dt_truck, LocalDataType.Truck);
-                ube_TRUCK_NAME.SetButtonEditConfig(dt_truck, LocalDataType.Truck);              
+                ube_TRUCK_NAME1.SetButtonEditConfig(dt_truck, LocalDataType.TAB_TRUCK_SECOND_MANAGE);
+                ube_TRUCK_NAME.SetButtonEditConfig(dt_truck, LocalDataType.TAB_TRUCK_SECOND_MANAGE);              
             }
             InitColumns();
             this.curDataSource1.DataSource = dt_data;
@@ -104,7 +104,7 @@ namespace TALTARIA
                 {
                     Dic.Add(ube_TRUCK_NAME1.Tag.ToString(), ube_TRUCK_NAME1.Text.Trim());
                 }
-                if (!string.IsNullOrWhiteSpace(cmb_BACK_TYPE1.Text.Trim()))
+                if (!string.IsNullOrWhiteSpace(cmb_BACK_TYPE1.Text.Trim()) && !cmb_BACK_TYPE1.Text.Trim().Equals("全部"))
                 {
                     Dic.Add(cmb_BACK_TYPE1.Tag.ToString(), cmb_BACK_TYPE1.Text.Trim());
                 }

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using BaseFrame;
-using COMMON_manager;
-using COMMON;
-using Common;
 
 namespace TALTARIA
 {

@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using BasDocumentTable = T_OP_BILLOFLADING;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.Data;
@@ -19,15 +18,8 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraGrid.Registrator;
-using BIModel;
 
 
-using TALTARIA.WhseManage.AbnormalRegister;
-using TALTARIA.SystemManage;
-using TALTARIA.WhseManage;
-using TALTARIA.Base;
-using FENDEFEN.Authority.DbHelper.Factory;
 
 namespace TALTARIA
 {

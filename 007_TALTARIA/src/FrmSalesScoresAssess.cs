@@ -52,7 +52,7 @@ namespace TALTARIA
             dt_pro = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(dt_pro) > 0)
             {
-                ube_Province.SetButtonEditConfig(dt_pro, LocalDataType.TAB_PRO);
+                ube_Province.SetButtonEditConfig(dt_pro, LocalDataType.TAB_PROVINCE);
             }
             this.curDataSource1.DataSource = dt_data;
             this.txt_CODE.Focus();

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using FlySnp_STA;
-using MyOwnFileProvider;
 
 namespace TALTARIA
 {
@@ -57,7 +54,7 @@ namespace TALTARIA
                     txt_GROUP_NAME.Text = rowSon["GROUP_NAME"].ToString();
                     if (Utility.GetRowCount(dt_class) > 0)
                     {
-                        lue_TRANSPORT_WAY.SelectedText = rowSon["TRANSPORT_WAY"].ToString();
+                        lue_TRANSPORT_WAY.Text = rowSon["TRANSPORT_WAY"].ToString();
                     }
                     // 运输时效
                     string startTime = string.Empty;
@@ -262,7 +259,7 @@ namespace TALTARIA
                 {
                     return;
                 }
-                if (DialogResult.No == XtraMessageBox.Show("确定要按上述条件设置签收率统计吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+                if (DialogResult.Cancel == XtraMessageBox.Show("确定要按上述条件设置签收率统计吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                 {
                     return;
                 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BSPUBLICShare;
-using BSPUBLICForm;
 using DevExpress.XtraEditors;
 
 namespace TALTARIA

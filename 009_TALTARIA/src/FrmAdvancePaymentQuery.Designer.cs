@@ -30,9 +30,9 @@ namespace TALTARIA
         {
             this.pc_Query = new DevExpress.XtraEditors.PanelControl();
             this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
-            this.cub_DESTINATION = new CommonControl.CurButtonEdit();
-            this.cub_TO_SITE = new CommonControl.CurButtonEdit();
-            this.cut_SEND_SITE = new CommonControl.CurButtonEdit();
+            this.cub_DESTINATION = new CurButtonEdit();
+            this.cub_TO_SITE = new CurButtonEdit();
+            this.cut_SEND_SITE = new CurButtonEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.cb_BL_PEIFU = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -99,7 +99,7 @@ namespace TALTARIA
             this.PEIFU_MAN = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.gridBand15 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
             this.PEIFU_DATE = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.curDataSource2 = new CommonControl.CurDataSource();
+            this.curDataSource2 = new CurDataSource();
             ((System.ComponentModel.ISupportInitialize)(this.pc_Query)).BeginInit();
             this.pc_Query.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
@@ -943,8 +943,8 @@ namespace TALTARIA
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.ComboBoxEdit cb_BL_PEIFU;
         private DevExpress.XtraEditors.ComboBoxEdit cb_BL_DEDUCT;
-        private CommonControl.CurButtonEdit ubtn_DESTINATION;
-        private CommonControl.CurButtonEdit ubtn_TO_SITE;
+        private CurButtonEdit ubtn_DESTINATION;
+        private CurButtonEdit ubtn_TO_SITE;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraEditors.LabelControl labelControl2;
@@ -961,7 +961,7 @@ namespace TALTARIA
         private DevExpress.XtraEditors.MemoEdit mme_code;
         private DevExpress.XtraEditors.SimpleButton btn_clear;
         private DevExpress.XtraEditors.CheckEdit ck_code;
-        private CommonControl.CurButtonEdit ubtn_SEND_SITE;
+        private CurButtonEdit ubtn_SEND_SITE;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.CheckEdit chechansi_cherist;
         private DevExpress.XtraEditors.CheckEdit checkANSI_CHARSET;
@@ -1006,11 +1006,11 @@ namespace TALTARIA
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn PEIFU_MAN;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand15;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn PEIFU_DATE;
-        private CommonControl.CurDataSource curDataSource1;
-        private CommonControl.CurButtonEdit cub_DESTINATION;
-        private CommonControl.CurButtonEdit cub_TO_SITE;
-        private CommonControl.CurButtonEdit cut_SEND_SITE;
-        private CommonControl.CurDataSource curDataSource2;
+        private CurDataSource curDataSource1;
+        private CurButtonEdit cub_DESTINATION;
+        private CurButtonEdit cub_TO_SITE;
+        private CurButtonEdit cut_SEND_SITE;
+        private CurDataSource curDataSource2;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit reCheckEdit;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit reck;
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using CommonControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 
@@ -53,9 +52,9 @@ namespace TALTARIA
             dt_Side = sqlitehelper.GetSqliteData("TAB_SITE");
             if (dt_Side.GetRowCount() > 0)
             {
-                cut_SEND_SITE.SetButtonEditConfig(dt_Side, LocalDataType.Local);
-                cub_TO_SITE.SetButtonEditConfig(dt_Side, LocalDataType.Local);
-                cub_DESTINATION.SetButtonEditConfig(dt_Side, LocalDataType.Local);
+                cut_SEND_SITE.SetButtonEditConfig(dt_Side, LocalDataType.TAB_SITE);
+                cub_TO_SITE.SetButtonEditConfig(dt_Side, LocalDataType.TAB_SITE);
+                cub_DESTINATION.SetButtonEditConfig(dt_Side, LocalDataType.TAB_SITE);
             }
         }
         public override void Serach()
@@ -160,7 +159,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    XtraMessageBox.Show("保存失败！" + (resultDs.GetRowCount() > 0 ? resultDs.Tables[0].GetError() : ""), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("保存失败！" + (resultDs.GetRowCount() > 0 ? Utility.GetError(resultDs.Tables[0]) : ""), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Istool = false;
                 }
             }

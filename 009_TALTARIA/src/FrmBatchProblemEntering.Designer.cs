@@ -1,4 +1,3 @@
-using CommonLibrary;
 namespace TALTARIA
 {
     partial class FrmBatchProblemEntering

@@ -1,10 +1,8 @@
-using CommonLibrary;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -35,7 +33,7 @@ namespace TALTARIA
             //网点编号
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_PM_SENDSITE.SetButtonEditConfig(this.dt_site, LocalDataType.tab_site);
+                ube_PM_SENDSITE.SetButtonEditConfig(this.dt_site, LocalDataType.TAB_SITE);
             }
             try
             {

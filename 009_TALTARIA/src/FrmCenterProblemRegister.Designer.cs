@@ -1,4 +1,3 @@
-using LibSys;
 
 namespace TALTARIA
 {

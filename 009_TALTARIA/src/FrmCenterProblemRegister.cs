@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using LibSys;
 using System.Data;
 using System.ComponentModel;
 
@@ -203,7 +202,7 @@ namespace TALTARIA
 								string upLoadResult = string.Empty;
                                 if (Utility.GetRowCount(dt_Server) > 0)
                                 {
-                                    serverPath = string.Format("http://{0}:8310", "203.0.113.10");
+                                    serverPath = Utility.GetUpload();
                                 }
 								upLoadResult = BussHelper.UploadFile(serverPath, localPath, System.IO.Path.GetFileName(serverFilePath), System.IO.Path.GetDirectoryName(serverFilePath));
 								

@@ -17,16 +17,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraEditors.Filtering.Templates;
-using Model;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraLayout;
 
 namespace TALTARIA
 {

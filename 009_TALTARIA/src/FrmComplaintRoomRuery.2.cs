@@ -5,8 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using TALTARIA.Base;
-using TALTARIA.WindowsServer;
 
 namespace TALTARIA
 {

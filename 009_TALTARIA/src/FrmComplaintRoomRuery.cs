@@ -241,13 +241,13 @@ namespace TALTARIA
             dt_Side = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Side) > 0)
             {
-                ubtn_EXCEPTIONSITE.SetButtonEditConfig(dt_Side, LocalDataType.Site); 
+                ubtn_EXCEPTIONSITE.SetButtonEditConfig(dt_Side, LocalDataType.TAB_SITE); 
             }
             //对方服务点
             dt_Sites = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_Sites) > 0)
             {
-              ubtn_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dt_Sites, LocalDataType.Site); 
+              ubtn_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dt_Sites, LocalDataType.TAB_SITE); 
             }
             //投诉类型           
             try

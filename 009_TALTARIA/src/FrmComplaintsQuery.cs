@@ -240,13 +240,13 @@ namespace TALTARIA
             dt_Side = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Side) > 0)
             {
-                ubtn_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dt_Side);
+                ubtn_EXCEPTIONSITE_SIDE.SetButtonEditConfig(dt_Side, LocalDataType.TAB_SITE);
             }
 
             dt_Site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ubtn_EXCEPTIONSITE.SetButtonEditConfig(dt_Site);
+                ubtn_EXCEPTIONSITE.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
 
             //投诉类型

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
-using Model;
 
 namespace TALTARIA {
     public partial class FrmComplaintsStatistics : BaseFrm {
@@ -78,15 +77,15 @@ namespace TALTARIA {
             if (BaseInfoCommon.CurrentUser.TYPE.Contains("中心")) {
                 ubtn_SUPERIOR_FINANCE_CENTER.Text = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
                 if (Utility.GetRowCount(dt_Side) > 0) {
-                    this.ubtn_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_Side, LocalDataType.bind_obj);
+                    this.ubtn_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_Side, LocalDataType.TAB_SITE);
                 }
 
                 if (Utility.GetRowCount(dt) > 0) {
-                    this.ubtn_TYPE_NAME.SetButtonEditConfig(dt, LocalDataType.bind_obj);
+                    this.ubtn_TYPE_NAME.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
                 }
             } else {
                 if (Utility.GetRowCount(dt) > 0) {
-                    this.ubtn_TYPE_NAME.SetButtonEditConfig(dt, LocalDataType.bind_obj);
+                    this.ubtn_TYPE_NAME.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
                 }
                 ubtn_SUPERIOR_FINANCE_CENTER.Text = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
                 ubtn_SUPERIOR_FINANCE_CENTER.Enabled = false;

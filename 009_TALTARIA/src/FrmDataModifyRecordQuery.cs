@@ -47,7 +47,7 @@ namespace  TALTARIA
             dt_emp = sqlitehelper.GetSqliteData("ownerEmployee", "and OWNER_SITE='" + ownerSite + "'");
             if (dt_emp != null && Utility.GetRowCount(dt_emp) > 0)
             {
-                this.ubtn_MODIFIER.SetButtonEditConfig(dt_emp, LocalDataType.ownerEmployee);
+                this.ubtn_MODIFIER.SetButtonEditConfig(dt_emp, LocalDataType.TAB_EMPLOYEE);
             }
         }
 

@@ -32,7 +32,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");//获取网点
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cur_DESTINATION.SetButtonEditConfig(dt_site, LocalDataType.LocalData);
+                cur_DESTINATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
         }
 

@@ -30,7 +30,7 @@ namespace TALTARIA
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS");
             if (null != dt_Class && dt_Class.Rows.Count > 0)
             {
-                cbe_CLASS.SetButtonEditConfig(dt_Class, LocalDataType.Select);
+                cbe_CLASS.SetButtonEditConfig(dt_Class, LocalDataType.TAB_CLASS);
             }
             Init();
             curDataSource1.DataSource = dt_Source;

@@ -40,6 +40,16 @@ namespace TALTARIA
         }
 
         /// <summary>
+        /// 消息通知的问题件：按通知里的运单编号（GUID, 运单编号）查询
+        /// </summary>
+        public FrmGetProblemQuery(Dictionary<string, string> bills)
+        {
+            InitializeComponent();
+            memo_PM_CODE.Text = string.Join(Environment.NewLine, bills.Values);
+            this.Load += (s, e) => Serach();
+        }
+
+        /// <summary>
         /// 查询界面加载事件
         /// </summary>
         private void FrmGetProblemQuery_Load(object sender, EventArgs e)
@@ -55,7 +65,7 @@ namespace TALTARIA
             if (dt_Site != null && dt_Site.Rows.Count > 0)
             {
                 //网点数据类型
-                this.ube_PM_REGISTERSITE.SetButtonEditConfig(dt_Site, LocalDataType.MySql);
+                this.ube_PM_REGISTERSITE.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
 
             if (messageProblemFlg)//微信进入

@@ -181,7 +181,7 @@ namespace TALTARIA
         private CheckEdit ckBL_AGREE1;
         private GroupControl groupControl5;
         private PanelControl panelControl9;
-        private MemoEdit c;
+        private MemoEdit memoCENTER_RESULT_2;
         private CheckEdit ckBL_AGREE2;
         private TextEdit txtCENTER_MAN_2;
         private CheckEdit ckBL_NO_AGREE2;
@@ -293,15 +293,15 @@ namespace TALTARIA
                 ddlBigType.SelectedIndex = 0;
             }
             dtSite = sqlite.GetSqliteData("TAB_SITE");
-            txtEXCEPTIONSITE_SIDE.SetButtonEditConfig(dtSite, LocalDataType.Site);
+            txtEXCEPTIONSITE_SIDE.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                curEXCEPTIONSITE_SIDE.SetButtonEditConfig(dtSite, LocalDataType.Site);
-                curEXCEPTIONSITE.SetButtonEditConfig(dtSite, LocalDataType.Site);
-                curPAY_SITE.SetButtonEditConfig(dtSite, LocalDataType.Site);
-                curMINUS_SITE.SetButtonEditConfig(dtSite, LocalDataType.Site);
-                txtMINUS_SITE2.SetButtonEditConfig(dtSite, LocalDataType.Site);
-                curMINUS_SITE3.SetButtonEditConfig(dtSite, LocalDataType.Site);
+                curEXCEPTIONSITE_SIDE.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                curEXCEPTIONSITE.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                curPAY_SITE.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                curMINUS_SITE.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                txtMINUS_SITE2.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                curMINUS_SITE3.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
 
             date_Start.Text = DateTime.Now.ToString("yyyy-MM-dd") + " 00:00:00";

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 
 namespace TALTARIA
 {
@@ -23,6 +22,14 @@ namespace TALTARIA
     /// </summary>
     public partial class FrmHeadquartersAuditComplaint : BaseFrm
     {
+        private DataRow row;
+        private DataTable dt_type = new DataTable();
+
+        public FrmHeadquartersAuditComplaint()
+        {
+            InitializeComponent();
+        }
+
         #region 私有方法
 
         /// <summary>

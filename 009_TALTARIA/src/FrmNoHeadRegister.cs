@@ -152,7 +152,7 @@ namespace TALTARIA
                 string ret = string.Empty;//返回上传状态;
                 string pic = string.Empty;//返回文件路径
                 List<string> imgList = new List<string>();
-                string Url = " ";
+                string Url = Utility.GetRules("UploadPicUrl");
                 if (string.IsNullOrWhiteSpace(Url))
                 {
                     Url = "http://203.0.113.10:8354/";

@@ -47,7 +47,7 @@ namespace TALTARIA
             //绑定网点
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE", " AND SITE_NAME!='总部'");
             if(dt_site != null && dt_site.Rows.Count > 0) {
-                ube_PM_SENDSITE.SetButtonEditConfig(dt_site, LocalDataType.SQLite);
+                ube_PM_SENDSITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             //绑定问题件类型
             try {
@@ -248,7 +248,7 @@ namespace TALTARIA
                 string FilePath = txt_ImageUrl2.Text.Trim();
                 string ret = string.Empty;
                 List<string> listpath = new List<string>();
-                string Uploadurl = " ";
+                string Uploadurl = Utility.GetRules("UploadPicUrl");
                 if(string.IsNullOrWhiteSpace(Uploadurl)) {
                     Uploadurl = "http://203.0.113.10:8354/";
                 }
@@ -278,7 +278,7 @@ namespace TALTARIA
                 string FilePath = txt_ImageUrl3.Text.Trim();
                 string ret = string.Empty;
                 List<string> listpath = new List<string>();
-                string Uploadurl = " ";
+                string Uploadurl = Utility.GetRules("UploadPicUrl");
                 if(string.IsNullOrWhiteSpace(Uploadurl)) {
                     Uploadurl = "http://203.0.113.10:8354/";
                 }
@@ -308,7 +308,7 @@ namespace TALTARIA
                 string FilePath = txt_ImageUrl4.Text.Trim();
                 string ret = string.Empty;
                 List<string> listpath = new List<string>();
-                string Uploadurl = " ";
+                string Uploadurl = Utility.GetRules("UploadPicUrl");
                 if(string.IsNullOrWhiteSpace(Uploadurl)) {
                     Uploadurl = "http://203.0.113.10:8354/";
                 }
@@ -338,7 +338,7 @@ namespace TALTARIA
                 string FilePath = txt_ImageUrl5.Text.Trim();
                 string ret = string.Empty;
                 List<string> listpath = new List<string>();
-                string Uploadurl = " ";
+                string Uploadurl = Utility.GetRules("UploadPicUrl");
                 if(string.IsNullOrWhiteSpace(Uploadurl)) {
                     Uploadurl = "http://203.0.113.10:8354/";
                 }

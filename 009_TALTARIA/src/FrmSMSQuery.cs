@@ -112,11 +112,11 @@ namespace TALTARIA
             dt_Emo = sqlitehelper.GetSqliteData("TAB_EMPLOYEE");
             if (Utility.GetRowCount(dt_Emo) > 0)
             {
-                curComBoxGrid1.SetButtonEditConfig(dt_Emo,LocalDataType.SqlLocalTable);
+                curComBoxGrid1.SetButtonEditConfig(dt_Emo,LocalDataType.TAB_EMPLOYEE);
             }
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                cur_search_site.SetButtonEditConfig(dt_Site, LocalDataType.SqlLocalView);
+                cur_search_site.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
                 cur_search_site.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
             }
         }

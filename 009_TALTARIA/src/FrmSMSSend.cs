@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Text.RegularExpressions;
 using System.IO;
-using Business.Base;
 
 namespace TALTARIA
 {
@@ -298,7 +297,7 @@ namespace TALTARIA
            if (dialog.ShowDialog() == DialogResult.OK)
            {
                DataTable errorTable = new DataTable();
-               DataSet ds = ExcelHelper.ImportDataSetFromExcel(dialog.FileName, out errorTable);
+               DataSet ds = ExcelHelper.ImportDataSetFromExcel(dialog.FileName, ref errorTable);
                DataTable importTable = null;
                if (ds != null && ds.Tables.Count > 0)
                {

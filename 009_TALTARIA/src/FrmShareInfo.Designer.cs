@@ -1,4 +1,3 @@
-using TALTARIA.ExtendUserControl;
 
 namespace TALTARIA
 {

@@ -6,10 +6,8 @@ using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.ExtendUserControl;
 
 namespace TALTARIA
 {
@@ -177,7 +175,7 @@ namespace TALTARIA
         public override void Revocation()
         {
             flag = 0;
-            base.curDataSource1.CancelData();
+            curDataSource1.CancelData();
             this.ure_CONTENT3.Enabled = false;
             this.ure_CONTENT3.RichEditControl.HtmlText = "";
             this.txt_PATH.Text = "";
@@ -255,7 +253,7 @@ namespace TALTARIA
                 }
                 if (Utility.IsTranOK(retDataSet))
                 {
-                    base.curDataSource1.SucceedData();
+                    curDataSource1.SucceedData();
                     this.ure_CONTENT3.Enabled = false;
                     this.txt_PATH.Text = "";
                     XtraMessageBox.Show("保存成功！", "系统提示",
@@ -329,7 +327,7 @@ namespace TALTARIA
                 this.txt_USE_CENTER.SetItemCheckState(i, CheckState.Unchecked);
             }
 
-            base.curDataSource1.AddData(addData);
+            curDataSource1.AddData(addData);
 
             this.ure_CONTENT3.Enabled = true;
             this.ure_CONTENT3.RichEditControl.HtmlText = "";
@@ -350,7 +348,7 @@ namespace TALTARIA
                     this.txt_USE_CENTER.SetItemCheckState(i, CheckState.Unchecked);
                 }
 
-                base.curDataSource1.ModifyData();
+                curDataSource1.ModifyData();
 
                 this.txt_PATH.Text = "";
                 this.ure_CONTENT3.Enabled = true;
@@ -372,7 +370,7 @@ namespace TALTARIA
             {
                 if ((DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning)))
                 {
-                    base.curDataSource1.DeleteData();
+                    curDataSource1.DeleteData();
                     return;
                 }
             }

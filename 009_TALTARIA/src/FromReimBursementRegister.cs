@@ -37,7 +37,7 @@ namespace TALTARIA
             if (ds_Subject.Tables[0].Rows.Count > 0 && Utility.IsTranOK(ds_Subject) == true)
             {
                 dt_subject = ds_Subject.Tables[0];
-                cub_SUBJECT_TYPE.SetButtonEditConfig(dt_subject, LocalDataType.EXPENSE_SUBJECT_TYPE_CONFIG);
+                cub_SUBJECT_TYPE.SetButtonEditConfig(dt_subject, LocalDataType.TAB_EXPENSE_SUBJECT_TYPE);
             }
 
             CreateColumns();
@@ -228,7 +228,7 @@ namespace TALTARIA
                 if (ds.Tables[0].Rows.Count > 0 && Utility.IsTranOK(ds) == true)
                 {
                     dt_expense = ds.Tables[0];
-                    cub_EXPENSE_NAME.SetButtonEditConfig(dt_expense, LocalDataType.TAB_EXPENSE_CONFIG);
+                    cub_EXPENSE_NAME.SetButtonEditConfig(dt_expense, LocalDataType.TAB_EXPENSE);
                 }
             }
             else

@@ -125,8 +125,8 @@ namespace TALTARIA
         {
             frm.Text = caption;
             frm.MdiParent = this;
-            frm.WindowState = FormWindowState.Maximized;
             frm.Show();
+            frm.WindowState = FormWindowState.Maximized;
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using TALTARIA.WrappedWaybill;
-using CommonUtility;
 
 namespace TALTARIA
 {

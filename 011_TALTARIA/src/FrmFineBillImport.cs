@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Text;
 using System.Data;
 using DevExpress.XtraEditors;
-using TALTARIA.WrappedWaybill;
 
-using CommonUtility;
 using System.Text.RegularExpressions;
 
 namespace TALTARIA

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using CommClass;
 
 namespace TALTARIA {
     public partial class FrmFineEdit : BaseFrm {
@@ -30,8 +29,8 @@ namespace TALTARIA {
             }
             DataSet dtSite = sqlitehelper.GetSqliteDataSet( "loginSiteOwner", "" );
             if(Utility.GetRowCount( dtSite ) > 0) {
-                cb_SITE_NAME.SetButtonEditConfig( dtSite.Tables[0], LocalDataType.TAB_OWNER_SITE );
-                cb_REWARD_NAME.SetButtonEditConfig( dtSite.Tables[0], LocalDataType.TAB_OWNER_SITE );
+                cb_SITE_NAME.SetButtonEditConfig( dtSite.Tables[0], LocalDataType.TAB_SITE );
+                cb_REWARD_NAME.SetButtonEditConfig( dtSite.Tables[0], LocalDataType.TAB_SITE );
             }
             //设置罚款类型下拉
             try {

@@ -5,10 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Common;
-using Common.BaseClass;
-using Common.SessionInfo;
-using Control;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -64,7 +60,7 @@ namespace TALTARIA
             DataSet ods_DEPT = sqlitehelper.GetSqliteDataSet("TAB_DEPT", "");
             if (Utility.GetRowCount(ods_DEPT) > 0)
             {
-                cb_OPT_DEPT.SetButtonEditConfig(ods_DEPT.Tables[0], LocalDataType.Local);
+                cb_OPT_DEPT.SetButtonEditConfig(ods_DEPT.Tables[0], LocalDataType.TAB_DEPT);
                 //获取默认的部门
                 DataTable dt_TYPE = sqlitehelper.GetSqliteData("ownerEmployee", " and EMPLOYEE_NAME='" + (BaseInfoCommon.CurrentUser.EMPLOYEE_NAME ?? "").Replace("'", "''") + "'");
                 if (dt_TYPE != null && dt_TYPE.Rows.Count > 0)
@@ -76,9 +72,9 @@ namespace TALTARIA
             DataSet ods_OPTSITE = sqlitehelper.GetSqliteDataSet("loginSiteOwner", "");
             if (Utility.GetRowCount(ods_OPTSITE) > 0)
             {
-                cb_OPT_SITE.SetButtonEditConfig(ods_OPTSITE.Tables[0],LocalDataType.Net);
+                cb_OPT_SITE.SetButtonEditConfig(ods_OPTSITE.Tables[0],LocalDataType.TAB_SITE);
                 
-                cb_REWARD_NAME.SetButtonEditConfig(ods_OPTSITE.Tables[0], LocalDataType.Net);
+                cb_REWARD_NAME.SetButtonEditConfig(ods_OPTSITE.Tables[0], LocalDataType.TAB_SITE);
             }
 
             //罚款类型

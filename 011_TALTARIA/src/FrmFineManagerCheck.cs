@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using CSharpWin;
-using Model;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Media;
@@ -15,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Runtime;
-using WebCenter_API;
 
 namespace TALTARIA
 {
@@ -47,11 +44,11 @@ namespace TALTARIA
                 }
             }
             //营业部
-            System.Data.DataSet ds1 = sqlitehelper.GetSqliteDataSet("loginSiteOwner");
+            System.Data.DataSet ds1 = sqlitehelper.GetSqliteDataSet("loginSiteOwner", "");
             if (Utility.GetRowCount(ds1) > 0)
             {
-                cb_SITE_NAME.SetButtonEditConfig(ds1.Tables[0]);
-                cb_REWARD_NAME.SetButtonEditConfig(ds1.Tables[0]);
+                cb_SITE_NAME.SetButtonEditConfig(ds1.Tables[0], LocalDataType.TAB_SITE);
+                cb_REWARD_NAME.SetButtonEditConfig(ds1.Tables[0], LocalDataType.TAB_SITE);
             }
             try
             {

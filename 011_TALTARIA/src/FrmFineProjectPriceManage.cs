@@ -23,7 +23,7 @@ namespace TALTARIA
             dt_center=sqlitehelper.GetSqliteData("loginSiteOwner", " and TYPE = '财务中心'");
             if (dt_center != null && dt_center.Rows.Count > 0)
             {
-                cbe_CENTER_NAME.SetButtonEditConfig(dt_center, LocalDataType.Net);
+                cbe_CENTER_NAME.SetButtonEditConfig(dt_center, LocalDataType.TAB_SITE);
             }
 
             

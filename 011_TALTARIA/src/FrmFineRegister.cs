@@ -35,7 +35,7 @@ namespace TALTARIA
         {
 
             //绑定登记部门
-            DataTable dt = sqlitehelper.GetSqliteData("ownerEmployee", " and EMPLOYEE_NAME='" + (Common.BaseInfoCommon.CurrentUser.EMPLOYEE_NAME ?? string.Empty).Replace("'", "''") + "'");
+            DataTable dt = sqlitehelper.GetSqliteData("ownerEmployee", " and EMPLOYEE_NAME='" + (BaseInfoCommon.CurrentUser.EMPLOYEE_NAME ?? string.Empty).Replace("'", "''") + "'");
             if (dt != null && dt.Rows.Count > 0)
                 dept_name = dt.Rows[0]["DEPT_NAME"].ToString();
             txt_OPT_DEPT.Text = dept_name;
@@ -43,12 +43,12 @@ namespace TALTARIA
             DataSet ds = sqlitehelper.GetSqliteDataSet("loginSiteOwner", "");
             if (Utility.GetRowCount(ds) > 0)
             {
-                cb_SITE_NAME.SetButtonEditConfig(ds.Tables[0]);
-                cb_REWARD_NAME.SetButtonEditConfig(ds.Tables[0]);
+                cb_SITE_NAME.SetButtonEditConfig(ds.Tables[0], LocalDataType.TAB_SITE);
+                cb_REWARD_NAME.SetButtonEditConfig(ds.Tables[0], LocalDataType.TAB_SITE);
             }
             //绑定奖罚类型           
             Dictionary<string, string> dic = new Dictionary<string, string>();
-            dic.Add("CENTER_NAME", Common.BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
+            dic.Add("CENTER_NAME", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
             string jsonstr = JsonConvertHelper.DicToTableJson(dic, "TAB_AMERCE_TYPE_QRY");
             var reply = HttpHelper.TransData(ServerName.远程财务服务端, MethodName.qryTAB_AMERCE_TYPE, jsonstr);
             if (Utility.IsTranOK(reply))
@@ -145,9 +145,9 @@ namespace TALTARIA
                 }
                 if (IsType == 3)
                 {
-                    dic.Add("MODIFY_MAN", Common.BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
+                    dic.Add("MODIFY_MAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
                     dic.Add("MODIFY_DATE", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-                    dic.Add("MODIFY_SITE", Common.BaseInfoCommon.CurrentUser.OWNER_SITE);
+                    dic.Add("MODIFY_SITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
                     dic.Add("GUID", dr["GUID"].ToString());
                 }
                 else
@@ -176,10 +176,10 @@ namespace TALTARIA
                         dic.Add("GUID", Guid.NewGuid().ToString());
                     }
                     //操作人相关
-                    dic.Add("OPT_MAN", Common.BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
+                    dic.Add("OPT_MAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
                     dic.Add("OPT_DATE", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-                    dic.Add("OPT_SITE", Common.BaseInfoCommon.CurrentUser.OWNER_SITE);
-                    dic.Add("CENTER_NAME", Common.BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
+                    dic.Add("OPT_SITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
+                    dic.Add("CENTER_NAME", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
                 }
                 if (cb_SITE_NAME.Result != null)
                 {
@@ -485,8 +485,8 @@ namespace TALTARIA
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 dic.Add("GUID", Guid.NewGuid().ToString());
-                dic.Add("SEND_SITE", Common.BaseInfoCommon.CurrentUser.OWNER_SITE);
-                dic.Add("PERSON", Common.BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
+                dic.Add("SEND_SITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
+                dic.Add("PERSON", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
                 dic.Add("NOTICE_NAME", "奖罚");
                 dic.Add("TITLE", "奖罚通知：你有一个" + rg_TYPE_NAME.Properties.Items[rg_TYPE_NAME.SelectedIndex].Description + "的通知，流水号：" + txt_AMERCE_ORDER.Text);
                 dic.Add("NOTICE_DATETIME", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));

@@ -26,19 +26,19 @@ namespace TALTARIA
           dt_customer = this.sqlitehelper.GetSqliteData("TAB_CUSTOMER");
           if (Utility.GetRowCount(dt_customer) > 0)
           {
-            this.cur_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.Customer);
+            this.cur_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.TAB_CUSTOMER);
           }
 
-          dt_site = this.sqlitehelper.GetSqliteData("site");
+          dt_site = this.sqlitehelper.GetSqliteData("TAB_SITE");
 
           if (Utility.GetRowCount(dt_site) > 0)
           {
-            this.cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.Site);
+            this.cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
           }
-          dt_centerSite = this.sqlitehelper.GetSqliteData("site"," and TYPE='财务中心'");
+          dt_centerSite = this.sqlitehelper.GetSqliteData("TAB_SITE"," and TYPE='财务中心'");
           if (Utility.GetRowCount(dt_centerSite) > 0)
           {
-            this.cur_CENTER_NAME.SetButtonEditConfig(dt_centerSite, LocalDataType.Site);
+            this.cur_CENTER_NAME.SetButtonEditConfig(dt_centerSite, LocalDataType.TAB_SITE);
           }
 
             CreateColumn();

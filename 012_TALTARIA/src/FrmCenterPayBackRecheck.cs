@@ -5,11 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.Base;
-using TALTARIA.WcfService.Models;
-using TALTARIA.WcfService.Models.Common;
-using TALTARIA.WcfService.DataAccess.Excel;
-using DataLibrary.SQLite;
 
 namespace TALTARIA
 {
@@ -163,18 +158,18 @@ namespace TALTARIA
             dt_customer = sqlitehelper.GetSqliteData("TAB_CUSTOMER", " and BL_BACK='1'");
             if (Utility.GetRowCount(dt_customer) > 0)
             {
-                this.cur_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.Customer);
+                this.cur_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.TAB_CUSTOMER);
             }
             //网点
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                this.cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.Site);
+                this.cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             dt_centerSite = sqlitehelper.GetSqliteData("loginSiteOwner", " and TYPE='财务中心'");
             if (Utility.GetRowCount(dt_centerSite) > 0)
             {
-                this.cur_CENTER_NAME.SetButtonEditConfig(dt_centerSite, LocalDataType.Site);
+                this.cur_CENTER_NAME.SetButtonEditConfig(dt_centerSite, LocalDataType.TAB_SITE);
             }
             CreateColumn();
 
@@ -212,6 +207,7 @@ namespace TALTARIA
             dt_Detail.Columns.Add("BL_CONFIRM", typeof(double));
 
             dt_Summary = dt_Detail.Clone();
+            dt_Summary.Columns.Add("BL_REFUND", typeof(double));
             //批量付款表
             dt_plfk.Columns.Add("GUID");
             dt_plfk.Columns.Add("BALANCE_DATE");
@@ -615,7 +611,7 @@ namespace TALTARIA
             catch (Exception ex)
             {
                 BaseFrm.Istool = false;
-                TALTARIA.Base.LogHelper.Error(ex.Message);
+                LogHelper.Error(ex.Message);
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -712,7 +708,7 @@ namespace TALTARIA
             catch (Exception ex)
             {
                 BaseFrm.Istool = false;
-                TALTARIA.Base.LogHelper.Error(ex.Message);
+                LogHelper.Error(ex.Message);
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -837,7 +833,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
-                TALTARIA.Base.LogHelper.Error(ex.Message);
+                LogHelper.Error(ex.Message);
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

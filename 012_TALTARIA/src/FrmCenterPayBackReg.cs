@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Session;
 
 namespace TALTARIA
 {
@@ -47,21 +46,21 @@ namespace TALTARIA
             dt_customer = sqlitehelper.GetSqliteData("TAB_CUSTOMER", " and BL_BACK='1'");
             if (Utility.GetRowCount(dt_customer) > 0)
             {
-                cur_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.Customer);
+                cur_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.TAB_CUSTOMER);
             }
 
             //对账网点条件
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.Site);
+                cur_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             //对账中心条件
             dt_centerSite = sqlitehelper.GetSqliteData("loginSiteOwner", " and TYPE='财务中心'");
             if (Utility.GetRowCount(dt_centerSite) > 0)
             {
-                cur_SEND_FINANCE_CENTER.SetButtonEditConfig(dt_centerSite, LocalDataType.Site);
+                cur_SEND_FINANCE_CENTER.SetButtonEditConfig(dt_centerSite, LocalDataType.TAB_SITE);
             }
 
             #region 初始化数据表,添加列

@@ -127,22 +127,22 @@ namespace TALTARIA
             this.dt_emp = sqlitehelper.GetSqliteData("ownerEmployee");
             if (Utility.GetRowCount(this.dt_emp) > 0)
             {
-                this.cur_OPERATION_EMPLOYEE.SetButtonEditConfig(dt_emp, LocalDataType.Table);
+                this.cur_OPERATION_EMPLOYEE.SetButtonEditConfig(dt_emp, LocalDataType.TAB_EMPLOYEE);
             }
             this.dt_empContract = sqlitehelper.GetSqliteData("ownerEmployee", " and EMPLOYEE_TYPE='承包区'");
             if (Utility.GetRowCount(this.dt_empContract) > 0)
             {
-                this.cur_FIELD_MAN.SetButtonEditConfig(dt_empContract, LocalDataType.Table);
+                this.cur_FIELD_MAN.SetButtonEditConfig(dt_empContract, LocalDataType.TAB_EMPLOYEE);
             }
             this.dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(this.dt_site) > 0)
             {
-                this.cur_CUSTOMER_OWNER_SITE.SetButtonEditConfig(dt_site, LocalDataType.OnlyServer);
+                this.cur_CUSTOMER_OWNER_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             this.dt_centerSite = sqlitehelper.GetSqliteData("loginSiteOwner", " and TYPE='财务中心'");
             if (Utility.GetRowCount(this.dt_centerSite) > 0)
             {
-                this.cur_OWNER_CENTER.SetButtonEditConfig(dt_centerSite, LocalDataType.OnlyServer);
+                this.cur_OWNER_CENTER.SetButtonEditConfig(dt_centerSite, LocalDataType.TAB_SITE);
             }
             this.dt_province = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(this.dt_province) > 0)
@@ -1496,12 +1496,12 @@ namespace TALTARIA
             condition17.CellValue = "1";
             condition17.Color = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
             condition17.Column = "BL_AUDIT";
-            condition17.Condition = condition.Equal;
+            condition17.Condition = condition.等于;
             condition17.IsToRow = true;
             condition18.CellValue = "0";
             condition18.Color = System.Drawing.Color.Empty;
             condition18.Column = "BL_AUDIT";
-            condition18.Condition = condition.Equal;
+            condition18.Condition = condition.等于;
             condition18.IsToRow = true;
             this.DS_Customer.CurItems.Add(condition17);
             this.DS_Customer.CurItems.Add(condition18);

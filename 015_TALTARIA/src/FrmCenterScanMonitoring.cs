@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using TALTARIA.WindowsServiceDao;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,7 +20,7 @@ namespace TALTARIA
     /// 中心扫描监控界面
     /// 增加问题件数的统计列 增加问题件数计算
     /// </summary>
-    public class FrmCenterScanMonitoring : TALTARIA.Base.BaseFrm
+    public class FrmCenterScanMonitoring : BaseFrm
     {
         private DevExpress.XtraEditors.PanelControl panelTop;
         private GroupBox groupBox1;
@@ -104,7 +103,7 @@ namespace TALTARIA
             DataTable tab_site = sqlitehelper.GetSqliteData("TAB_SITE", "and SUPERIOR_FINANCE_CENTER ='" + (BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER ?? string.Empty).Replace("'", "''") + "' and TYPE = '中心'");
             if (Utility.GetRowCount(tab_site) > 0)
             {
-                cbe_SCAN_SITE.SetButtonEditConfig(tab_site);
+                cbe_SCAN_SITE.SetButtonEditConfig(tab_site, LocalDataType.TAB_SITE);
             }
             //下一网点
             DataTable loginSiteOwner = new DataTable();
@@ -117,7 +116,7 @@ namespace TALTARIA
                 if (Utility.GetRowCount(loginSiteOwner) > 0)
                 {
                     cbe_PRE_OR_NEXT_STATION.Enabled = true;
-                    cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(loginSiteOwner);
+                    cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(loginSiteOwner, LocalDataType.TAB_SITE);
                 }
             }
             else

@@ -23,10 +23,10 @@ namespace TALTARIA
             date_begin.Text = DateTime.Now.AddDays(-2).ToString("yyyy-MM-dd 18:00:00");
             date_end.Text = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd 11:00:00");
             date_SignEnd.Text = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd 23:59:59");
-            dtScanSite = sqlLite.GetSqliteData("tab_ste", " and type='中心'");
+            dtScanSite = sqlLite.GetSqliteData("TAB_SITE", " and type='中心'");
             if (Utility.GetRowCount(dtScanSite) > 0)
             {
-                cb_ScanSite.SetButtonEditConfig(dtScanSite, LocalDataType.sqlite);
+                cb_ScanSite.SetButtonEditConfig(dtScanSite, LocalDataType.TAB_SITE);
             }
         }
         #region 基础方法

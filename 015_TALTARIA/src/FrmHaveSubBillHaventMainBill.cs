@@ -1,8 +1,4 @@
-using BASE.DAL.SQLLITE.BIZ;
-using BASE.Serialize;
-using BASE.Utility;
 using DevExpress.XtraEditors;
-using LOGOUT;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -40,16 +36,16 @@ namespace TALTARIA
                    else
                        dt_FinaceCenter = sqlitehelper.GetSqliteData("TAB_SITE", " AND SITE_NAME='" + SqlText(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER) + "'");
                    if (dt_FinaceCenter != null && dt_FinaceCenter.Rows.Count > 0)
-                       cbe_CenterName.SetButtonEditConfig(dt_FinaceCenter);
+                       cbe_CenterName.SetButtonEditConfig(dt_FinaceCenter, LocalDataType.TAB_SITE);
                    dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
                    if (dt_site != null && dt_site.Rows.Count > 0)
-                       cbe_nextSta.SetButtonEditConfig(dt_site);
+                       cbe_nextSta.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
                    if (BaseInfoCommon.CurrentUser.OWNER_SITE.Equals("总部"))
                       dt_scansite = sqlitehelper.GetSqliteData("TAB_SITE", " AND TYPE= '操作中心'");
                    else
                       dt_scansite = sqlitehelper.GetSqliteData("TAB_SITE", " AND TYPE= '操作中心' AND SUPERIOR_SITE = '" + SqlText(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER) + "'");
                    if (dt_scansite != null && dt_scansite.Rows.Count > 0)
-                       cbe_ScanSite.SetButtonEditConfig(dt_scansite);
+                       cbe_ScanSite.SetButtonEditConfig(dt_scansite, LocalDataType.TAB_SITE);
                    // Must run only once, since adding an existing column name throws. Running it
                    // before binding gives the empty grid its columns.
                    Init();
@@ -172,7 +168,7 @@ namespace TALTARIA
             {
                 dt_scansite = sqlitehelper.GetSqliteData("TAB_SITE", " AND TYPE= '操作中心' AND SUPERIOR_SITE = '" + SqlText(cbe_CenterName.Text) + "'");
                 if (dt_scansite != null && dt_scansite.Rows.Count > 0)
-                    cbe_ScanSite.SetButtonEditConfig(dt_scansite);
+                    cbe_ScanSite.SetButtonEditConfig(dt_scansite, LocalDataType.TAB_SITE);
             }
         }
     }

@@ -61,7 +61,7 @@ namespace TALTARIA
             // Each lookup editor is configured only when its local SQLite query returned rows.
             if (Utility.GetRowCount(dt_site) > 0)
             { 
-                cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.SQLite);
+                cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             //绑定中心
@@ -70,7 +70,7 @@ namespace TALTARIA
             dt_center = sqlitehelper.GetSqliteData("TAB_SITE", "and SUPERIOR_FINANCE_CENTER ='" + (financeCenter == null ? null : financeCenter.Replace("'", "''")) + "' and TYPE = '中心'");
             if (Utility.GetRowCount(dt_center) > 0)
             { 
-                cbe_SCAN_SITE.SetButtonEditConfig(dt_center, LocalDataType.SQLite);
+                cbe_SCAN_SITE.SetButtonEditConfig(dt_center, LocalDataType.TAB_SITE);
             }
 
             // Columns exist before binding, so the grid has its fields before the first query.

@@ -1,5 +1,3 @@
-using BASE;
-using COMMON;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
@@ -42,18 +40,18 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE", "and superior_finance_center='" + BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER + "' and TYPE = '中心'");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                txt_SCAN_SITE.SetButtonEditConfig(dt_site);
+                txt_SCAN_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             // Next stop may be any site, so the full site table is loaded.
             DataTable dt_SITE = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_SITE) > 0)
             {
-                txt_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_SITE);
+                txt_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_SITE, LocalDataType.TAB_SITE);
             }
             dt_center = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE = '财务中心'");
             if (Utility.GetRowCount(dt_center) > 0)
             {
-                txt_CENTER_SITE.SetButtonEditConfig(dt_center);
+                txt_CENTER_SITE.SetButtonEditConfig(dt_center, LocalDataType.TAB_SITE);
             }
             // The columns must exist before binding so that the empty grid shows its layout before
             // the first query.
@@ -148,7 +146,7 @@ namespace TALTARIA
                 }
                 keyValues.Add("SCAN_TYPE", "发件");
                 string strData = JsonConvertHelper.DicToTableJson(keyValues, "TAB_SCAN_SEND_QRY");
-                DataSet ds = COMMON.HttpHelper.TransData(ServerName.BLL_LCM, MethodName.qryGXCenterSEND_CONFIRM_NOSCAN, strData);
+                DataSet ds = HttpHelper.TransData(ServerName.BLL_LCM, MethodName.qryGXCenterSEND_CONFIRM_NOSCAN, strData);
                 if (Utility.IsTranOK(ds))
                 {
                     // On an empty result the existing table is cleared in place, so the grid keeps

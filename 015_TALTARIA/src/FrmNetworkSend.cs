@@ -33,7 +33,7 @@ namespace TALTARIA
             // The scan-center picker is configured only when the local dictionary has center rows.
             if (Utility.GetRowCount(dt) > 0)
             {
-                this.cbe_SCAN_SITE.SetButtonEditConfig(dt, LocalDataType.SQLite);
+                this.cbe_SCAN_SITE.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
             }
 
             // Outlet accounts keep this loginSiteOwner table; center accounts replace it with all
@@ -47,7 +47,7 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_site) > 0)
                 {
                     cbe_PRE_OR_NEXT_STATION.Enabled = true;
-                    this.cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.SQLite);
+                    this.cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
                 }
             }
             //如果当前登录帐号类型不是中心,下一网点锁定自己网点

@@ -87,11 +87,11 @@ namespace TALTARIA
             this.dt_Allsite = this.sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(this.dt_Allsite) > 0)
             {
-                this.ube_SCAN_SITE.SetButtonEditConfig(this.dt_Allsite, LocalDataType.SITE);
+                this.ube_SCAN_SITE.SetButtonEditConfig(this.dt_Allsite, LocalDataType.TAB_SITE);
                 // The scan-site filter defaults to the current user's own site, so the first query
                 // is narrowed to that site unless the user clears it.
                 this.ube_SCAN_SITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
-                this.ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(this.dt_Allsite, LocalDataType.SITE);
+                this.ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(this.dt_Allsite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(this.dt_Allsite) > 0)
             {
@@ -109,7 +109,7 @@ namespace TALTARIA
                     {
                         socpeTable.Rows.Add(row.ItemArray);
                     }
-                    this.ube_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(socpeTable, LocalDataType.SITE);
+                    this.ube_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(socpeTable, LocalDataType.TAB_SITE);
                 }
             }
             this.dt_fasttype = this.sqlitehelper.GetSqliteData("TAB_FAST_TYPE");

@@ -8,11 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TALTARIA.Base;
-using TALTARIA.ClientHttpUtility;
-using TALTARIA.ClientUtility;
-using TALTARIA.Common;
-using TALTARIA.Control;
 
 namespace TALTARIA
 {
@@ -70,7 +65,7 @@ namespace TALTARIA
 				// A center user may choose any outlet, so the field is cleared and enabled.
 				if (BaseInfoCommon.CurrentUser.TYPE.Contains("中心"))
 				{
-					cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TaskDetailTable);
+					cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
 					cbe_PRE_OR_NEXT_STATION.Text = "";
 					cbe_PRE_OR_NEXT_STATION.Enabled = true;
 					//配送中心也要绑网点数据
@@ -79,7 +74,7 @@ namespace TALTARIA
 
 			if (Utility.GetRowCount(dt_center) > 0)
 			{
-				cbe_SCAN_SITE.SetButtonEditConfig(dt_center, LocalDataType.TaskDetailTable);
+				cbe_SCAN_SITE.SetButtonEditConfig(dt_center, LocalDataType.TAB_SITE);
 			}
 			// The columns are created before binding so both grids have a schema before the first
 			// query.

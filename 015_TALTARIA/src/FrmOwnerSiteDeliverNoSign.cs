@@ -31,12 +31,12 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (dt_site != null && dt_site.Rows.Count > 0)
             {
-                cbe_DISPATCH_SITE.SetButtonEditConfig(dt_site, LocalDataType.Net);
+                cbe_DISPATCH_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             dt_customer = sqlitehelper.GetSqliteData("TAB_CUSTOMER");
             if (dt_customer != null && dt_customer.Rows.Count > 0)
             {
-                cbe_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.Custoomer);
+                cbe_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.TAB_CUSTOMER);
             }
             // Branch users are locked to their own site as the send site. Other users pick from
             // the sites loaded locally.
@@ -50,7 +50,7 @@ namespace TALTARIA
                 DataTable dataTable = sqlitehelper.GetSqliteData("loginSiteOwner");
                 if (Utility.GetRowCount(dataTable)>0)
                 {
-                    cbe_SEND_SITE.SetButtonEditConfig(dataTable, LocalDataType.Net);
+                    cbe_SEND_SITE.SetButtonEditConfig(dataTable, LocalDataType.TAB_SITE);
                 }
             }
             //构建表格

@@ -37,12 +37,12 @@ namespace TALTARIA
             // stays unconfigured.
             if (dt_site != null && dt_site.Rows.Count > 0)
             {
-                cbe_DISPATCH_SITE.SetButtonEditConfig(dt_site, LocalDataType.Network);//查询条件-派件网点
+                cbe_DISPATCH_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);//查询条件-派件网点
             }
             dt_customer = sqlitehelper.GetSqliteData("TAB_CUSTOMER");
             if (dt_customer != null && dt_customer.Rows.Count > 0)
             {
-                cbe_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.Customer);//查询条件-委件人
+                cbe_CUSTOMER_NAME.SetButtonEditConfig(dt_customer, LocalDataType.TAB_CUSTOMER);//查询条件-委件人
             }
 
             // Users whose type contains 网点 are pinned to their own site. Others pick from the
@@ -57,7 +57,7 @@ namespace TALTARIA
                 DataTable dt_ownerSite = sqlitehelper.GetSqliteData("loginSiteOwner");
                 if (Utility.GetRowCount(dt_ownerSite) > 0)
                 {
-                    cbe_SEND_SITE.SetButtonEditConfig(dt_ownerSite, LocalDataType.Network);
+                    cbe_SEND_SITE.SetButtonEditConfig(dt_ownerSite, LocalDataType.TAB_SITE);
                 }
             }
 

@@ -29,7 +29,7 @@ namespace TALTARIA
             dt_center = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE = '财务中心'");
             if (Utility.GetRowCount(dt_center) > 0)
             {
-                cbe_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_center, LocalDataType.INNER);
+                cbe_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_center, LocalDataType.TAB_SITE);
             }
 
             // Single quotes are doubled so the name stays one SQL string literal. A null finance
@@ -37,7 +37,7 @@ namespace TALTARIA
             dt_Scancenter = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE = '中心' and SUPERIOR_FINANCE_CENTER='" + (BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER ?? string.Empty).Replace("'", "''") + "'");
             if (Utility.GetRowCount(dt_Scancenter) > 0)
             {
-                cbe_SCAN_SITE.SetButtonEditConfig(dt_Scancenter, LocalDataType.INNER);
+                cbe_SCAN_SITE.SetButtonEditConfig(dt_Scancenter, LocalDataType.TAB_SITE);
             }
 
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
@@ -58,7 +58,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.INNER);
+                    cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
                 }
             }
 

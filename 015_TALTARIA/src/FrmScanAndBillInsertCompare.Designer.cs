@@ -1,4 +1,3 @@
-using BaseInfo;
 
 namespace TALTARIA
 {

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors.Controls;
-using BaseInfo;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 namespace TALTARIA
@@ -33,7 +32,7 @@ namespace TALTARIA
             DataTable db = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(db) > 0)
             {
-                cb_ScanSite.SetButtonEditConfig(db, LocalDataType.Site);
+                cb_ScanSite.SetButtonEditConfig(db, LocalDataType.TAB_SITE);
             }
 
         }
@@ -553,8 +552,8 @@ nvl((select 1 from TAB_NOBILLFINE n where n.bill_code=c.bill_code ),0) as ISFINE
                             drSave["BILL_CODE"] = dr["BILL_CODE"];
                             drSave["FINE_SITE"] = dr["SEND_SITE"];
                             drSave["FINE_DATE"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                            drSave["REGISTER"] = BaseInfo.BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
-                            drSave["REGISTER_SITE"] = BaseInfo.BaseInfoCommon.CurrentUser.OWNER_SITE;
+                            drSave["REGISTER"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+                            drSave["REGISTER_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
                             drSave["REGISTER_DATE"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                             dtSave.Rows.Add(drSave);
 

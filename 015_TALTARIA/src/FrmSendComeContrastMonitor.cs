@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
@@ -17,7 +16,7 @@ namespace TALTARIA
     /// <summary>
     /// 分拨到发对比监控
     /// </summary>
-    public class FrmSendComeContrastMonitor : TALTARIA.Base.BaseFrm
+    public class FrmSendComeContrastMonitor : BaseFrm
     {
         // Sqlite数据访问器
         SQLiteBusiness sqlitehelper = new SQLiteBusiness();
@@ -44,11 +43,11 @@ namespace TALTARIA
                 DataRow[] m = dt_site.Select("TYPE LIKE '%分拨中心%' OR TYPE IN('总部','省区')");
                 if (m.Length > 0)
                 {
-                    txt_SCAN_SITE_ID.SetControl(m.CopyToDataTable<DataRow>(), groupControl1, xtraScrollableControl1, LocalDataType.normal);
+                    txt_SCAN_SITE_ID.SetControl(m.CopyToDataTable<DataRow>(), groupControl1, xtraScrollableControl1, LocalDataType.TAB_SITE);
                 }
                 else
                 {
-                    txt_SCAN_SITE_ID.SetControl(dt_site.Clone(), groupControl1, xtraScrollableControl1, LocalDataType.normal);
+                    txt_SCAN_SITE_ID.SetControl(dt_site.Clone(), groupControl1, xtraScrollableControl1, LocalDataType.TAB_SITE);
                 }
                 txt_SCAN_SITE_ID.SetTextValue(BaseInfoCommon.CurrentUser.OWNER_SITE);
             }

@@ -6,10 +6,6 @@ using System.Linq;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Context;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraGrid.Design;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 namespace TALTARIA
@@ -41,11 +37,11 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                this.ube_SCAN_SITE.SetButtonEditConfig(dt_Allsite);
+                this.ube_SCAN_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
                 // The scan-site editor starts at the current user's own site, so the first search
                 // is limited to that site.
                 this.ube_SCAN_SITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
-                this.ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite);
+                this.ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
@@ -62,7 +58,7 @@ namespace TALTARIA
                         dtMoveTable.Rows.Add(drow.ItemArray);
                     }
 
-                    this.ube_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dtMoveTable);
+                    this.ube_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dtMoveTable, LocalDataType.TAB_SITE);
                 }
             }
             dt_fasttype = sqlitehelper.GetSqliteData("TAB_FAST_TYPE");

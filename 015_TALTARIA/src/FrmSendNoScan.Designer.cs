@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using System;
-using BaseClass;
-using Common;
 
 namespace TALTARIA
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using BaseClass;
-using Common;
 
 namespace TALTARIA
 {
@@ -40,12 +38,12 @@ namespace TALTARIA
             dt_sitelogin = sqlitehelper.GetSqliteData("loginSiteOwner", "");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cur_PRE_OR_NEXT_STATION1.SetButtonEditConfig(dt_site);              
+                cur_PRE_OR_NEXT_STATION1.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);              
             }
             if (Utility.GetRowCount(dt_sitelogin) > 0)
             {                           
-                cur_SCAN_SITE1.SetButtonEditConfig(dt_sitelogin);    
-                cur_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_sitelogin);   
+                cur_SCAN_SITE1.SetButtonEditConfig(dt_sitelogin, LocalDataType.TAB_SITE);    
+                cur_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_sitelogin, LocalDataType.TAB_SITE);   
             }
             
         }

@@ -6,12 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using COMMON.Models;
-using COMMON;
-using TALTARIA.TOOLS;
 
-using BASE;
-using MONITORING.Common;
 using DevExpress.XtraEditors;
 
 namespace TALTARIA

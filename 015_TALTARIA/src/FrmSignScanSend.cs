@@ -1,11 +1,7 @@
-using BP.LocalModel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using TALTARIA;
-using TALTARIA.Base;
-using TALTARIA.Proxy.Model;
-using TALTARIA.WebService;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -73,13 +69,13 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cur_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.sq3);//网点
+                cur_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);//网点
             }
 
             DataSet set = sqlitehelper.GetSqliteDataSet("TAB_SITE", " and TYPE like '%中心%'");
             if (Utility.GetRowCount(set) > 0)
             {
-                cur_SCAN_SITE.SetButtonEditConfig(set.Tables[0], LocalDataType.sq3);//中心
+                cur_SCAN_SITE.SetButtonEditConfig(set.Tables[0], LocalDataType.TAB_SITE);//中心
             }
         }
         /// <summary>

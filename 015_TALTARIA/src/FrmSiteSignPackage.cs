@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
 
@@ -43,7 +42,7 @@ namespace TALTARIA
             DataTable dt_SCAN_SITE = sqlHttpler.GetSqliteData("TAB_SITE", "and superior_finance_center='" + (BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER ?? string.Empty).Replace("'", "''") + "' and TYPE = '中心'");
             if (Utility.GetRowCount(dt_SCAN_SITE) > 0)
             {
-                cur_SCAN_SITE.SetButtonEditConfig(dt_SCAN_SITE);
+                cur_SCAN_SITE.SetButtonEditConfig(dt_SCAN_SITE, LocalDataType.TAB_SITE);
             }
             // Center users may pick any station. Other users are fixed to their own site and
             // cannot change it.
@@ -51,7 +50,7 @@ namespace TALTARIA
             {
                 if (Utility.GetRowCount(dt_site) > 0)
                 {
-                    cur_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site);
+                    cur_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
                 }
             }
             else

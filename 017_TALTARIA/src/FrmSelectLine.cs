@@ -11,10 +11,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 
-using TALTARIA.Base;
-using TALTARIA.Utility;
-using TALTARIA.BaseInformation;
-using Web_YK;
 
 namespace TALTARIA
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Common.Business;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -47,8 +46,8 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_send_site.SetControl(dtSite, panelControl2, this);
-                cur_come_site.SetControl(dtSite, panelControl2, this);
+                cur_send_site.SetControl(dtSite, panelControl2, this, LocalDataType.TAB_SITE);
+                cur_come_site.SetControl(dtSite, panelControl2, this, LocalDataType.TAB_SITE);
             }
         }
 

@@ -6,7 +6,6 @@
  * after the first one falls back to a row of "无" placeholders when it fails or returns nothing, so
  * the controls always show a value. The list row is kept in row_ming for use outside this method.
  */
-using BASE;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -14,9 +13,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using ADO;
-using COMMON;
-using CONTROL;
 
 namespace TALTARIA
 {

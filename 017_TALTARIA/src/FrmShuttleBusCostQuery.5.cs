@@ -5,15 +5,11 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using COMMON;
-using DevExpress.XtraGrid.Views.Layout;
-using BASE;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid;
-using CONTROL;
 
 namespace TALTARIA
 {

@@ -19,8 +19,6 @@ namespace TALTARIA
     using DevExpress.XtraGrid.Views.BandedGrid;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraTab;
-    using CommonData.Useful;
-    using Utility.Models;
     public partial class FrmShuttleBusCostQuery : BaseFrm
     {
         /// <summary>

@@ -4,28 +4,12 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using QUALARO.K9.FileContainerService;
-using QUALARO.K9.WcfServicesClient;
-using QUALARO.K9.WcfServicesClient.BasicDataService;
-using QUALARO.K9.WcfServicesClient.OperateScheduleService;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Nodes;
-using QUALARO.K9.Util;
-using K9.BasicData.BThirdPartyTMS;
-using K9.Common;
-using K9.CompanyManage.CReportManage;
-using K9.Driver.Models;
-using K9.SendAndComeManager.TTrafficJam;
-using K9.SendAndComeManager.TVehicleDamage;
-using K9.WaybillManager.WWaybill;
-using K9.Warehousing.WWorkOrderManage;
-using QUALARO.FileContainer;
-using K9.Driver;
 using DevExpress.XtraEditors.Controls;
-using QUALARO.K9.Parameter;
 
 // ReSharper disable InconsistentNaming
 

@@ -1,5 +1,3 @@
-using K9.De;
-using K9.Tool;
 
 namespace TALTARIA
 {

@@ -5,9 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using K9.De;
-using K9.Tool;
-using K9.Tool.JsonConvter;
 
 namespace TALTARIA
 {

@@ -1,4 +1,3 @@
-using TALTARIA.Base;
 
 namespace TALTARIA
 {

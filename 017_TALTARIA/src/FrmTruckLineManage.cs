@@ -30,13 +30,13 @@ namespace TALTARIA
             dtSite = sqliite.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dtSite) > 0)
             {
-                cur_SendSite.SetButtonEditConfig(dtSite, LocalDataType.BASE_SITE);
-                cur_ComeSite.SetButtonEditConfig(dtSite, LocalDataType.BASE_SITE);
-                curSendSite.SetButtonEditConfig(dtSite, LocalDataType.BASE_SITE);
-                curComeSite.SetButtonEditConfig(dtSite, LocalDataType.BASE_SITE);
-                cur_STOP_SITE1.SetButtonEditConfig(dtSite, LocalDataType.BASE_SITE);
-                cur_STOP_SITE2.SetButtonEditConfig(dtSite, LocalDataType.BASE_SITE);
-                cur_STOP_SITE3.SetButtonEditConfig(dtSite, LocalDataType.BASE_SITE);
+                cur_SendSite.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                cur_ComeSite.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                curSendSite.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                curComeSite.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                cur_STOP_SITE1.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                cur_STOP_SITE2.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                cur_STOP_SITE3.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
 
             InitColumn();

@@ -29,8 +29,8 @@ namespace TALTARIA
             dt_Site = sqlLite.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                curSendSite.SetButtonEditConfig(dt_Site, LocalDataType.SQLite);
-                curComeSite.SetButtonEditConfig(dt_Site, LocalDataType.SQLite);
+                curSendSite.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
+                curComeSite.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
         }
 

@@ -33,8 +33,8 @@ namespace TALTARIA
             dt_Site = this.sqlLite.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                curSendSite.SetButtonEditConfig(dt_Site, LocalDataType.Sqlite);
-                curComeSite.SetButtonEditConfig(dt_Site, LocalDataType.Sqlite);
+                curSendSite.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
+                curComeSite.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
         }
 

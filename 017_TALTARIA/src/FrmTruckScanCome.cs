@@ -50,7 +50,7 @@ namespace TALTARIA
                 dt_site = sqLite.GetSqliteData("TAB_SITE", "AND SITE_NAME='" + BaseInfoCommon.CurrentUser.OWNER_SITE.Replace("'", "''") + "'");
                 if (Utility.GetRowCount(dt_site) > 0)
                 {
-                    this.cur_ScanSite.SetButtonEditConfig(dt_site, LocalDataType.Local);
+                    this.cur_ScanSite.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
                 }
             }
             else
@@ -58,7 +58,7 @@ namespace TALTARIA
                 dt_site = sqLite.GetSqliteData("TAB_SITE");
                 if (Utility.GetRowCount(dt_site) > 0)
                 {
-                    this.cur_ScanSite.SetButtonEditConfig(dt_site, LocalDataType.Local);
+                    this.cur_ScanSite.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
                 }
             }
             BindScanRec();

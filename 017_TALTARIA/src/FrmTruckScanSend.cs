@@ -3,7 +3,6 @@ namespace TALTARIA
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Repository;
     using DevExpress.XtraGrid.Views.Grid;
     using System;
     using System.Collections.Generic;
@@ -225,7 +224,7 @@ namespace TALTARIA
                 this.dt_site = this.sqLite.GetSqliteData("TAB_SITE", "AND SITE_NAME='" + BaseInfoCommon.CurrentUser.OWNER_SITE.Replace("'", "''") + "'");
                 if (Utility.GetRowCount(this.dt_site) > 0)
                 {
-                    this.cur_ScanSite.SetButtonEditConfig(this.dt_site, LocalDataType.Sqlite);
+                    this.cur_ScanSite.SetButtonEditConfig(this.dt_site, LocalDataType.TAB_SITE);
                 }
             }
             else
@@ -233,7 +232,7 @@ namespace TALTARIA
                 this.dt_site = this.sqLite.GetSqliteData("TAB_SITE");
                 if (Utility.GetRowCount(this.dt_site) > 0)
                 {
-                    this.cur_ScanSite.SetButtonEditConfig(this.dt_site, LocalDataType.Sqlite);
+                    this.cur_ScanSite.SetButtonEditConfig(this.dt_site, LocalDataType.TAB_SITE);
                 }
             }
             this.BindScanRec();

@@ -80,7 +80,10 @@ namespace TALTARIA
             try
             {
                 if (!ValidateTime())
+                {
+                    base.CloseWait();
                     return;
+                }
 
                 Dictionary<string, string> config = new Dictionary<string, string>();
                 config.Add("TIMECOLUMN", "REGISTER_DATE");

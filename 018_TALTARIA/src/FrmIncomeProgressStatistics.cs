@@ -30,16 +30,16 @@ namespace TALTARIA
             if (Utility.GetRowCount(dt_range) > 0)
             {
                 //绑定寄件区域
-                cbe_RANGE_NAME.SetButtonEditConfig(dt_range, LocalDataType.AllRight);
+                cbe_RANGE_NAME.SetButtonEditConfig(dt_range, LocalDataType.TAB_RANGE);
                 //绑定派件区域
-                cbe_DISPATCH_AREA.SetButtonEditConfig(dt_range, LocalDataType.AllRight);
+                cbe_DISPATCH_AREA.SetButtonEditConfig(dt_range, LocalDataType.TAB_RANGE);
             }
 
             //绑定网点
             DataTable dt_site = sqlHttpler.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cbe_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.CurrentRight);
+                cbe_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
 
             //当前用户所属财务中心

@@ -1,4 +1,3 @@
-using TALTARIA.Control;
 namespace TALTARIA
 {
     partial class FrmQuantityByCycleStatistics

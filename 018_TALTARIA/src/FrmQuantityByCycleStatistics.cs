@@ -4,9 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using TALTARIA.Base;
-using TALTARIA.Common;
-using TALTARIA.Control;
 namespace TALTARIA
 {
     public partial class FrmQuantityByCycleStatistics : BaseFrm
@@ -42,23 +39,23 @@ namespace TALTARIA
                 DataTable dt_MySite = sqlite.GetSqliteData("loginSiteOwner", " and SITE_NAME='" + (BaseInfoCommon.CurrentUser.OWNER_SITE ?? string.Empty).Replace("'", "''") + "'");
                 if (Utility.GetRowCount(dt_MySite) > 0)
                 {
-                    cub_SEND_SITE.SetButtonEditConfig(dt_MySite, LocalDataType.SiteAndRangeName);
-                    cub_DISPATCH_SITE.SetButtonEditConfig(dt_MySite, LocalDataType.SiteAndRangeName);
+                    cub_SEND_SITE.SetButtonEditConfig(dt_MySite, LocalDataType.TAB_SITE);
+                    cub_DISPATCH_SITE.SetButtonEditConfig(dt_MySite, LocalDataType.TAB_SITE);
                 }
             }
             else
             {
                 if (Utility.GetRowCount(dt_SendSite) > 0)
                 {
-                    cub_SEND_SITE.SetButtonEditConfig(dt_SendSite, LocalDataType.SiteAndRangeName);
-                    cub_DISPATCH_SITE.SetButtonEditConfig(dt_SendSite, LocalDataType.SiteAndRangeName);
+                    cub_SEND_SITE.SetButtonEditConfig(dt_SendSite, LocalDataType.TAB_SITE);
+                    cub_DISPATCH_SITE.SetButtonEditConfig(dt_SendSite, LocalDataType.TAB_SITE);
                 }
             }
             dt_SendRangeName = sqlite.GetSqliteData("TAB_RANGE");
             if (Utility.GetRowCount(dt_SendRangeName) > 0)
             {
-                cub_SendRANGENAME.SetButtonEditConfig(dt_SendRangeName, LocalDataType.RangeName);
-                cub_DISPATCH_RANGE_NAME.SetButtonEditConfig(dt_SendRangeName, LocalDataType.RangeName);
+                cub_SendRANGENAME.SetButtonEditConfig(dt_SendRangeName, LocalDataType.TAB_RANGE);
+                cub_DISPATCH_RANGE_NAME.SetButtonEditConfig(dt_SendRangeName, LocalDataType.TAB_RANGE);
             }
         }
         public override void Serach()

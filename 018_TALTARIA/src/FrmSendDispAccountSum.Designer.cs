@@ -1203,7 +1203,7 @@ namespace TALTARIA
             listItem.CellValue = "1";
             listItem.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             listItem.Column = "BL_PROBLEM";
-            listItem.Condition = Common.condition.buildIn;
+            listItem.Condition = condition.包含于;
             listItem.IsToRow = true;
             this.curDataSource1.CurItems.Add(listItem);
             this.curDataSource1.CurLockRow = false;

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Linq;
 using DevExpress.XtraEditors.Controls;
-using BLL;
-using Models;
 
 namespace TALTARIA
 {
@@ -38,11 +36,11 @@ namespace TALTARIA
             DataTable datar = sqlitehelper.GetSqliteData("TAB_RANGE");
             if (Utility.GetRowCount(dtLogin) > 0)
             {
-                cur_SENDSITE.SetButtonEditConfig(dtLogin, LocalDataType.Select);//寄件网点
+                cur_SENDSITE.SetButtonEditConfig(dtLogin, LocalDataType.TAB_SITE);//寄件网点
             }
             if (Utility.GetRowCount(dtCent) > 0)
             {
-                cb_SUPERIOR_SITE.SetButtonEditConfig(dtCent, LocalDataType.Select);//分拨中心
+                cb_SUPERIOR_SITE.SetButtonEditConfig(dtCent, LocalDataType.TAB_SITE);//分拨中心
             }
             if (Utility.GetRowCount(datac) > 0)
             {
@@ -58,8 +56,8 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(datar) > 0)
             {
-                this.cb_SendRange.SetButtonEditConfig(datar, LocalDataType.Station);
-                cb_DispRange.SetButtonEditConfig(datar, LocalDataType.Station);
+                this.cb_SendRange.SetButtonEditConfig(datar, LocalDataType.TAB_RANGE);
+                cb_DispRange.SetButtonEditConfig(datar, LocalDataType.TAB_RANGE);
             }
             //初始化Col
             InitColumns();

@@ -68,12 +68,12 @@ namespace TALTARIA
             DataTable dt_bind = sqlHttpler.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_bind) > 0)
             {
-                cbe_SEND_SITE.SetButtonEditConfig(dt_bind, LocalDataType.Table);
+                cbe_SEND_SITE.SetButtonEditConfig(dt_bind, LocalDataType.TAB_SITE);
             }
             DataTable dt_where = sqlHttpler.GetSqliteData("loginSiteOwner", " and TYPE like '%中心%'");
             if (Utility.GetRowCount(dt_where) > 0)
             {
-               cbe_CENTER_SITE.SetButtonEditConfig(dt_where, LocalDataType.Table);
+               cbe_CENTER_SITE.SetButtonEditConfig(dt_where, LocalDataType.TAB_SITE);
             }
             cbe_CENTER_SITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
             DataTable dataTable = sqlHttpler.GetSqliteData("TAB_CITY");

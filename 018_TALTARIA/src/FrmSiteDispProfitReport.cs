@@ -1,12 +1,5 @@
-using BaseData;
-using BaseImport.Helper;
-using BasicData;
-using Business;
-using Common;
-using Common.Controls;
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
@@ -14,14 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Model.Helper;
-using Model.InterfaceEntities;
-using Model.InterfaceEntities.IAC;
-using Model.InterfaceEntities.IACQuery;
-using Model.InterfaceEntities.IBSC;
-using Model.InterfaceEntities.IBSCQuery;
-using Model.InterfaceEntities.IPROM;
-using Model.InterfaceEntities.IPROMQuery;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -64,17 +49,17 @@ namespace TALTARIA
             this.date_end.Text = DateTime.Now.ToString("yyyy-MM-dd 7:59:59");
             //初始化网点
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
-            if (dt_site != null && dt_site.Rows.Count > 0)this.cb_SITE_NAME.SetButtonEditConfig(dt_site , LocalDataType.SiteName);
+            if (dt_site != null && dt_site.Rows.Count > 0)this.cb_SITE_NAME.SetButtonEditConfig(dt_site , LocalDataType.TAB_SITE);
             //初始化分拨中心
             this.cbe_CENTER_NAME.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
             dt_fenboCenter = sqlitehelper.GetSqliteData("loginSiteOwner", " and SUPERIOR_SITE = '" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "'");
-            if (dt_fenboCenter != null && dt_fenboCenter.Rows.Count > 0) this.cbe_FenBoCenter.SetButtonEditConfig(dt_fenboCenter, LocalDataType.SiteName);
+            if (dt_fenboCenter != null && dt_fenboCenter.Rows.Count > 0) this.cbe_FenBoCenter.SetButtonEditConfig(dt_fenboCenter, LocalDataType.TAB_SITE);
             //初始化寄件区域
             DataTable dt_area = sqlitehelper.GetSqliteData("TAB_RANGE");
 
             if (Utility.GetRowCount(dt_area) > 0)
             {
-                this.cbe_AREA.SetButtonEditConfig(dt_area, LocalDataType.Area);
+                this.cbe_AREA.SetButtonEditConfig(dt_area, LocalDataType.TAB_RANGE);
             }
             //初始化派件区域
             String dispatchArea = string.Empty;
@@ -86,7 +71,7 @@ namespace TALTARIA
             dt_Range = sqlitehelper.GetSqliteData("TAB_RANGE", " and PROVINCE='" + EscapeSql(dispatchArea) + "'");
             if (dt_Range != null && dt_Range.Rows.Count > 0)
             {
-                this.cbe_DispArea.SetButtonEditConfig(dt_Range, LocalDataType.Area);
+                this.cbe_DispArea.SetButtonEditConfig(dt_Range, LocalDataType.TAB_RANGE);
             }
 
             curDataSource1.DataSource = dt_Source;
@@ -573,7 +558,7 @@ namespace TALTARIA
             this.curDataSource1.CurAddCellValueChanged = true;
             this.curDataSource1.CurAddLeave = true;
             this.curDataSource1.CurGridControl = this.gc_Summary2;
-            this.curDataSource1.CurGridView = this.gv_Detail;
+            this.curDataSource1.CurGridView = this.gv_Summary2;
             this.curDataSource1.CurLockRow = true;
             this.curDataSource1.CurPanelControl = null;
             this.curDataSource1.FrmFullName = null;

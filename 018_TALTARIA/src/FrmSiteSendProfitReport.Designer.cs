@@ -1,6 +1,3 @@
-using BInterface.Business;
-using Common.Business;
-using Common.UIBase;
 
 namespace TALTARIA
 {

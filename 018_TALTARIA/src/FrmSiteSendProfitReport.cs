@@ -1,6 +1,3 @@
-using BInterface.Business;
-using Common.Business;
-using Common.UIBase;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
@@ -42,15 +39,15 @@ namespace TALTARIA
 
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (dt_site != null && dt_site.Rows.Count > 0)
-                cb_SITE_NAME.SetButtonEditConfig(dt_site);
+                cb_SITE_NAME.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             this.cbe_CENTER_NAME.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;//财务中心
             dt_fenboCenter = sqlitehelper.GetSqliteData("loginSiteOwner", " and SUPERIOR_SITE = '" + EscapeQuote(BaseInfoCommon.CurrentUser.OWNER_SITE) + "'");
             if (dt_fenboCenter != null && dt_fenboCenter.Rows.Count > 0)
-                this.cbe_FenBoCenter.SetButtonEditConfig(dt_fenboCenter);
+                this.cbe_FenBoCenter.SetButtonEditConfig(dt_fenboCenter, LocalDataType.TAB_SITE);
             dt_Range = sqlitehelper.GetSqliteData("TAB_RANGE");
             if (Utility.GetRowCount(dt_Range) > 0)
             {
-                this.cbe_DispArea.SetButtonEditConfig(dt_Range, LocalDataType.RANGE);
+                this.cbe_DispArea.SetButtonEditConfig(dt_Range, LocalDataType.TAB_RANGE);
             }
 
             string strProvince = string.Empty;
@@ -62,7 +59,7 @@ namespace TALTARIA
             dt_Range = sqlitehelper.GetSqliteData("TAB_RANGE", " and PROVINCE='" + EscapeQuote(strProvince) + "'");
             if (dt_Range != null && dt_Range.Rows.Count > 0)
             {
-                cbe_AREA.SetButtonEditConfig(dt_Range, LocalDataType.RANGE);
+                cbe_AREA.SetButtonEditConfig(dt_Range, LocalDataType.TAB_RANGE);
             }
             curDataSource1.DataSource = dt_Source;
             curDataSource2.DataSource = dt_Detail;

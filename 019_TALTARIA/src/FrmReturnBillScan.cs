@@ -47,8 +47,8 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dtAllSite) > 0)
             {
-                cur_PRE_OR_NEXT_STATION.SetButtonEditConfig(dtAllSite, LocalDataType.LocalSite);
-                cur_PRE_OR_NEXT_STATION1.SetButtonEditConfig(dtAllSite, LocalDataType.LocalSite);
+                cur_PRE_OR_NEXT_STATION.SetButtonEditConfig(dtAllSite, LocalDataType.TAB_SITE);
+                cur_PRE_OR_NEXT_STATION1.SetButtonEditConfig(dtAllSite, LocalDataType.TAB_SITE);
             }
 
             GetHostScanDate();
@@ -412,6 +412,8 @@ namespace TALTARIA
                     }
                     else
                     {
+                        sqllite.AddNewTable(dtDelete1 ?? dtRBillBase.Clone(), "BASE_RETURNBILL");//已上传的回单不留在本地
+                        GetHostScanDate();
                         dtTemp.Clear();
                     }
 
@@ -471,6 +473,8 @@ namespace TALTARIA
                     }
                     else
                     {
+                        sqllite.AddNewTable(dtDelete2 ?? dtRBillBase.Clone(), "BASE_RETURNBILL");//已上传的回单不留在本地
+                        GetHostScanDate();
                         dtTemp.Clear();
                     }
 
@@ -498,7 +502,9 @@ namespace TALTARIA
                 else
                 {
                     //删除数据
+                    string code = gv_FrmReturnBillScan.GetFocusedRowCellValue("BILL_CODE").ToString();
                     SourceReturnBill.DeleteData();
+                    foreach (DataRow dr in dtRBillBase.Select(" SCAN_TYPE='回单到件' AND BILL_CODE='" + code.Replace("'", "''") + "'")) dr.Delete();
                     //提交本地回单列表中的更改
                     dtRBillBase.AcceptChanges();
                     //更新本地数据
@@ -516,7 +522,9 @@ namespace TALTARIA
                 else
                 {
                     //删除数据
+                    string code = gv_FrmReturnBillScan1.GetFocusedRowCellValue("BILL_CODE").ToString();
                     SourceReturnBill1.DeleteData();
+                    foreach (DataRow dr in dtRBillBase.Select(" SCAN_TYPE='回单发件' AND BILL_CODE='" + code.Replace("'", "''") + "'")) dr.Delete();
                     //提交本地回单列表中的更改
                     dtRBillBase.AcceptChanges();
                     //更新本地数据

@@ -32,11 +32,11 @@ namespace TALTARIA
             dtDispSite = sqlite.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dtSendSite) > 0)
             {
-                cur_SEND_SITE.SetButtonEditConfig(dtSendSite, LocalDataType.QuerySite);
+                cur_SEND_SITE.SetButtonEditConfig(dtSendSite, LocalDataType.TAB_SITE);
             }
             if (Utility.GetRowCount(dtDispSite) > 0)
             {
-                cur_DISPATCH_SITE.SetButtonEditConfig(dtDispSite, LocalDataType.QuerySite);
+                cur_DISPATCH_SITE.SetButtonEditConfig(dtDispSite, LocalDataType.TAB_SITE);
             }
         }
 

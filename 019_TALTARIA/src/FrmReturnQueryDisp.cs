@@ -32,7 +32,7 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dtSendSite) > 0)
             {
-                this.cur_SEND_SITE.SetButtonEditConfig(dtSendSite);
+                this.cur_SEND_SITE.SetButtonEditConfig(dtSendSite, LocalDataType.TAB_SITE);
 
             }
 

@@ -28,7 +28,7 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dtDispSite) > 0)
             {
-                cur_DISPATCH_SITE.SetButtonEditConfig(dtDispSite, LocalDataType.SQLITE);
+                cur_DISPATCH_SITE.SetButtonEditConfig(dtDispSite, LocalDataType.TAB_SITE);
             }
         }
 

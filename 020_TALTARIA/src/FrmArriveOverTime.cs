@@ -42,7 +42,7 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                ube_SITE_NAME.SetButtonEditConfig(dt_Allsite, LocalDataType.SITE);
+                ube_SITE_NAME.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
             //查询时效类型
             dt_signTime1 = sqlitehelper.GetSqliteData("TAB_SIGN_TIME1", " and SIGN_TYPE='到件'");
@@ -58,13 +58,13 @@ namespace TALTARIA
             dt_province = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(dt_province) > 0)
             {
-                ube_PROVINCE.SetButtonEditConfig(dt_province, LocalDataType.Province);
+                ube_PROVINCE.SetButtonEditConfig(dt_province, LocalDataType.TAB_PROVINCE);
             }
             //查询财务中心
             dt_superiorFinanceCenter = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE = '财务中心'");
             if (Utility.GetRowCount(dt_superiorFinanceCenter) > 0)
             {
-                ube_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_superiorFinanceCenter, LocalDataType.SITE);
+                ube_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_superiorFinanceCenter, LocalDataType.TAB_SITE);
             }
         }
 

@@ -35,7 +35,7 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");         
             if(Utility.GetRowCount(dt_Allsite)>0)
             {
-                ubtn_SEND_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.就地缓存表);
+                ubtn_SEND_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
             #endregion
 
@@ -43,7 +43,7 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ubtn_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.就地缓存表);
+                ubtn_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
                 ubtn_PRE_OR_NEXT_STATION.Text= BaseInfoCommon.CurrentUser.OWNER_SITE;
             }    
             #endregion
@@ -52,7 +52,7 @@ namespace TALTARIA
             ds_destination = sqlitehelper.GetSqliteData("TAB_DESTINATION");
             if (Utility.GetRowCount(ds_destination) > 0)
             {
-                ubtn_DESTINATION.SetButtonEditConfig(ds_destination, LocalDataType.就地缓存表1);
+                ubtn_DESTINATION.SetButtonEditConfig(ds_destination, LocalDataType.TAB_DESTINATION);
             }
             #endregion
         }

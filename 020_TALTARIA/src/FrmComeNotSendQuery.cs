@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using InfoQuery;
 namespace TALTARIA
 {
     public class FrmComeNotSendQuery : BaseFrm
@@ -99,7 +98,7 @@ namespace TALTARIA
                 dt_cbe_tosite = sqlitehelper.GetSqliteData("TAB_SITE");
                 if (dt_cbe_tosite != null && dt_cbe_tosite.Rows.Count > 0)
                 {
-                    cub_SCAN_SITES.SetButtonEditConfig(dt_cbe_tosite, LocalDataType.Site);//扫描网点
+                    cub_SCAN_SITES.SetButtonEditConfig(dt_cbe_tosite, LocalDataType.TAB_SITE);//扫描网点
                 }
 
                 //物品类别
@@ -112,9 +111,9 @@ namespace TALTARIA
                 dt_out_site = sqlitehelper.GetSqliteData("TAB_SITE");
                 if (dt_out_site != null && dt_out_site.Rows.Count > 0)
                 {
-                    cbe_insite.SetButtonEditConfig(dt_out_site, LocalDataType.Site);
-                    cbe_intent_site.SetButtonEditConfig(dt_out_site, LocalDataType.Site);
-                    cub_next_site.SetButtonEditConfig(dt_out_site, LocalDataType.Site);//下一站
+                    cbe_insite.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);
+                    cbe_intent_site.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);
+                    cub_next_site.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);//下一站
                 }
 
                 dt_class = sqlitehelper.GetSqliteData("TAB_CLASS1");

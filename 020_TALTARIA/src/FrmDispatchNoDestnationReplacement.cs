@@ -1,14 +1,11 @@
-using CommonHelper;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using K9_SYETEM_MANAGEMENTS;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using CustomDataForm;
 using System.Text;
 
 namespace TALTARIA
@@ -62,9 +59,9 @@ namespace TALTARIA
             this.dtsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(this.dtsite) > 0)
             {
-                this.ube_SCAN_SITE.SetButtonEditConfig(this.dtsite, LocalDataType.TabSite);
-                this.ube_DISPATCH_SITE.SetButtonEditConfig(this.dtsite, LocalDataType.TabSite);
-                this.ube_SEND_SITE.SetButtonEditConfig(this.dtsite, LocalDataType.TabSite);
+                this.ube_SCAN_SITE.SetButtonEditConfig(this.dtsite, LocalDataType.TAB_SITE);
+                this.ube_DISPATCH_SITE.SetButtonEditConfig(this.dtsite, LocalDataType.TAB_SITE);
+                this.ube_SEND_SITE.SetButtonEditConfig(this.dtsite, LocalDataType.TAB_SITE);
             }
             this.ube_SCAN_SITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
         }
@@ -464,6 +461,7 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dtnew) > 0)
                 {
                     ShowWait();
+                    dtnew.AcceptChanges();//删除的行不上传
                     #region
                     string json = JsonConvertHelper.DicToTableJson(dtnew, "TAB_SCAN_SEND_ADD");
                     DataSet ds = HttpHelper.TransData(ServerName.JAVA_SERVER, MethodName.saveTAB_SCAN_SEND, json);

@@ -73,22 +73,22 @@ namespace TALTARIA
             dt_emp = sqlitehelper.GetSqliteData("ownerEmployee");
             if (Utility.GetRowCount(dt_emp) > 0)
             {
-                ube_TAKE_PIECE_EMPLOYEE.SetButtonEditConfig(dt_emp, LocalDataType.Employee);
+                ube_TAKE_PIECE_EMPLOYEE.SetButtonEditConfig(dt_emp, LocalDataType.TAB_EMPLOYEE);
             }
 
             //目的地
             dt_destination = sqlitehelper.GetSqliteData("TAB_DESTINATION");
             if (Utility.GetRowCount(dt_destination) > 0)
             {
-                ube_DESTINATION.SetButtonEditConfig(dt_destination, LocalDataType.City);
+                ube_DESTINATION.SetButtonEditConfig(dt_destination, LocalDataType.TAB_DESTINATION);
             }
 
             //目的网点
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                ube_DISPATCH_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.Site);
-                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite, LocalDataType.Site);
+                ube_DISPATCH_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
+                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
 
             //电子称录单

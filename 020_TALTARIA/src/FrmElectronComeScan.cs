@@ -179,19 +179,19 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite, LocalDataType.网点);
+                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
             //初始化目的地
             dt_destination = sqlitehelper.GetSqliteData("TAB_DESTINATION");
             if (Utility.GetRowCount(dt_destination) > 0)
             {
-                ube_DESTINATION.SetButtonEditConfig(dt_destination, LocalDataType.目的地);
+                ube_DESTINATION.SetButtonEditConfig(dt_destination, LocalDataType.TAB_DESTINATION);
             }
             //初始化车牌号
             dt_truck = sqlitehelper.GetSqliteData("TAB_TRUCK_PLATE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                ube_TRUCK_NUM.SetButtonEditConfig(dt_truck, LocalDataType.车牌号);
+                ube_TRUCK_NUM.SetButtonEditConfig(dt_truck, LocalDataType.TAB_TRUCK_PLATE);
             }
 
             #region  帮定数据到数据集 dt_scan

@@ -72,7 +72,7 @@ namespace TALTARIA
             dt_destination = sqlitehelper.GetSqliteData("TAB_DESTINATION");
             if (Utility.GetRowCount(dt_destination) > 0)
             {
-                ube_DESTINATION.SetButtonEditConfig(dt_destination, LocalDataType.MainSite);
+                ube_DESTINATION.SetButtonEditConfig(dt_destination, LocalDataType.TAB_DESTINATION);
             }
 
             #endregion
@@ -100,7 +100,7 @@ namespace TALTARIA
             dt_emp = sqlitehelper.GetSqliteData("ownerEmployee");
             if (Utility.GetRowCount(dt_emp) > 0)
             {
-                ube_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(dt_emp, LocalDataType.ownerEmployee);
+                ube_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(dt_emp, LocalDataType.TAB_EMPLOYEE);
             }
 
             #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using TALTARIA.Controller;
 using System.Data;
 using DevExpress.XtraEditors;
 
@@ -26,12 +25,12 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite, LocalDataType.varus);
-                ube_SCAN_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.varus);
+                ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
+                ube_SCAN_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
             ds_emp = sqlitehelper.GetSqliteData("ownerEmployee");
             if (Utility.GetRowCount(ds_emp) > 0)
-                ube_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(ds_emp, LocalDataType.emp);
+                ube_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(ds_emp, LocalDataType.TAB_EMPLOYEE);
         }
         /// <summary>
         /// 查询

@@ -3,8 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using TALTARIA.BaseInfo;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -68,7 +66,7 @@ namespace TALTARIA
             dt_destination = sqlitehelper.GetSqliteData("TAB_DESTINATION");
             if (Utility.GetRowCount(dt_destination) > 0)
             {
-                this.ube_DESTINATION.SetButtonEditConfig(dt_destination, LocalDataType.Destination);
+                this.ube_DESTINATION.SetButtonEditConfig(dt_destination, LocalDataType.TAB_DESTINATION);
             }
 
             dt_dispatch_mode = sqlitehelper.GetSqliteData("TAB_DISPATCH_MODE");
@@ -87,13 +85,13 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                this.ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite, LocalDataType.PreOrNextStation);
+                this.ube_PRE_OR_NEXT_STATION.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
 
             dt_truck = sqlitehelper.GetSqliteData("TAB_TRUCK_PLATE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                this.ube_TRUCK_NUM.SetButtonEditConfig(dt_truck, LocalDataType.TruckNumber);
+                this.ube_TRUCK_NUM.SetButtonEditConfig(dt_truck, LocalDataType.TAB_TRUCK_PLATE);
             }
 
             dt_scan = sqlitehelper.GetSqliteData("TAB_SCAN_SEND_ELECTRON");

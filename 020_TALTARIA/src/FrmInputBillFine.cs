@@ -32,12 +32,12 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                this.ube_SITE_NAME.SetButtonEditConfig(dt_Allsite, LocalDataType.local_SITE_NAME);
+                this.ube_SITE_NAME.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
             dt_province = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(dt_province) > 0)
             {
-                this.ube_PROVINCE.SetButtonEditConfig(dt_province, LocalDataType.local_PROVINCE_CODE);
+                this.ube_PROVINCE.SetButtonEditConfig(dt_province, LocalDataType.TAB_PROVINCE);
             }
         }
        /// <summary>

@@ -106,14 +106,14 @@ namespace TALTARIA
             DataTable dt = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt) > 0)
             {
-                this.ube_SCAN_SITE.SetButtonEditConfig(dt, LocalDataType.SiteName);
+                this.ube_SCAN_SITE.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
                 this.ube_SCAN_SITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
             }
             //扫描员sqlite数据库查询
             DataTable dt1 = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner");
             if (Utility.GetRowCount(dt1) > 0)
             {
-                this.ube_SCAN_MAN.SetButtonEditConfig(dt1, LocalDataType.EmployeeName);
+                this.ube_SCAN_MAN.SetButtonEditConfig(dt1, LocalDataType.TAB_EMPLOYEE);
             }
 
             //留仓类型

@@ -11,7 +11,6 @@ namespace TALTARIA
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
@@ -81,12 +80,12 @@ namespace TALTARIA
             this.dtsite = this.sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(this.dtsite) > 0)
             {
-                this.ube_REGISTER_SITE.SetButtonEditConfig(this.dtsite, LocalDataType.Site);
+                this.ube_REGISTER_SITE.SetButtonEditConfig(this.dtsite, LocalDataType.TAB_SITE);
             }
             this.dtdestination = this.sqlitehelper.GetSqliteData("TAB_DESTINATION");
             if (Utility.GetRowCount(this.dtdestination) > 0)
             {
-                this.ube_DESTINATION.SetButtonEditConfig(this.dtdestination, LocalDataType.Destination);
+                this.ube_DESTINATION.SetButtonEditConfig(this.dtdestination, LocalDataType.TAB_DESTINATION);
             }
             this.dtclass = this.sqlitehelper.GetSqliteData("TAB_CLASS");
             if (Utility.GetRowCount(this.dtclass) > 0)

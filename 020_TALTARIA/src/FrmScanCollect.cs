@@ -32,7 +32,7 @@ namespace TALTARIA
             if (Utility.GetRowCount(dt_site) > 0)
             {
                 //绑定网点
-                this.txt_SEND_SITE.SetButtonEditConfig(dt_site, LocalDataType.IsAccept);
+                this.txt_SEND_SITE.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
 
             }
         }

@@ -29,10 +29,10 @@ namespace TALTARIA
             date_end.Text = DateTime.Now.ToString("yyyy-MM-dd 23:59:59");
             dt_site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (dt_site != null && dt_site.Rows.Count > 0)
-                cbe_ModifySite.SetButtonEditConfig(dt_site, LocalDataType.NetName);
+                cbe_ModifySite.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             dt_Emp = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner");
             if (dt_Emp != null && dt_Emp.Rows.Count > 0)
-                cbe_Modifer.SetButtonEditConfig(dt_Emp, LocalDataType.EmpName);
+                cbe_Modifer.SetButtonEditConfig(dt_Emp, LocalDataType.TAB_EMPLOYEE);
            
             Init();
             curDataSource1.DataSource = dt_Source;

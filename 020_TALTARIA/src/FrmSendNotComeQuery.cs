@@ -39,7 +39,7 @@ namespace TALTARIA
                 dt_cbe_tosite = sqlitehelper.GetSqliteData("TAB_SITE");
                 if (dt_cbe_tosite != null && dt_cbe_tosite.Rows.Count > 0)
                 {
-                    cub_SCAN_SITES.SetButtonEditConfig(dt_cbe_tosite, LocalDataType.Native);
+                    cub_SCAN_SITES.SetButtonEditConfig(dt_cbe_tosite, LocalDataType.TAB_SITE);
                 }
 
                 dt_goods_type = sqlitehelper.GetSqliteData("TAB_GOODS_TYPE");
@@ -51,9 +51,9 @@ namespace TALTARIA
                 dt_out_site = sqlitehelper.GetSqliteData("TAB_SITE");
                 if (dt_out_site != null && dt_out_site.Rows.Count > 0)
                 {
-                    this.cbe_insite.SetButtonEditConfig(dt_out_site, LocalDataType.Native);
-                    this.cbe_intent_site.SetButtonEditConfig(dt_out_site, LocalDataType.Native);
-                    this.cub_next_site.SetButtonEditConfig(dt_out_site, LocalDataType.Native);
+                    this.cbe_insite.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);
+                    this.cbe_intent_site.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);
+                    this.cub_next_site.SetButtonEditConfig(dt_out_site, LocalDataType.TAB_SITE);
                 }
                 dt_class = sqlitehelper.GetSqliteData("TAB_CLASS1");
                 if (Utility.GetRowCount(dt_class) > 0)

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
-using Curve_K9.DAL;
 
 namespace TALTARIA
 {
@@ -42,7 +41,7 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                ube_SITE_NAME.SetButtonEditConfig(dt_Allsite, LocalDataType.Site);
+                ube_SITE_NAME.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
             //时效名称
             dt_signTime1 = sqlitehelper.GetSqliteData("TAB_SIGN_TIME1", " and SIGN_TYPE='签收'");
@@ -58,13 +57,13 @@ namespace TALTARIA
             dt_province = sqlitehelper.GetSqliteData("TAB_PROVINCE");
             if (Utility.GetRowCount(dt_province) > 0)
             {
-                ube_PROVINCE.SetButtonEditConfig(dt_province, LocalDataType.Province);
+                ube_PROVINCE.SetButtonEditConfig(dt_province, LocalDataType.TAB_PROVINCE);
             }
             //财务中心
             dt_superiorFinanceCenter = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE = '财务中心'");
             if (Utility.GetRowCount(dt_superiorFinanceCenter) > 0)
             {
-                ube_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_superiorFinanceCenter, LocalDataType.Site);
+                ube_SUPERIOR_FINANCE_CENTER.SetButtonEditConfig(dt_superiorFinanceCenter, LocalDataType.TAB_SITE);
             }
 
         }

@@ -41,12 +41,12 @@ namespace TALTARIA {
 
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner", " AND TYPE like '%网点'");
             if (Utility.GetRowCount(dt_site) > 0) {
-                cbg_NEXT_STATION.SetControl(dt_site, this.panelControl2, this);
+                cbg_NEXT_STATION.SetControl(dt_site, this.panelControl2, this, LocalDataType.TAB_SITE);
             }
 
             dt_Center_Site = sqlitehelper.GetSqliteData("TAB_SITE", " AND TYPE = '中心'");
             if (Utility.GetRowCount(dt_Center_Site) > 0) {
-                cbg_SCNA_SITE.SetControl(dt_Center_Site, this.panelControl2, this);
+                cbg_SCNA_SITE.SetControl(dt_Center_Site, this.panelControl2, this, LocalDataType.TAB_SITE);
             }
         }
 

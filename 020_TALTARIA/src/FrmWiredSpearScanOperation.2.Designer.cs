@@ -1,4 +1,3 @@
-using BaseForm;
 namespace TALTARIA
 {
     /// <summary>

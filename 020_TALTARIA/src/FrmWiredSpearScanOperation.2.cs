@@ -7,12 +7,7 @@
  * visit while listing codes and stored scans refresh on every visit. Pressing Enter in a bill-code
  * box calls Add, which works from the TableName and dt_add left by the most recent Init.
  */
-using Bs.Controls;
-using Bs.SQLite;
 using DevExpress.XtraTab;
-using TALTARIA.AllBill;
-using TALTARIA.WayBillOutAndIn;
-using TALTARIA.WayBillOutAndIn.RetrunBills;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -821,7 +816,7 @@ namespace TALTARIA
             dt_employe = sqlitehelper.GetSqliteData("ownerEmployee");
             if (Utility.GetRowCount(dt_employe) > 0)
             {
-                ube.SetButtonEditConfig(dt_employe, LocalDataType.Employe);
+                ube.SetButtonEditConfig(dt_employe, LocalDataType.TAB_EMPLOYEE);
             }
         }
 
@@ -836,8 +831,7 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE", " AND BL_NOT_INPUT <> 1 ");
             if (Utility.GetRowCount(dt_Allsite) > 0)
             {
-                // Configured without a LocalDataType, unlike the employee and truck editors.
-                ube.SetButtonEditConfig(dt_Allsite);
+                ube.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
         }
 
@@ -850,9 +844,7 @@ namespace TALTARIA
             dt_truck = sqlitehelper.GetSqliteData("TAB_TRUCK_INFO");
             if (Utility.GetRowCount(dt_truck) > 0)
             {
-                // The truck editor is configured with LocalDataType.Trunk, the same way couriers
-                // use LocalDataType.Employe.
-                ube.SetButtonEditConfig(dt_truck, LocalDataType.Trunk);
+                ube.SetButtonEditConfig(dt_truck, LocalDataType.TAB_TRUCK_INFO);
             }
         }
         #endregion

@@ -12,11 +12,9 @@ using DevExpress.Utils;
 
 
 
-using TALTARIA.WcfSpearSmaService;
 using System.Net.Sockets;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
-using Common;
 using DevExpress.XtraEditors.Controls;
 
 #endregion

@@ -17,7 +17,6 @@ namespace TALTARIA
     using DevExpress.XtraGrid.Columns;
     using System.Text;
     using DevExpress.XtraGrid.Views.Grid;
-    using PluginCOMMON;
     using System.Windows.Forms;
 
     #region << 类 >> 简易版快件扫描

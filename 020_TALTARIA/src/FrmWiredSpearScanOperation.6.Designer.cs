@@ -458,7 +458,7 @@ namespace TALTARIA
             this.txt_UnPackBag_OWNER_BAG_NO.Size = new System.Drawing.Size(188, 40);
             this.txt_UnPackBag_OWNER_BAG_NO.TabIndex = 7;
             this.txt_UnPackBag_OWNER_BAG_NO.Tag = "OWNER_BAG_NO";
-            this.txt_UnPackBag_OWNER_BAG_NO.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_UnPackBag_OWNER_BAG_NO_KeyDown);
+            this.txt_UnPackBag_OWNER_BAG_NO.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Control_KeyDown);
             // 
             // txt_UnPackBag_BILLCODE
             // 

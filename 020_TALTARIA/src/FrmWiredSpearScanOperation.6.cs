@@ -13,35 +13,16 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using Common.Data;
-using Common.Define;
-using Common.Control;
-using Common.Core;
-using Common.ValueChange;
-using Common.Controls;
-using Common.Collection;
-using Common.Helpers;
 
-using TALTARIA.WheresAndCons;
-using Common;
-using TALTARIA.MAIN;
 
-using CCWin;
-using CCWin.SkinClass;
-using CCWin.SkinControl;
-using CCWin.Win32;
-using CCWin.Win32.Const;
 
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Menu;
 
 
 namespace TALTARIA

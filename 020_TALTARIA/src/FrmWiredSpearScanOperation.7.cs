@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using GlobalVariable;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Grid;
@@ -30,7 +29,7 @@ namespace TALTARIA
         {
             // When GlobalSystem.OffLine is set, nothing is backed up or uploaded, and only the
             // warning is shown.
-            if (GlobalSystem.OffLine)
+            if (GlobalVariable.GlobalSystem.OffLine)
             {
                 XtraMessageBox.Show("无法访问服务器，请连上网络后再尝试上传数据！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -791,6 +790,64 @@ namespace TALTARIA
             {
                 FocusCodeBox();
             }
+        }
+        /// <summary>  
+        /// 快捷键：F5扫描时间，F6快件类型，F7扫描单号，F8网点或人员，F9袋号或车牌号  
+        /// </summary> 
+        private void FrmWiredSpearScanOperation_KeyDown(object sender, KeyEventArgs e)
+        {
+            string[] tags;
+            switch (e.KeyCode)
+            {
+                case Keys.F5: tags = new string[] { "SCAN_DATE" }; break;
+                case Keys.F6: tags = new string[] { "REC_FAST_TYPE" }; break;
+                case Keys.F7: FocusCodeBox(); return;
+                case Keys.F8: tags = new string[] { "PRE_OR_NEXT_STATION", "DISPATCH_OR_SEND_MAN" }; break;
+                case Keys.F9: tags = new string[] { "OWNER_BAG_NO", "TRUCK_NUM" }; break;
+                default: return;
+            }
+            foreach (string tag in tags)
+            {
+                Control c = FindTagControl(xtc_SaoMiao.SelectedTabPage, tag);
+                if (c != null)
+                {
+                    c.Focus();
+                    return;
+                }
+            }
+        }
+        /// <summary>  
+        /// 当前页中Tag为指定字段的控件  
+        /// </summary> 
+        private Control FindTagControl(Control parent, string tag)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (tag.Equals(c.Tag)) return c;
+                Control f = FindTagControl(c, tag);
+                if (f != null) return f;
+            }
+            return null;
+        }
+        /// <summary>  
+        /// 扫描时间自动更新  
+        /// </summary> 
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            CheckEdit[] cks = { ck_REC_uptDate, ck_SEND_uptDate, ck_REC_SEND_uptDate, ck_COME_uptDate, ck_COME_DISP_uptDate, ck_DISP_uptDate, ck_PackBag_uptDate, ck_UnPackBag_uptDate, ck_Difficult_uptDate, ck_WareHouse_uptDate, ck_Self_uptDate, ck_ComeConfirm_uptDate, ck_SendConfirm_uptDate, ck_ReturnSend_uptDate, ck_ReturnCome_uptDate };
+            DateEdit[] des = { de_REC_SCANDATE, de_SEND_SCANDATE, de_REC_SEND_SCAN_DATE, de_COME_SCAN_DATE, de_COME_DISP_SCAN_DATE, de_DISP_SCAN_DATE, de_PackBag_SCAN_DATE, de_UnPackBag_SCAN_DATE, de_Difficult_SCAN_DATE, de_WareHouse_SCAN_DATE, de_Self_SCAN_DATE, de_ComeConfirm_SCAN_DATE, de_SendConfirm_SCAN_DATE, de_ReturnSend_SCAN_DATE, de_ReturnCome_SCAN_DATE };
+            for (int i = 0; i < cks.Length; i++)
+            {
+                if (cks[i].Checked) des[i].DateTime = DateTime.Now;
+            }
+        }
+        private void FrmWiredSpearScanOperation_Activated(object sender, EventArgs e)
+        {
+            FocusCodeBox();
+        }
+        private void FrmWiredSpearScanOperation_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            timer1.Dispose();
         }
     }
 }

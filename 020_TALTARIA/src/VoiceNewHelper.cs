@@ -5,11 +5,11 @@ namespace TALTARIA {
     using System.Media;
     using System.Resources;
 
-    class VoiceNewHelper {
+    public class VoiceNewHelper {
         public static void PlayOK() {
             try {
                 Assembly a = Assembly.GetExecutingAssembly();
-                ResourceManager rm = new ResourceManager("K9.Properties.Resources", a);
+                ResourceManager rm = new ResourceManager("TALTARIA.Properties.Resources", a);
 
                 UnmanagedMemoryStream stream = rm.GetStream("biu");
 
@@ -24,7 +24,7 @@ namespace TALTARIA {
         public static void PlayError() {
             try {
                 Assembly a = Assembly.GetExecutingAssembly();
-                ResourceManager rm = new ResourceManager("K9.Properties.Resources", a);
+                ResourceManager rm = new ResourceManager("TALTARIA.Properties.Resources", a);
 
                 UnmanagedMemoryStream stream = rm.GetStream("wav_error");
 

@@ -1,5 +1,3 @@
-using BASE;
-using CONTROL;
 
 namespace TALTARIA
 {

@@ -6,11 +6,9 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using BASE;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using CONTROL;
 
 namespace TALTARIA
 {
@@ -45,26 +43,26 @@ namespace TALTARIA
             dt_Allsite = sqlitehelper.GetSqliteData("TAB_SITE");
             if (Utility.GetRowCount(dt_Allsite)>0)
             {
-                ube_SEND_SITE.SetButtonEditConfig(dt_Allsite,LocalDataType.allSiteName);
-                ube_SIGN_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.allSiteName);
+                ube_SEND_SITE.SetButtonEditConfig(dt_Allsite,LocalDataType.TAB_SITE);
+                ube_SIGN_SITE.SetButtonEditConfig(dt_Allsite, LocalDataType.TAB_SITE);
             }
             //绑定目的地
             ds_destination = sqlitehelper.GetSqliteDataSet("TAB_DESTINATION", "");
             if (Utility.GetRowCount(ds_destination) > 0)
             {
-                ube_DESTINATION.SetButtonEditConfig(ds_destination.Tables[0], LocalDataType.destination1);
+                ube_DESTINATION.SetButtonEditConfig(ds_destination.Tables[0], LocalDataType.TAB_DESTINATION);
             }
             //绑定派件员
             ds_emp = sqlitehelper.GetSqliteDataSet("ownerEmployee", "");
             if (Utility.GetRowCount(ds_emp) > 0)
             {
-                ube_DISPATCH_NAME.SetButtonEditConfig(ds_emp.Tables[0], LocalDataType.ownerEmp);
+                ube_DISPATCH_NAME.SetButtonEditConfig(ds_emp.Tables[0], LocalDataType.TAB_EMPLOYEE);
             }
             //绑定与客户和月结客户
             dt_cus = sqlitehelper.GetSqliteData("TAB_CUSTOMER");
             if (Utility.GetRowCount(dt_cus) > 0)
             {
-                ube_CUSTOMER_NAME.SetButtonEditConfig(dt_cus, LocalDataType.customer);
+                ube_CUSTOMER_NAME.SetButtonEditConfig(dt_cus, LocalDataType.TAB_CUSTOMER);
             }
 
             dt_sign = sqlitehelper.GetSqliteData("TAB_SIGN");

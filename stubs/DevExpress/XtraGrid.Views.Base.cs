@@ -206,6 +206,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // editors bound to the BindingSource show the changed current row (Mono leaves them stale for an added row)
+            if (e.ListChangedType == ListChangedType.ItemChanged && position != null && e.NewIndex == position.Position)
+                foreach (Binding b in position.CurrencyManager.Bindings) b.ReadValue();
             if (e.ListChangedType == ListChangedType.ItemChanged && !SortedColumns.Any())
             {
                 if (GridControl != null) GridControl.Grid.Invalidate();

@@ -23,6 +23,13 @@ namespace TransServer
         readonly string dbPath, seedPath, filesDir;
         readonly int port;
         readonly Dictionary<string, string[]> keys = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+        // __FIXED__: tables that keep the columns the seeds gave them (a save's other fields are dropped, as the real
+        // tables have no such columns); __SERIAL__: the column an added row gets numbered in (the largest number + 1)
+        // when it brings none, as the real table numbers it; __DEFAULTS__: values an added row gets when it brings none
+        readonly HashSet<string> fixedTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, string> serials = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, JObject> defaults = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
+        bool seeding;
         readonly Dictionary<string, List<string[]>> colCache = new Dictionary<string, List<string[]>>(StringComparer.OrdinalIgnoreCase);
         SqliteConnection conn;
         HttpListener listener;
@@ -50,13 +57,21 @@ namespace TransServer
             foreach (JObject seed in seeds)
                 if (seed["__KEYS__"] is JObject k)
                     foreach (JProperty p in k.Properties()) keys[p.Name] = p.Value.Select(v => (string)v).ToArray();
+            foreach (JObject seed in seeds)
+            {
+                if (seed["__FIXED__"] is JArray fx) foreach (JToken n in fx) fixedTables.Add((string)n);
+                if (seed["__SERIAL__"] is JObject sr) foreach (JProperty p in sr.Properties()) serials[p.Name] = (string)p.Value;
+                if (seed["__DEFAULTS__"] is JObject df) foreach (JProperty p in df.Properties()) defaults[p.Name] = (JObject)p.Value;
+            }
             if (Convert.ToInt64(Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type='table'")) == 0)
             {
                 Exec("BEGIN");
+                seeding = true;
                 // a part's seed row with the key of an earlier one replaces it
                 for (int i = 0; i < seeds.Count; i++)
-                    foreach (JProperty t in seeds[i].Properties().Where(p => p.Name != "__KEYS__"))
+                    foreach (JProperty t in seeds[i].Properties().Where(p => !p.Name.StartsWith("__")))
                         foreach (JObject row in Rows(t.Value)) Apply(i == 0 ? "_INS" : "", t.Name, row);
+                seeding = false;
                 Exec("COMMIT");
             }
             listener = new HttpListener();
@@ -187,7 +202,22 @@ namespace TransServer
                     AddTable(reply, cols, t, new Tab { Rows = { new JObject(new JProperty("MAX" + c, max)) }, Cols = { new[] { "MAX" + c, "TEXT" } } });
                     continue;
                 }
-                AddTable(reply, cols, t, Select(t, where));
+                Tab found = Select(t, where);
+                // qry…_COUNT answers how many rows match
+                if (method.EndsWith("_COUNT", StringComparison.OrdinalIgnoreCase))
+                {
+                    AddTable(reply, cols, t, new Tab { Rows = { new JObject(new JProperty("COUNT", found.Rows.Count.ToString())) }, Cols = { new[] { "COUNT", "TEXT" } } });
+                    continue;
+                }
+                // the key columns also come as K_OLD, which a save of a changed key sends back (see Apply)
+                if (keys.TryGetValue(t, out string[] k))
+                    foreach (string c in k.Where(c => !names.Contains(c + "_OLD") && found.Cols.Any(x => x[0].Equals(c, IC))))
+                    {
+                        string[] col = found.Cols.First(x => x[0].Equals(c, IC));
+                        found.Cols.Add(new[] { col[0] + "_OLD", col[1] });
+                        foreach (JObject r in found.Rows) r[col[0] + "_OLD"] = r[col[0]];
+                    }
+                AddTable(reply, cols, t, found);
             }
             if (!reply.HasValues) AddTable(reply, cols, Strip(Strip(method, "qry"), "download"), Select("", null));
             return Finish(reply, cols);
@@ -211,10 +241,8 @@ namespace TransServer
             }
             string first = tables.Count > 0 ? tables[0].Name.Substring(0, tables[0].Name.Length - Op(tables[0].Name).Length) : Strip(method, "save");
             JObject reply = new JObject(), cols = new JObject();
-            // the data table of the reply holds the rows saved into the first table
-            Tab saved = new Tab { Cols = Columns(first) };
-            if (tables.Count > 0) saved.Rows.AddRange(Rows(tables[0].Value));
-            AddTable(reply, cols, first, saved);
+            // the first table lists the rows that failed: none
+            AddTable(reply, cols, first, new Tab { Cols = Columns(first) });
             return Finish(reply, cols);
         }
 
@@ -283,9 +311,16 @@ namespace TransServer
         /// <summary>op: _DEL, _UPT, _ADD, "" (upsert) or _INS (seed: plain insert)</summary>
         void Apply(string op, string t, JObject row)
         {
+            if (op == "_ADD" && defaults.TryGetValue(t, out JObject dflt))
+                foreach (JProperty d in dflt.Properties())
+                    if (Text(Value(Field(row, d.Name) ?? JValue.CreateNull())) == "") row[d.Name] = d.Value;
+            if (op == "_ADD" && serials.TryGetValue(t, out string sc) && Columns(t).Count > 0 && Text(Value(Field(row, sc) ?? JValue.CreateNull())) == "")
+                row[sc] = Convert.ToInt64(Scalar("SELECT IFNULL(MAX(CAST(" + Q(sc) + " AS INTEGER)), 0) + 1 FROM " + Q(t)));
             List<JProperty> data = row.Properties().Where(f => !IsOld(t, row, f.Name)).ToList();
-            // an update sets the columns the table has; the client's own fields stay out
-            if (op == "_UPT" && Columns(t).Count > 0) data = data.Where(f => Columns(t).Any(c => c[0].Equals(f.Name, IC))).ToList();
+            if (!seeding && fixedTables.Contains(t) && Columns(t).Count > 0)
+                data = data.Where(f => Columns(t).Any(c => c[0].Equals(f.Name, IC))).ToList();
+            // an update or delete uses the columns the table has; the client's own fields stay out
+            if ((op == "_UPT" || op == "_DEL") && Columns(t).Count > 0) data = data.Where(f => Columns(t).Any(c => c[0].Equals(f.Name, IC))).ToList();
             EnsureTable(t, data);
             var match = new List<KeyValuePair<string, object>>();
             foreach (string k in KeyColumns(t) ?? data.Select(f => f.Name).ToArray())
@@ -352,7 +387,7 @@ namespace TransServer
 
         Tab Select(string t, List<KeyValuePair<string, object>> where)
         {
-            Tab tab = new Tab { Cols = Columns(t) };
+            Tab tab = new Tab { Cols = new List<string[]>(Columns(t)) };
             if (tab.Cols.Count == 0) return tab;
             List<object> ps = new List<object>();
             string sql = "SELECT " + string.Join(",", tab.Cols.Select(c => "CAST(" + Q(c[0]) + " AS TEXT)")) + " FROM " + Q(t) + Where(where, ps);

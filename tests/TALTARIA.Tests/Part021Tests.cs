@@ -577,7 +577,7 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "确认要往【预付款账户】导入结算明细吗！", "保存成功!" }, TestEnv.Messages.ToArray());
                                 Assert.Equal(new[] { "无此网点" }, Rows(view).Select(r => r["SITE_NAME"].ToString()).ToArray());
             });
-            Assert.Equal("总部|100", Server("TAB_BALANCE_DETAIL", "REMARK", "导入甲").Rows.Cast<DataRow>().Select(r => r["SITE_NAME"] + "|" + Convert.ToDecimal(r["BALANCE_CUR_MONEY"])).Single());
+            Assert.Equal("总部|100", Server("TAB_BALANCE_DETAIL", "REMARK", "导入甲").Rows.Cast<DataRow>().Select(r => r["SITE_NAME"] + "|" + Convert.ToDecimal(r["BALANCE_CUR_MONEY"]).ToString("0.##")).Single());
             Assert.Equal(0, Server("TAB_BALANCE_DETAIL", "REMARK", "导入乙").Rows.Count);
         }
     

@@ -1,4 +1,3 @@
-using SERVICE;
 namespace TALTARIA.Invoicing
 {
     partial class FrmSiteInvoicAudit
@@ -106,7 +105,7 @@ namespace TALTARIA.Invoicing
             ListItem listItem2 = new ListItem();
             this.BALANCE_CUR_MONEY = new DevExpress.XtraGrid.Columns.GridColumn();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.cur_REGISTER_SITE = new SERVICE.CurButtonEdit();
+            this.cur_REGISTER_SITE = new CurButtonEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.cb_TYPE = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -956,7 +955,7 @@ namespace TALTARIA.Invoicing
             listItem1.CellValue = "#CUR_MONEY";
             listItem1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             listItem1.Column = "WATCH_MONEY";
-            listItem1.Condition = condition.Less;
+            listItem1.Condition = condition.小于;
             listItem1.IsToRow = true;
             this.curDataSource1.CurItems.Add(listItem1);
             this.curDataSource1.CurLockRow = false;
@@ -972,7 +971,7 @@ namespace TALTARIA.Invoicing
             listItem2.CellValue = "#CUR_MONEY";
             listItem2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             listItem2.Column = "WATCH_MONEY";
-            listItem2.Condition = condition.Less;
+            listItem2.Condition = condition.小于;
             listItem2.IsToRow = true;
             this.curDataSource2.CurItems.Add(listItem2);
             this.curDataSource2.CurLockRow = false;

@@ -28,7 +28,7 @@ namespace TALTARIA.Invoicing
             DataTable dt = sqlite.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt) > 0)
             {
-                cur_REGISTER_SITE.SetButtonEditConfig(dt, LocalDataType.SQLITE);
+                cur_REGISTER_SITE.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
             }
         }
        

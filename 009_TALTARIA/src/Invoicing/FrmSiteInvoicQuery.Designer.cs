@@ -30,11 +30,11 @@ namespace TALTARIA.Invoicing
         {
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraGrid.StyleFormatCondition();
             DevExpress.XtraGrid.StyleFormatCondition styleFormatCondition2 = new DevExpress.XtraGrid.StyleFormatCondition();
-            TALTARIA.Base.ListItem listItem1 = new TALTARIA.Base.ListItem();
-            TALTARIA.Base.ListItem listItem2 = new TALTARIA.Base.ListItem();
+            TALTARIA.ListItem listItem1 = new TALTARIA.ListItem();
+            TALTARIA.ListItem listItem2 = new TALTARIA.ListItem();
             this.BALANCE_CUR_MONEY = new DevExpress.XtraGrid.Columns.GridColumn();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.cur_REGISTER_SITE = new Base.CurButtonEdit();
+            this.cur_REGISTER_SITE = new CurButtonEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.cb_TYPE = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -96,8 +96,8 @@ namespace TALTARIA.Invoicing
             this.repositoryItemCheckEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.repositoryItemCheckEdit13 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.repositoryItemCheckEdit14 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
-            this.curDataSource1 = new TALTARIA.Base.CurDataSource();
-            this.curDataSource2 = new TALTARIA.Base.CurDataSource();
+            this.curDataSource1 = new TALTARIA.CurDataSource();
+            this.curDataSource2 = new TALTARIA.CurDataSource();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cur_REGISTER_SITE.Properties)).BeginInit();
@@ -884,7 +884,7 @@ namespace TALTARIA.Invoicing
             listItem1.CellValue = "#CUR_MONEY";
             listItem1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             listItem1.Column = "WATCH_MONEY";
-            listItem1.Condition = TALTARIA.Base.condition.等于;
+            listItem1.Condition = TALTARIA.condition.等于;
             listItem1.IsToRow = true;
             this.curDataSource1.CurItems.Add(listItem1);
             this.curDataSource1.CurLockRow = false;
@@ -900,7 +900,7 @@ namespace TALTARIA.Invoicing
             listItem2.CellValue = "#CUR_MONEY";
             listItem2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             listItem2.Column = "WATCH_MONEY";
-            listItem2.Condition = TALTARIA.Base.condition.等于;
+            listItem2.Condition = TALTARIA.condition.等于;
             listItem2.IsToRow = true;
             this.curDataSource2.CurItems.Add(listItem2);
             this.curDataSource2.CurLockRow = false;
@@ -964,7 +964,7 @@ namespace TALTARIA.Invoicing
         private DevExpress.XtraEditors.PanelControl panelControl8;
         private DevExpress.XtraEditors.MemoEdit mme_BILL_CODE;
         private DevExpress.XtraEditors.SimpleButton simpleButton3;
-        private Base.CurButtonEdit cur_REGISTER_SITE;
+        private CurButtonEdit cur_REGISTER_SITE;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
@@ -993,9 +993,9 @@ namespace TALTARIA.Invoicing
         private DevExpress.XtraGrid.GridControl gc1;
         private DevExpress.XtraGrid.Views.Grid.GridView gv1;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
-        private Base.CurDataSource curDataSource1;
+        private CurDataSource curDataSource1;
 
-        private Base.CurDataSource curDataSource2;
+        private CurDataSource curDataSource2;
         private DevExpress.XtraGrid.Columns.GridColumn SERIAL_NO;
         private DevExpress.XtraGrid.Columns.GridColumn SITE_NAME;
         private DevExpress.XtraGrid.Columns.GridColumn SI_TYPE;

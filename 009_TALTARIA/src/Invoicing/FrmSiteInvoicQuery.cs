@@ -13,7 +13,7 @@ namespace TALTARIA.Invoicing
     /// <summary>
     /// 网点开票统计查询
     /// </summary>
-    public partial class FrmSiteInvoicQuery : TALTARIA.Base.BaseFrm
+    public partial class FrmSiteInvoicQuery : TALTARIA.BaseFrm
     {
         /// <summary>
         /// Query数据
@@ -34,7 +34,7 @@ namespace TALTARIA.Invoicing
             DataTable dt = sqlite.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt) > 0)
             {
-                this.cur_REGISTER_SITE.SetButtonEditConfig(dt, LocalDataType.None);
+                this.cur_REGISTER_SITE.SetButtonEditConfig(dt, LocalDataType.TAB_SITE);
             }
         }
 
@@ -141,7 +141,7 @@ namespace TALTARIA.Invoicing
             else
             {
                 XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                TALTARIA.Base.BaseFrm.Istool = false;
+                TALTARIA.BaseFrm.Istool = false;
             }
         }
 

@@ -1,0 +1,729 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace TALTARIA.Tests
+{
+    /// <summary>
+    /// Part 009: problem shipments, complaints, SMS, downloads and invoicing, opened from the main window.
+    /// </summary>
+    public class Part009Tests
+    {
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new ArgumentException(name);
+        }
+
+        static void Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        /// <summary>Types a value into an editor and pushes it into the bound row, as leaving the editor does.</summary>
+        static void Set(Control c, object value)
+        {
+            if (c is BaseEdit e && !(c is TextEdit)) e.EditValue = value; else c.Text = Convert.ToString(value);
+            foreach (Binding b in c.DataBindings) b.WriteValue();
+        }
+
+        static RowClickEventArgs DoubleClick(int row) => new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), row);
+
+        /// <summary>Rows of a server table whose columns equal the given values.</summary>
+        static DataTable Rows(string table, params string[] colValues)
+        {
+            Dictionary<string, string> dic = new Dictionary<string, string>();
+            for (int i = 0; i < colValues.Length; i += 2) dic.Add(colValues[i], colValues[i + 1]);
+            return HttpHelper.TransData(ServerName.K9POS, "qry" + table, JsonConvertHelper.DicToTableJson(dic, table + "_QRY")).Tables[0];
+        }
+
+        static DataTable Shown(GridView view) => ((BindingSource)view.GridControl.DataSource).DataSource as DataTable ?? ((DataView)((BindingSource)view.GridControl.DataSource).List).Table;
+
+        // ---------------------------------------------------------------- 问题件登记
+
+        [Fact]
+        public void ProblemRegister_SaveStoresTheNewProblem()
+        {
+            FrmProblemRegister f = TestEnv.Open<FrmProblemRegister>("WD001");
+            TestEnv.Ui(() =>
+            {
+                f.Add();
+                Set(F<TextEdit>(f, "txt_PM_CODE"), "9000000041");
+                Set(F<TextEdit>(f, "ube_PM_TYPE"), "破损");
+                Set(F<TextEdit>(f, "ube_PM_SENDSITE"), "上海张江网点");
+                Set(F<TextEdit>(f, "txt_PM_CAUSE"), "外箱压坏");
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Rows("TAB_PROBLEM", "BILL_CODE", "9000000041").Rows.Cast<DataRow>().Single();
+            Assert.Equal("外箱压坏", saved["PROBLEM_CAUSE"]);
+            Assert.Equal("上海浦东网点", saved["REGISTER_SITE"]);
+        }
+
+        [Fact]
+        public void ProblemRegister_RefusesAnEmptyBillCodeAndAMissingPicture()
+        {
+            FrmProblemRegister f = TestEnv.Open<FrmProblemRegister>("WD001");
+            TestEnv.Ui(() =>
+            {
+                f.Add();
+                Set(F<TextEdit>(f, "ube_PM_TYPE"), "破损");
+                Set(F<TextEdit>(f, "ube_PM_SENDSITE"), "上海张江网点");
+                Set(F<TextEdit>(f, "txt_PM_CAUSE"), "无单号");
+                f.Save();
+                Assert.Contains("运单编号不能为空！", TestEnv.Messages);
+            });
+            TestEnv.Ui(() =>
+            {
+                Set(F<TextEdit>(f, "txt_PM_CODE"), "9000000008");
+                Set(F<TextEdit>(f, "ube_PM_TYPE"), "违禁品");
+                f.Save();
+                Assert.Contains("该问题件类型必须上传图片！", TestEnv.Messages);
+            });
+            Assert.Equal(0, Rows("TAB_PROBLEM", "PROBLEM_CAUSE", "无单号").Rows.Count);
+        }
+
+        [Fact]
+        public void ProblemRegister_BillCodeLooksUpTheScanSites()
+        {
+            FrmProblemRegister f = TestEnv.Open<FrmProblemRegister>("WD001");
+            TestEnv.Ui(() =>
+            {
+                f.Add();
+                Set(F<TextEdit>(f, "txt_PM_CODE"), "9000000006");
+                Call(f, "txt_PM_CODE_Leave", f, EventArgs.Empty);
+                Assert.Equal("上海浦东网点", F<SimpleButton>(f, "sb_OldSite").Text);
+                Assert.Equal("上海张江网点", F<SimpleButton>(f, "sb_SendSite").Text);
+                Assert.Equal("上海张江网点", F<TextEdit>(f, "ube_PM_SENDSITE").Text);
+                f.Revocation();
+                Assert.Equal(0, F<GridView>(f, "gv_Problem").RowCount);
+            });
+        }
+
+        // ---------------------------------------------------------------- 收到问题件查询
+
+        [Fact]
+        public void GetProblemQuery_ByBillCodeShowsTheProblemAndSavesTheReply()
+        {
+            FrmGetProblemQuery f = TestEnv.Open<FrmGetProblemQuery>("WD001");
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(f, "memo_PM_CODE").Text = "9000000003";
+                f.Serach();
+                GridView view = F<GridView>(f, "gv_Problem1");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("收件地址无法找到", view.GetDataRow(0)["PROBLEM_CAUSE"]);
+                view.FocusedRowHandle = 0;
+                F<MemoEdit>(f, "txt_PM_REVERSION").Text = "已联系收件人更正地址";
+                F<CheckEdit>(f, "ck_BL_DEAL").Checked = true;
+                Call(f, "btn_Save_Click", f, EventArgs.Empty);
+            });
+            DataRow saved = Rows("TAB_PROBLEM", "BILL_CODE", "9000000003").Rows[0];
+            Assert.Equal("已联系收件人更正地址", saved["REVERSION"]);
+            Assert.Equal("1", saved["BL_DEAL"].ToString());
+        }
+
+        [Fact]
+        public void GetProblemQuery_RefusesAReplyWithoutAStateAndADateRangeOver31Days()
+        {
+            FrmGetProblemQuery f = TestEnv.Open<FrmGetProblemQuery>("WD001");
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(f, "memo_PM_CODE").Text = "9000000001";
+                f.Serach();
+                F<GridView>(f, "gv_Problem1").FocusedRowHandle = 0;
+                F<MemoEdit>(f, "txt_PM_REVERSION").Text = "未选处理状态";
+                Call(f, "btn_Save_Click", f, EventArgs.Empty);
+                Assert.Contains("处理状态必须选择其中一个!", TestEnv.Messages);
+            });
+            Assert.Equal("", Rows("TAB_PROBLEM", "BILL_CODE", "9000000001").Rows[0]["REVERSION"].ToString());
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(f, "memo_PM_CODE").Text = "";
+                F<DateEdit>(f, "date_Start").Text = "2024-01-01 00:00:00";
+                F<DateEdit>(f, "date_End").Text = "2024-03-01 00:00:00";
+                f.Serach();
+                Assert.Contains("日期范围应在31天以内！", TestEnv.Messages);
+            });
+        }
+
+        // ---------------------------------------------------------------- 急件追踪维护
+
+        [Fact]
+        public void DispatchTracking_QueryShowsTheRules()
+        {
+            FrmDispatchTrackingMaintain f = TestEnv.Open<FrmDispatchTrackingMaintain>();
+            TestEnv.Ui(() =>
+            {
+                f.Serach();
+                GridView view = F<GridView>(f, "gv_TRACK");
+                Assert.True(view.RowCount >= 2);
+                Assert.Contains("次日达", Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["DISPATCH_TIME_RANGE_NAME"].ToString()));
+            });
+        }
+
+        [Fact]
+        public void DispatchTracking_AddModifyDeleteAreSaved()
+        {
+            FrmDispatchTrackingMaintain f = TestEnv.Open<FrmDispatchTrackingMaintain>();
+            TestEnv.Ui(() =>
+            {
+                f.Serach();
+                f.Add();
+                Set(F<Control>(f, "txt_ALLOW_TIME_START"), "08:00:00");
+                Set(F<Control>(f, "txt_ALLOW_DATE_END"), DateTime.Now.ToString("yyyy-MM-dd"));
+                Set(F<Control>(f, "txt_ALLOW_TIME_END"), "17:00:00");
+                Set(F<Control>(f, "txt_DISPATCH_TIME_RANGE_NAME"), "当日达");
+                Set(F<Control>(f, "txt_DISPATCH_TIME_RANGE"), "6");
+                Set(F<Control>(f, "mem_DESTINATION"), "上海张江网点");
+                Set(F<Control>(f, "txt_FINE_MONEY"), "80");
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Equal("80", Rows("TAB_EMERGENCY_BILL_TRACK_MT", "DISPATCH_TIME_RANGE_NAME", "当日达").Rows[0]["FINE_MONEY"].ToString());
+            TestEnv.Ui(() =>
+            {
+                f.Serach();
+                GridView view = F<GridView>(f, "gv_TRACK");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["DISPATCH_TIME_RANGE_NAME"].ToString() == "当日达");
+                f.Modify();
+                Set(F<Control>(f, "txt_FINE_MONEY"), "100");
+                f.Save();
+            });
+            Assert.Equal("100", Rows("TAB_EMERGENCY_BILL_TRACK_MT", "DISPATCH_TIME_RANGE_NAME", "当日达").Rows[0]["FINE_MONEY"].ToString());
+            TestEnv.Ui(() =>
+            {
+                GridView view = F<GridView>(f, "gv_TRACK");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["DISPATCH_TIME_RANGE_NAME"].ToString() == "当日达");
+                view.SelectRow(view.FocusedRowHandle);
+                f.Delete();
+                f.Save();
+            });
+            Assert.Equal(0, Rows("TAB_EMERGENCY_BILL_TRACK_MT", "DISPATCH_TIME_RANGE_NAME", "当日达").Rows.Count);
+        }
+
+        [Fact]
+        public void DispatchTracking_RefusesAnEmptyStartTime()
+        {
+            FrmDispatchTrackingMaintain f = TestEnv.Open<FrmDispatchTrackingMaintain>();
+            TestEnv.Ui(() =>
+            {
+                f.Add();
+                f.Save();
+                Assert.Contains("允许登记开始时间不能为空", TestEnv.Messages);
+                f.Revocation();
+            });
+        }
+
+        // ---------------------------------------------------------------- 查询
+
+        [Fact]
+        public void DataModifyRecordQuery_ShowsTheRecordsOfTheSite()
+        {
+            FrmDataModifyRecordQuery f = TestEnv.Open<FrmDataModifyRecordQuery>();
+            TestEnv.Ui(() =>
+            {
+                F<TextEdit>(f, "ubtn_MODIFY_SITE").Text = "上海浦东网点";
+                F<ComboBoxEdit>(f, "cb_MODIFY_TABLE_NAME").Text = "运单表";
+                F<ComboBoxEdit>(f, "cb_OPERATION_TYPE").Text = "--全部--";
+                f.Serach();
+                GridView view = F<GridView>(f, "gv_DataModifyRecordQuery");
+                Assert.Equal(new[] { "9000000001", "9000000002" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["BILL_CODE"].ToString()).OrderBy(s => s).ToArray());
+            });
+        }
+
+        [Fact]
+        public void EmergencyBillTrack_QueryShowsTheBillsOfADestination()
+        {
+            FrmEmergencyBillTrackQrySta f = TestEnv.Open<FrmEmergencyBillTrackQrySta>("WD001");
+            TestEnv.Ui(() =>
+            {
+                F<TextEdit>(f, "cur_DESTINATION").Text = "上海浦东网点";
+                f.Serach();
+                GridView view = F<GridView>(f, "gv_Summary");
+                Assert.Equal(2, view.RowCount);
+            });
+        }
+
+        // ---------------------------------------------------------------- 资料下载
+
+        [Fact]
+        public void DataDownLoad_QueryListsTheDocumentsAndTheirKinds()
+        {
+            FrmDataDownLoad f = TestEnv.Open<FrmDataDownLoad>();
+            TestEnv.Ui(() =>
+            {
+                f.Serach();
+                GridView view = F<GridView>(f, "gv_DownLoad");
+                Assert.Contains("网点操作手册", Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["DATA_NAME"].ToString()));
+                DevExpress.XtraTreeList.TreeList tree = F<DevExpress.XtraTreeList.TreeList>(f, "tree_Site");
+                Assert.Equal(2, tree.Nodes[0].Nodes.Count);
+            });
+        }
+
+        /// <summary>Points the cached upload/download settings at the test's server (the seed names the default port).</summary>
+        static void FilesToTestServer()
+        {
+            string url = "http://127.0.0.1:" + TestEnv.Port;
+            new SQLiteBusiness().GetSqlExec("update TAB_SHARE_SET set SHARE_VALUE = '" + url + "/' where SHARE_NAME in ('UploadPicUrl','DownloadUrl')");
+            new SQLiteBusiness().GetSqlExec("update T_BASE_SYSPARAM set SM_VALUE = '" + url + "/' where SM_KEY = 'NobillUrl2'");
+        }
+
+        static string TempFile(string ext, string text)
+        {
+            string path = Path.Combine(TestEnv.Dir, Guid.NewGuid().ToString("N") + ext);
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        // ---------------------------------------------------------------- 资料下载管理
+
+        [Fact]
+        public void DownLoadManager_PublishedFileIsListedAndDownloaded()
+        {
+            FrmDownLoadManager f = TestEnv.Open<FrmDownLoadManager>();
+            TestEnv.Ui(FilesToTestServer);
+            string file = TempFile(".txt", "网点操作手册第二版");
+            bool busy = false;
+            TestEnv.OnDialog = d =>
+            {
+                if (PickFile(d, file)) return true;
+                if (!(d is FrmAddDownLoad add) || busy) return false;
+                busy = true;
+                F<ComboBoxEdit>(add, "txt_MODULAR_NAME").Text = "操作手册";
+                F<TextEdit>(add, "txt_DATA_NAME").Text = "网点操作手册第二版";
+                F<TextEdit>(add, "txt_DOWNLOAD_SITE").Text = ";上海浦东网点;";
+                F<MemoEdit>(add, "mme_REMARK").Text = "新版手册";
+                Later(add, () =>
+                {
+                    Call(add, "sb_Data_Click", add, EventArgs.Empty);
+                    Call(add, "sb_Send_Click", add, EventArgs.Empty);
+                });
+                return true;
+            };
+            try
+            {
+                TestEnv.Ui(() => f.Add());
+            }
+            finally { TestEnv.OnDialog = null; }
+            DataRow row = Rows("TAB_DATADOWNLOAD", "DATA_NAME", "网点操作手册第二版").Rows.Cast<DataRow>().Single();
+            Assert.Equal("操作手册", row["MODULAR_NAME"]);
+
+            FrmDataDownLoad list = TestEnv.Open<FrmDataDownLoad>();
+            string saved = Path.Combine(TestEnv.Dir, "下载的手册.txt");
+            busy = false;
+            TestEnv.OnDialog = d =>
+            {
+                if (!(d is FrmDownLoad dl) || busy) return false;
+                busy = true;
+                F<TextEdit>(dl, "txt_SavePath").Text = saved;
+                Later(dl, () => Call(dl, "sb_DownLoad_Click", dl, EventArgs.Empty));
+                return true;
+            };
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    list.Serach();
+                    GridView view = F<GridView>(list, "gv_DownLoad");
+                    int r = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["DATA_NAME"].ToString() == "网点操作手册第二版");
+                    view.FocusedRowHandle = r;
+                    Call(list, "gv_DownLoad_RowClick", view, DoubleClick(r));
+                });
+            }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Contains("下载成功！", TestEnv.Messages);
+            Assert.Equal("网点操作手册第二版", File.ReadAllText(saved));
+            Assert.Equal("1", Rows("TAB_DATADOWNLOAD", "DATA_NAME", "网点操作手册第二版").Rows[0]["DOWNLOAD_COUNT"].ToString());
+        }
+
+        [Fact]
+        public void DownLoadManager_RefusesAnEmptyTitleAndDeletesADocument()
+        {
+            FrmDownLoadManager f = TestEnv.Open<FrmDownLoadManager>();
+            bool busy = false;
+            TestEnv.OnDialog = d =>
+            {
+                if (!(d is FrmAddDownLoad add) || busy) return false;
+                busy = true;
+                F<ComboBoxEdit>(add, "txt_MODULAR_NAME").Text = "操作手册";
+                Later(add, () =>
+                {
+                    Call(add, "sb_Send_Click", add, EventArgs.Empty);
+                    add.Close();
+                });
+                return true;
+            };
+            try { TestEnv.Ui(() => f.Add()); }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Contains("下载标题不能为空！", TestEnv.Messages);
+            TestEnv.Ui(() =>
+            {
+                f.Serach();
+                GridView view = F<GridView>(f, "gv_DownLoad");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["DATA_CODE"].ToString() == "DL-0002");
+                view.SelectRow(view.FocusedRowHandle);
+                f.Delete();
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Equal(0, Rows("TAB_DATADOWNLOAD", "DATA_CODE", "DL-0002").Rows.Count);
+        }
+
+        // ---------------------------------------------------------------- 短信
+
+        [Fact]
+        public void SMSSend_SendsTheMessageAndRefusesABadNumber()
+        {
+            FrmSMSSend f = TestEnv.Open<FrmSMSSend>("WD001");
+            TestEnv.Ui(() =>
+            {
+                F<ComboBoxEdit>(f, "cb_ME_PHONE").Text = "123";
+                F<MemoEdit>(f, "mme_ME_CONTENT").Text = "您的快件已签收";
+                Call(f, "sbtn_Send_Click", f, EventArgs.Empty);
+                Assert.Contains("您输入的号码存在无效号码,请检查。", TestEnv.Messages);
+            });
+            TestEnv.Ui(() =>
+            {
+                F<ComboBoxEdit>(f, "cb_ME_PHONE").Text = "13812345678";
+                F<MemoEdit>(f, "mme_ME_CONTENT").Text = "您的快件已签收";
+                Call(f, "sbtn_Send_Click", f, EventArgs.Empty);
+                Assert.Contains("短信发送成功。", TestEnv.Messages);
+            });
+            DataRow sent = Rows("TAB_MESSAGES", "PHONE", "13812345678").Rows.Cast<DataRow>().Single();
+            Assert.Equal("您的快件已签收", sent["CONTENT"]);
+            Assert.Equal(1, new SQLiteBusiness(true).GetSqliteData("T_SERVICE_MESSAGE", " and PHONE = '13812345678'").Rows.Count);
+        }
+
+        [Fact]
+        public void SMSSend_ImportReadsThePhoneNumbers()
+        {
+            FrmSMSSend f = TestEnv.Open<FrmSMSSend>("WD001");
+            string file = Path.Combine(TestEnv.Dir, "phones.xls");
+            DataTable phones = new DataTable("号码");
+            phones.Columns.Add("Phone");
+            phones.Rows.Add("13800000011");
+            phones.Rows.Add("13800000012");
+            DataTable cols = new DataTable();
+            cols.Columns.Add("Name");
+            cols.Columns.Add("Caption");
+            cols.Rows.Add("Phone", "手机号码");
+            Assert.True(ExcelHelper.ExportDataTableToExcel(file, phones, "号码", cols, null));
+            bool busy = false;
+            TestEnv.OnDialog = d =>
+            {
+                if (PickFile(d, file)) return true;
+                if (!(d is FrmExcelLeading lead) || busy) return false;
+                busy = true;
+                Later(lead, () =>
+                {
+                    Call(lead, "sbtn_SelectFile_Click", lead, EventArgs.Empty);
+                    Call(lead, "sbtn_Excel_Click", lead, EventArgs.Empty);
+                });
+                return true;
+            };
+            try
+            {
+                TestEnv.Ui(() => f.Import());
+            }
+            finally { TestEnv.OnDialog = null; }
+            TestEnv.Ui(() => Assert.Equal("13800000011；13800000012；", F<MemoEdit>(f, "mme_Detail").Text));
+        }
+
+        [Fact]
+        public void CommonlyLanguage_AddsAndDeletesAPhrase()
+        {
+            FrmSMSSend f = TestEnv.Open<FrmSMSSend>("WD001");
+            bool busy = false;
+            List<int> counts = new List<int>();
+            TestEnv.OnDialog = d =>
+            {
+                if (!(d is FrmCommonlyLanguage cl) || busy) return false;
+                busy = true;
+                GridView view = F<GridView>(cl, "gv_Language");
+                counts.Add(view.RowCount);
+                Later(cl, () =>
+                {
+                    Call(cl, "sb_Add_Click", cl, EventArgs.Empty);
+                    F<TextEdit>(cl, "txt_MSG_GENERAL_CONTENT").Text = "快件已到网点，请来取件。";
+                    Call(cl, "sb_Add_Click", cl, EventArgs.Empty);
+                    counts.Add(view.RowCount);
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["MSG_GENERAL_CODE"].ToString() == "100002");
+                    Call(cl, "sb_Delete_Click", cl, EventArgs.Empty);
+                    counts.Add(view.RowCount);
+                    cl.Close();
+                });
+                return true;
+            };
+            try { TestEnv.Ui(() => Call(f, "sb_Phrase_Click", f, EventArgs.Empty)); }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Contains("请输入常用短语！", TestEnv.Messages);
+            Assert.Equal(new[] { 2, 3, 2 }, counts.ToArray());
+            Assert.Equal(1, Rows("TAB_MSG_GENERAL", "MSG_GENERAL_CONTENT", "快件已到网点，请来取件。").Rows.Count);
+            Assert.Equal(0, Rows("TAB_MSG_GENERAL", "MSG_GENERAL_CODE", "100002").Rows.Count);
+        }
+
+        // ---------------------------------------------------------------- 公共发送
+
+        [Fact]
+        public void CommonSendMessage_SendsTheNoticeAndRefusesAnEmptyTitle()
+        {
+            FrmCommonSendMessage f = TestEnv.Open<FrmCommonSendMessage>();
+            TestEnv.Ui(() =>
+            {
+                F<UserRichEdit>(f, "ure_CONTENT3").RichEditControl.Text = "请各网点做好防汛工作。";
+                F<MemoEdit>(f, "me_REC_SITE").Text = ";上海浦东网点;上海张江网点;";
+                typeof(FrmCommonSendMessage).GetField("isSelectSite", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, false);
+                Call(f, "sb_Send_Click", f, EventArgs.Empty);
+                Assert.Contains("请输入标题！", TestEnv.Messages);
+            });
+            TestEnv.Ui(() =>
+            {
+                F<TextEdit>(f, "txt_NE_TITLE3").Text = "防汛通知";
+                Call(f, "sb_Send_Click", f, EventArgs.Empty);
+                Assert.Contains("发送成功！", TestEnv.Messages);
+            });
+            DataRow notice = Rows("TAB_NOTICE", "TITLE", "防汛通知").Rows.Cast<DataRow>().Single();
+            Assert.Equal("公告", notice["NOTICE_NAME"]);
+            Assert.Contains("上海浦东网点", notice["REC_SITE"].ToString());
+        }
+
+        // ---------------------------------------------------------------- 异常报备、无头件、查询记录
+
+        [Fact]
+        public void ExceptionReportBackUp_SavesTheReportAndRefusesAnEmptyTitle()
+        {
+            FrmExceptionReportBackUp f = TestEnv.Open<FrmExceptionReportBackUp>("WD001");
+            TestEnv.Ui(() =>
+            {
+                f.Add();
+                Set(F<TextEdit>(f, "txt_REPORT_CONTENT"), "暴雨导致派送延误");
+                f.Save();
+                Assert.Contains("异常主题不能为空", TestEnv.Messages);
+            });
+            TestEnv.Ui(() =>
+            {
+                Set(F<TextEdit>(f, "txt_REPORT_TITLE"), "暴雨报备");
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Rows("TAB_NOREPORT", "REPORT_TITLE", "暴雨报备").Rows.Cast<DataRow>().Single();
+            Assert.Equal("上海浦东网点", saved["CREATE_SITE"]);
+        }
+
+        [Fact]
+        public void NoHeadRegister_UploadsThePictureAndRefusesAnEmptyContact()
+        {
+            FrmNoHeadRegister f = TestEnv.Open<FrmNoHeadRegister>("WD001");
+            TestEnv.Ui(FilesToTestServer);
+            TestEnv.Ui(() =>
+            {
+                Call(f, "sb_Upload_Click", f, EventArgs.Empty);
+                Assert.Contains("联系人不能为空！", TestEnv.Messages);
+            });
+            string picture = TempFile(".jpg", "jpeg");
+            TestEnv.OnDialog = d => PickFile(d, picture);
+            string code = null;
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    code = F<TextEdit>(f, "txt_Code").Text;
+                    F<TextEdit>(f, "text_DECLARER_MAN").Text = "王师傅";
+                    F<TextEdit>(f, "text_PHONE").Text = "13600000001";
+                    Call(f, "sb_AddPicture_Click", f, EventArgs.Empty);
+                    Call(f, "sb_Upload_Click", f, EventArgs.Empty);
+                });
+            }
+            finally { TestEnv.OnDialog = null; }
+            DataRow saved = Rows("TAB_NOBILL", "BILL_NUMBER", code).Rows.Cast<DataRow>().Single();
+            Assert.Equal("王师傅", saved["CONTACTS"]);
+            Assert.True(File.Exists(Path.Combine(TestEnv.Dir, "files", saved["PIC_PATCH"].ToString())));
+        }
+
+        [Fact]
+        public void QueryRecordHandle_QuerySaveAndDelete()
+        {
+            FrmQueryRecordHandle f = TestEnv.Open<FrmQueryRecordHandle>();
+            TestEnv.Ui(() =>
+            {
+                F<TextEdit>(f, "ubtn_RESP_SITE").Text = "上海浦东网点";
+                f.Serach();
+                GridView view = F<GridView>(f, "gv_QueryRecordHandle");
+                Assert.Equal(new[] { "9000000001", "9000000002" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["BILL_CODE"].ToString()).OrderBy(x => x).ToArray());
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["BILL_CODE"].ToString() == "9000000001");
+                Set(F<TextEdit>(f, "txt_DEAL_RESULT"), "已告知客户位置");
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Equal("已告知客户位置", Rows("TAB_QUERY_RECOUD", "BILL_CODE", "9000000001").Rows[0]["DEAL_RESULT"]);
+            TestEnv.Ui(() =>
+            {
+                GridView view = F<GridView>(f, "gv_QueryRecordHandle");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["BILL_CODE"].ToString() == "9000000002");
+                view.SelectRow(view.FocusedRowHandle);
+                f.Delete();
+                f.Save();
+            });
+            Assert.Equal(0, Rows("TAB_QUERY_RECOUD", "BILL_CODE", "9000000002").Rows.Count);
+        }
+
+        // ---------------------------------------------------------------- 批量问题件、分拨中心问题件
+
+        [Fact]
+        public void BatchProblemEntering_BuildsRowsFromTheBillsAndSavesThem()
+        {
+            FrmBatchProblemEntering f = TestEnv.Open<FrmBatchProblemEntering>("WD001");
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(f, "txt_PM_CODE").Text = "9000000031\r\n9000000031";
+                F<TextEdit>(f, "ube_PM_TYPE").Text = "延误";
+                F<TextEdit>(f, "txt_PM_CAUSE").Text = "批量登记";
+                Call(f, "btnBatch_Click", f, EventArgs.Empty);
+                Assert.Contains("9000000031单号重复！", TestEnv.Messages);
+            });
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(f, "txt_PM_CODE").Text = "9000000032";
+                F<TextEdit>(f, "ube_PM_TYPE").Text = "延误";
+                F<TextEdit>(f, "txt_PM_CAUSE").Text = "批量登记";
+                Call(f, "btnBatch_Click", f, EventArgs.Empty);
+                f.Save();
+                Assert.Contains("有记录通知网点为空，不允许保存，请选择！", TestEnv.Messages);
+                f.Revocation();
+            });
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(f, "txt_PM_CODE").Text = "9000000006\r\n9000000007";
+                F<TextEdit>(f, "ube_PM_TYPE").Text = "延误";
+                F<TextEdit>(f, "txt_PM_CAUSE").Text = "批量登记";
+                Call(f, "btnBatch_Click", f, EventArgs.Empty);
+                GridView view = F<GridView>(f, "gv_Problem");
+                Assert.Equal(2, view.RowCount);
+                Assert.Equal(new[] { "上海张江网点", "上海张江网点" }, new[] { view.GetDataRow(0)["SEND_SITE"], view.GetDataRow(1)["SEND_SITE"] });
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Equal(2, Rows("TAB_PROBLEM", "PROBLEM_CAUSE", "批量登记").Rows.Count);
+        }
+
+        [Fact]
+        public void CenterProblemRegister_FillsTheBillAndSavesAndRefusesAnEmptyBillCode()
+        {
+            FrmCenterProblemRegister f = TestEnv.Open<FrmCenterProblemRegister>("ZX001");
+            TestEnv.Ui(() =>
+            {
+                f.Save();
+                Assert.Contains("运单编号不能为空！", TestEnv.Messages);
+            });
+            TestEnv.Ui(() =>
+            {
+                Set(F<TextEdit>(f, "txt_BILL_CODE"), "9000000021");
+                Call(f, "txt_BILL_CODE_Leave", f, EventArgs.Empty);
+                Assert.Equal("上海张江网点", F<TextEdit>(f, "ube_SEND_SITE").Text);
+                foreach (string n in new[] { "ube_SEND_SITE", "ube_DESTINATION", "ube_REC_SITE", "txt_PIECE_NUMBER", "txt_WEIGHT" }) Set(F<Control>(f, n), F<Control>(f, n).Text);
+                Set(F<TextEdit>(f, "txt_PROBLEM_TITLE"), "中心破损");
+                Set(F<TextEdit>(f, "txt_PROBLEM_CAUSE"), "分拨时外包装破损");
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Rows("TAB_PROBLEM", "BILL_CODE", "9000000021").Rows.Cast<DataRow>().Single();
+            Assert.Equal("分拨中心问题件登记", saved["TYPE"]);
+            Assert.Equal("上海中心", saved["REGISTER_SITE"]);
+        }
+
+        // ---------------------------------------------------------------- 导出
+
+        [Fact]
+        public void GetProblemQuery_ExportWritesTheShownRows()
+        {
+            FrmGetProblemQuery f = TestEnv.Open<FrmGetProblemQuery>("WD001");
+            string file = Path.Combine(TestEnv.Dir, "problems.xls");
+            bool busy = false;
+            TestEnv.OnDialog = d =>
+            {
+                if (PickFile(d, file)) return true;
+                if (!(d is FrmExportGrid grid) || busy) return false;
+                busy = true;
+                F<CheckEdit>(grid, "ck_isOpen").Checked = false;
+                Call(grid, "sbtn_SelectAll_Click", grid, EventArgs.Empty);
+                Later(grid, () =>
+                {
+                    Call(grid, "sbtn_Excel_Click", grid, EventArgs.Empty);
+                    grid.DialogResult = DialogResult.Cancel;
+                });
+                return true;
+            };
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    F<MemoEdit>(f, "memo_PM_CODE").Text = "9000000002";
+                    f.Serach();
+                    f.Export();
+                });
+            }
+            finally { TestEnv.OnDialog = null; }
+            DataTable sheets = new DataTable();
+            DataTable read = ExcelHelper.ImportDataSetFromExcel(file, ref sheets).Tables[0];
+            Assert.Equal("9000000002", read.Rows[0]["运单编号"]);
+        }
+
+        // ---------------------------------------------------------------- 按 SQL 接口查询的界面
+
+        [Fact]
+        public void InterfaceQueryScreens_RefuseAnEndBeforeTheStartAndQueryOtherwise()
+        {
+            TestEnv.Login();
+            foreach (Type t in new[] { typeof(FrmComplaintsQuery), typeof(FrmComplaintRoomRuery), typeof(FrmComplaintsStatistics), typeof(FrmAdvancePaymentQuery),
+                typeof(FrmNoBillClaimAndConfirm), typeof(FrmShareInfo), typeof(Invoicing.FrmSiteInvoicQuery), typeof(Invoicing.FrmSiteInvoicAudit), typeof(FrmHeadquartersArbitrationComplaint) })
+            {
+                BaseFrm f = TestEnv.Ui(() =>
+                {
+                    TestEnv.Main.OpenForm(t.FullName, "009_TALTARIA", t.Name);
+                    return (BaseFrm)TestEnv.Main.MdiChildren.First(x => x.GetType() == t);
+                });
+                string start = t.Namespace.EndsWith("Invoicing") ? "date_Begin" : "date_Start";
+                TestEnv.Ui(() =>
+                {
+                    F<DateEdit>(f, start).Text = "2024-03-10 00:00:00";
+                    F<DateEdit>(f, "date_End").Text = "2024-03-01 00:00:00";
+                    f.Serach();
+                    Assert.True(TestEnv.Messages.Contains("结束时间不能早于开始时间！"), t.Name + ": " + string.Join(" / ", TestEnv.Messages));
+                });
+                TestEnv.Ui(() =>
+                {
+                    F<DateEdit>(f, start).Text = "2024-03-01 00:00:00";
+                    F<DateEdit>(f, "date_End").Text = "2024-03-10 00:00:00";
+                    f.Serach();
+                    Assert.True(TestEnv.Messages.Count == 0, t.Name + ": " + string.Join(" / ", TestEnv.Messages));
+                    f.Close();
+                });
+            }
+        }
+
+        /// <summary>Runs the steps on a dialog after the dialog answerer has returned, so that the message boxes
+        /// and file dialogs they open are answered as well.</summary>
+        static void Later(Form dialog, Action steps) =>
+            dialog.BeginInvoke(new Action(() => { try { steps(); } catch (Exception ex) { TestEnv.Messages.Add("error: " + ex.GetBaseException().Message); } }));
+
+        /// <summary>Answers an open/save file dialog with the given file, as the user types it and presses its button.</summary>
+        static bool PickFile(Form dialog, string path)
+        {
+            FieldInfo owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (!(owner?.GetValue(dialog) is FileDialog fd)) return false;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fd)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fd)).PerformClick();
+            return true;
+        }
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace TALTARIA.Tests
+{
+    /// <summary>
+    /// Part 010: the home page (tiles open screens by the rights rows) and the notices window (cached 问题件 rows).
+    /// </summary>
+    public class Part010Tests
+    {
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        static void Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+
+        static FrmOperationGuide Home() => TestEnv.Main.MdiChildren.OfType<FrmOperationGuide>().First();
+
+        static void CloseAll<T>() where T : Form
+        {
+            foreach (Form f in TestEnv.Main.MdiChildren.Where(f => f is T).ToArray()) f.Close();
+        }
+
+        [Fact]
+        public void HomeTileOpensItsScreenWhenTheRightsAllow()
+        {
+            TestEnv.Login();
+            TestEnv.Ui(() =>
+            {
+                CloseAll<FrmGetProblemQuery>();
+                PictureEdit tile = Field<PictureEdit>(Home(), "pictureEdit7");
+                Call(Home(), "pe_page_Click", tile, EventArgs.Empty);
+                Form opened = TestEnv.Main.MdiChildren.OfType<FrmGetProblemQuery>().Single();
+                Assert.Equal("问题件查询", opened.Text);
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
+        [Fact]
+        public void HomeTileIsRefusedWithoutRights()
+        {
+            TestEnv.Login();
+            TestEnv.Ui(() =>
+            {
+                int before = TestEnv.Main.MdiChildren.Length;
+                LabelControl link = Field<LabelControl>(Home(), "labelControl26");
+                object tag = link.Tag;
+                // a screen of the part that no rights row names
+                link.Tag = "TALTARIA.FrmRegisterProblemQuery!009_TALTARIA!问题件回复查询";
+                Call(Home(), "pe_page_Click", link, EventArgs.Empty);
+                link.Tag = tag;
+                Assert.Contains("您没有该页面操作权限", TestEnv.Messages);
+                Assert.Equal(before, TestEnv.Main.MdiChildren.Length);
+            });
+        }
+
+        [Fact]
+        public void NoticesWindowListsCachedProblemNoticesAndOpensTheProblemQuery()
+        {
+            TestEnv.Login("WD001");
+            TestEnv.Ui(() =>
+            {
+                CloseAll<FrmGetProblemQuery>();
+                FrmMessageBox box = new FrmMessageBox { Owner = TestEnv.Main };
+                box.Show();
+                GridView view = Field<GridView>(box, "gridView5");
+                Assert.Equal(2, view.RowCount);
+                Assert.Equal("问题件(2)", Field<DevExpress.XtraTab.XtraTabPage>(box, "tab_Wtj").Text);
+
+                int row = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["TITLE"].ToString().StartsWith("问题件：9000000001"));
+                view.FocusedRowHandle = row;
+                Call(box, "gvProblem_RowClick", view, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), row));
+                Assert.True(box.IsDisposed);
+                FrmGetProblemQuery query = TestEnv.Main.MdiChildren.OfType<FrmGetProblemQuery>().Single();
+                DataTable shown = (DataTable)Field<CurDataSource>(query, "curDataSource1").DataSource;
+                Assert.Equal(new[] { "9000000001" }, shown.Rows.Cast<DataRow>().Select(r => r["BILL_CODE"].ToString()).ToArray());
+            });
+        }
+
+        [Fact]
+        public void ProblemReplyNoticeOpensTheRegisteredProblemQuery()
+        {
+            TestEnv.Login("WD001");
+            TestEnv.Ui(() =>
+            {
+                CloseAll<FrmRegisterProblemQuery>();
+                FrmMessageBox box = new FrmMessageBox { Owner = TestEnv.Main };
+                box.Show();
+                GridView view = Field<GridView>(box, "gridView5");
+                int row = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["TITLE"].ToString().StartsWith("问题件回复："));
+                view.FocusedRowHandle = row;
+                Call(box, "gvProblem_RowClick", view, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), row));
+                FrmRegisterProblemQuery query = TestEnv.Main.MdiChildren.OfType<FrmRegisterProblemQuery>().Single();
+                DataTable shown = (DataTable)Field<GridControl>(query, "gc_Problem").DataSource;
+                Assert.Equal("9000000005", shown.Rows.Cast<DataRow>().Single()["BILL_CODE"].ToString());
+            });
+        }
+
+        [Fact]
+        public void NoticeOnTheHomePageOpensTheMessageProcessAndIsMarkedSeen()
+        {
+            TestEnv.Login("WD001");
+            TestEnv.Ui(() =>
+            {
+                DevExpress.XtraTreeList.TreeList tree = Field<DevExpress.XtraTreeList.TreeList>(Home(), "tree_GG");
+                tree.FocusedNode = tree.AppendNode(new object[] { "N009-0004", "关于春节期间收派件安排的通知" }, (DevExpress.XtraTreeList.Nodes.TreeListNode)null);
+                Call(Home(), "tree_GG_DoubleClick", tree, EventArgs.Empty);
+                FrmMessageProcess frm = TestEnv.Main.MdiChildren.OfType<FrmMessageProcess>().Single();
+                Assert.Equal("关于春节期间收派件安排的通知", Field<TextEdit>(frm, "txt_TITLE").Text);
+                Assert.Contains("春节期间正常收派件", Field<UserRichEdit>(frm, "ure_CONTENT").RichEditControl.Text);
+                frm.Close();
+            });
+            DataTable seen = TestEnv.Ui(() => HttpHelper.TransData(ServerName.GService, MethodName.qryTAB_NOTICE_SEE,
+                JsonConvertHelper.DicToTableJson(new System.Collections.Generic.Dictionary<string, string> { { "GUID", "N009-0004" }, { "SITE_NAME", "上海浦东网点" } }, "TAB_NOTICE_SEE_QRY")).Tables[0]);
+            Assert.Equal(2, seen.Rows.Count);
+        }
+    }
+}

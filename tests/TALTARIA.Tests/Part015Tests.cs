@@ -1,0 +1,382 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace TALTARIA.Tests
+{
+    /// <summary>
+    /// Part 015 (monitoring): its 18 screens opened from the menu as 上海中心's user ZX001, their queries, drill-downs,
+    /// exports, the fine button and their input checks against the stand-in server (rows of seed.015.json).
+    /// </summary>
+    public class Part015Tests
+    {
+        const string ZX = "上海中心", PD = "上海浦东网点", ZJ = "上海张江网点";
+
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static void Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
+
+        static void Set(object o, string control, string text) => F<Control>(o, control).Text = text;
+
+        static T Open<T>() where T : Form => TestEnv.Open<T>("ZX001");
+
+        /// <summary>Bill codes of this part's seed rows (other parts' seeds share the tables).</summary>
+        static string[] Mine(string[] codes) => codes.Where(c => c.StartsWith("9015")).OrderBy(c => c).ToArray();
+
+        static string[] Col(GridView view, string column) =>
+            Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)[column].ToString()).ToArray();
+
+        /// <summary>A click (clicks 1) or double click (2) on a cell of the grid, as the grid raises it.</summary>
+        static void ClickCell(GridView view, GridColumn column, int row, int clicks)
+        {
+            view.FocusedRowHandle = row;
+            view.FocusedColumn = column;
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().First();
+            DataGridViewColumn dc = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == column);
+            Rectangle r = grid.GetCellDisplayRectangle(dc.Index, row, false);
+            typeof(GridView).GetMethod("RaiseRowClicks", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, r.X + 2, r.Y + 2, 0), row, column });
+        }
+
+        /// <summary>Rows of a server table whose columns equal the given values.</summary>
+        static DataTable Server(string table, params string[] pairs)
+        {
+            var dic = new Dictionary<string, string>();
+            for (int i = 0; i < pairs.Length; i += 2) dic.Add(pairs[i], pairs[i + 1]);
+            return TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "qry" + table, JsonConvertHelper.DicToTableJson(dic, table + "_QRY")).Tables[0]);
+        }
+
+        /// <summary>Opens the screen, sets its inputs (control, text, ...), runs its query and returns the bill codes of the view.</summary>
+        static string[] Query<T>(string view, params string[] inputs) where T : BaseFrm
+        {
+            T frm = Open<T>();
+            return TestEnv.Ui(() =>
+            {
+                for (int i = 0; i < inputs.Length; i += 2) Set(frm, inputs[i], inputs[i + 1]);
+                frm.Serach();
+                Assert.Empty(TestEnv.Messages);
+                return Col(F<GridView>(frm, view), "BILL_CODE");
+            });
+        }
+
+        [Fact]
+        public void Menu_OffersEveryScreenOfThePart()
+        {
+            TestEnv.Login("ZX001");
+            string[] keys = TestEnv.Ui(() => new SQLiteBusiness().GetSqliteData("T_BASE_AUTHORITY", " and A_PARAENTID = '15000'"))
+                .Rows.Cast<DataRow>().Select(r => r["A_KEY"].ToString()).ToArray();
+            Type[] screens = typeof(FrmSendNoScan).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(BaseFrm))).ToArray();
+            Assert.Equal(18, keys.Length);
+            Assert.Equal(screens.Select(t => t.FullName).OrderBy(n => n), keys.OrderBy(n => n));
+            foreach (Type t in screens)
+            {
+                TestEnv.Ui(() => TestEnv.Main.OpenForm(t.FullName, "015_TALTARIA", t.Name));
+                Assert.Contains(TestEnv.Ui(() => TestEnv.Main.MdiChildren.Select(f => f.GetType()).ToArray()), x => x == t);
+            }
+        }
+
+        [Fact]
+        public void CenterScanMonitoring_QueryShowsTheCentreSendScansAndADoubleClickTheirDetails()
+        {
+            var frm = Open<FrmCenterScanMonitoring>();
+            TestEnv.Ui(() =>
+            {
+                Set(frm, "cbe_SCAN_SITE", ZX);
+                Set(frm, "cbe_PRE_OR_NEXT_STATION", PD);
+                frm.Serach();
+                GridView sum = F<GridView>(frm, "gv_ScanSum1");
+                Assert.Equal(new[] { "9015000001", "9015000003" }, Col(sum, "BILL_CODE").OrderBy(c => c));
+                Set(frm, "cbe_PRE_OR_NEXT_STATION", "");
+                ClickCell(sum, F<GridColumn>(frm, "SITECOMECOUNT"), 0, 2);
+                GridView detail = F<GridView>(frm, "gridDetail");
+                Assert.Equal(PD, Col(detail, "PRE_OR_NEXT_STATION").Distinct().Single());
+                // 全选 ticks every detail row and unticking clears them again
+                F<CheckEdit>(frm, "ck_All_Select").Checked = true;
+                Assert.All(Col(detail, "STATUS"), s => Assert.Equal("1", s));
+                F<CheckEdit>(frm, "ck_All_Select").Checked = false;
+                Assert.All(Col(detail, "STATUS"), s => Assert.Equal("0", s));
+            });
+        }
+
+        // The stand-in answers these screens' SQL queries (DATABASE_QRY) with the seed rows stored under the same SQL,
+        // which seed.015.json holds for the inputs below.
+        static readonly string[] NoSignInputs = { "date_begin", "2026-12-14 18:00:00", "date_end", "2026-12-15 11:00:00", "date_SignEnd", "2026-12-15 23:59:59", "cb_ScanSite", ZX };
+        static readonly string[] CompareInputs = { "date_begin", "2026-12-15 00:00:00", "date_end", "2026-12-15 23:59:59", "cb_ScanSite", ZX };
+        static readonly string[] MonitorInputs = { "date_Start", "2026-12-15 00:00:00", "date_End", "2026-12-15 23:59:59" };
+
+        static void SetAll(object frm, string[] inputs)
+        {
+            for (int i = 0; i < inputs.Length; i += 2) Set(frm, inputs[i], inputs[i + 1]);
+        }
+
+        [Fact]
+        public void CenterSendSiteNoSign_QueryShowsTheCentreSendsWithoutSign() =>
+            Assert.Equal(new[] { "9015500101", "9015500102", "9015500103" }, Query<FrmCenterSendSiteNoSign>("gv_count", NoSignInputs).OrderBy(c => c));
+
+        [Fact]
+        public void HaveSubBillHaventMainBill_QueryShowsTheSubBillsOfTheCentre()
+        {
+            var frm = Open<FrmHaveSubBillHaventMainBill>();
+            string[] subs = TestEnv.Ui(() =>
+            {
+                Set(frm, "cbe_ScanSite", ZX);
+                Set(frm, "cbe_nextSta", ZJ);
+                frm.Serach();
+                return Col(F<GridView>(frm, "gv_FineSta"), "BILL_CODE_SUB");
+            });
+            Assert.Equal(new[] { "9015400002-1" }, subs);
+        }
+
+        [Fact]
+        public void MainLineConfirmColander_QueryShowsTheTrunkArrivalsOfTheCentre() =>
+            Assert.Equal(new[] { "9015200001", "9015200003" },
+                Query<FrmMainLineConfirmColander>("gv_Line", "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD).OrderBy(c => c));
+
+        [Fact]
+        public void MainSendConfirmLeak_QueryShowsTheTrunkSendsOfTheCentre() =>
+            Assert.Equal(new[] { "9015100002" }, Query<FrmMainSendConfirmLeak>("gv_Send", "txt_SCAN_SITE", ZX, "txt_PRE_OR_NEXT_STATION", ZJ));
+
+        [Fact]
+        public void NetworkSend_QueryShowsTheCentreScans() =>
+            Assert.Contains("9015000002", Query<FrmNetworkSend>("gv_NetworkSend", "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", ZJ));
+
+        [Fact]
+        public void NoSendComeQuery_QueryShowsTheScansOfTheSite() =>
+            Assert.Equal(new[] { "9015100001", "9015100003" },
+                Query<FrmNoSendComeQuery>("gv_Scan", "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", PD).OrderBy(c => c));
+
+        [Fact]
+        public void SendNoComeQuery_QueryShowsTheScansOfTheSite() =>
+            Assert.Equal(new[] { "9015100002" }, Query<FrmSendNoComeQuery>("gv_Scan", "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", ZJ));
+
+        [Fact]
+        public void NodeSend_QueryShowsTheSummaryAndADoubleClickTheDetails()
+        {
+            var frm = Open<FrmNodeSend>();
+            TestEnv.Ui(() =>
+            {
+                Set(frm, "cbe_SCAN_SITE", ZX);
+                Set(frm, "cbe_PRE_OR_NEXT_STATION", ZJ);
+                frm.Serach();
+                GridView node = F<GridView>(frm, "gv_Node");
+                Assert.Equal(new[] { "9015100002" }, Col(node, "BILL_CODE"));
+                ClickCell(node, F<GridColumn>(frm, "SITEDISPCOUNT"), 0, 2);
+                Assert.Equal(new[] { "9015100002" }, Col(F<GridView>(frm, "gv_CenterStructurc"), "BILL_CODE"));
+            });
+        }
+
+        [Fact]
+        public void PointSend_QueryShowsTheSummaryAndADoubleClickTheDetails()
+        {
+            var frm = Open<FrmPointSend>();
+            TestEnv.Ui(() =>
+            {
+                Set(frm, "cbe_SCAN_SITE", ZX);
+                Set(frm, "cbe_PRE_OR_NEXT_STATION", PD);
+                frm.Serach();
+                GridView point = F<GridView>(frm, "gv_Point");
+                Assert.Equal(2, point.RowCount);
+                ClickCell(point, F<GridColumn>(frm, "SITECOMECOUNT"), 0, 2);
+                Assert.Equal(new[] { "9015100001", "9015100003" }, Col(F<GridView>(frm, "gv_Structurc3"), "BILL_CODE").OrderBy(c => c));
+            });
+        }
+
+        [Fact]
+        public void OwnerSiteDeliverNoSign_QueryShowsTheBillsSentByTheSite() =>
+            Assert.Equal(new[] { "9015300001", "9015300002" },
+                Query<FrmOwnerSiteDeliverNoSign>("gv_FineSta", "cbe_SEND_SITE", ZX, "cbe_CUSTOMER_NAME", "浦东客户").OrderBy(c => c));
+
+        [Fact]
+        public void OwnerSiteOutportSignRate_QueryShowsTheRatesAndADoubleClickTheSignedBills()
+        {
+            var frm = Open<FrmOwnerSiteOutportSignRate>();
+            TestEnv.Ui(() =>
+            {
+                Set(frm, "cbe_SEND_SITE", ZX);
+                Set(frm, "cbe_DISPATCH_SITE", ZJ);
+                frm.Serach();
+                GridView rate = F<GridView>(frm, "gv_FineSta");
+                Assert.Equal(new[] { "80%" }, Col(rate, "SIGN_RATE"));
+                ClickCell(rate, F<GridColumn>(frm, "SIGNCOUNT"), 0, 2);
+                Assert.Equal(new[] { "9015000002" }, Col(F<GridView>(frm, "gv_Detail1"), "BILL_CODE"));
+            });
+        }
+
+        [Fact]
+        public void SendNoScan_QueryShowsBothDirectionsOfTheCentreAndTheSite()
+        {
+            var frm = Open<FrmSendNoScan>();
+            TestEnv.Ui(() =>
+            {
+                Set(frm, "cur_PRE_OR_NEXT_STATION1", ZX);
+                Set(frm, "cur_PRE_OR_NEXT_STATION", PD);
+                Call(frm, "cur_PRE_OR_NEXT_STATION_Leave", null, EventArgs.Empty);
+                frm.Serach();
+                Assert.Equal(new[] { "9015000004" }, Mine(Col(F<GridView>(frm, "gv_SendNoCome"), "BILL_CODE")));
+                Assert.Equal(new[] { "9015000001", "9015000003" }, Mine(Col(F<GridView>(frm, "gv_SendCome"), "BILL_CODE")));
+            });
+        }
+
+        [Fact]
+        public void SignAndCenterSendCompare_QueryShowsTheCentreSends() =>
+            Assert.Equal(new[] { "9015100002" }, Query<FrmSignAndCenterSendCompare>("gv_Bill2", "cb_ScanSite", ZX, "cb_SiteName", ZJ));
+
+        [Fact]
+        public void SignScanSend_QueryByBillCodesShowsTheSignedBills() =>
+            Assert.Equal(new[] { "9015600001", "9015600002" },
+                Query<FrmSignScanSend>("gv_sign", "mme_ACCD_BILLCODE", "9015600001\r\n9015600002").OrderBy(c => c));
+
+        [Fact]
+        public void SiteSignPackage_QueryShowsTheRatesAndADoubleClickTheBills()
+        {
+            var frm = Open<FrmSiteSignPackage>();
+            TestEnv.Ui(() =>
+            {
+                Set(frm, "cur_SCAN_SITE", ZX);
+                frm.Serach();
+                GridView sum = F<GridView>(frm, "gv_Summary");
+                Assert.Equal(new[] { "9015000001", "9015000002", "9015000003" }, Mine(Col(sum, "BILL_CODE")));
+                int zj = Array.IndexOf(Col(sum, "PRE_OR_NEXT_STATION"), ZJ);
+                ClickCell(sum, F<GridColumn>(frm, "COUNT1"), zj, 2);
+                Assert.Equal(new[] { "9015000002" }, Mine(Col(F<GridView>(frm, "gv_Detail1"), "BILL_CODE")));
+            });
+        }
+
+        [Fact]
+        public void SendComeContrastMonitor_QueryOnAWorkerThreadAndADoubleClickShowTheRows()
+        {
+            var frm = Open<FrmSendComeContrastMonitor>();
+            string json = TestEnv.Ui(() => { SetAll(frm, MonitorInputs); return frm.BindJson("有发未到", false, false, ""); });
+            // DoSerach runs the query on the calling (worker) thread and binds the grid on the screen's thread
+            Thread worker = new Thread(() => frm.DoSerach(json));
+            worker.Start();
+            Assert.True(worker.Join(30000));
+            TestEnv.Ui(() =>
+            {
+                GridView sum = F<GridView>(frm, "gv_Summary");
+                Assert.Equal(3, sum.RowCount);
+                frm.Serach();
+                Assert.Equal(new[] { "1", "2", "3" }, Col(sum, "SEND_NOTCOME_COUNT").OrderBy(c => c));
+                ClickCell(sum, F<GridColumn>(frm, "SEND_COUNT"), Array.IndexOf(Col(sum, "SCAN_SITE"), ZX), 2);
+                Assert.Equal(new[] { "9015500301", "9015500302", "9015500303" }, Col(F<GridView>(frm, "gv_Detail"), "BILL_CODE").OrderBy(c => c));
+            });
+        }
+
+        [Fact]
+        public void ScanAndBillInsertCompare_FineButtonStoresTheTickedBillsAndAFinedBillStaysFined()
+        {
+            var frm = Open<FrmScanAndBillInsertCompare>();
+            TestEnv.Ui(() =>
+            {
+                SetAll(frm, CompareInputs);
+                frm.Serach();
+                GridView count = F<GridView>(frm, "gv_count");
+                int first = Array.IndexOf(Col(count, "BILL_CODE"), "9015500001");
+                int fined = Array.IndexOf(Col(count, "BILL_CODE"), "9015500003");
+                ClickCell(count, F<GridColumn>(frm, "ISFINE"), first, 1);
+                ClickCell(count, F<GridColumn>(frm, "ISFINE"), fined, 1);
+                Assert.Equal("已罚款不能取消罚款！", TestEnv.Messages.Single());
+                Assert.Equal("1", count.GetDataRow(fined)["ISFINE"].ToString());
+                // a double click on a bill code shows its scans
+                ClickCell(count, F<GridColumn>(frm, "BILL_CODE1"), first, 2);
+                Assert.Equal(new[] { "9015500001" }, Col(F<GridView>(frm, "gv_Scan"), "BILL_CODE"));
+                Click(frm, "simpleButton1_Click");
+            });
+            Assert.Contains("保存成功！", TestEnv.Messages);
+            DataTable saved = Server("TAB_NOBILLFINE", "BILL_CODE", "9015500001");
+            Assert.Equal(PD, saved.Rows.Cast<DataRow>().Single()["FINE_SITE"].ToString());
+            Assert.Empty(Server("TAB_NOBILLFINE", "BILL_CODE", "9015500003").Rows);
+        }
+
+        [Fact]
+        public void Export_OffersTheShownRowsOfEachScreen()
+        {
+            string file = Path.Combine(TestEnv.Dir ?? Path.GetTempPath(), "015export.xls");
+            int offered = -1, written = -1;
+            Func<Form, bool> export = f =>
+            {
+                if (!(f is FrmExportGrid)) return false;
+                Click(f, "sbtn_SelectAll_Click");
+                DataTable data = F<DataTable>(f, "dtInfo");
+                offered = data.Rows.Count;
+                DataTable sum = F<DataTable>(f, "SumDt");
+                Assert.True(ExcelHelper.ExportDataTableToExcel(file, data, "table1", F<DataTable>(f, "dtChoices"), sum));
+                written = data.Rows.Count + (sum != null && sum.Rows.Count > 0 ? 1 : 0);
+                f.DialogResult = DialogResult.Cancel;
+                return true;
+            };
+            Action<BaseFrm, Action, string> check = (frm, job, view) =>
+            {
+                offered = -1;
+                TestEnv.OnDialog = export;
+                try { TestEnv.Ui(job); }
+                finally { TestEnv.OnDialog = null; }
+                Assert.True(offered > 0, frm.Name + " " + string.Join("|", TestEnv.Messages));
+                Assert.Equal(TestEnv.Ui(() => F<GridView>(frm, view).RowCount), offered);
+                DataTable sheets = new DataTable();
+                Assert.Equal(written, ExcelHelper.ImportDataSetFromExcel(file, ref sheets).Tables[0].Rows.Count);
+            };
+            var monitor = Open<FrmSendComeContrastMonitor>();
+            TestEnv.Ui(() => { SetAll(monitor, MonitorInputs); monitor.Serach(); });
+            check(monitor, monitor.Export, "gv_Summary");
+            var leak = Open<FrmMainSendConfirmLeak>();
+            TestEnv.Ui(() => { Set(leak, "txt_SCAN_SITE", ZX); leak.Serach(); });
+            check(leak, leak.Export, "gv_Send");
+            check(leak, () => Click(leak, "btn_SitesendCentercome_Click"), "gv_Send");
+            var point = Open<FrmPointSend>();
+            TestEnv.Ui(() => { Set(point, "cbe_SCAN_SITE", ZX); Set(point, "cbe_PRE_OR_NEXT_STATION", PD); point.Serach(); });
+            check(point, () => Click(point, "btn_ExportNode_Click"), "gv_Point");
+            var scan = Open<FrmCenterScanMonitoring>();
+            TestEnv.Ui(() => { Set(scan, "cbe_SCAN_SITE", ZX); scan.Serach(); });
+            check(scan, () => Click(scan, "btn_count_Click"), "gv_ScanSum1");
+            var compare = Open<FrmScanAndBillInsertCompare>();
+            TestEnv.Ui(() => { SetAll(compare, CompareInputs); compare.Serach(); });
+            check(compare, () => Click(compare, "sm_Export_Click"), "gv_count");
+        }
+
+        [Fact]
+        public void Queries_RefuseAnEmptyCentreOrSiteAndAWrongTimeRange()
+        {
+            Action<BaseFrm, string, string> refuses = (frm, view, message) => TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                Assert.Equal(message, TestEnv.Messages.Single());
+                Assert.Equal(0, F<GridView>(frm, view).RowCount);
+            });
+            refuses(Open<FrmCenterScanMonitoring>(), "gv_ScanSum1", "扫描中心不能为空！");
+            refuses(Open<FrmNodeSend>(), "gv_Node", "扫描中心不能为空，请输入扫描中心！");
+            refuses(Open<FrmMainSendConfirmLeak>(), "gv_Send", "扫描网点不能为空！");
+            refuses(Open<FrmSendNoScan>(), "gv_SendNoCome", "上一站不能为空！");
+            refuses(Open<FrmSiteSignPackage>(), "gv_Summary", "扫描网点不能为空！");
+            var monitor = Open<FrmSendComeContrastMonitor>();
+            TestEnv.Ui(() => monitor.Controls.Find("txt_SCAN_SITE_ID", true)[0].Text = "");
+            refuses(monitor, "gv_Summary", "【分拨中心】不能为空！");
+            TestEnv.Ui(() => { Set(monitor, "txt_SCAN_SITE_ID", ZX); Set(monitor, "date_End", DateTime.Now.AddDays(3).ToString("yyyy-MM-dd 23:59:59")); });
+            refuses(monitor, "gv_Summary", "日期范围应在1天以内！");
+            var sign = Open<FrmSignScanSend>();
+            TestEnv.Ui(() => { Set(sign, "date_Begin", "2026-12-16 00:00:00"); Set(sign, "date_End", "2026-12-15 00:00:00"); });
+            refuses(sign, "gv_sign", "结束时间不能早于开始时间！");
+        }
+    }
+}

@@ -1,0 +1,518 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Xunit;
+
+namespace TALTARIA.Tests
+{
+    /// <summary>
+    /// Part 020 (scans): its 19 screens opened from the menu as 上海浦东网点's user WD001, their local scans and uploads,
+    /// queries and checks against the stand-in server (rows of seed.020.json).
+    /// </summary>
+    public class Part020Tests : IDisposable
+    {
+        const string PD = "上海浦东网点", ZX = "上海中心";
+
+        /// <summary>The scan screens make a Scan folder (read files, backups) beside the program, here beside the test runner.</summary>
+        static readonly string ScanDir = Path.Combine(Application.StartupPath, "Scan");
+        readonly bool hadScanDir = Directory.Exists(ScanDir);
+
+        public void Dispose()
+        {
+            if (!hadScanDir && Directory.Exists(ScanDir)) Directory.Delete(ScanDir, true);
+        }
+
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static object Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
+
+        static void Enter(object o, string handler, Control sender) => Call(o, handler, sender, new KeyEventArgs(Keys.Enter));
+
+        static T Open<T>() where T : Form => TestEnv.Open<T>("WD001");
+
+        static string[] Col(GridView view, string column) =>
+            Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)[column].ToString()).ToArray();
+
+        /// <summary>Rows of a server table whose columns equal the given values.</summary>
+        static DataTable Server(string table, params string[] pairs)
+        {
+            var dic = new Dictionary<string, string>();
+            for (int i = 0; i < pairs.Length; i += 2) dic.Add(pairs[i], pairs[i + 1]);
+            return TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "qry" + table, JsonConvertHelper.DicToTableJson(dic, table + "_QRY")).Tables[0]);
+        }
+
+        /// <summary>Rows of a table of the local scan store (BussInfo.db).</summary>
+        static DataTable Local(string table, string where) => TestEnv.Ui(() => new SQLiteBusiness(true).GetSqliteData(table, where));
+
+        [Fact]
+        public void MenuOpensEveryScreenOfThePart()
+        {
+            TestEnv.Login("WD001");
+            TestEnv.Ui(() =>
+            {
+                foreach (Form f in TestEnv.Main.MdiChildren.Where(f => f.GetType().Assembly == typeof(FrmLiuBin).Assembly)) f.Close();
+                MenuStrip menu = TestEnv.Main.Controls.OfType<MenuStrip>().First();
+                ToolStripMenuItem group = menu.Items.OfType<ToolStripMenuItem>().First(i => i.DropDownItems.OfType<ToolStripMenuItem>()
+                    .Any(d => d.Tag is DataRow r && r["A_PARAENTID"].ToString() == "20000"));
+                Assert.Equal(19, group.DropDownItems.Count);
+                foreach (ToolStripMenuItem item in group.DropDownItems)
+                {
+                    item.PerformClick();
+                    Form opened = TestEnv.Main.ActiveMdiChild;
+                    Assert.True(((DataRow)item.Tag)["A_KEY"].ToString() == opened.GetType().FullName, item.Text + ": " + string.Join("|", TestEnv.Messages));
+                    Assert.Equal(item.Text, opened.Text);
+                    opened.Close();
+                }
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
+        // ---------------------------------------------------------------- 手工扫描录入
+
+        /// <summary>Selects a tab of the wired scan desk; the time of its scans follows the clock.</summary>
+        static void Tab(FrmWiredSpearScanOperation f, string page)
+        {
+            XtraTabControl tabs = F<XtraTabControl>(f, "xtc_SaoMiao");
+            tabs.SelectedTabPage = tabs.TabPages.Cast<XtraTabPage>().First(p => p.Name == page);
+            Call(f, "timer1_Tick", f, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void WiredScan_EnterStoresTheScanLocallyAndSaveUploadsIt()
+        {
+            var f = Open<FrmWiredSpearScanOperation>();
+            TestEnv.Ui(() =>
+            {
+                Tab(f, "收件扫描");
+                F<CurButtonEdit>(f, "ube_REC_DISPATCH_OR_SEND_MAN").Text = "一级网点员工";
+                TextEdit code = F<TextEdit>(f, "txt_REC_BILLCODE");
+                foreach (string bill in new[] { "9020000101", "9020000102" })
+                {
+                    code.Text = bill;
+                    Enter(f, "txt_REC_BILLCODE_KeyDown", code);
+                }
+                Assert.Empty(TestEnv.Messages);
+                Assert.Equal(new[] { "9020000101", "9020000102" }, Col(F<GridView>(f, "gv_RecScan"), "BILL_CODE").OrderBy(s => s));
+                Assert.Equal("", code.Text);
+            });
+            Assert.Equal(2, Local("TAB_SCAN_REC", " and BILL_CODE like '902000010%'").Rows.Count);
+            TestEnv.Ui(() =>
+            {
+                f.Save();
+                Assert.Contains("成功上传2条数据,失败0条数据！", TestEnv.Messages);
+                Assert.Equal(0, F<GridView>(f, "gv_RecScan").RowCount);
+            });
+            DataRow saved = Server("TAB_SCAN_REC", "BILL_CODE", "9020000101").Rows.Cast<DataRow>().Single();
+            Assert.Equal("收件|" + PD + "|WD001|一级网点员工|电脑", string.Join("|", saved["SCAN_TYPE"], saved["SCAN_SITE"], saved["SCAN_MAN_CODE"], saved["DISPATCH_OR_SEND_MAN"], saved["DATA_FROM"]));
+            Assert.Equal(0, Local("TAB_SCAN_REC", " and BILL_CODE like '902000010%'").Rows.Count);
+        }
+        // ---------------------------------------------------------------- 查询界面
+
+        /// <summary>The inputs a query screen needs besides its default dates.</summary>
+        static readonly Dictionary<string, Action<Form>> Inputs = new Dictionary<string, Action<Form>>
+        {
+            { "FrmComeNotSendQuery", f => F<CurButtonEdit>(f, "cub_next_site").Text = PD },
+            { "FrmSendNotComeQuery", f => F<CurButtonEdit>(f, "cub_SCAN_SITES").Text = PD },
+        };
+
+        [Theory]
+        [InlineData("FrmArriveOverTime", "gv_Count")]
+        [InlineData("FrmComeForecastQuery", "gv_ComeForecastQuery")]
+        [InlineData("FrmComeNotSendQuery", "gvw")]
+        [InlineData("FrmDispatchNoDestnationReplacement", "gv_c1")]
+        [InlineData("FrmElectronScanQuery", "gv_DispList")]
+        [InlineData("FrmInputBillFine", "gv_Count")]
+        [InlineData("FrmLiuBin", "gv_ScanCome")]
+        [InlineData("FrmRegisterSiteCheck", "gv_2")]
+        [InlineData("FrmScanCollect", "gv_Count")]
+        [InlineData("FrmScanRecordEditedQuery", "gv_ScanEdit")]
+        [InlineData("FrmSendNotComeQuery", "gvw")]
+        [InlineData("FrmSignOverTimeQry", "gv_Count_Sign")]
+        public void Serach_ShowsTheServersRows(string screen, string grid)
+        {
+            Type t = typeof(FrmLiuBin).Assembly.GetType("TALTARIA." + screen);
+            TestEnv.Login("WD001");
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                foreach (Form o in TestEnv.Main.MdiChildren.Where(o => o.GetType() == t)) o.Close();
+                TestEnv.Main.OpenForm(t.FullName, t.Assembly.GetName().Name, t.Name);
+                BaseFrm f = (BaseFrm)TestEnv.Main.MdiChildren.First(o => o.GetType() == t);
+                if (Inputs.ContainsKey(screen)) Inputs[screen](f);
+                f.Serach();
+                Assert.Empty(TestEnv.Messages);
+                Assert.True(F<GridView>(f, grid).RowCount >= 3, screen);
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void Serach_RefusesMissingOrReversedCriteria()
+        {
+            var come = Open<FrmComeNotSendQuery>();
+            var send = Open<FrmSendNotComeQuery>();
+            var fore = Open<FrmComeForecastQuery>();
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                come.Serach();
+                send.Serach();
+                F<DateEdit>(fore, "date_End").Text = DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd HH:mm:ss");
+                fore.Serach();
+                F<DateEdit>(fore, "date_Start").Text = "";
+                fore.Serach();
+            });
+            Assert.Equal(new[] { "下一站不能为空！", "扫描网点不能为空！", "结束时间不能早于开始时间！", "时间不能为空！" }, TestEnv.Messages);
+            Assert.Equal(0, F<GridView>(come, "gvw").RowCount);
+        }
+
+        [Fact]
+        public void DoubleClickOnASumRow_ShowsItsDetail()
+        {
+            foreach (Type t in new[] { typeof(FrmArriveOverTime), typeof(FrmSignOverTimeQry), typeof(FrmInputBillFine) })
+            {
+                TestEnv.Login("WD001");
+                TestEnv.Ui(() =>
+                {
+                    foreach (Form o in TestEnv.Main.MdiChildren.Where(o => o.GetType() == t)) o.Close();
+                    TestEnv.Main.OpenForm(t.FullName, t.Assembly.GetName().Name, t.Name);
+                    BaseFrm f = (BaseFrm)TestEnv.Main.MdiChildren.First(o => o.GetType() == t);
+                    f.Serach();
+                    string sum = t == typeof(FrmSignOverTimeQry) ? "gv_Count_Sign" : "gv_Count";
+                    string detail = t == typeof(FrmSignOverTimeQry) ? "gv_Detail_Sign" : "gv_Detail";
+                    F<GridView>(f, sum).FocusedRowHandle = 0;
+                    string handler = t == typeof(FrmArriveOverTime) ? "gv_Count_RowClick" : "gv_Count_Sign_RowClick";
+                    Call(f, handler, f, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0), 0));
+                    Assert.True(F<GridView>(f, detail).RowCount > 0, t.Name + " " + string.Join("|", TestEnv.Messages));
+                    f.Close();
+                });
+            }
+        }
+
+        [Fact]
+        public void Export_OffersTheShownRows()
+        {
+            int offered = -1;
+            TestEnv.OnDialog = d =>
+            {
+                if (!(d is FrmExportGrid)) return false;
+                Click(d, "sbtn_SelectAll_Click");
+                offered = F<DataTable>(d, "dtInfo").Rows.Count;
+                d.DialogResult = DialogResult.Cancel;
+                return true;
+            };
+            try
+            {
+                foreach (var sg in new[] { Tuple.Create(typeof(FrmLiuBin), "gv_ScanCome"), Tuple.Create(typeof(FrmComeForecastQuery), "gv_ComeForecastQuery"), Tuple.Create(typeof(FrmRegisterSiteCheck), "gv_2") })
+                {
+                    Type t = sg.Item1;
+                    TestEnv.Login("WD001");
+                    TestEnv.Ui(() =>
+                    {
+                        foreach (Form o in TestEnv.Main.MdiChildren.Where(o => o.GetType() == t)) o.Close();
+                        TestEnv.Main.OpenForm(t.FullName, t.Assembly.GetName().Name, t.Name);
+                        BaseFrm f = (BaseFrm)TestEnv.Main.MdiChildren.First(o => o.GetType() == t);
+                        f.Serach();
+                        offered = -1;
+                        f.Export();
+                        Assert.Equal(F<GridView>(f, sg.Item2).RowCount, offered);
+                        f.Close();
+                    });
+                }
+            }
+            finally { TestEnv.OnDialog = null; }
+        }
+        // ---------------------------------------------------------------- 电子称录单 / 收 / 发 / 到
+
+        /// <summary>
+        /// The electronic-scale screens keep their pending scans in these local tables of SysInfo.db, which the
+        /// installed program's database holds empty; the program's start does not create them yet (see the report).
+        /// </summary>
+        static readonly Dictionary<string, string> ScaleStores = new Dictionary<string, string>
+        {
+            { "TAB_SCAN_REC_ELECTRON", "BILL_CODE BL_NO_INPUT_BILL_ID BL_RETURN_BILL_ID BL_RETURN_WRITE_ID BL_UNTREAD_PIECE_ID CLASSTYPE DESTINATION DISPATCH_OR_SEND_MAN DISPATCH_SITE FAST_TYPE GOODS_TYPE LISTING_CODE OTHER_FEE1 OTHER_FEE2 PIECE REMARK SCAN_DATE SCAN_MAN SCAN_MAN_CODE SCAN_SITE SCAN_TYPE SEND_SITE SUB_BILL_CODE WEIGHT" },
+            { "TAB_SCAN_SEND_ELECTRON", "BILL_CODE BL_RETURN_WRITE_ID CLASSTYPE DESTINATION DISPATCH_SITE FAST_TYPE GOODS_TYPE LISTING_CODE OTHER_FEE1 OTHER_FEE2 PIECE PRE_OR_NEXT_STATION REMARK SCAN_DATE SCAN_MAN SCAN_MAN_CODE SCAN_SITE SCAN_TYPE SEND_SITE SUB_BILL_CODE TRANSFERE_BILL_CODE TRUCK_NUM WEIGHT" },
+            { "TAB_SCAN_COME_ELECTRON", "BILL_CODE BL_NO_INPUT_BILL_ID BL_RETURN_BILL_ID BL_RETURN_WRITE_ID BL_UNTREAD_PIECE_ID CLASSTYPE DESTINATION DISPATCH_SITE FAST_TYPE GOODS_TYPE LISTING_CODE NET_MANAGE_FEE OPERA_FEE OTHER_FEE OTHER_FEE1 OTHER_FEE2 PIECE PRE_OR_NEXT_STATION REMARK SCAN_DATE SCAN_MAN SCAN_MAN_CODE SCAN_SITE SCAN_TYPE SEND_SITE SUB_BILL_CODE TRANSFER_OR_DISPATCH_FEE TRUCK_NUM WEIGHT" },
+        };
+
+        static T OpenScale<T>() where T : Form
+        {
+            TestEnv.Login("WD001");
+            TestEnv.Ui(() =>
+            {
+                foreach (var t in ScaleStores)
+                    new SQLiteBusiness().sh.ExecuteSql("CREATE TABLE IF NOT EXISTS " + t.Key + " (" + string.Join(", ", t.Value.Split(' ').Select(c => c + " NVARCHAR")) + ")");
+            });
+            return Open<T>();
+        }
+
+        /// <summary>Answers the sub-bill dialog of a bill of two pieces with one sub-bill code.</summary>
+        static bool SubBill(Form d, string code)
+        {
+            if (!(d is FrmRecScanSon)) return false;
+            TextEdit sub = F<TextEdit>(d, "txt_SUB_BILL_CODE");
+            sub.Text = code;
+            Enter(d, "txt_SUB_BILL_CODE_KeyDown", sub);
+            Click(d, "btn_OK_Click");
+            return true;
+        }
+
+        /// <summary>Scans the bills on an electronic-scale screen (Enter in its bill box), then saves them.</summary>
+        static void ScaleScan(BaseFrm f, string grid, int rows, Action fill, params string[] bills)
+        {
+            TestEnv.OnDialog = d => SubBill(d, bills[0] + "-1");
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    TextEdit code = F<TextEdit>(f, "txt_BILL_CODE");
+                    foreach (string bill in bills)
+                    {
+                        Call(f, "timer1_Tick", f, EventArgs.Empty);
+                        F<ComboBoxEdit>(f, "cbo_GOODS_TYPE").Text = "包裹";
+                        F<ComboBoxEdit>(f, "cbo_CLASSTYPE").Text = "汽运";
+                        fill();
+                        code.Text = bill;
+                        Enter(f, "txt_BILL_CODE_KeyDown", code);
+                    }
+                    Assert.Empty(TestEnv.Messages);
+                    Assert.Equal(rows, F<GridView>(f, grid).RowCount);
+                    f.Save();
+                    Assert.Equal(new[] { "保存成功！" }, TestEnv.Messages);
+                    Assert.Equal(0, F<GridView>(f, grid).RowCount);
+                });
+            }
+            finally { TestEnv.OnDialog = null; }
+        }
+
+        [Fact]
+        public void ElectronRecScan_ScansBillsWithTheirSubBillsAndSaveUploadsThem()
+        {
+            var f = OpenScale<FrmElectronRecScan>();
+            TestEnv.Messages.Clear();
+            ScaleScan(f, "gv_ScanRec", 3, () => F<SpinEdit>(f, "txt_WEIGHT").Text = "2.5", "9020000002", "9020000001");
+            DataTable saved = Server("TAB_SCAN_REC", "SCAN_TYPE", "收件", "SCAN_SITE", PD);
+            Assert.Contains("9020000002-1", saved.Rows.Cast<DataRow>().Select(r => r["BILL_CODE"].ToString()));
+            DataRow main = saved.Rows.Cast<DataRow>().First(r => r["BILL_CODE"].ToString() == "9020000001");
+            Assert.Equal("上海|一级网点员工", main["DESTINATION"] + "|" + main["DISPATCH_OR_SEND_MAN"]);
+        }
+
+        [Fact]
+        public void ElectronSendScan_ScansBillsAndSaveUploadsThem()
+        {
+            var f = OpenScale<FrmElectronSendScan>();
+            TestEnv.Messages.Clear();
+            ScaleScan(f, "gv_ScanSend", 1, () =>
+            {
+                F<SpinEdit>(f, "txt_WEIGHT").Text = "2.5";
+                F<CurButtonEdit>(f, "ube_PRE_OR_NEXT_STATION").Text = ZX;
+            }, "9020000003");
+            DataRow saved = Server("TAB_SCAN_SEND", "BILL_CODE", "9020000003", "SCAN_TYPE", "发件").Rows.Cast<DataRow>().Single();
+            Assert.Equal(PD + "|" + ZX, saved["SCAN_SITE"] + "|" + saved["PRE_OR_NEXT_STATION"]);
+        }
+
+        [Fact]
+        public void ElectronComeScan_ScansBillsAndSaveUploadsThem()
+        {
+            var f = OpenScale<FrmElectronComeScan>();
+            TestEnv.Messages.Clear();
+            ScaleScan(f, "gv_ScanCome", 1, () =>
+            {
+                F<SpinEdit>(f, "txt_WEIGHT").Text = "2.5";
+                F<CurButtonEdit>(f, "ube_PRE_OR_NEXT_STATION").Text = ZX;
+            }, "9020000003");
+            // the previous station is taken from the bill's sending site
+            DataRow saved = Server("TAB_SCAN_COME", "BILL_CODE", "9020000003", "SCAN_TYPE", "到件").Rows.Cast<DataRow>().Single();
+            Assert.Equal(PD + "|" + PD, saved["SCAN_SITE"] + "|" + saved["PRE_OR_NEXT_STATION"]);
+        }
+
+        [Fact]
+        public void ElectronScans_RefuseEmptySavesUnknownOrRepeatedBillsAndDeleteARow()
+        {
+            var f = OpenScale<FrmElectronRecScan>();
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                f.Save();
+                TextEdit code = F<TextEdit>(f, "txt_BILL_CODE");
+                Call(f, "timer1_Tick", f, EventArgs.Empty);
+                F<ComboBoxEdit>(f, "cbo_GOODS_TYPE").Text = "包裹";
+                F<ComboBoxEdit>(f, "cbo_CLASSTYPE").Text = "汽运";
+                F<SpinEdit>(f, "txt_WEIGHT").Text = "1";
+                code.Text = "9029999999";
+                Enter(f, "txt_BILL_CODE_KeyDown", code);
+                code.Text = "9020000003";
+                Enter(f, "txt_BILL_CODE_KeyDown", code);
+                F<SpinEdit>(f, "txt_WEIGHT").Text = "1";
+                code.Text = "9020000003";
+                Enter(f, "txt_BILL_CODE_KeyDown", code);
+                Assert.Equal(1, F<GridView>(f, "gv_ScanRec").RowCount);
+                F<GridView>(f, "gv_ScanRec").FocusedRowHandle = 0;
+                f.Delete();
+                Assert.Equal(0, F<GridView>(f, "gv_ScanRec").RowCount);
+            });
+            Assert.Equal(new[] { "没有数据需要保存！", "对不起，该单号没有录单，请先录单！", "运单编号在列表中已存在！", "是否删除编号为：9020000003的数据？" }, TestEnv.Messages);
+        }
+        [Fact]
+        public void ElectronBillEntry_EntersNewBillsRefusesRegisteredOnesAndSaveUploadsThem()
+        {
+            var f = Open<FrmElectronBillEntry>();
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                TextEdit code = F<TextEdit>(f, "txt_BILL_CODE");
+                foreach (string bill in new[] { "9020000001", "9020000201" })
+                {
+                    Call(f, "timer1_Tick", f, EventArgs.Empty);
+                    F<ComboBoxEdit>(f, "cbo_SOON_PIECE_TYPE").Text = "普通件";
+                    F<ComboBoxEdit>(f, "cbo_GOODS_TYPE").Text = "包裹";
+                    F<ComboBoxEdit>(f, "cbo_DISPATCH_MODE").Text = "汽运";
+                    F<ComboBoxEdit>(f, "cbo_PAYMENT_TYPE").Text = "寄付月结";
+                    F<CurButtonEdit>(f, "ube_TAKE_PIECE_EMPLOYEE").Text = "一级网点员工";
+                    F<SpinEdit>(f, "txt_PIECE_NUMBER").Text = "1";
+                    F<CurButtonEdit>(f, "ube_DESTINATION").Text = "上海";
+                    F<CurButtonEdit>(f, "ube_DISPATCH_SITE").Text = "上海张江网点";
+                    F<SpinEdit>(f, "txt_SETTLEMENT_WEIGHT").Text = "3.5";
+                    code.Text = bill;
+                    Enter(f, "txt_BILL_CODE_KeyDown", code);
+                }
+                Assert.Equal(new[] { "运单编号：9020000001已录入数据库！" }, TestEnv.Messages);
+                Assert.Equal(new[] { "9020000201" }, Col(F<GridView>(f, "gv_ElectronEntry"), "BILL_CODE"));
+                f.Save();
+                Assert.Equal(0, F<GridView>(f, "gv_ElectronEntry").RowCount);
+            });
+            Assert.Equal("保存成功！", TestEnv.Messages.Last());
+            DataRow saved = Server("TAB_BILL_ELECTRONIC", "BILL_CODE", "9020000201").Rows.Cast<DataRow>().Single();
+            Assert.Equal(PD + "|上海张江网点|3.5", saved["SEND_SITE"] + "|" + saved["DISPATCH_SITE"] + "|" + saved["SETTLEMENT_WEIGHT"]);
+        }
+        // ---------------------------------------------------------------- 有到未发件—补发件
+
+        [Fact]
+        public void NoDestinationReplacement_MakesSendScansOfTheQueriedBillsAndSavesThem()
+        {
+            var f = Open<FrmDispatchNoDestnationReplacement>();
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                f.Save();
+                f.Serach();
+                int found = F<GridView>(f, "gv_c1").RowCount;
+                Click(f, "button1_Click");
+                GridView made = F<GridView>(f, "gv_cc1");
+                Assert.Equal(found, made.RowCount);
+                Assert.All(Enumerable.Range(0, made.RowCount).Select(made.GetDataRow), r => Assert.Equal("发件|补录到件|" + PD, r["SCAN_TYPE"] + "|" + r["REMARK"] + "|" + r["SCAN_SITE"]));
+                f.Add();
+                Assert.Equal(found + 1, made.RowCount);
+                f.Revocation();
+                Assert.Equal(found, made.RowCount);
+                // the same bill twice: the second row is deleted before the save
+                made.FocusedRowHandle = Col(made, "BILL_CODE").ToList().LastIndexOf("9020000002");
+                Click(f, "button3_Click");
+                Assert.Equal(found - 1, made.RowCount);
+                f.Save();
+            });
+            Assert.Equal(new[] { "没有修改数据，不需要保存！", "您确定要删除当前记录吗？", "保存成功！" }, TestEnv.Messages);
+            Assert.Equal(new[] { "9020000001", "9020000002", "9020000003" }, Server("TAB_SCAN_SEND", "REMARK", "补录到件").Rows.Cast<DataRow>().Select(r => r["BILL_CODE"].ToString()).OrderBy(b => b));
+        }
+        // ---------------------------------------------------------------- 无线巴枪扫描上传
+
+        /// <summary>A line of a scanner's file: type code, site/employee code, time, fast type, bill, scanner, reason.</summary>
+        static string GunLine(string type, string who, string bill) =>
+            type + who.PadRight(14) + "20240610093000" + " 1" + bill.PadRight(26) + "WD001".PadRight(9) + "00";
+
+        [Fact]
+        public void SpearScanUploading_OpensScannerFilesSavesThemLocallyAndUploadsThem()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "020gun" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "WD001.txt");
+            File.WriteAllLines(file, new[] { GunLine("01", "WD001", "9020000401"), GunLine("01", "WD001", "9020000402"), "bad" }, System.Text.Encoding.GetEncoding("gb2312"));
+            var f = Open<FrmSpearScanUploading>();
+            TestEnv.Messages.Clear();
+            TestEnv.OnDialog = d => PickFile(d, file);
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    Click(f, "sbtn_UploadServers_Click");
+                    Click(f, "sbtn_OpenFile_Click");
+                    GridView view = F<GridView>(f, "gv_SpearScanUploading");
+                    Assert.Equal(new[] { "9020000401", "9020000402" }, Col(view, "BILL_CODE").OrderBy(b => b));
+                    Assert.Equal("收件|一级网点员工|" + PD, string.Join("|", view.GetDataRow(0)["SCAN_TYPE"], view.GetDataRow(0)["DISPATCH_OR_SEND_MAN"], view.GetDataRow(0)["SCAN_SITE"]));
+                    Click(f, "sbtn_NativeSave_Click");
+                    Click(f, "sbtn_UploadServers_Click");
+                    Assert.Equal(0, view.RowCount);
+                });
+            }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Equal(new[] { "没有可保存的数据", "打开成功2条,失败1条！", "保存成功2条！", "保存成功！" }, TestEnv.Messages);
+            Assert.Equal(2, Server("TAB_SCAN_REC", "SCAN_DATE", "2024-06-10 09:30:00").Rows.Count);
+            Assert.Equal(0, Local("T_BUSS_SPEARSCANREAD", "").Rows.Count);
+        }
+
+        /// <summary>Answers an open file dialog with the given file, as the user types it and presses its button.</summary>
+        static bool PickFile(Form dialog, string path)
+        {
+            FieldInfo owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (!(owner?.GetValue(dialog) is FileDialog fd)) return false;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fd)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fd)).PerformClick();
+            return true;
+        }
+        [Fact]
+        public void WiredScan_DeleteRemovesTheSelectedLocalScans()
+        {
+            var f = Open<FrmWiredSpearScanOperation>();
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                Tab(f, "收件扫描");
+                f.Delete();
+                F<CurButtonEdit>(f, "ube_REC_DISPATCH_OR_SEND_MAN").Text = "一级网点员工";
+                TextEdit code = F<TextEdit>(f, "txt_REC_BILLCODE");
+                code.Text = "9020000501";
+                Enter(f, "txt_REC_BILLCODE_KeyDown", code);
+                GridView view = F<GridView>(f, "gv_RecScan");
+                view.FocusedRowHandle = Col(view, "BILL_CODE").ToList().IndexOf("9020000501");
+                f.Delete();
+                Assert.DoesNotContain("9020000501", Col(F<GridView>(f, "gv_RecScan"), "BILL_CODE"));
+            });
+            Assert.Equal(new[] { "没有数据可删除！", "确认删除？" }, TestEnv.Messages);
+            Assert.Equal(0, Local("TAB_SCAN_REC", " and BILL_CODE = '9020000501'").Rows.Count);
+        }
+
+        [Fact]
+        public void WiredScan_SendForecastListsTheSitesPendingBills()
+        {
+            var f = Open<FrmWiredSpearScanOperation>();
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                Tab(f, "发件扫描");
+                F<ComboBoxEdit>(f, "cb_BL_SendState").SelectedIndex = 1;
+                F<ComboBoxEdit>(f, "cb_SendAging").Text = "";
+                Click(f, "sb_SendForecast_Click");
+                Assert.Contains("9020000002", Col(F<GridView>(f, "gv_Send"), "BILL_CODE"));
+            });
+            Assert.Empty(TestEnv.Messages);
+        }
+    }
+}
