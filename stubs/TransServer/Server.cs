@@ -319,8 +319,8 @@ namespace TransServer
             List<JProperty> data = row.Properties().Where(f => !IsOld(t, row, f.Name)).ToList();
             if (!seeding && fixedTables.Contains(t) && Columns(t).Count > 0)
                 data = data.Where(f => Columns(t).Any(c => c[0].Equals(f.Name, IC))).ToList();
-            // an update or delete uses the columns the table has; the client's own fields stay out
-            if ((op == "_UPT" || op == "_DEL") && Columns(t).Count > 0) data = data.Where(f => Columns(t).Any(c => c[0].Equals(f.Name, IC))).ToList();
+            // a delete adds no columns: the client's own fields stay out
+            if (op == "_DEL" && Columns(t).Count > 0) data = data.Where(f => Columns(t).Any(c => c[0].Equals(f.Name, IC))).ToList();
             EnsureTable(t, data);
             var match = new List<KeyValuePair<string, object>>();
             foreach (string k in KeyColumns(t) ?? data.Select(f => f.Name).ToArray())
