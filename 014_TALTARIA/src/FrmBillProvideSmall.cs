@@ -6,7 +6,6 @@ using System.Data;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using VirtualMachine.Component.Util;
 
 namespace TALTARIA
 {
@@ -262,7 +261,7 @@ namespace TALTARIA
    AND A.PROVIDE_SITE = '" + ownerSite + "' ";
             conditionDic.Add("SQL", sql);
             string json = JsonConvertHelper.DicToTableJson(conditionDic, "MATERIEL_QRY");
-            DataSet reDs = HttpHelper.TransData(TALTARIA.Entity.ServerName.传输, VirtualMachine.Component.WebServices.RemoteEntity.MethodName.qryMATERIEL_INTERFACE, json);
+            DataSet reDs = HttpHelper.TransData(ServerName.传输, MethodName.qryMATERIEL_INTERFACE, json);
             if (Utility.IsTranOK(reDs))
             {
                 if (reDs.Tables[0].Rows.Count > 0)
@@ -285,7 +284,7 @@ namespace TALTARIA
                                       ownerSite);
                 conditionDic13.Add("SQL", sql2.ToString());
                 String json1 = JsonConvertHelper.DicToTableJson(conditionDic13, "CUSTOMERSERVICE_QRY");
-                DataSet reDs1 = HttpHelper.TransData(TALTARIA.Entity.ServerName.传输, VirtualMachine.Component.WebServices.RemoteEntity.MethodName.qryCUSTOMERSERVICE_INTERFACE, json1);
+                DataSet reDs1 = HttpHelper.TransData(ServerName.传输, MethodName.qryCUSTOMERSERVICE_INTERFACE, json1);
                 if (Utility.IsTranOK(reDs1))
                 {
                     if (reDs1.Tables[0].Rows.Count < 1)

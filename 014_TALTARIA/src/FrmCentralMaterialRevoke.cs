@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.DataRelated;
 
 namespace TALTARIA
 {
@@ -34,8 +33,8 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (dt_Site != null && dt_Site.Rows.Count > 0)
             {
-                cbe_CoreSite.SetButtonEditConfig(dt_Site, LocalDataType.Site);
-                cbe_Site.SetButtonEditConfig(dt_Site, LocalDataType.Site);
+                cbe_CoreSite.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
+                cbe_Site.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
 
             Dictionary<string, string> querydic = new Dictionary<string, string>();

@@ -76,11 +76,11 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                cbe_site.SetButtonEditConfig(dt_site, LocalDataType.构造dt_site);
+                cbe_site.SetButtonEditConfig(dt_site, LocalDataType.TAB_SITE);
             }
             //物料名称
             Serach1();
-            cbe_matter.SetButtonEditConfig(dt_GOODS, LocalDataType.构造dt_GOODS);
+            cbe_matter.SetButtonEditConfig(dt_GOODS, LocalDataType.TAB_GOODS_CODES);
 
         }
         public void Serach1()

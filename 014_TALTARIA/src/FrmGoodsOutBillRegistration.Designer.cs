@@ -1,6 +1,3 @@
-using BASE;
-using CONTROL;
-using COMMON;
 
 namespace TALTARIA
 {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using BASE;
-using CONTROL;
-using COMMON;
-using COMMON.CommonBLL;
 using DevExpress.XtraEditors;
 namespace TALTARIA
 {
@@ -29,7 +25,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE");
             if (dt_Site != null && dt_Site.Rows.Count > 0)
             {
-                cbe_APPLY_SITE.SetButtonEditConfig(dt_Site, LocalDataType.SiteProc);
+                cbe_APPLY_SITE.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             try
             {

@@ -48,7 +48,7 @@ namespace TALTARIA
                 {
                     dv.RowFilter = " TYPE ='财务中心'";
                     if (Utility.GetRowCount(dv.ToTable()) > 0)
-                        cbe_site.SetButtonEditConfig(dv.ToTable(), LocalDataType.Local);
+                        cbe_site.SetButtonEditConfig(dv.ToTable(), LocalDataType.TAB_SITE);
                 }
             }
         }

@@ -25,7 +25,7 @@ namespace TALTARIA
            dt_Site= sqlitehelper.GetSqliteData("TAB_SITE");
            if (dt_Site != null && dt_Site.Rows.Count > 0)
            {
-               cbe_APPLY_SITE.SetButtonEditConfig(dt_Site, LocalDataType.SqlData);
+               cbe_APPLY_SITE.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
            }
 
             Dictionary<string, string> cmb_Dic = new Dictionary<string, string>();

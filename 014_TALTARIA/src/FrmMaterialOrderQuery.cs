@@ -92,8 +92,8 @@ namespace TALTARIA
 
             if (dt_Site != null && dt_Site.Rows.Count > 0)
             {
-                cbe_CoreSite.SetButtonEditConfig(dt_Site, LocalDataType.StoreSite);//初始化归属中心名称
-                cbe_Site.SetButtonEditConfig(dt_Site, LocalDataType.StoreSite);//初始化申请站点名称
+                cbe_CoreSite.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);//初始化归属中心名称
+                cbe_Site.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);//初始化申请站点名称
             }
             //查询物料名称
             Dictionary<string, string> dic1 = new Dictionary<string, string>();

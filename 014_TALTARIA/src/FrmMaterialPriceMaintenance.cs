@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using TALTARIA.K9Com;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -38,9 +37,9 @@ namespace TALTARIA
 
             if (dt_Site != null && dt_Site.Rows.Count > 0)
             {
-                cbe_USER_SITE1.SetButtonEditConfig(dt_Site, LocalDataType.ByDataBase);
-                cbe_USER_SITE2.SetButtonEditConfig(dt_Site, LocalDataType.ByDataBase);
-                cbe_USER_SITE3.SetButtonEditConfig(dt_Site, LocalDataType.ByDataBase);
+                cbe_USER_SITE1.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
+                cbe_USER_SITE2.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
+                cbe_USER_SITE3.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
 
             try

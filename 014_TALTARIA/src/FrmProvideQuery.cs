@@ -75,8 +75,8 @@ namespace TALTARIA
             dt_site = sqlitehelper.GetSqliteData("loginSiteOwner");
             if (Utility.GetRowCount(dt_site) > 0)
             {
-                ube_SITE.SetButtonEditConfig(this.dt_site, LocalDataType.SITE_SELECT);
-                ubc_site_PROVIDE_SITE.SetButtonEditConfig(dt_site,LocalDataType.SITE_SELECT);
+                ube_SITE.SetButtonEditConfig(this.dt_site, LocalDataType.TAB_SITE);
+                ubc_site_PROVIDE_SITE.SetButtonEditConfig(dt_site,LocalDataType.TAB_SITE);
             }
             this.InitControl();
         }

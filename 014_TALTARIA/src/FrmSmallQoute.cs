@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraReports.Native;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -19,7 +18,7 @@ namespace TALTARIA
         public FrmSmallQoute(DataSet ds_ApplyType, DataTable dt_Site)
         {
             InitializeComponent();
-            cbe_USER_SITE.SetButtonEditConfig(dt_Site, LocalDataType.Local);
+            cbe_USER_SITE.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             //配置品名的查询窗口
             Dictionary<string, string> configGOODS_NAME = new Dictionary<string, string>();
             configGOODS_NAME.Add("物料编号", "GOODS_CODE");

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using CD.Common.Helper;
 
 namespace TALTARIA
 {

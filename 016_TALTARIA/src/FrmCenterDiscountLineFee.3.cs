@@ -8,7 +8,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Data.Filtering;
 
 namespace TALTARIA
 {

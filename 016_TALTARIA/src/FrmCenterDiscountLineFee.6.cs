@@ -3,7 +3,6 @@
   using System.Windows.Forms;
   using System.Data;
   using DevExpress.XtraGrid.Views.Grid;
-  using TALTARIA.MAIN;
   using DevExpress.XtraEditors;
 
   namespace TALTARIA

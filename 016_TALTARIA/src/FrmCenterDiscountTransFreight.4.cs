@@ -11,11 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using BaseInfo.Common;
-using BaseInfo.Frm;
-using BaseInfo.Helper;
-using CRM.UI;
-using QC.UI;
 
 namespace TALTARIA
 {

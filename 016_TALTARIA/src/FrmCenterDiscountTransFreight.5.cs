@@ -6,11 +6,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.Control;
-using TALTARIA.Common;
-using TALTARIA.Library;
-using TALTARIA.Proxy;
-using TALTARIA.WcfNewCommon;
 namespace TALTARIA
 {
     public partial class FrmCenterDiscountTransFreight : BaseFrm

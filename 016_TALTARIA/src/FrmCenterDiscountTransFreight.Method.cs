@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Locales;
 using DevExpress.XtraGrid.Columns;
 using System.Text.RegularExpressions;
 using DevExpress.XtraEditors.Controls;

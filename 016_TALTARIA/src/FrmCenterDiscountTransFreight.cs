@@ -274,7 +274,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData(("TAB_SITE"), "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.Site);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             #endregion
             #region  线路类型下拉

@@ -8,11 +8,8 @@ using DevExpress.Utils;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraTreeList.Handler;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Grid.Handler;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraEditors.Repository;
 
 namespace TALTARIA

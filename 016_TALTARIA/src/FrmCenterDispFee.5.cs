@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Data;
-using BaseInfoCommon = TALTARIA.COMMON.BaseInfoCommon;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using TALTARIA.COMMON;
 
 namespace TALTARIA
 {

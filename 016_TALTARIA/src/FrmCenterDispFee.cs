@@ -208,7 +208,7 @@ namespace TALTARIA
             this.dt_Site = this.sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                this.ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.邮件中心类型);
+                this.ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.TAB_SITE);
             }
             //加载班车
             this.dt_Class = this.sqlitehelper.GetSqliteData("TAB_CLASS", "");

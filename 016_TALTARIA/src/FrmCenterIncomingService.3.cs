@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using TALTARIA.Basic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 

@@ -8,8 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using TALTARIA.Utility;
-using TALTARIA.WinServiceClass;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 
@@ -511,7 +509,7 @@ namespace TALTARIA
                 arrInfo[0] = BaseInfoCommon.CurrentUser.OWNER_SITE;
                 arrInfo[1] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
 
-                TALTARIA.Reporter.XrReportCenterBigGoods xrReport = new TALTARIA.Reporter.XrReportCenterBigGoods(arrInfo);
+                XrReportCenterBigGoods xrReport = new XrReportCenterBigGoods(arrInfo);
                 System.Data.DataTable dtPrint = OfferHelper.TurnDataTable(strPrintText);
                 xrReport.DataSource = dtPrint;
                 xrReport.DataMember = dtPrint.TableName;

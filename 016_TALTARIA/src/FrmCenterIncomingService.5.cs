@@ -6,10 +6,8 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using TALTARIA.PrintCommon;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using NSS.Framework.Template.ModuleServiceRef;
 
 namespace TALTARIA
 {

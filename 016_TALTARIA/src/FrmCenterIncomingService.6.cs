@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Defiant.DBAccess;
-using Defiant.Properties;
 
 namespace TALTARIA
 {

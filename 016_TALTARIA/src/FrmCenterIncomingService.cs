@@ -206,7 +206,7 @@ namespace TALTARIA
             this.dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(this.dt_Site) > 0)
             {
-                this.ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.Site);
+                this.ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.TAB_SITE);
             }
 
             this.dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");

@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using TALTARIA.SysLogin;
-using TALTARIA.WhseInfoSvr;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using SYSGRID = TALTARIA.ExtGrid;
 
 namespace TALTARIA
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
-using BLL1;
 using DevExpress.XtraGrid.Views.Grid;
 namespace TALTARIA
 {

@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraEditors;
-using FormulaHelper;
-using BrataNor;
-using TALTARIA.SysLibrary.Dao;
-using TALTARIA.SysLibrary.Entity;
-using TALTARIA.SysLibrary.Util;
 namespace TALTARIA
 {
     /// <summary>
@@ -201,7 +196,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {                
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.SITE);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             //加载货物类型
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");

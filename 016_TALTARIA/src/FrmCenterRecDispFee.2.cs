@@ -430,7 +430,7 @@ namespace TALTARIA
             curDataSource3.CancelData();
             dt_Disp.RejectChanges();
             dt_Send.RejectChanges();
-            groupControl2.Controls.SetReadOnly(false);
+            Utility.SetReadOnly(groupControl2.Controls, false);
             if (tabInfo.SelectedTabPageIndex == 0)
             {
                 gv_UsingQprice.MoveFirst();

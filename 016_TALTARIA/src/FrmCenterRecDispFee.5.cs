@@ -7,13 +7,11 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Utils;
-using TALTARIA.Utilities;
 using System.Text.RegularExpressions;
 
 namespace TALTARIA
 {
-    public partial class FrmCenterRecDispFee : TALTARIA.Base.BaseFrm
+    public partial class FrmCenterRecDispFee : BaseFrm
     {
         /// <summary>
         /// 验证表单录入数据
@@ -24,7 +22,7 @@ namespace TALTARIA
             #region 验证报价名称是否为空
             if (string.IsNullOrEmpty(this.txt_QE_NAME.Text))
             {
-                XtraMessageBox.Show("报价名称不能为空！", TALTARIA.Utilities.ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("报价名称不能为空！", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 this.txt_QE_NAME.Focus();
                 return false;
             }
@@ -34,7 +32,7 @@ namespace TALTARIA
             #region 验证启用时间开始时间是否为空
             if (string.IsNullOrEmpty(this.date_QE_STARTDATE.Text))
             {
-                XtraMessageBox.Show("启用开始时间不能为空！", TALTARIA.Utilities.ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("启用开始时间不能为空！", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 this.date_QE_STARTDATE.Focus();
                 return false;
             }
@@ -43,7 +41,7 @@ namespace TALTARIA
             #region 验证启用时间结束时间是否为空
             if (string.IsNullOrEmpty(this.date_QE_ENDDATE.Text))
             {
-                XtraMessageBox.Show("启用结束时间不能为空！", TALTARIA.Utilities.ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("启用结束时间不能为空！", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 this.date_QE_ENDDATE.Focus();
                 return false;
             }
@@ -53,7 +51,7 @@ namespace TALTARIA
             #region 验证启用时间是否大于启用时间结束时间
             if (DateTime.Parse(this.date_QE_STARTDATE.Text) > DateTime.Parse(this.date_QE_ENDDATE.Text))
             {
-                XtraMessageBox.Show("启用时间不能大于结束时间！", TALTARIA.Utilities.ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("启用时间不能大于结束时间！", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 this.date_QE_ENDDATE.Focus();
                 return false;
             }
@@ -62,7 +60,7 @@ namespace TALTARIA
             #region 使用网点不能为空
             if (string.IsNullOrEmpty(this.ube_QE_USERSITENAME.Text))
             {
-                XtraMessageBox.Show("使用网点不能为空！", TALTARIA.Utilities.ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("使用网点不能为空！", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 this.ube_QE_USERSITENAME.Focus();
                 return false;
             }
@@ -99,7 +97,7 @@ namespace TALTARIA
                         dic.Add("FM_QEID", dr["QE_OLD_ID"].ToString());
                     }
                     string json = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_FORMULAS_QRY");
-                    DataSet ds = HttpHelper.TransData(TALTARIA.Data.ServerName.Server, TALTARIA.Data.MethodName.qryT_FINANCE_FORMULAS, json);
+                    DataSet ds = HttpHelper.TransData(ServerName.Server, MethodName.qryT_FINANCE_FORMULAS, json);
                     if (Utility.IsTranOK(ds))
                     {
                         dt_Formulas = ds.Tables[0];
@@ -132,14 +130,14 @@ namespace TALTARIA
                     }
                     else
                     {
-                        XtraMessageBox.Show("访问服务器失败", TALTARIA.Utilities.ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     }
                 }
 
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, TALTARIA.Utilities.ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
 
         }
@@ -213,7 +211,7 @@ namespace TALTARIA
             #region 重量范围不能为空
             if (string.IsNullOrWhiteSpace(this.txt_FM_EXPRESSION.Text))
             {
-                XtraMessageBox.Show("重量范围不能为空", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("重量范围不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txt_FM_EXPRESSION.Focus();
                 return false;
             }
@@ -235,7 +233,7 @@ namespace TALTARIA
                     {
                         if (rightStr[0].Contains("+") || rightStr[0].Contains("-"))
                         {
-                            XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.txt_FM_EXPRESSION.Focus();
                             return false;
                         }
@@ -246,14 +244,14 @@ namespace TALTARIA
                     }
                     else
                     {
-                        XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.txt_FM_EXPRESSION.Focus();
                         return false;
                     } 
                 }
                 else
                 {
-                    XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.txt_FM_EXPRESSION.Focus();
                     return false;
                 }
@@ -266,7 +264,7 @@ namespace TALTARIA
                     {
                         if (ss[1].Contains("+") || ss[1].Contains("-"))
                         {
-                            XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.txt_FM_EXPRESSION.Focus();
                             return false;
                         }
@@ -277,14 +275,14 @@ namespace TALTARIA
                     }
                     else
                     {
-                        XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.txt_FM_EXPRESSION.Focus();
                         return false;
                     }
                 }
                 else
                 {
-                    XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.txt_FM_EXPRESSION.Focus();
                     return false;
                 }
@@ -292,7 +290,7 @@ namespace TALTARIA
             }
             else
             {
-                XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txt_FM_EXPRESSION.Focus();
                 return false;
             }
@@ -301,13 +299,13 @@ namespace TALTARIA
             #region 验证起始重量和结束重量数据
             if (!decimal.TryParse(startWeightExp, out startWeight))
             {
-                XtraMessageBox.Show("开始重量输入错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txt_FM_EXPRESSION.Focus();
                 return false;
             }
             if (!decimal.TryParse(endWeightExp, out endWeight))
             {
-                XtraMessageBox.Show("结束重量输入错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txt_FM_EXPRESSION.Focus();
                 return false;
             }
@@ -315,21 +313,21 @@ namespace TALTARIA
             {
                 if (startWeight != 0)
                 {
-                    XtraMessageBox.Show("起始重量必须为0", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("起始重量必须为0", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.txt_FM_EXPRESSION.Focus();
                     return false;
                 }
             }
             if (startWeight >= endWeight)
             {
-                XtraMessageBox.Show("开始重量必须小于结束重量", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("开始重量必须小于结束重量", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txt_FM_EXPRESSION.Focus();
                 return false;
             }
 
             if (startWeight != GetMaxEndWeight()&& flagFormulas ==1)
             {
-                XtraMessageBox.Show("重量范围有冲突", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txt_FM_EXPRESSION.Focus();
                 return false; 
             }
@@ -349,7 +347,7 @@ namespace TALTARIA
                         {
                             if (flagFormulas == 1)
                             {
-                                XtraMessageBox.Show("和开始重量为" + benginWeight + ",结束重量为" + over + "的记录重量范围有冲突", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                XtraMessageBox.Show("和开始重量为" + benginWeight + ",结束重量为" + over + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 this.txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
@@ -358,7 +356,7 @@ namespace TALTARIA
                                 DataRow dr1 = this.gv_Formulas.GetDataRow(this.gv_Formulas.FocusedRowHandle);
                                 if (dr1["FM_ID"].ToString() != dr["FM_ID"].ToString())
                                 {
-                                    XtraMessageBox.Show("和开始重量为" + benginWeight + ",结束重量为" + over + "的记录重量范围有冲突", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    XtraMessageBox.Show("和开始重量为" + benginWeight + ",结束重量为" + over + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     this.txt_FM_EXPRESSION.Focus();
                                     return false;
                                 }
@@ -372,7 +370,7 @@ namespace TALTARIA
            #region 验证公式是否合法
             if (string.IsNullOrEmpty(this.txt_FM_TEXT.Text.Trim()))
             {
-                XtraMessageBox.Show("计算公式不能为空！！！", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txt_FM_TEXT.Focus();
                 return false;
             }
@@ -381,7 +379,7 @@ namespace TALTARIA
             {
                 if ((item == '*' || item == '/' || item == '+' || item == '-' || item == '(' || item == ')' || item == '0' || item == '1' || item == '2' || item == '3' || item == '4' || item == '5' || item == '6' || item == '7' || item == '8' || item == '9' || item == 'w'|| item == '.'|| item == ',' || item == 'r' || item == 'e' || item == 'x' || item == 'i') == false)
                 {
-                    XtraMessageBox.Show("计算公式有不合法字符", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("计算公式有不合法字符", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.txt_FM_TEXT.Focus();
                     return false;
                 }              
@@ -394,7 +392,7 @@ namespace TALTARIA
                 Regex regex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace);
                 if (!regex.IsMatch(ss1))
                 {
-                    XtraMessageBox.Show("计算公式错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.txt_FM_TEXT.Focus();
                     return false;
                 }
@@ -402,7 +400,7 @@ namespace TALTARIA
             }
             catch (Exception)
             {
-                XtraMessageBox.Show("计算公式错误", TALTARIA.Utilities.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.txt_FM_TEXT.Focus();
                 return false;
             } 

@@ -14,43 +14,6 @@ namespace TALTARIA
 {
     public partial class FrmCenterRecDispFee : BaseFrm
     {
-        private XtraTabControl tabInfo;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_UsingQprice;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_ID;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_NAME;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_STARTUP;
-        private DevExpress.XtraGrid.Columns.GridColumn QDA_QDRID;
-        private DevExpress.XtraGrid.Columns.GridColumn QDR_RELATIONSITE;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_TIMELIMITED;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_OverDueQprice;
-        private DevExpress.XtraEditors.MemoEdit memo_Center;
-        private CurButtonEdit ube_QE_USERSITENAME;
-        private DevExpress.XtraEditors.CheckEdit ck_QE_STARTUP;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_Formulas;
-        private DevExpress.XtraGrid.Columns.GridColumn FM_NAME;
-        private DevExpress.XtraGrid.Columns.GridColumn FM_EXPRESSION;
-        private DevExpress.XtraGrid.Columns.GridColumn FM_BEGINWEIGHT;
-        private DevExpress.XtraGrid.Columns.GridColumn FM_ENDWEIGHT;
-        private DevExpress.XtraEditors.TextEdit txt_FM_TEXT;
-        private DevExpress.XtraEditors.TextEdit txt_FM_EXPRESSION;
-        private CurDataSource curDataSource3;
-        private DevExpress.XtraEditors.ComboBoxEdit cbe_QE_STARTUP;
-
-        private DataTable dt_Site;
-        private DataTable dt_Disp;
-        private DataTable dt_Formulas;
-
-        private string strFeeType;
-        private int flagFormulas;
-        private string number;
-        /// <summary>
-        /// 起始重量
-        /// </summary>
-        private decimal startWeight;
-        /// <summary>
-        /// 结束重量
-        /// </summary>
-        private decimal endWeight;
         public bool ValidDateSave()
         {
             if (gv_Formulas.RowCount > 0)

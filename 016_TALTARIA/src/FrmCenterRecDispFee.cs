@@ -180,7 +180,6 @@ namespace TALTARIA
         int indexCpoy = 0;
         decimal startWeight = 0m;
         decimal endWeight = 0m;
-        IContainer components = null;
 
         public FrmCenterRecDispFee()
         {
@@ -196,7 +195,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.ViewData);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
 
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");

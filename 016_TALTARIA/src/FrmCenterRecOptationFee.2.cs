@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BaseDevExpress.K9.Controls;
-using K9.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using K9.Common;
-using K9.WcfExtras.CompositeDataService;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace TALTARIA

@@ -1,7 +1,5 @@
 namespace TALTARIA
 {
-    using COMMON;
-    using COMMON.Controls;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;

@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using BW.Common;
-using BW.Common.Center;
-using BW.Common.Center.Offer;
-using BW.Framework;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
-using BW.Common.Route;
 
 namespace TALTARIA
 {

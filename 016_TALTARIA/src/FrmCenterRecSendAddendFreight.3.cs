@@ -3,22 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using BaseInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using TALTARIA.Helper;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using ConfigurationUtility = BaseInfo.ConfigurationUtility;
-using ConnectionStringFactory = BaseInfo.ConnectionStringFactory;
-using UserEntity = BaseInfo.UserEntity;
-using UserService = BaseInfo.UserService;
 using DevExpress.XtraReports.UI;
-using TALTARIA.Reports;
-using ServiceHelper = TALTARIA.Helper.ServiceHelper;
 using System.Linq;
-using DevExpress.Utils.Menu;
 namespace TALTARIA
 {
     /// <summary>

@@ -4,26 +4,15 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using BDal.BO;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Columns;
-using CNAME;
-using TALTARIA.WindowsService;
 using DevExpress.XtraGrid;
-using CNAME.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using FENNONOR.Win;
-using FENNONOR.Win.Forms;
-using TALTARIA.BaseInfo.Suppliers;
-using TALTARIA.BaseInfo.CustomersInfo;
 using DevExpress.XtraReports.UI;
-using TALTARIA.OFFER;
 using DevExpress.XtraGrid.Views.Grid;
-using CNAME.HTTP;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Printing;
 
 namespace TALTARIA
 {

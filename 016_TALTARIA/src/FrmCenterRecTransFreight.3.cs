@@ -8,9 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
-using MODEL;
 using DevExpress.XtraTreeList.Nodes;
-using UTIL;
 
 namespace TALTARIA
 {
@@ -420,7 +418,7 @@ namespace TALTARIA
                     dt_usingResult.Columns.Add("HINT_INDEX");
                     List<string> columnNames = new List<string>();
                     columnNames.Add("QE_STARTUP");
-                    dt_usingResult = Helper.OfferHelper.DtClone(dt_usingResult, columnNames);
+                    dt_usingResult = OfferHelper.DtClone(dt_usingResult, columnNames);
                     curDataSource1.RemoveFilter();
                     if (Utility.GetRowCount(dt_usingResult) == 1)
                     {
@@ -459,7 +457,7 @@ namespace TALTARIA
                     dt_overResult.Columns.Add("HINT_INDEX");
                     List<string> columnNames = new List<string>();
                     columnNames.Add("QE_STARTUP");
-                    dt_overResult = Helper.OfferHelper.DtClone(dt_overResult, columnNames);
+                    dt_overResult = OfferHelper.DtClone(dt_overResult, columnNames);
                     curDataSource2.RemoveFilter();
                     if (Utility.GetRowCount(dt_overResult) == 1)
                     {

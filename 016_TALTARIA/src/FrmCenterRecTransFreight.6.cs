@@ -6,10 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTab;
-using FluentName.Data;
-using KeyESC.Utility;
 using DevExpress.XtraGrid.Views.Base;
 
 
@@ -34,7 +31,7 @@ namespace TALTARIA
 
             FrmCenterRecTransXFreight frmCenterRecTransXF = new FrmCenterRecTransXFreight(tCondition);
 
-            if (!ContainMDIChild("K9.FrmCenterRecTransXFreight"))
+            if (!ContainMDIChild("TALTARIA.FrmCenterRecTransXFreight"))
             {
                 frmCenterRecTransXF.MdiParent = this.MdiParent;
                 frmCenterRecTransXF.Show();
@@ -43,7 +40,7 @@ namespace TALTARIA
             {
                 foreach (Form forms in this.MdiParent.MdiChildren)//遍历所有当前MDI 子级窗体
                 {
-                    if (forms.GetType().ToString() == "K9.FrmCenterRecTransXFreight")
+                    if (forms.GetType().ToString() == "TALTARIA.FrmCenterRecTransXFreight")
                     {
                         forms.Activate();
                     }

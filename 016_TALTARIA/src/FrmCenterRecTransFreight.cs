@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using ValdaNex.Utility.Utilities;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -215,7 +214,7 @@ namespace TALTARIA
 
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.STATION);
+                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
 
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS");

@@ -4,12 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using TALTARIA.Base;
-using TALTARIA.WindowsServer;
-using MetaData;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
-using TALTARIA.Common;
 using DevExpress.XtraGrid.Columns;
 namespace TALTARIA
 {

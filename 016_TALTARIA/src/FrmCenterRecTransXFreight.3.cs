@@ -7,9 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Selection;
 
-using TALTARIA.Base;
 
 namespace TALTARIA
 {

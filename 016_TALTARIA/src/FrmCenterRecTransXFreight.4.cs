@@ -5,16 +5,11 @@ using System.Data;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using TALTARIA.Base;
-using TALTARIA.Common;
 using DevExpress.XtraEditors;
 
 using DevExpress.Utils;
 
-using TALTARIA.WsOfferFee;
 using DevExpress.XtraReports.UI;
-using TALTARIA.SysLogin;
-using TALTARIA.CenterOutMail;
 #endregion
 
 namespace TALTARIA

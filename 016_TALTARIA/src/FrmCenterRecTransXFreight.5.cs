@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using BASE;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -13,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using MAIN;
 using System.Text.RegularExpressions;
 
 namespace TALTARIA
@@ -481,14 +479,14 @@ namespace TALTARIA
         /// </summary>
         /// <param name="frm"></param>
         /// <returns></returns>
-        private FrmMain GetMainForm(Form frm)
+        private dynamic GetMainForm(Form frm)
         {
-            FrmMain Fmain = null;
+            BaseFrm Fmain = null;
             if (frm.MdiParent != null)
             {
-                if (frm.MdiParent is FrmMain)
+                if (frm.MdiParent is BaseFrm)
                 {
-                    Fmain = (FrmMain)this.MdiParent;
+                    Fmain = (BaseFrm)this.MdiParent;
                 }
             }
             return Fmain;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using COMMON;
-using CONTROL;
 using DevExpress.XtraEditors;
 
 namespace TALTARIA

@@ -9,10 +9,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using TALTARIA.Common;
 using DevExpress.XtraReports;
 using System.Drawing.Drawing2D;
-using TALTARIA.Base;
 
 namespace TALTARIA
 {

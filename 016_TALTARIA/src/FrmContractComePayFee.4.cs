@@ -11,11 +11,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid;
-using DevExpress.XtraExport;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraPrinting;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.WebService;
 
 namespace TALTARIA
 {
@@ -141,7 +140,7 @@ namespace TALTARIA
 
                         dic_paramBossQuery.Add("QSA_QSRID", drResult["QSA_QSRID"].ToString());
 
-                        string strParamSpeBossQue = TALTARIA.WebService.JsonConvertHelper.DicToTableJson(dic_paramBossQuery, "T_FINANCE_SENDAREA_QRY");
+                        string strParamSpeBossQue = JsonConvertHelper.DicToTableJson(dic_paramBossQuery, "T_FINANCE_SENDAREA_QRY");
 
                         System.Data.DataSet resultSpeBossQue = HttpHelper.TransData(ServerName.DATAIDCSERVERNET, MethodName.qrySENDAREA_COUNT, strParamSpeBossQue);
 
@@ -187,7 +186,7 @@ namespace TALTARIA
                                 System.Collections.Generic.Dictionary<string, string> dic_paramQuerySeqCodes = new System.Collections.Generic.Dictionary<string, string>();
                                 dic_paramQuerySeqCodes.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                                 dic_paramQuerySeqCodes.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
-                                string strQueSeqCodes = TALTARIA.WebService.JsonConvertHelper.DicToTableJson(dic_paramQuerySeqCodes, "TAB_SEQUENCE_QRY");
+                                string strQueSeqCodes = JsonConvertHelper.DicToTableJson(dic_paramQuerySeqCodes, "TAB_SEQUENCE_QRY");
                                 System.Data.DataSet dsQuerySeqCodes = HttpHelper.TransData(ServerName.DATAIDCSERVERNET, MethodName.qryTAB_SEQUENCE, strQueSeqCodes);
 
                                 if (Utility.IsTranOK(dsQuerySeqCodes) && Utility.GetRowCount(dsQuerySeqCodes) > 0)
@@ -214,7 +213,7 @@ namespace TALTARIA
 
                             dic_paramBossQuery.Add("QSA_QSRID", drResult["QSA_QSRID"].ToString());
 
-                            string strParamSpeBossQue = TALTARIA.WebService.JsonConvertHelper.DicToTableJson(dic_paramBossQuery, "T_FINANCE_SENDAREA_QRY");
+                            string strParamSpeBossQue = JsonConvertHelper.DicToTableJson(dic_paramBossQuery, "T_FINANCE_SENDAREA_QRY");
 
                             System.Data.DataSet resultSpeBossQue = HttpHelper.TransData(ServerName.DATAIDCSERVERNET, MethodName.qrySENDAREA_COUNT, strParamSpeBossQue);
 
@@ -256,7 +255,7 @@ namespace TALTARIA
 
                             dic_paramBossQuery.Add("QSA_QSRID", drResult["QSA_QSRID"].ToString());
 
-                            string strParamSpeBossQue = TALTARIA.WebService.JsonConvertHelper.DicToTableJson(dic_paramBossQuery, "T_FINANCE_SENDAREA_QRY");
+                            string strParamSpeBossQue = JsonConvertHelper.DicToTableJson(dic_paramBossQuery, "T_FINANCE_SENDAREA_QRY");
 
                             System.Data.DataSet resultSpeBossQue = HttpHelper.TransData(ServerName.DATAIDCSERVERNET, MethodName.qrySENDAREA_COUNT, strParamSpeBossQue);
 
@@ -457,7 +456,7 @@ namespace TALTARIA
 
                 ds_SaveQpriceAndDisareaAndRelation.Tables.Add(dt_Formula);
 
-                string strParameterDisAreaSite = TALTARIA.WebService.JsonConvertHelper.MassDataSetConvertJson(ds_SaveQpriceAndDisareaAndRelation);
+                string strParameterDisAreaSite = JsonConvertHelper.MassDataSetConvertJson(ds_SaveQpriceAndDisareaAndRelation);
 
                 System.Data.DataSet ds_SaveResult = HttpHelper.TransData(ServerName.DATAIDCSERVERNET, MethodName.saveQpriceAndDisareaAndDisprelation, strParameterDisAreaSite);
 

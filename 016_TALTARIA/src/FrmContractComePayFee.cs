@@ -225,7 +225,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(this.dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.SiteData);
+                ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.TAB_SITE);
             }
             #endregion
 

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using TALTARIA.WindUtility.JsonConvert;
 using System;
 using System.Collections.Generic;
 using System.Data;

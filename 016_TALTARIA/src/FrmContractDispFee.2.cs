@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using TALTARIA.Base;
 using DevExpress.XtraEditors;
-using TALTARIA.Message;
 
 
 namespace TALTARIA

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using BASE;
-using CONTROL;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -12,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using MAIN;
 
 namespace TALTARIA
 {
@@ -232,7 +229,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.SITE);
+                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             dt_Emp = sqlitehelper.GetSqliteData("loginSiteEmployeeOwner");
             if (Utility.GetRowCount(dt_Emp) > 0)

@@ -189,7 +189,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(this.dt_Site) > 0)
             {
-                this.ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.SITE);
+                this.ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.TAB_SITE);
             }
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");
             if (Utility.GetRowCount(this.dt_Class) > 0)

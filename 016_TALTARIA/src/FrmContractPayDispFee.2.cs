@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BASE;
+using DevExpress.XtraEditors;
 
 namespace TALTARIA
 {

@@ -8,10 +8,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using Model;
-using Lib.Helper;
-using Lib.Common.CommonUtils;
-using COM;
 using System.Linq;
 using System.Text.RegularExpressions;
 

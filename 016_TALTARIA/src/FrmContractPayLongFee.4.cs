@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using BaseControl;
 using TALTARIA;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
@@ -13,14 +12,9 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Views.Base;
-using ZalteFen.BLLJIMP.Model;
-using ZalteFen.BLLJIMP.Model.ZB_MODEL;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ZalteFen.Common;
 using DevExpress.XtraGrid.Columns;
-using ZalteFen.BLLJIMP.Model.ZB_REPORT;
-using ZalteFen.BLLJIMP.Model.Finance;
 
 namespace TALTARIA
 {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
-using TALTARIA.Base;
-using TALTARIA.Tools;
 using DevExpress.XtraTab;
 using System.Text.RegularExpressions;
 
@@ -87,14 +85,14 @@ namespace TALTARIA
                     }
                     else
                     {
-                        TALTARIA.Tools.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
                 }
             }
             catch (Exception ex)
             {
-                TALTARIA.Tools.XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -161,7 +159,7 @@ namespace TALTARIA
 
             if (string.IsNullOrWhiteSpace(txt_FM_EXPRESSION.Text))
             {
-                TALTARIA.Tools.XtraMessageBox.Show("重量范围不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("重量范围不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
@@ -180,7 +178,7 @@ namespace TALTARIA
                     {
                         if (beginValues[0].Contains("+") || beginValues[0].Contains("-"))
                         {
-                            TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
@@ -191,14 +189,14 @@ namespace TALTARIA
                     }
                     else
                     {
-                        TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }
                 }
                 else
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
@@ -209,7 +207,7 @@ namespace TALTARIA
                     {
                         if (endValues[1].Contains("+") || endValues[1].Contains("-"))
                         {
-                            TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
@@ -220,35 +218,35 @@ namespace TALTARIA
                     }
                     else
                     {
-                        TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }
                 }
                 else
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
             }
             else
             {
-                TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
 
             if (!(decimal.TryParse(beginValue, out startWeight)))
             {
-                TALTARIA.Tools.XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
 
             if (!(decimal.TryParse(endValue, out endWeight)))
             {
-                TALTARIA.Tools.XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
@@ -257,7 +255,7 @@ namespace TALTARIA
             {
                 if (startWeight != 0)
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("起始重量必须为0", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("起始重量必须为0", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
@@ -265,7 +263,7 @@ namespace TALTARIA
 
             if (startWeight >= endWeight)
             {
-                TALTARIA.Tools.XtraMessageBox.Show("开始重量必须小于结束重量", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("开始重量必须小于结束重量", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
@@ -273,7 +271,7 @@ namespace TALTARIA
 
             if (startWeight != GetMaxEndWeight() && flagFormulas == 1)
             {
-                TALTARIA.Tools.XtraMessageBox.Show("重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
@@ -291,7 +289,7 @@ namespace TALTARIA
                         {
                             if (flagFormulas == 1)
                             {
-                                TALTARIA.Tools.XtraMessageBox.Show("和开始重量为" + beginW + ",结束重量为" + endW + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                XtraMessageBox.Show("和开始重量为" + beginW + ",结束重量为" + endW + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
@@ -300,7 +298,7 @@ namespace TALTARIA
                                 DataRow drUpde = gv_Formulas.GetDataRow(gv_Formulas.FocusedRowHandle);
                                 if (drUpde["FM_ID"].ToString() != dr["FM_ID"].ToString())
                                 {
-                                    TALTARIA.Tools.XtraMessageBox.Show("和开始重量为" + beginW + ",结束重量为" + endW + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    XtraMessageBox.Show("和开始重量为" + beginW + ",结束重量为" + endW + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     txt_FM_EXPRESSION.Focus();
                                     return false;
                                 }
@@ -313,7 +311,7 @@ namespace TALTARIA
 
             if (string.IsNullOrEmpty(txt_FM_TEXT.Text.Trim()))
             {
-                TALTARIA.Tools.XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txt_FM_TEXT.Focus();
                 return false;
             }
@@ -329,7 +327,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("计算公式有不合法字符", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("计算公式有不合法字符", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_TEXT.Focus();
                     return false;
                 }
@@ -341,7 +339,7 @@ namespace TALTARIA
                 Regex regex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace);
                 if (!regex.IsMatch(textSQL))
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_TEXT.Focus();
                     return false;
                 }
@@ -350,7 +348,7 @@ namespace TALTARIA
             }
             catch (Exception)
             {
-                TALTARIA.Tools.XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txt_FM_TEXT.Focus();
                 return false;
             }
@@ -368,7 +366,7 @@ namespace TALTARIA
             {
                 if (string.IsNullOrWhiteSpace(txt_FM_EXPRESSION.Text))
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("重量范围不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("重量范围不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
@@ -387,7 +385,7 @@ namespace TALTARIA
                         {
                             if (beginValues[0].Contains("+") || beginValues[0].Contains("-"))
                             {
-                                TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
@@ -398,14 +396,14 @@ namespace TALTARIA
                         }
                         else
                         {
-                            TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
                     }
                     else
                     {
-                        TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }
@@ -416,7 +414,7 @@ namespace TALTARIA
                         {
                             if (endValues[1].Contains("+") || endValues[1].Contains("-"))
                             {
-                                TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
@@ -427,35 +425,35 @@ namespace TALTARIA
                         }
                         else
                         {
-                            TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
                     }
                     else
                     {
-                        TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }
                 }
                 else
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
 
                 if (!(decimal.TryParse(beginValue, out startWeight)))
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
 
                 if (!(decimal.TryParse(endValue, out endWeight)))
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
@@ -464,7 +462,7 @@ namespace TALTARIA
                 {
                     if (startWeight != 0)
                     {
-                        TALTARIA.Tools.XtraMessageBox.Show("起始重量必须为0", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("起始重量必须为0", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }
@@ -472,14 +470,14 @@ namespace TALTARIA
 
                 if (startWeight >= endWeight)
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("开始重量必须小于结束重量", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("开始重量必须小于结束重量", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
 
                 if (string.IsNullOrEmpty(txt_FM_TEXT.Text.Trim()))
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_TEXT.Focus();
                     return false;
                 }
@@ -495,7 +493,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        TALTARIA.Tools.XtraMessageBox.Show("计算公式有不合法字符", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("计算公式有不合法字符", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_TEXT.Focus();
                         return false;
                     }
@@ -507,7 +505,7 @@ namespace TALTARIA
                     Regex regex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace);
                     if (!regex.IsMatch(textSQL))
                     {
-                        TALTARIA.Tools.XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_TEXT.Focus();
                         return false;
                     }
@@ -516,7 +514,7 @@ namespace TALTARIA
                 }
                 catch (Exception)
                 {
-                    TALTARIA.Tools.XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_TEXT.Focus();
                     return false;
                 }
@@ -543,7 +541,7 @@ namespace TALTARIA
 
                         if (startWeight2 != beginW)
                         {
-                            TALTARIA.Tools.XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.Handheld;
-using ZenlaTix.Controls;
 
 
 namespace TALTARIA
@@ -473,7 +471,7 @@ namespace TALTARIA
                     //增加一列
                     dt_usingResult.Columns.Add("HINT_INDEX");
 
-                    dt_usingResult = dt_usingResult.DtClone(new List<string> { "QE_STARTUP" });
+                    dt_usingResult = OfferHelper.DtClone(dt_usingResult, new List<string> { "QE_STARTUP" });
                     curDataSource1.RemoveFilter();
                     //始发站明细直接加载明细
                     if (Utility.GetRowCount(dt_usingResult) == 1)
@@ -503,7 +501,7 @@ namespace TALTARIA
                     //增加一列
                     dt_overResult.Columns.Add("HINT_INDEX");
 
-                    dt_overResult = dt_overResult.DtClone(new List<string> { "QE_STARTUP" });
+                    dt_overResult = OfferHelper.DtClone(dt_overResult, new List<string> { "QE_STARTUP" });
                     curDataSource2.RemoveFilter();
                     if (Utility.GetRowCount(dt_overResult) == 1)
                     {

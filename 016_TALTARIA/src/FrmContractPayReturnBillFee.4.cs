@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using TALTARIA.Base;
-using TALTARIA.Common;
-using TALTARIA.Control.Lib_Business;
-using TALTARIA.Main;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Base.Handler;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.Control;
 using DevExpress.XtraEditors.Repository;
 
 namespace TALTARIA

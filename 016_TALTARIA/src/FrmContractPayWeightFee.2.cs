@@ -778,5 +778,26 @@ namespace TALTARIA
             return true;
         }
         #endregion
+
+        private void gv_UsingQprice_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            DataRow dr = gv_UsingQprice.GetFocusedDataRow();
+            if (dr != null)
+            {
+                this.txt_SendArea.EditValue = dr[txt_SendArea.Tag.ToString()].ToString();
+                LoadDetail(dr);
+            }
+        }
+
+        private void gv_OverDueQprice_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            DataRow dr = gv_OverDueQprice.GetFocusedDataRow();
+            if (dr != null)
+            {
+                this.txt_SendArea.EditValue = dr[txt_SendArea.Tag.ToString()].ToString();
+                LoadDetail(dr);
+            }
+        }
+
     }
 }

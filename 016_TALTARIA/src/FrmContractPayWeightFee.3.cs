@@ -47,7 +47,7 @@ namespace TALTARIA
                         dic.Add("FM_QEID", dr["QE_OLD_ID"].ToString());
                     }                    
                     string strxml = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_FORMULAS_QRY");             
-                    DataSet dsResult = HttpHelper.TransData(TALTARIA.WCFLibrary.ServerName.SERVER, MethodName.qryT_FINANCE_FORMULAS, strxml); 
+                    DataSet dsResult = HttpHelper.TransData(ServerName.SERVER, MethodName.qryT_FINANCE_FORMULAS, strxml); 
                     if (Utility.IsTranOK(dsResult))
                     {
                         dt_Formulas = dsResult.Tables[0];

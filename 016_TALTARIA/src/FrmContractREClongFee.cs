@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using BaseDataDeal;
-using BaseDataDeal.SqliteHelper;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -203,7 +201,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.SITE);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
 
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");

@@ -9,9 +9,6 @@ namespace TALTARIA
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraTab;
-    using TALTARIA.Base;
-    using TALTARIA.Common;
-    using TALTARIA.Library;
     #endregion
     #region
     public partial class FrmContractRecLongFee : BaseFrm

@@ -11,21 +11,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Columns;
-using BaseInfo.Void;
-using BaseInfo.Query;
-using BaseInfo.Save;
-using BaseInfoCommon;
-using DBHelper;
-using MessageHelper;
-using OPMessage;
-using CONTROL;
 
 namespace TALTARIA
 {

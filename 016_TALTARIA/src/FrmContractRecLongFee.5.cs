@@ -5,15 +5,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.WindowsServer.ORM;
 using DevExpress.XtraTreeList;
-using LocalService.Helper;
-using Commons;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraReports.Parameters;
 using System.Text.RegularExpressions;
-using LocalService.Common;
 using System.Linq;
 
 #pragma warning disable 219

@@ -9,7 +9,6 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 

@@ -1,4 +1,3 @@
-using BSFramework;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,15 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.CommonClass;
-using TALTARIA.CommonClass.Core;
-using TALTARIA.CommonClass.JsonProvider;
-using TALTARIA.Enumerator;
-using TALTARIA.WebService;
-using TALTARIA.DataFactory;
-using TALTARIA.Core.Service.Serializer;
-using TALTARIA.IService;
-using TALTARIA.BusinessEntity;
 
 namespace TALTARIA
 {

@@ -2,17 +2,12 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.Comm.Component;
-using TALTARIA.Models.Fees;
-using TALTARIA.WriteOffWS;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using TALTARIA.Comm.Help;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TALTARIA.OFFER;
 
 namespace TALTARIA
 {

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using TALTARIA.Base;
-using TALTARIA.WindowsServer1.Service1N;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;

@@ -189,7 +189,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.Default);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");
             if (Utility.GetRowCount(dt_Class) > 0)

@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 
-using BLLServerInterface;
 
-using XtraFormCommon;
 
 using DevExpress.XtraReports.UI;
 using SimpleButton = DevExpress.XtraEditors.SimpleButton;

@@ -6,8 +6,6 @@ using System.Linq;
 
 using DevExpress.XtraEditors;
 
-using BasicDataSource;
-using HttpWebHelper;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 namespace TALTARIA

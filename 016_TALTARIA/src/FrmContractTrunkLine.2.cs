@@ -111,7 +111,7 @@ namespace TALTARIA
                         //上判断发车区域使用全国或华东
                         Dictionary<string, string> dic_temp = new Dictionary<string, string>();
                         dic_temp.Add("QSA_QSRID", dr["QSA_QSRID"].ToString());
-                        string never_temp = dic_temp.DicToTableJson("T_FINANCE_SENDAREA_QRY");
+                        string never_temp = JsonConvertHelper.DicToTableJson(dic_temp, "T_FINANCE_SENDAREA_QRY");
                         DataSet ds_temp = HttpHelper.TransData(ServerName.BASE, MethodName.qrySENDAREA_COUNT, never_temp);
                         //确定使用范围
                         if (Utility.IsTranOK(ds_temp))
@@ -150,7 +150,7 @@ namespace TALTARIA
                                 Dictionary<string, string> dic_seq = new Dictionary<string, string>();
                                 dic_seq.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                                 dic_seq.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
-                                string table_json = dic_seq.DicToTableJson("TAB_SEQUENCE_QRY");
+                                string table_json = JsonConvertHelper.DicToTableJson(dic_seq, "TAB_SEQUENCE_QRY");
                                 DataSet ds_seq = HttpHelper.TransData(ServerName.BASE, MethodName.qryTAB_SEQUENCE, table_json);
                                 if (Utility.IsTranOK(ds_seq) && ds_seq.GetRowCount() > 0)
                                 {
@@ -173,7 +173,7 @@ namespace TALTARIA
                             //上判断发车区域
                             Dictionary<string, string> dic_temp = new Dictionary<string, string>();
                             dic_temp.Add("QSA_QSRID", dr["QSA_QSRID"].ToString());
-                            string never_temp = dic_temp.DicToTableJson("T_FINANCE_SENDAREA_QRY");
+                            string never_temp = JsonConvertHelper.DicToTableJson(dic_temp, "T_FINANCE_SENDAREA_QRY");
                             DataSet ds_temp = HttpHelper.TransData(ServerName.BASE, MethodName.qrySENDAREA_COUNT, never_temp);
                             //确定使用范围
                             if (Utility.IsTranOK(ds_temp))
@@ -211,7 +211,7 @@ namespace TALTARIA
 
                             Dictionary<string, string> dic_temp = new Dictionary<string, string>();
                             dic_temp.Add("QSA_QSRID", dr["QSA_QSRID"].ToString());
-                            string never_temp = dic_temp.DicToTableJson("T_FINANCE_SENDAREA_QRY");
+                            string never_temp = JsonConvertHelper.DicToTableJson(dic_temp, "T_FINANCE_SENDAREA_QRY");
                             DataSet ds_temp = HttpHelper.TransData(ServerName.BASE, MethodName.qrySENDAREA_COUNT, never_temp);
                             //确定使用范围
                             if (Utility.IsTranOK(ds_temp))
@@ -367,7 +367,7 @@ namespace TALTARIA
                 dt_disd.TableName = "T_FINANCE_FORMULAS_DEL";
                 ds.Tables.Add(dt_disd);
                 #endregion
-                string ds_json = ds.MassDataSetConvertJson();
+                string ds_json = JsonConvertHelper.MassDataSetConvertJson(ds);
                 DataSet dsres = HttpHelper.TransData(ServerName.BASE, MethodName.saveQpriceAndDisareaAndDisprelation, ds_json);
                 if (Utility.IsTranOK(dsres))
                 {
@@ -403,7 +403,7 @@ namespace TALTARIA
 
             dt_Disp.RejectChanges();
             dt_Send.RejectChanges();
-            groupControl2.Controls.SetReadOnly(false);
+            Utility.SetReadOnly(groupControl2.Controls, false);
             if (tabInfo.SelectedTabPageIndex == 0)
             {
                 gv_UsingQprice.MoveFirst();

@@ -9,41 +9,11 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using com.telraria.ApplicationContext;
 
 namespace TALTARIA
 {
     public partial class FrmContractTrunkLine : BaseFrm
     {
-        private DevExpress.XtraTab.XtraTabControl tabInfo;
-        private DevExpress.XtraGrid.GridControl gc_UsingQprice;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_UsingQprice;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_ID;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_NAME;
-        private DevExpress.XtraGrid.Columns.GridColumn QDR_USESITE;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_STARTUP;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_STARTDATE;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_ENDDATE;
-        private DevExpress.XtraGrid.Columns.GridColumn QDA_QDRID;
-        private DevExpress.XtraGrid.Columns.GridColumn QDR_RELATIONSITE;
-        private DevExpress.XtraGrid.GridControl gc_OverDueQprice;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_OverDueQprice;
-        private DevExpress.XtraEditors.DateEdit date_QE_ENDDATE;
-        private DevExpress.XtraEditors.DateEdit date_QE_STARTDATE;
-        private CurButtonEdit ube_QE_USERSITENAME;
-        private DevExpress.XtraEditors.DateEdit date_End;
-        private DevExpress.XtraEditors.DateEdit date_Start;
-        private DevExpress.XtraEditors.CheckEdit ck_End;
-        private DevExpress.XtraEditors.CheckEdit ck_Enable;
-        private CurDataSource curDataSource1;
-        private CurDataSource curDataSource2;
-        private DataTable dt_Disp;
-        private DataTable dt_Formulas;
-        private DataTable dt_usingResult;
-        private DataTable dt_overResult;
-        private string strFeeType;
-        private Dictionary<string, string> dicSelect;
-        private int indexCpoy;
 
         /// <summary>
         /// 批量修改

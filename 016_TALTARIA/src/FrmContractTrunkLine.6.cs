@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.WhseAndPrc.ContractManagement;
 using System.Text.RegularExpressions;
 
 namespace TALTARIA

@@ -1,7 +1,3 @@
-using TALTARIA.Base;
-using TALTARIA.Base.Helper;
-using TALTARIA.Controls;
-using TALTARIA.Common;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
@@ -88,7 +84,7 @@ namespace TALTARIA
             if (Utility.GetRowCount(dt_siteAll) > 0)
             {
                 //用途网点下拉框
-                ube_QSR_USESITE.SetButtonEditConfig(dt_siteAll, LocalDataType.SQLITE);
+                ube_QSR_USESITE.SetButtonEditConfig(dt_siteAll, LocalDataType.TAB_SITE);
             }
 
             BindGrid();
@@ -689,7 +685,7 @@ namespace TALTARIA
         private void InitializeComponent()
         {
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
-            this.ube_QSR_USESITE = new TALTARIA.Controls.CurButtonEdit();
+            this.ube_QSR_USESITE = new CurButtonEdit();
             this.btn_Check = new DevExpress.XtraEditors.SimpleButton();
             this.btn_Close = new DevExpress.XtraEditors.SimpleButton();
             this.sb_Cancel = new DevExpress.XtraEditors.SimpleButton();
@@ -709,7 +705,7 @@ namespace TALTARIA
             this.SENDSITENAME = new DevExpress.XtraGrid.Columns.GridColumn();
             this.QSR_USESITECODE = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.curDataSource1 = new TALTARIA.Controls.CurDataSource();
+            this.curDataSource1 = new CurDataSource();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
             this.groupControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ube_QSR_USESITE.Properties)).BeginInit();

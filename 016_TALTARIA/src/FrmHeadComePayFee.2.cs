@@ -3,7 +3,6 @@ namespace TALTARIA
     #region
     using DevExpress.LookAndFeel;
     using DevExpress.Utils;
-    using DevExpress.Utils.Menu;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid;

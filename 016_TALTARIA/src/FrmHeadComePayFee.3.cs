@@ -11,16 +11,10 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 
-using TALTARIA.Controls;
-using Lib.WinCtrl;
-using Lib.LisReportParam;
-using TALTARIA.Base;
-using Lib.Common.CommonUtils;
-using Lib.Controls;
 
 namespace TALTARIA
 {
-    public partial class FrmHeadComePayFee : TALTARIA.Base.BaseFrm
+    public partial class FrmHeadComePayFee : BaseFrm
     {
         /// <summary>
         /// 增加收网经销商
@@ -249,7 +243,7 @@ namespace TALTARIA
                 if (SaveSign)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                    ((TALTARIA.Base.BaseFrm)(this.MdiParent)).SetMenuStatus(TALTARIA.Base.BaseFrm.FrmName, TALTARIA.Base.BaseFrm.MenuStatus.Query.ToString());
+                    ((BaseFrm)(this.MdiParent)).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.Query.ToString());
                     ube_QE_USERSITENAME.Enabled = false;
                 }
             }

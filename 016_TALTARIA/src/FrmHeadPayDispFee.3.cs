@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using BASE;
-using COMMON;
-using CONTROL;
 using DevExpress.XtraEditors.Repository;
 
 namespace TALTARIA

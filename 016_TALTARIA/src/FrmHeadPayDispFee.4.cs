@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
-using BaseData;
 #endregion
 
 namespace TALTARIA

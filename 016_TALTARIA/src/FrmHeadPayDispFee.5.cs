@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Renvitra.Controls;
 using System.Text.RegularExpressions;
 
 namespace TALTARIA

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.Control;
 using DevExpress.XtraGrid.Columns;
 
 namespace TALTARIA

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 
-using BASE;
-using CONTROL;
-using COMMON;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;

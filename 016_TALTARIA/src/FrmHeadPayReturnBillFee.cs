@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 
-using BASE;
-using COMMON;
-using MAIN;
-using CONTROL;
-using K3Model.CommonModel;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -16,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Controls;
-using TALTARIA.WindowsService.Repository.Repository;
 
 namespace TALTARIA {
     public partial class FrmHeadPayReturnBillFee : BaseFrm {
@@ -59,7 +53,7 @@ namespace TALTARIA {
             txt_QE_NAME.Focus();
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0) {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.Sqlite);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");
             if (Utility.GetRowCount(dt_Class) > 0) {

@@ -1,8 +1,4 @@
-using CONTROL;
 using DevExpress.XtraEditors;
-using TALTARIA.BaseClass;
-using TALTARIA.Basic;
-using TALTARIA.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -2,15 +2,11 @@ namespace TALTARIA
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.BandedGrid;
-    using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
-    using DevExpress.XtraGrid.Views.Card;
-    using DevExpress.XtraGrid.Views.Card.ViewInfo;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraReports.UI;

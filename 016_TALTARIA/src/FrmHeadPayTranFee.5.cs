@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BASE;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using COMMON;
 using System.Text.RegularExpressions;
 
 namespace TALTARIA

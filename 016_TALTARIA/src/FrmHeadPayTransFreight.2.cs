@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Security.Cryptography;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.WinServiceReference;
 
 namespace TALTARIA
 {
@@ -28,7 +27,7 @@ namespace TALTARIA
             if (gv_UsingQprice.SelectedRowsCount > 0)
             {
                 focusDr = gv_UsingQprice.GetFocusedDataRow();
-                if (focusDr.RowState != DataRowState.Unchanged)
+                if (focusDr.RowState == DataRowState.Unchanged)
                 {
                     focusDr.SetModified();
                 }

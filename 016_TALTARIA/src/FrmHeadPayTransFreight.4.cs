@@ -1,7 +1,6 @@
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -286,7 +285,7 @@ namespace TALTARIA
         }
         private void btn_AddFormulas_Click(object sender, EventArgs e)
         {
-            if (tabInfo.SelectedTabPageIndex != 1)
+            if (tabInfo.SelectedTabPageIndex == 1)
             {
                 return;
             }
@@ -322,7 +321,7 @@ namespace TALTARIA
 
         private void btn_SaveFormulas_Click(object sender, EventArgs e)
         {
-            if (tabInfo.SelectedTabPageIndex != 1)
+            if (tabInfo.SelectedTabPageIndex == 1)
             {
                 return;
             }

@@ -11,14 +11,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.Utils.Text;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Drawing;
-using BarInfo;
-using BarInfo.Base;
-using Service;
-using Service.ServiceImp;
 
 namespace TALTARIA
 {

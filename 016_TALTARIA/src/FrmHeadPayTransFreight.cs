@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using TALTARIA.WindowsService.DbOracle;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,7 +8,6 @@ namespace TALTARIA
 {
     public partial class FrmHeadPayTransFreight : BaseFrm
     {
-        string strqeName;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraTab.XtraTabControl tabInfo;
         private DevExpress.XtraTab.XtraTabPage 使用中报价;
@@ -205,7 +203,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.EXTERNALSITE);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");
             if (Utility.GetRowCount(dt_Class) > 0)

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using BFC.FINANCE.OFFER;
 
 namespace TALTARIA
 {
@@ -16,35 +15,6 @@ namespace TALTARIA
     /// </summary>
     public partial class FrmHeadPayUpStairsFee : BaseFrm
     {
-        CurDataSource curDataSource2;
-        private DevExpress.XtraGrid.GridControl gc_OverDueQprice;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_OverDueQprice;
-        private DevExpress.XtraEditors.DateEdit date_QE_ENDDATE;
-        private DevExpress.XtraEditors.DateEdit date_QE_STARTDATE;
-        private CurButtonEdit ube_QE_USERSITENAME;
-        private DevExpress.XtraEditors.DateEdit date_End;
-        private DevExpress.XtraEditors.DateEdit date_Start;
-        private DevExpress.XtraEditors.CheckEdit ck_End;
-        private DevExpress.XtraEditors.CheckEdit ck_Enable;
-        CurDataSource curDataSource1;
-        private DevExpress.XtraGrid.GridControl gc_UsingQprice;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_UsingQprice;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_ID;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_NAME;
-        private DevExpress.XtraGrid.Columns.GridColumn QDR_USESITE;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_STARTUP;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_STARTDATE;
-        private DevExpress.XtraGrid.Columns.GridColumn QE_ENDDATE;
-        private DevExpress.XtraGrid.Columns.GridColumn QDA_QDRID;
-        private DevExpress.XtraGrid.Columns.GridColumn QDR_RELATIONSITE;
-        private DevExpress.XtraTab.XtraTabControl tabInfo;
-        DataTable dt_Disp = null;
-        DataTable dt_Formulas = null;
-        DataTable dt_usingResult = null;
-        DataTable dt_overResult = null;
-        string strFeeType = string.Empty;//正在使用报价费用类别
-        Dictionary<string, string> dicSelect;
-        int indexCpoy = 0;
 
         /// <summary>
         /// 批量替换

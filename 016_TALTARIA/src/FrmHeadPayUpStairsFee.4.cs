@@ -1,7 +1,5 @@
 namespace TALTARIA
 {
-    using BASE;
-    using PDA_Model;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Views.Grid;
@@ -78,13 +76,13 @@ namespace TALTARIA
                         }
                         else
                         {
-                            XtraMessageBox.Show("访问服务器失败", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    XtraMessageBox.Show(ex.Message, BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             else if (row.RowState == DataRowState.Added && row["qe_Copy_Index"].ToString() == "1")
@@ -131,13 +129,13 @@ namespace TALTARIA
                         }
                         else
                         {
-                            XtraMessageBox.Show("访问服务器失败", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    XtraMessageBox.Show(ex.Message, BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
@@ -175,7 +173,7 @@ namespace TALTARIA
                             strMsg.Append("运输方式：" + dr[0]["QE_CLASS"].ToString() + "\n");
                             strMsg.Append("项目客户：" + dr[0]["UPDATEMAN"].ToString() + "\n");
                             strMsg.Append("使用网点：" + dr[0]["QE_USERSITENAME"].ToString() + "\n");
-                            XtraMessageBox.Show(strMsg.ToString(), BASE.ShowMessage.SystemTips, MessageBoxButtons.OK);
+                            XtraMessageBox.Show(strMsg.ToString(), ShowMessage.SystemTips, MessageBoxButtons.OK);
                             dt_usingResult.Rows.Remove(dr[0]);
                         }
                         this.dt_usingResult.Columns.Add("QDR_RELATIONSITE");
@@ -186,7 +184,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        XtraMessageBox.Show("没有重复报价！", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
                 else
@@ -215,7 +213,7 @@ namespace TALTARIA
                             strMsg.Append("运输方式：" + this.dt_overResult.Rows[0]["QE_CLASS"].ToString() + "\n");
                             strMsg.Append("项目客户：" + this.dt_overResult.Rows[0]["UPDATEMAN"].ToString() + "\n");
                             strMsg.Append("使用网点：" + this.dt_overResult.Rows[0]["QE_USERSITENAME"].ToString() + "\n");
-                            XtraMessageBox.Show(strMsg.ToString(), BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show(strMsg.ToString(), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             dt_overResult.Rows.Remove(dr[0]);
                         }
                         this.dt_overResult.Columns.Add("QDR_RELATIONSITE");
@@ -226,13 +224,13 @@ namespace TALTARIA
                     }
                     else
                     {
-                        XtraMessageBox.Show("没有重复报价！", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -266,12 +264,12 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(this.dt_usingResult) <= 0)
             {
-                XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             if (Utility.GetRowCount(this.dt_usingResult.GetChanges()) > 0)
             {
-                XtraMessageBox.Show("详细：请先保存左边的数据！！！", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("详细：请先保存左边的数据！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             if (this.dt_Formulas.Rows.Count > 0)
@@ -302,12 +300,12 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(this.dt_usingResult) <= 0)
             {
-                XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             if (Utility.GetRowCount(this.dt_usingResult.GetChanges()) > 0)
             {
-                XtraMessageBox.Show("详细：请先保存左边的数据！！！", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("详细：请先保存左边的数据！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             this.gv_Formulas.UpdateCurrentRow();
@@ -355,18 +353,18 @@ namespace TALTARIA
                 DataSet ds = HttpHelper.TransData(ServerName.sbitDev, MethodName.saveFormulas, content);
                 if (Utility.IsTranOK(ds))
                 {
-                    XtraMessageBox.Show("保存成功", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
-                    XtraMessageBox.Show("保存失败", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 this.flagFormulas = 0;
                 BindFormulas(0);
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message, BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -382,7 +380,7 @@ namespace TALTARIA
         {
             if (Utility.GetRowCount(dt_usingResult.GetChanges()) > 0)
             {
-                XtraMessageBox.Show("详细：请先保存左边的数据！！！", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("详细：请先保存左边的数据！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             DataRow dr = gv_Formulas.GetFocusedDataRow();
@@ -405,13 +403,13 @@ namespace TALTARIA
                     }
                     else
                     {
-                        XtraMessageBox.Show("请选择要删除的行!", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("请选择要删除的行!", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
                 }
                 catch (Exception ex)
                 {
-                    XtraMessageBox.Show(ex.Message, BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
@@ -424,7 +422,7 @@ namespace TALTARIA
             }
             if (Utility.GetRowCount(this.dt_usingResult) <= 0)
             {
-                XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             if (Utility.GetRowCount(this.dt_Formulas) <= 0 && string.IsNullOrWhiteSpace(this.txt_FM_EXPRESSION.Text))
@@ -448,7 +446,7 @@ namespace TALTARIA
             }
             else
             {
-                XtraMessageBox.Show("详细:没有可打印数据", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("详细:没有可打印数据", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 
@@ -596,7 +594,7 @@ namespace TALTARIA
             }
             catch (Exception)
             {
-                XtraMessageBox.Show("访问服务器失败", BASE.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return "";
             }
         }

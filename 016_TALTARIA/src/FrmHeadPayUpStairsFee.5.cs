@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using BLL;
 using DevExpress.XtraEditors;
-using Model;
 using System;
 using System.Collections.Generic;
 using System.Data;

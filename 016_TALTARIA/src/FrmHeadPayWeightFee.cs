@@ -222,7 +222,7 @@ namespace TALTARIA
 
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");//装载网点信息  
             if (Utility.GetRowCount(dt_Site) > 0)
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, Utility.LocalDataType.TAB_SITE);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
 
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");//装载
             if (Utility.GetRowCount(dt_Class) > 0)

@@ -4,12 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using FormTemplate;
-using TALTARIA.Common;
-using TALTARIA.ServiceCommon;
 using Newtonsoft.Json;
-using TORVITEC.Common;
 
 namespace TALTARIA
 {

@@ -7,20 +7,13 @@ using System.Net.Sockets;
 using System.Text;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using TALTARIA.Print.Preview;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing.Drawing2D;
 
-using TALTARIA.POP.OEMObj.OfferOA.OFFER;
-using TALTARIA.WinServiceTransData;
-using TALTARIA.SystemLibrary;
-using TALTARIA.BaseLibrary;
 using TALTARIA;
-using TALTARIA.DataAccessLayer;
-using TALTARIA.BusinessLogicLayer;
 namespace TALTARIA
 {
     public partial class FrmHeadRecDispAddendFreight : BaseFrm

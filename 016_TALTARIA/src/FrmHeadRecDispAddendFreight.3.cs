@@ -15,11 +15,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 
 using DevExpress.LookAndFeel;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
-using AC4Express.Controls;
 
 namespace TALTARIA
 {

@@ -4,10 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using TALTARIA.Base;
-using TALTARIA.Control;
-using TALTARIA.Common;
-using TALTARIA.Main;
 
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;

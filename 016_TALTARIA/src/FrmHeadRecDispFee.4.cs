@@ -7,14 +7,8 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 
-using Ede.Uof.Utility.Page.Common;
-using Ede.Uof.WKF.ExternalUtility;
 
-using SmartSite.Common.Control;
-using SmartSite.Common;
-using SmartSite.Common.Control.PowerFilter;
 
-using SmartSite.UI.OFR;
 using DevExpress.XtraReports.UI;
 
 namespace TALTARIA

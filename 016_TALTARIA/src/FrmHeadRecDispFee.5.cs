@@ -8,12 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using BDLL.Cons;
-using COM;
-using K9.Base;
-using COM.Base;
-using Common;
-using BindData;
 
 namespace TALTARIA
 {

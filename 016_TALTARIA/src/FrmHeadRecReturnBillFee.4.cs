@@ -10,14 +10,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 
-using BaseInfo;
-using Control;
-using Common;
-using Evdador.Brick.Core;
-using Evdador.Brick.Core.WinForm;
 using System.Data;
-using Evdador.Brick.Faults;
-using Evdador.Brick.Core.Service;
 
 namespace TALTARIA
 {
@@ -492,7 +485,7 @@ namespace TALTARIA
             if (!string.IsNullOrWhiteSpace(me_SiteText.Text))
             {
                 string str = me_SiteText.Text;
-                string[] strArray = new string[2] { Evdador.Brick.Core.BaseInfoCommon.CurrentUser.OWNER_SITE, Evdador.Brick.Core.BaseInfoCommon.CurrentUser.EMPLOYEE_NAME };
+                string[] strArray = new string[2] { BaseInfoCommon.CurrentUser.OWNER_SITE, BaseInfoCommon.CurrentUser.EMPLOYEE_NAME };
                 XrReportCenterBigGoods rep = new XrReportCenterBigGoods(strArray);
                 DataTable dt = OfferHelper.TurnDataTable(str);
                 rep.DataSource = dt;

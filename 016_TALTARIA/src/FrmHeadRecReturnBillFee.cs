@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using BASE;
-using COMMON;
-using MAIN;
-using CONTROL;
 using DevExpress.XtraEditors;
 namespace TALTARIA
 {

@@ -180,10 +180,10 @@ namespace TALTARIA
                                 dicr.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                                 dicr.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
                                 string tipsdata = JsonConvertHelper.DicToTableJson(dicr, "TAB_SEQUENCE_QRY");
-                                DataSet ds = HttpHelper.TransData(ServerName.K9OfferDataServer, MethodName.qryTAB_SEQUENCE, tipsdata);
-                                if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
+                                DataSet ds_ID = HttpHelper.TransData(ServerName.K9OfferDataServer, MethodName.qryTAB_SEQUENCE, tipsdata);
+                                if (Utility.IsTranOK(ds_ID) && Utility.GetRowCount(ds_ID) > 0)
                                 {
-                                    disarestr = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                                    disarestr = ds_ID.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
                             }
                             catch (Exception)

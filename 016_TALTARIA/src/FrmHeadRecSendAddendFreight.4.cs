@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace TALTARIA
@@ -46,8 +45,8 @@ namespace TALTARIA
                             jsonDic.Add("UPDATESTATUS", "1");
                             jsonDic.Add("FM_QEID", row["QE_ID"].ToString());
                             string conQprice = JsonConvertHelper.DicToTableJson(jsonDic, "T_FINANCE_FORMULAS_QRY");
-                            DataSet resultDs = HttpHelper.TransData(DataHelper.ServerName.Offer
-                                , DataHelper.MethodName.qryT_FINANCE_FORMULAS
+                            DataSet resultDs = HttpHelper.TransData(ServerName.Offer
+                                , MethodName.qryT_FINANCE_FORMULAS
                                 , conQprice);
                             if (Utility.IsTranOK(resultDs))
                             {
@@ -101,8 +100,8 @@ namespace TALTARIA
                             jsonDic.Add("UPDATESTATUS", "1");
                             jsonDic.Add("FM_QEID", row["QE_OLD_ID"].ToString());
                             string conQprice = JsonConvertHelper.DicToTableJson(jsonDic, "T_FINANCE_FORMULAS_QRY");
-                            DataSet resultDs = HttpHelper.TransData(DataHelper.ServerName.Offer
-                                , DataHelper.MethodName.qryT_FINANCE_FORMULAS
+                            DataSet resultDs = HttpHelper.TransData(ServerName.Offer
+                                , MethodName.qryT_FINANCE_FORMULAS
                                 , conQprice);
                             if (Utility.IsTranOK(resultDs))
                             {
@@ -164,8 +163,8 @@ namespace TALTARIA
                     jsonDic.Add("QE_FEETYPE", strFeeType);
                     jsonDic.Add("qry_Type", "1");
                     string conQprice = JsonConvertHelper.DicToTableJson(jsonDic, "T_FINANCE_QPRICE_QRY");
-                    DataSet ds = HttpHelper.TransData(DataHelper.ServerName.Offer
-                        , DataHelper.MethodName.qryRepeatQprice
+                    DataSet ds = HttpHelper.TransData(ServerName.Offer
+                        , MethodName.qryRepeatQprice
                         , conQprice);
                     if ((Utility.IsTranOK(ds) && Utility.GetRowCount(ds.Tables[0])>0))
                     {
@@ -204,8 +203,8 @@ namespace TALTARIA
                     jsonDic.Add("QE_ENDDATE", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     jsonDic.Add("qry_Type", "2");
                     string conQprice = JsonConvertHelper.DicToTableJson(jsonDic, "T_FINANCE_QPRICE_QRY");
-                    DataSet ds = HttpHelper.TransData(DataHelper.ServerName.Offer
-                        , DataHelper.MethodName.qryRepeatQprice
+                    DataSet ds = HttpHelper.TransData(ServerName.Offer
+                        , MethodName.qryRepeatQprice
                         , conQprice);
                     if ((Utility.IsTranOK(ds) && Utility.GetRowCount(ds.Tables[0])>0))
                     {
@@ -364,8 +363,8 @@ namespace TALTARIA
                 ds.Tables.Add(dtModify);
                 ds.Tables.Add(dtDelete);
                 string conDate = JsonConvertHelper.MassDataSetConvertJson(ds);
-                DataSet resultDs = HttpHelper.TransData(DataHelper.ServerName.Offer
-                    , DataHelper.MethodName.saveFormulas
+                DataSet resultDs = HttpHelper.TransData(ServerName.Offer
+                    , MethodName.saveFormulas
                     , conDate);
                 if (Utility.IsTranOK(resultDs))
                 {
@@ -566,8 +565,8 @@ namespace TALTARIA
                     jsonDic.Add("QDA_QDRID", selStr);
                     jsonDic.Add("UPDATESTATUS", "1");
                     string conQprice = JsonConvertHelper.DicToTableJson(jsonDic, "T_FINANCE_DISAREA_QRY");
-                    DataSet ds = HttpHelper.TransData(DataHelper.ServerName.Offer
-                        , DataHelper.MethodName.qryT_FINANCE_DISAREA
+                    DataSet ds = HttpHelper.TransData(ServerName.Offer
+                        , MethodName.qryT_FINANCE_DISAREA
                         , conQprice);
                     if ((Utility.IsTranOK(ds) && Utility.GetRowCount(ds)>0))
                     {

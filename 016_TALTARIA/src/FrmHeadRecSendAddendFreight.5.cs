@@ -5,7 +5,6 @@ using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using lanrariocommon;
 using TALTARIA;
 using System.Windows.Forms;
 

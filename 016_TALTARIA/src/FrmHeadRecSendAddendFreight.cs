@@ -7,7 +7,6 @@ namespace TALTARIA
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraTab;
-    using K9Business;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -271,7 +270,7 @@ namespace TALTARIA
             this.dt_Site = this.sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(this.dt_Site) > 0)
             {
-                this.ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.NETWOEK_SITE);
+                this.ube_QE_USERSITENAME.SetButtonEditConfig(this.dt_Site, LocalDataType.TAB_SITE);
             }
             this.dt_Class = this.sqlitehelper.GetSqliteData("TAB_CLASS", "");
             if (Utility.GetRowCount(this.dt_Class) > 0)

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraTab.Buttons;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 namespace TALTARIA
 {

@@ -4,24 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using SydaDor.eMES.Account;
-using SydaDor.eMES.Basefacility;
-using SydaDor.eMES.Domain.BaseSetting;
-using SydaDor.eMES.Common;
-using SydaDor.eMES.Common.Domain;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Nodes;
-using SydaDor.eMES.Web.KBService;
-using SydaDor.eMES.Web.Helper;
-using SydaDor.eMES.Web.UserControl;
-using SydaDor.eMES.Material;
-using DevExpress.Data.Filtering;
-using SydaDor.eMES.Material.Component;
 
 
 namespace TALTARIA

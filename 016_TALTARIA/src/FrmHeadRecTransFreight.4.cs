@@ -6,9 +6,6 @@ using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 
-using BASE;
-using COMMON;
-using CONTROL;
 
 namespace TALTARIA
 {

@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using TALTARIA.WsHHTConst;
 using System.Web;
-using TALTARIA.WsCMConst;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using ADOHelper;
-using TDALHelper;
 using TALTARIA;
 using DevExpress.XtraGrid.Columns;
 using System.Linq;
@@ -216,7 +214,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");
             if (Utility.GetRowCount(dt_Class) > 0)

@@ -7,12 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Client.Properties;
-using Base.Util;
-using DevExpress.Printing;
 using DevExpress.XtraReports.UI;
-using Offer.Print;
-using Offer.Util;
 
 namespace TALTARIA
 {

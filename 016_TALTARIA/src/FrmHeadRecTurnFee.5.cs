@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using TALTARIA.Base;
-using TALTARIA.WsBasic;
 using System.Text.RegularExpressions;
 
 namespace TALTARIA

@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using TALTARIA.OFFER.Common.CommonService;
-using TALTARIA.OFFER.Common.FrmBase;
 
 namespace TALTARIA
 {

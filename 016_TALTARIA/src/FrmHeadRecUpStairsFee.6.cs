@@ -22,7 +22,7 @@ namespace TALTARIA
                 //验证重量，需要进行进一步的截取操作   101＜w≤300
                 if (string.IsNullOrWhiteSpace(txt_FM_EXPRESSION.Text))
                 {
-                    XtraMessageBox.Show("重量范围不能为空", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("重量范围不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
@@ -41,7 +41,7 @@ namespace TALTARIA
                         {
                             if (arr0[0].Contains("+") || arr0[0].Contains("-"))
                             {
-                                XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
@@ -52,14 +52,14 @@ namespace TALTARIA
                         }
                         else
                         {
-                            XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
                     }
                     else
                     {
-                        XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }//≤300
@@ -70,7 +70,7 @@ namespace TALTARIA
                         {
                             if (arr1[1].Contains("+") || arr1[1].Contains("-"))
                             {
-                                XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
@@ -81,34 +81,34 @@ namespace TALTARIA
                         }
                         else
                         {
-                            XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
                     }
                     else
                     {
-                        XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }
                 }//if (arr.Length == 2)
                 else
                 {
-                    XtraMessageBox.Show("重量范围输入格式错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
                 //验证开始重量和结束重量是否为数字
                 if (!decimal.TryParse(first, out startWeight))
                 {
-                    XtraMessageBox.Show("开始重量输入错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
                 if (!decimal.TryParse(second, out endWeight))
                 {
-                    XtraMessageBox.Show("结束重量输入错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
@@ -117,7 +117,7 @@ namespace TALTARIA
                 {
                     if (startWeight != 0)
                     {
-                        XtraMessageBox.Show("起始重量必须为0", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("起始重量必须为0", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }
@@ -126,14 +126,14 @@ namespace TALTARIA
 
                 if (startWeight >= endWeight)
                 {
-                    XtraMessageBox.Show("开始重量必须小于结束重量", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("开始重量必须小于结束重量", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
                 //验证计算公式
                 if (string.IsNullOrEmpty(txt_FM_TEXT.Text.Trim()))
                 {
-                    XtraMessageBox.Show("计算公式不能为空！！！", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_FM_TEXT.Focus();
                     return false;
                 }
@@ -142,7 +142,7 @@ namespace TALTARIA
                 {
                     if (!(c=='*'|| c == '/'|| c == '+' || c == '-' || c == '(' || c == ')' || c == '0' || c == '1' || c == '2' || c == '3' || c == '4' || c == '5' || c == '6' || c == '7' || c == '8' || c == '9' || c =='w'|| c == '.'|| c == ','|| c =='r'|| c == 'e' || c =='i' || c =='x'))
                     {
-                        XtraMessageBox.Show("计算公式有不合法字符", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("计算公式有不合法字符", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         txt_FM_TEXT.Focus();
                         return false;
                     }
@@ -155,7 +155,7 @@ namespace TALTARIA
                      Regex r = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace);
                     if (!r.IsMatch(strFormula))
                     {
-                        XtraMessageBox.Show("计算公式错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         txt_FM_TEXT.Focus();
                         return false;
                     }
@@ -164,7 +164,7 @@ namespace TALTARIA
                 }
                 catch (Exception)
                 {
-                    XtraMessageBox.Show("计算公式错误", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_FM_TEXT.Focus();
                     return false;
                 }
@@ -186,7 +186,7 @@ namespace TALTARIA
                         decimal tmpEndWeight = decimal.Parse(startAndend.Split('≤')[1]);
                         if (preEndWeight != tmpStartWeight)
                         {
-                            XtraMessageBox.Show("重量范围有冲突,请检查表达式", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
@@ -254,7 +254,7 @@ namespace TALTARIA
             Dictionary<string, string> dic = new Dictionary<string, string>();
             dic.Add(me_SiteText.Tag.ToString(), me_SiteText.Text.Trim());
             var f = new FrmCenterRecTransXFreight(dic);
-            string s = @"K9.FrmCenterRecTransXFreight";
+            string s = @"TALTARIA.FrmCenterRecTransXFreight";
             if (!ContainMDIChild(s))
             {
                 f.MdiParent = this.MdiParent;
@@ -343,7 +343,7 @@ namespace TALTARIA
                                 }
                                 catch (Exception)
                                 {
-                                    XtraMessageBox.Show("访问服务器失败", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     return;
                                 }
                             }
@@ -416,7 +416,7 @@ namespace TALTARIA
                                 }
                                 catch (Exception)
                                 {
-                                    XtraMessageBox.Show("访问服务器失败", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 }
                             }
                             else
@@ -473,7 +473,7 @@ namespace TALTARIA
         }
         private void sbt_QE_STARTUP_Click(object sender, EventArgs e)
         {
-            if (XtraMessageBox.Show("是否进行批量修改选中报价的启用标识吗", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
+            if (XtraMessageBox.Show("是否进行批量修改选中报价的启用标识吗", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
                 bool isSuccess = false;
                 int[] selectIndexArray = null;
@@ -520,7 +520,7 @@ namespace TALTARIA
                 isSuccess = true;
                 if (isSuccess)
                 {
-                    XtraMessageBox.Show("修改成功", TALTARIA.Base.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     ((BaseFrm)this.MdiParent).SetMenuStatus(BaseFrm.FrmName, (BaseFrm.MenuStatus.Selected).ToString());
                     ube_QE_USERSITENAME.Enabled = false;
                 }

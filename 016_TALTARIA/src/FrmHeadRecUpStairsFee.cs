@@ -191,7 +191,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.S);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             dt_GoodsType = sqlitehelper.GetSqliteData("TAB_DISPATCH_MODE", "");
             if (Utility.GetRowCount(dt_GoodsType) > 0)

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraTab.ViewInfo;
 using XtraMessageBox = DevExpress.XtraEditors.XtraMessageBox;
 using TALTARIA;
 namespace TALTARIA

@@ -7,13 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
-using COMMON.BaseInfo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using MAIN;
 using DevExpress.XtraGrid.Columns;
-using COMMON.BaseWinForm;
-using DBHelper;
 
 namespace TALTARIA
 {
@@ -210,7 +206,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.QEorSend);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
 
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
@@ -22,7 +21,7 @@ namespace TALTARIA
             {
                 var dataRow = gv_UsingQprice.GetFocusedDataRow();
 
-                if (dataRow.RowState != DataRowState.Unchanged)
+                if (dataRow.RowState == DataRowState.Unchanged)
                 {
                     dataRow.SetModified();
                 }

@@ -1,20 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Common;
-using CommonControls;
-using ControlBinder;
 using DevExpress.XtraEditors;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout.Helpers;
-using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraLayout.Utils;
-using MIDAS.DialogToolBox;
-using PUDLL;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.ViewInfo;
 using System.Linq;
 using System.Text.RegularExpressions;
 

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraTab;
 using DevExpress.Utils;
 
@@ -173,8 +172,8 @@ namespace TALTARIA
                                 Dictionary<string, string> dicPam = new Dictionary<string, string>();
                                 dicPam.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                                 dicPam.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
-                                string strTableJson = JsonConvertHelper.DicToTableJson(dicPam, "TAB_SEQUENCE_QRY");
-                                DataSet ds = HttpHelper.TransData(ServerName.HuiYuan, MethodName.qryTAB_SEQUENCE, strTableJson);
+                                string strTableJson_ID = JsonConvertHelper.DicToTableJson(dicPam, "TAB_SEQUENCE_QRY");
+                                DataSet ds = HttpHelper.TransData(ServerName.HuiYuan, MethodName.qryTAB_SEQUENCE, strTableJson_ID);
                                 if (Utility.IsTranOK(ds) && ds.GetRowCount() > 0)
                                 {
                                     newId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();

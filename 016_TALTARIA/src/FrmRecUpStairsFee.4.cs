@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraReports.UI;
 using System.Data;
 
@@ -293,7 +292,7 @@ namespace TALTARIA
         /// </summary>
         private void btn_AddFormulas_Click(object sender, EventArgs e)
         {
-            if (tabInfo.SelectedTabPageIndex != 1)
+            if (tabInfo.SelectedTabPageIndex == 1)
             {
                 return;
             }
@@ -334,7 +333,7 @@ namespace TALTARIA
         /// </summary>
         private void btn_SaveFormulas_Click(object sender, EventArgs e)
         {
-            if (tabInfo.SelectedTabPageIndex != 1)
+            if (tabInfo.SelectedTabPageIndex == 1)
             {
                 return;
             }

@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BASE;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Grid;
-using COMMON;
-using MAIN;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using CONTROL;
 using System.Text.RegularExpressions;
 
 namespace TALTARIA

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraEditors;
-using TALTARIA.Model;
-using TALTARIA.Model.K9Model;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -13,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
 
 namespace TALTARIA
 {
@@ -201,7 +198,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData(LocalViewType.TAB_SITE.ToString(), "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.Site);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             //取得派送班次
             dt_GoodsType = sqlitehelper.GetSqliteData(LocalViewType.TAB_DISPATCH_MODE.ToString(), ""); //派送类型

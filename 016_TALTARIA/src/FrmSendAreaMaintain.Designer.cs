@@ -1,4 +1,3 @@
-using BarCode;
 
 namespace TALTARIA
 {

@@ -1,4 +1,3 @@
-using BarCode;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -38,7 +37,7 @@ namespace TALTARIA
             dt_siteAll = sqlitehelper.GetSqliteData("TAB_SITE", where);
             if (Utility.GetRowCount(dt_siteAll) > 0)//绑定数据源
             {
-                ube_QSR_USESITE.SetButtonEditConfig(dt_siteAll, LocalDataType.Sqlite);
+                ube_QSR_USESITE.SetButtonEditConfig(dt_siteAll, LocalDataType.TAB_SITE);
             }
             ube_QSR_USESITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;            
             BindGrid();

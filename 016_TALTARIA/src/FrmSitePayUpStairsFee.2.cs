@@ -8,9 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
-using MILATECCommon;
-using MILATECClient;
-using MAIN;
 
 namespace TALTARIA
 {
@@ -30,7 +27,7 @@ namespace TALTARIA
         private void sb_AllDate_Click(object sender, EventArgs e)
         {
 
-            if (XtraMessageBox.Show("是否进行批量修改选中报价的启用、截止时间", Res.ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
+            if (XtraMessageBox.Show("是否进行批量修改选中报价的启用、截止时间", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
                 bool bEnd = false;
                 int[] selectRows = null;
@@ -129,7 +126,7 @@ namespace TALTARIA
 
                 if (bEnd == true)
                 {
-                    XtraMessageBox.Show("修改成功", Res.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     ((BaseFrm)this.MdiParent).SetMenuStatus(FrmName, BaseFrm.MenuStatus.Modify.ToString());
                     ube_QE_USERSITENAME.Enabled = false;
                 }
@@ -165,8 +162,8 @@ namespace TALTARIA
                         Dictionary<string, string> dicPara = new Dictionary<string, string>();
                         dicPara.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                         dicPara.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
-                        string strParam = MILATECClient.JsonConvertHelper.DicToTableJson(dicPara, "TAB_SEQUENCE_QRY");
-                        DataSet dsResult = MILATECClient.HttpHelper.TransData(MILATECClient.ServerName.T_FINANCE_DISPRELATION, MILATECClient.MethodName.qryTAB_SEQUENCE, strParam);
+                        string strParam = JsonConvertHelper.DicToTableJson(dicPara, "TAB_SEQUENCE_QRY");
+                        DataSet dsResult = HttpHelper.TransData(ServerName.T_FINANCE_DISPRELATION, MethodName.qryTAB_SEQUENCE, strParam);
                         if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                         {
                             sequenceCode = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
@@ -176,7 +173,7 @@ namespace TALTARIA
                     catch (System.Exception)
                     {
 
-                        XtraMessageBox.Show("访问服务器失败", Res.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     dr["QDR_ID"] = sequenceCode;
@@ -197,7 +194,7 @@ namespace TALTARIA
                     string repeatquerename = GetStrName(strrest, num);
                     if (repeatquerename.Length > 25)
                     {
-                        XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", Res.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
                     dtooeper.Rows[0]["QE_NAME"] = repeatquerename;
@@ -230,8 +227,8 @@ namespace TALTARIA
                         Dictionary<string, string> dicPara = new Dictionary<string, string>();
                         dicPara.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                         dicPara.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
-                        string strParam = MILATECClient.JsonConvertHelper.DicToTableJson(dicPara, "TAB_SEQUENCE_QRY");
-                        DataSet dsResult = MILATECClient.HttpHelper.TransData(MILATECClient.ServerName.T_FINANCE_DISPRELATION, MILATECClient.MethodName.qryTAB_SEQUENCE, strParam);
+                        string strParam = JsonConvertHelper.DicToTableJson(dicPara, "TAB_SEQUENCE_QRY");
+                        DataSet dsResult = HttpHelper.TransData(ServerName.T_FINANCE_DISPRELATION, MethodName.qryTAB_SEQUENCE, strParam);
                         if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                         {
                             sequenceCode = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
@@ -241,7 +238,7 @@ namespace TALTARIA
                     catch (System.Exception)
                     {
 
-                        XtraMessageBox.Show("访问服务器失败", Res.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     dr["QDR_ID"] = sequenceCode;
@@ -262,7 +259,7 @@ namespace TALTARIA
                     string repeatquerename = GetStrName(strrest, num);
                     if (repeatquerename.Length > 25)
                     {
-                        XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", Res.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
                     dtooeper.Rows[0]["QE_NAME"] = repeatquerename;
@@ -298,7 +295,7 @@ namespace TALTARIA
                 return;
             }
             //确认怎么操作
-            if (XtraMessageBox.Show("确定要复制选择的报价吗？", Res.ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
+            if (XtraMessageBox.Show("确定要复制选择的报价吗？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
                 int[] selectRows = null;
                 DataTable curTable = dt_usingResult.Clone(); //保存复制选中的行数
@@ -348,8 +345,8 @@ namespace TALTARIA
                             Dictionary<string, string> dicPara = new Dictionary<string, string>();
                             dicPara.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                             dicPara.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
-                            string strParam = MILATECClient.JsonConvertHelper.DicToTableJson(dicPara, "TAB_SEQUENCE_QRY");
-                            DataSet dsResult = MILATECClient.HttpHelper.TransData(MILATECClient.ServerName.T_FINANCE_DISPRELATION, MILATECClient.MethodName.qryTAB_SEQUENCE, strParam);
+                            string strParam = JsonConvertHelper.DicToTableJson(dicPara, "TAB_SEQUENCE_QRY");
+                            DataSet dsResult = HttpHelper.TransData(ServerName.T_FINANCE_DISPRELATION, MethodName.qryTAB_SEQUENCE, strParam);
                             if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                             {
                                 sequenceCode = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
@@ -359,7 +356,7 @@ namespace TALTARIA
                         catch (System.Exception)
                         {
 
-                            XtraMessageBox.Show("访问服务器失败", Res.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
                         dr["QDR_ID"] = sequenceCode;
@@ -377,7 +374,7 @@ namespace TALTARIA
                         string repeatquerename = GetStrName(strrest, num);
                         if (repeatquerename.Length > 25)
                         {
-                            XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", Res.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
                         dtAdd["QE_NAME"] = repeatquerename;
@@ -418,8 +415,8 @@ namespace TALTARIA
                             Dictionary<string, string> dicPara = new Dictionary<string, string>();
                             dicPara.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                             dicPara.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
-                            string strParam = MILATECClient.JsonConvertHelper.DicToTableJson(dicPara, "TAB_SEQUENCE_QRY");
-                            DataSet dsResult = MILATECClient.HttpHelper.TransData(MILATECClient.ServerName.T_FINANCE_DISPRELATION, MILATECClient.MethodName.qryTAB_SEQUENCE, strParam);
+                            string strParam = JsonConvertHelper.DicToTableJson(dicPara, "TAB_SEQUENCE_QRY");
+                            DataSet dsResult = HttpHelper.TransData(ServerName.T_FINANCE_DISPRELATION, MethodName.qryTAB_SEQUENCE, strParam);
                             if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                             {
                                 sequenceCode = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
@@ -429,7 +426,7 @@ namespace TALTARIA
                         catch (System.Exception)
                         {
 
-                            XtraMessageBox.Show("访问服务器失败", Res.ShowMessage.SystemTips,MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
                         dr["QDR_ID"] = sequenceCode;
@@ -447,7 +444,7 @@ namespace TALTARIA
                         string repeatquerename = GetStrName(strrest, num);
                         if (repeatquerename.Length > 25)
                         {
-                            XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", Res.ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
                         dtAdd["QE_NAME"] = repeatquerename;

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using BASE;
-using COMMON;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using Control = System.Windows.Forms.Control;

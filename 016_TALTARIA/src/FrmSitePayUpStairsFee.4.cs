@@ -1,14 +1,7 @@
-using TELRIREX.Core;
-using TELRIREX.Entities;
-using TELRIREX.Logic;
-using TELRIREX.UI.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using TALTARIA.Basic;
-using TALTARIA.DAL;
-using TALTARIA.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;

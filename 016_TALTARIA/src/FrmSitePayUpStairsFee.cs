@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 
-using K9.CombinationFees;
 
 namespace TALTARIA
 {

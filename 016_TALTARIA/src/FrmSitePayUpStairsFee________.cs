@@ -31,7 +31,6 @@ namespace TALTARIA
         System.Data.DataTable dt_Formulas = new System.Data.DataTable();
         System.Data.DataTable dt_usingResult = new System.Data.DataTable();
         System.Data.DataTable dt_overResult = new System.Data.DataTable();
-        string strqeName;
         string strFeeType = "";
         ///<summary>
         ///公式计算控制
@@ -58,7 +57,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.Site);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
             dt_GoodsType = sqlitehelper.GetSqliteData("TAB_DISPATCH_MODE", "");
             if (Utility.GetRowCount(dt_GoodsType) > 0)

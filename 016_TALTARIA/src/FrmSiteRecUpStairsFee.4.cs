@@ -4,20 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using TALTARIA.Base;
-using TALTARIA.WhseAndPos.AForm;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Lib.BLL;
-using Lib.Model;
-using Lib.Perproty;
-using Lib.Msg;
-using DevExpress.XtraEditors.DXErrorProvider;
-using TALTARIA.SYS;
-using Lib.SqlDAL;
-using Lib.Helper;
-using Lib.Bll;
 namespace TALTARIA
 {
     public partial class FrmSiteRecUpStairsFee : BaseFrm

@@ -1,7 +1,5 @@
 namespace TALTARIA
 {
-    using BusinessFacade;
-    using Common;
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;

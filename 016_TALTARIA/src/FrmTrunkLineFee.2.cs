@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TALTARIA.Base;
-using TALTARIA.WsFeeService;
 
 
 namespace TALTARIA

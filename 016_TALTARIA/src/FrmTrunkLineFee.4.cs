@@ -4,7 +4,6 @@ using System.Data;
 using DevExpress.XtraEditors;
 
 using System.Windows.Forms;
-using BASE;
 using TALTARIA;
 
 namespace TALTARIA

@@ -77,7 +77,7 @@ namespace TALTARIA
                                     Dictionary<string, string> qv = new Dictionary<string, string>();
                                     qv.Add("QDA_QDRID", row["QDR_ID"].ToString());
                                     qv.Add("UPDATESTATUS", "1");
-                                    string josnInfo = BLL.JsonConvertHelper.DicToTableJson(qv, "T_FINANCE_DISAREA_QRY");
+                                    string josnInfo = JsonConvertHelper.DicToTableJson(qv, "T_FINANCE_DISAREA_QRY");
                                     // Any exception from building or sending the request is caught
                                     // below.
                                     DataSet ds = HttpHelper.TransData(ServerName.Q9User, MethodName.qryT_FINANCE_DISAREA, josnInfo);
@@ -176,7 +176,7 @@ namespace TALTARIA
                                     Dictionary<string, string> qv = new Dictionary<string, string>();
                                     qv.Add("QDA_QDRID", row["QDR_ID"].ToString());
                                     qv.Add("UPDATESTATUS", "1");
-                                    string josnInfo = BLL.JsonConvertHelper.DicToTableJson(qv, "T_FINANCE_DISAREA_QRY");
+                                    string josnInfo = JsonConvertHelper.DicToTableJson(qv, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.Q9User, MethodName.qryT_FINANCE_DISAREA, josnInfo);
 
                                     //处理结果

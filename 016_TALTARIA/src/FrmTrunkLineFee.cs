@@ -4,12 +4,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms;
@@ -228,7 +226,7 @@ namespace TALTARIA
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
             {
-                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.Site);
+                this.ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             }
 
             dt_Class = sqlitehelper.GetSqliteData("TAB_CLASS", "");

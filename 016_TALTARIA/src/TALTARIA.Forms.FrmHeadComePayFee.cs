@@ -10,12 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
-using TALTARIA.Base;
-using TALTARIA.Common;
-using TALTARIA.Control;
-using TALTARIA.Main;
-using TALTARIA.Offer.SQLite;
-using TALTARIA.SystemManage.TabSiteArea;
 
 namespace TALTARIA
 {
@@ -201,7 +195,7 @@ namespace TALTARIA
             #endregion
             dt_Site = sqlitehelper.GetSqliteData("TAB_SITE", "");
             if (Utility.GetRowCount(dt_Site) > 0)
-                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, CurDataSource.LocalDataType.LookUp);
+                ube_QE_USERSITENAME.SetButtonEditConfig(dt_Site, LocalDataType.TAB_SITE);
             BindSendArea();
             dt_Disp = OfferHelper.GetDispArea(strFeeType);
             dt_Disp.AcceptChanges();

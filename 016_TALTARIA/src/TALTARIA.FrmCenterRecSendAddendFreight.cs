@@ -139,7 +139,7 @@ namespace TALTARIA
                     string dispID = string.Empty;
                     try
                     {
-                        IDictionary<string, string> pdi = new Dictionary<string, string>();
+                        Dictionary<string, string> pdi = new Dictionary<string, string>();
                         pdi.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                         pdi.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
 
@@ -211,7 +211,7 @@ namespace TALTARIA
                     string dispID = string.Empty;
                     try
                     {
-                        IDictionary<string, string> pdi = new Dictionary<string, string>();
+                        Dictionary<string, string> pdi = new Dictionary<string, string>();
                         pdi.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                         pdi.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
 
@@ -327,7 +327,7 @@ namespace TALTARIA
                             string dispID = string.Empty;
                             try
                             {
-                                IDictionary<string, string> pdi = new Dictionary<string, string>();
+                                Dictionary<string, string> pdi = new Dictionary<string, string>();
                                 pdi.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                                 pdi.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
 
@@ -394,7 +394,7 @@ namespace TALTARIA
                             string dispID = string.Empty;
                             try
                             {
-                                IDictionary<string, string> pdi = new Dictionary<string, string>();
+                                Dictionary<string, string> pdi = new Dictionary<string, string>();
                                 pdi.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                                 pdi.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
 

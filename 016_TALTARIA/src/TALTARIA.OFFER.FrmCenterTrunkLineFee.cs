@@ -5,21 +5,12 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
-using TALTARIA.MAIN.Query;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 
-using TALTARIA.Base.App.Common;
-using TALTARIA.Base.App.Util;
-using TALTARIA.Base.App.Functions;
-using TALTARIA.Base.App.UIControl.CCheckedComboBox;
-using TALTARIA.Base.App.UIControl.CLookuEdit;
-using TALTARIA.Base.App.UIControl.CDateTimePicker;
-using TALTARIA.Base.App.DataSource;
-using TALTARIA.Base.WCF.Clients;
 
 
 namespace TALTARIA

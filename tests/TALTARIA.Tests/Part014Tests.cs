@@ -1,0 +1,395 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace TALTARIA.Tests
+{
+    /// <summary>
+    /// Part 014 (materials): site material applications, their revocation by the finance center, material prices and
+    /// the headquarters' stock screens, opened from the menu against the stand-in server (rows of seed.014.json).
+    /// </summary>
+    public class Part014Tests
+    {
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static void Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
+
+        /// <summary>Types into an editor bound to the screen's row and leaves it (its binding writes the row).</summary>
+        static void Type(Control c, string text)
+        {
+            c.Text = text;
+            foreach (Binding b in c.DataBindings) b.WriteValue();
+        }
+
+        static List<DataRow> Rows(GridView view) => Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).ToList();
+
+        static string[] Col(GridView view, string column) => Rows(view).Select(r => r[column].ToString()).ToArray();
+
+        /// <summary>Rows of a server table whose columns equal the given values.</summary>
+        static DataTable Server(string table, params string[] pairs)
+        {
+            var dic = new Dictionary<string, string>();
+            for (int i = 0; i < pairs.Length; i += 2) dic.Add(pairs[i], pairs[i + 1]);
+            return TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "qry" + table, JsonConvertHelper.DicToTableJson(dic, table + "_QRY")).Tables[0]);
+        }
+
+        /// <summary>Answers the next dialog of type T with the action, which closes it.</summary>
+        static void OnNext<T>(Action<T> answer) where T : Form
+        {
+            TestEnv.OnDialog = f =>
+            {
+                if (!(f is T)) return false;
+                TestEnv.OnDialog = null;
+                answer((T)f);
+                return true;
+            };
+        }
+
+        // ------------------------------------------------------------------ 站点物料申请
+
+        /// <summary>新增 a row, choose a material and a count as the editors do, then 保存.</summary>
+        static void Apply(FrmSiteMaterialApplication frm, string goods, string count)
+        {
+            frm.Add();
+            Type(F<Control>(frm, "cbe_GOODS_NAME"), goods);
+            Call(frm, "cbe_GOODS_NAME_Validating", null, new CancelEventArgs());
+            Type(F<Control>(frm, "cet_APPLY_COUNT"), count);
+            Call(frm, "cet_APPLY_COUNT_Validated", null, EventArgs.Empty);
+            frm.Save();
+        }
+
+        [Fact]
+        public void SiteMaterialApplication_AddAndSaveStoresTheApplication()
+        {
+            FrmSiteMaterialApplication frm = TestEnv.Open<FrmSiteMaterialApplication>("WD001");
+            TestEnv.Ui(() =>
+            {
+                Apply(frm, "主单", "200");
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Server("TAB_APPLY", "APPLY_SITE", "上海浦东网点", "APPLY_COUNT", "200").Rows.Cast<DataRow>().Single();
+            Assert.Equal("主单", saved["APPLY_NAME"].ToString());
+            Assert.Equal(100, Convert.ToDouble(saved["SUM_MONEY"]));
+            Assert.Equal("华东财务中心", saved["USER_SITE"].ToString());
+            Assert.Equal("0", saved["BL_SEND"].ToString());
+        }
+
+        [Fact]
+        public void SiteMaterialApplication_SaveRefusesEmptyMaterialWrongMultipleAndLowBalance()
+        {
+            FrmSiteMaterialApplication frm = TestEnv.Open<FrmSiteMaterialApplication>("SQ001");
+            TestEnv.Ui(() =>
+            {
+                Apply(frm, "", "100");
+                Assert.Contains("物料名称不能为空！", TestEnv.Messages);
+                frm.Revocation();
+                Apply(frm, "主单", "150");
+                Assert.Contains("申请数量份数倍数是100！", TestEnv.Messages);
+                frm.Revocation();
+                // 10 元预付款 < 100 份 × 0.5
+                Apply(frm, "主单", "100");
+                Assert.Contains(TestEnv.Messages, m => m.StartsWith("您的账户余额不足！"));
+                frm.Revocation();
+            });
+            Assert.Empty(Server("TAB_APPLY", "APPLY_SITE", "上海省区").Rows);
+        }
+
+        // ------------------------------------------------------------------ 中心物料撤销
+
+        [Fact]
+        public void CentralMaterialRevoke_QueryShowsTheCenterApplications()
+        {
+            FrmCentralMaterialRevoke frm = TestEnv.Open<FrmCentralMaterialRevoke>("CW001");
+            GridView view = F<GridView>(frm, "gv_BillProvide");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                Assert.Contains("1401001", Col(view, "APPLY_SEQ"));
+                Assert.Contains("1401003", Col(view, "APPLY_SEQ"));
+                Assert.All(Col(view, "USER_SITE"), s => Assert.Equal("华东财务中心", s));
+                F<Control>(frm, "cbe_Site").Text = "上海张江网点";
+                frm.Serach();
+                Assert.Equal(new[] { "1401002" }, Col(view, "APPLY_SEQ"));
+            });
+        }
+
+        [Fact]
+        public void CentralMaterialRevoke_ClickRevokesAnUnsentApplicationAndSaveStoresIt()
+        {
+            FrmCentralMaterialRevoke frm = TestEnv.Open<FrmCentralMaterialRevoke>("CW001");
+            GridView view = F<GridView>(frm, "gv_BillProvide");
+            GridColumn cancel = F<GridColumn>(frm, "BL_CANCEL");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                foreach (string seq in new[] { "1401003", "1401001" })
+                {
+                    int row = Rows(view).FindIndex(r => r["APPLY_SEQ"].ToString() == seq);
+                    view.FocusedRowHandle = row;
+                    view.FocusedColumn = cancel;
+                    Call(frm, "gv_BillProvide_RowCellClick", view, new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), row, cancel, view.GetRowCellValue(row, cancel)));
+                }
+                Assert.Contains("此物料已经发放不能撤回!", TestEnv.Messages);
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow revoked = Server("TAB_APPLY", "GUID", "14-AP1").Rows[0];
+            Assert.Equal("1", revoked["BL_CANCEL"].ToString());
+            Assert.Equal("财务中心员工", revoked["CANCEL_MAN"].ToString());
+            Assert.Equal("总部", revoked["CANCEL_SITE"].ToString());
+            Assert.Equal("0", Server("TAB_APPLY", "GUID", "14-AP3").Rows[0]["BL_CANCEL"].ToString());
+        }
+
+        [Fact]
+        public void CentralMaterialRevoke_QueryRefusesEmptyNumbersAndLongDateRange()
+        {
+            FrmCentralMaterialRevoke frm = TestEnv.Open<FrmCentralMaterialRevoke>("CW001");
+            TestEnv.Ui(() =>
+            {
+                F<CheckEdit>(frm, "ck_Number").Checked = true;
+                frm.Serach();
+                Assert.Contains("单号不可以为空！", TestEnv.Messages);
+                F<CheckEdit>(frm, "ck_Number").Checked = false;
+                F<DateEdit>(frm, "date_Start").Text = "2024-01-01 00:00:00";
+                F<DateEdit>(frm, "date_End").Text = "2024-03-01 00:00:00";
+                frm.Serach();
+                Assert.Contains("日期范围应在31天以内！", TestEnv.Messages);
+            });
+        }
+
+        // ------------------------------------------------------------------ 物料价格维护
+
+        /// <summary>查找报价: the dialog's query of the prices this site keeps, shown in the screen's grid.</summary>
+        static void Quote(FrmMaterialPriceMaintenance frm, string goods)
+        {
+            OnNext<FrmSmallQoute>(dlg =>
+            {
+                F<Control>(dlg, "cbe_GOODS_NAME").Text = goods;
+                Click(dlg, "spbtn_Sel_Click");
+            });
+            Click(frm, "spbtn_QUOTE_Click");
+        }
+
+        [Fact]
+        public void MaterialPrice_FindQuoteShowsThePricesOfThisSite()
+        {
+            FrmMaterialPriceMaintenance frm = TestEnv.Open<FrmMaterialPriceMaintenance>("ZB001");
+            GridView view = F<GridView>(frm, "gv_1");
+            TestEnv.Ui(() =>
+            {
+                Quote(frm, "");
+                Assert.Contains("14-P4", Col(view, "GUID"));
+                Assert.Contains("14-P5", Col(view, "GUID"));
+                Assert.All(Col(view, "MODIFY_SITE"), s => Assert.Equal("总部", s));
+                Quote(frm, "到付单");
+                Assert.Equal(new[] { "14-P5" }, Col(view, "GUID"));
+            });
+        }
+
+        [Fact]
+        public void MaterialPrice_AddModifyAndDeleteAreSaved()
+        {
+            FrmMaterialPriceMaintenance frm = TestEnv.Open<FrmMaterialPriceMaintenance>("ZB001");
+            GridView view = F<GridView>(frm, "gv_1");
+            string guid = null;
+            TestEnv.Ui(() =>
+            {
+                Quote(frm, "");
+                frm.Add();
+                guid = view.GetFocusedDataRow()["GUID"].ToString();
+                Type(F<Control>(frm, "cbe_GOODS_CODE2"), "回单");
+                Type(F<Control>(frm, "calcEdit1"), "0.3");
+                Type(F<Control>(frm, "cle_NUMBER"), "20");
+                Type(F<Control>(frm, "cet_AREA"), "财务中心区");
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow added = Server("TAB_STOCK_GOODS_PRICE", "GUID", guid).Rows[0];
+            Assert.Equal("回单", added["GOODS_NAME"].ToString());
+            Assert.Equal("0.3", added["SELL_PRICE"].ToString());
+            Assert.Equal("总部", added["USE_SITE"].ToString());
+            TestEnv.Ui(() =>
+            {
+                view.FocusedRowHandle = Rows(view).FindIndex(r => r["GUID"].ToString() == guid);
+                frm.Modify();
+                Type(F<Control>(frm, "calcEdit1"), "0.35");
+                frm.Save();
+            });
+            Assert.Equal("0.35", Server("TAB_STOCK_GOODS_PRICE", "GUID", guid).Rows[0]["SELL_PRICE"].ToString());
+            TestEnv.Ui(() =>
+            {
+                view.FocusedRowHandle = Rows(view).FindIndex(r => r["GUID"].ToString() == guid);
+                frm.Delete();
+                frm.Save();
+            });
+            Assert.Empty(Server("TAB_STOCK_GOODS_PRICE", "GUID", guid).Rows);
+        }
+
+        [Fact]
+        public void MaterialPrice_SaveRefusesAnEmptyMaterial()
+        {
+            FrmMaterialPriceMaintenance frm = TestEnv.Open<FrmMaterialPriceMaintenance>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                Quote(frm, "");
+                frm.Add();
+                frm.Save();
+                Assert.Contains("品名名称不能为空！", TestEnv.Messages);
+                frm.Revocation();
+            });
+        }
+
+        [Fact]
+        public void MaterialPrice_ExportWritesAFileThatOpens()
+        {
+            FrmMaterialPriceMaintenance frm = TestEnv.Open<FrmMaterialPriceMaintenance>("ZB001");
+            string file = Path.Combine(TestEnv.Dir, "price014.xls");
+            DataTable exported = null;
+            TestEnv.Ui(() => Quote(frm, ""));
+            OnNext<FrmExportGrid>(dlg =>
+            {
+                Click(dlg, "sbtn_SelectAll_Click");
+                Assert.True(ExcelHelper.ExportDataTableToExcel(file, F<DataTable>(dlg, "dtInfo"), "table1", F<DataTable>(dlg, "dtChoices"), null));
+                dlg.DialogResult = DialogResult.Cancel;
+            });
+            TestEnv.Ui(() =>
+            {
+                frm.Export();
+                DataTable sheets = new DataTable();
+                exported = ExcelHelper.ImportDataSetFromExcel(file, ref sheets).Tables[0];
+            });
+            Assert.Contains(exported.Rows.Cast<DataRow>(), r => r.ItemArray.Contains("14-P4"));
+        }
+
+        [Fact]
+        public void MaterialPrice_AddSellAreaDialogStoresTheAreaAndRefusesAnEmptyName()
+        {
+            FrmMaterialPriceMaintenance frm = TestEnv.Open<FrmMaterialPriceMaintenance>("ZB001");
+            List<string> shown = null;
+            OnNext<FrmSendMaterialPriceMaintenance>(dlg =>
+            {
+                Click(dlg, "spbtn_Save_Click");
+                shown = TestEnv.Messages.ToList();
+                F<Control>(dlg, "txt_QUOTE_AREA_ID").Text = "测试区";
+                foreach (string site in new[] { "上海中心", "上海浦东网点" })
+                {
+                    F<Control>(dlg, "cbe_SITE").Text = site;
+                    Click(dlg, "spbtn_AddSite_Click");
+                }
+                Click(dlg, "spbtn_Save_Click");
+            });
+            TestEnv.Ui(() => Click(frm, "sipbtn_SELL_SITE_Click"));
+            Assert.Contains("区域名称不能为空！", shown);
+            DataRow area = Server("TAB_STOCK_GOODS_AREA", "QUOTE_AREA_ID", "测试区").Rows.Cast<DataRow>().Single();
+            Assert.Equal(";上海中心;上海浦东网点;", area["SEND_AREA_SITE"].ToString());
+            Assert.Equal("总部", area["MODIFY_SITE"].ToString());
+            Assert.Equal("0", area["AREA_TYPE"].ToString());
+        }
+
+        // ------------------------------------------------------------------ 总部的入库、出库、库存、发放与申请查询
+
+        [Fact]
+        public void HeadquartersScreens_RefuseEmptyInputs()
+        {
+            FrmInventoryRegistration inReg = TestEnv.Open<FrmInventoryRegistration>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                inReg.Add();
+                Type(F<Control>(inReg, "txt_QUANITY"), "10");
+                inReg.Save();
+                Assert.Contains("品名不能为空！", TestEnv.Messages);
+                inReg.Revocation();
+            });
+            FrmGoodsOutBillRegistration outReg = TestEnv.Open<FrmGoodsOutBillRegistration>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                outReg.Add();
+                outReg.Save();
+                Assert.Contains("品名不能为空！", TestEnv.Messages);
+                outReg.Revocation();
+            });
+            FrmGoodsQryZong stock = TestEnv.Open<FrmGoodsQryZong>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                stock.Serach();
+                Assert.Contains("查看网点不可以为空!", TestEnv.Messages);
+            });
+            FrmGoodsInBillEdit inEdit = TestEnv.Open<FrmGoodsInBillEdit>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                inEdit.Save();
+                Assert.Contains("没有改变任何数据,因此不需要保存！", TestEnv.Messages);
+                F<CheckEdit>(inEdit, "check_ID").Checked = true;
+                inEdit.Serach();
+                Assert.Contains("请输入流水号！", TestEnv.Messages);
+            });
+            FrmProvideQuery provide = TestEnv.Open<FrmProvideQuery>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                Click(provide, "simpleButton1_Click");
+                Assert.Contains("没有数据打印！！！", TestEnv.Messages);
+                F<Control>(provide, "date_Time").Text = "";
+                provide.Serach();
+                Assert.Contains("时间不能为空！", TestEnv.Messages);
+            });
+            FrmMaterialOrderQuery orders = TestEnv.Open<FrmMaterialOrderQuery>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                orders.Delete();
+                Assert.Contains("请选择要删除的行！", TestEnv.Messages);
+                F<CheckEdit>(orders, "ck_Number").Checked = true;
+                orders.Serach();
+                Assert.Contains("单号不可以为空", TestEnv.Messages);
+            });
+        }
+
+        [Fact]
+        public void HeadquartersScreens_RefuseOtherSites()
+        {
+            FrmInventoryRegistration inReg = TestEnv.Open<FrmInventoryRegistration>("WD001");
+            TestEnv.Ui(() =>
+            {
+                inReg.Add();
+                Assert.Contains("此页面是给总部使用", TestEnv.Messages);
+            });
+            FrmGoodsOutBillRegistration outReg = TestEnv.Open<FrmGoodsOutBillRegistration>("WD001");
+            TestEnv.Ui(() =>
+            {
+                outReg.Save();
+                Assert.Contains("此页面是给总部使用", TestEnv.Messages);
+            });
+            FrmGoodsQryZong stock = TestEnv.Open<FrmGoodsQryZong>("WD001");
+            TestEnv.Ui(() =>
+            {
+                stock.Serach();
+                Assert.Contains("此页面是给总部使用!", TestEnv.Messages);
+            });
+            FrmGoodsInBillEdit inEdit = TestEnv.Open<FrmGoodsInBillEdit>("WD001");
+            TestEnv.Ui(() =>
+            {
+                inEdit.Serach();
+                Assert.Contains("此页面是给总部使用!", TestEnv.Messages);
+            });
+        }
+    }
+}
