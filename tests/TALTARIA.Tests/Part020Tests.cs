@@ -458,14 +458,16 @@ namespace TALTARIA.Tests
                     Assert.Equal(new[] { "9020000401", "9020000402" }, Col(view, "BILL_CODE").OrderBy(b => b));
                     Assert.Equal("收件|一级网点员工|" + PD, string.Join("|", view.GetDataRow(0)["SCAN_TYPE"], view.GetDataRow(0)["DISPATCH_OR_SEND_MAN"], view.GetDataRow(0)["SCAN_SITE"]));
                     Click(f, "sbtn_NativeSave_Click");
+                    // the screen keeps its read scans in the cache db (SysInfo.db), not in the scan store
+                    Assert.Equal(2, new SQLiteBusiness().GetSqliteData("T_BUSS_SPEARSCANREAD", "").Rows.Count);
                     Click(f, "sbtn_UploadServers_Click");
                     Assert.Equal(0, view.RowCount);
+                    Assert.Equal(0, new SQLiteBusiness().GetSqliteData("T_BUSS_SPEARSCANREAD", "").Rows.Count);
                 });
             }
             finally { TestEnv.OnDialog = null; }
             Assert.Equal(new[] { "没有可保存的数据", "打开成功2条,失败1条！", "保存成功2条！", "保存成功！" }, TestEnv.Messages);
             Assert.Equal(2, Server("TAB_SCAN_REC", "SCAN_DATE", "2024-06-10 09:30:00").Rows.Count);
-            Assert.Equal(0, Local("T_BUSS_SPEARSCANREAD", "").Rows.Count);
         }
 
         /// <summary>Answers an open file dialog with the given file, as the user types it and presses its button.</summary>

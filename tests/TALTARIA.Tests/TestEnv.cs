@@ -109,9 +109,6 @@ namespace TALTARIA.Tests
                 // the seeded upload/download addresses name the stand-in's usual port; here it runs on Port
                 sqlite.sh.ExecuteSql("update TAB_SHARE_SET set SHARE_VALUE = replace(SHARE_VALUE, '127.0.0.1:8350', '127.0.0.1:" + Port + "')");
                 sqlite.sh.ExecuteSql("update T_BASE_SYSPARAM set SM_VALUE = replace(SM_VALUE, '127.0.0.1:8350', '127.0.0.1:" + Port + "')");
-                // no 问题件 tip at each login: its threads poll the mouse from outside the UI thread for good, which
-                // over many logins breaks Mono's native X11/GDI+ code (the tip is tested on its own in Part010Tests)
-                sqlite.sh.ExecuteSql("delete from TAB_NOTICE where NOTICE_NAME = '问题件'");
                 if (Main != null) Main.Dispose();
                 Main = new FrmMain();
                 Main.Show();
