@@ -206,9 +206,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            // editors bound to the BindingSource show the changed current row (Mono leaves them stale for an added row)
+            // editors bound to the BindingSource show the changed field of the current row (Mono leaves them stale for an added row)
             if (e.ListChangedType == ListChangedType.ItemChanged && position != null && e.NewIndex == position.Position)
-                foreach (Binding b in position.CurrencyManager.Bindings) b.ReadValue();
+                foreach (Binding b in position.CurrencyManager.Bindings)
+                    if (e.PropertyDescriptor == null || b.BindingMemberInfo.BindingField == e.PropertyDescriptor.Name) b.ReadValue();
             if (e.ListChangedType == ListChangedType.ItemChanged && !SortedColumns.Any())
             {
                 if (GridControl != null) GridControl.Grid.Invalidate();

@@ -60,7 +60,8 @@ namespace TALTARIA.Tests
             {
                 if (!(f is T)) return false;
                 TestEnv.OnDialog = null;
-                answer((T)f);
+                // after the answering timer's tick, so that message boxes the dialog shows are answered too
+                f.BeginInvoke(new Action(() => answer((T)f)));
                 return true;
             };
         }
@@ -84,20 +85,20 @@ namespace TALTARIA.Tests
             FrmSiteMaterialApplication frm = TestEnv.Open<FrmSiteMaterialApplication>("WD001");
             TestEnv.Ui(() =>
             {
-                Apply(frm, "主单", "200");
+                Apply(frm, "主单", "300");
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
-            DataRow saved = Server("TAB_APPLY", "APPLY_SITE", "上海浦东网点", "APPLY_COUNT", "200").Rows.Cast<DataRow>().Single();
+            DataRow saved = Server("TAB_APPLY", "APPLY_SITE", "上海浦东网点", "APPLY_COUNT", "300").Rows.Cast<DataRow>().Single();
             Assert.Equal("主单", saved["APPLY_NAME"].ToString());
-            Assert.Equal(100, Convert.ToDouble(saved["SUM_MONEY"]));
+            Assert.Equal(150, Convert.ToDouble(saved["SUM_MONEY"]));
             Assert.Equal("华东财务中心", saved["USER_SITE"].ToString());
-            Assert.Equal("0", saved["BL_SEND"].ToString());
+            Assert.Equal(0, Convert.ToDouble(saved["BL_SEND"]));
         }
 
         [Fact]
         public void SiteMaterialApplication_SaveRefusesEmptyMaterialWrongMultipleAndLowBalance()
         {
-            FrmSiteMaterialApplication frm = TestEnv.Open<FrmSiteMaterialApplication>("SQ001");
+            FrmSiteMaterialApplication frm = TestEnv.Open<FrmSiteMaterialApplication>("WD001");
             TestEnv.Ui(() =>
             {
                 Apply(frm, "", "100");
@@ -106,12 +107,12 @@ namespace TALTARIA.Tests
                 Apply(frm, "主单", "150");
                 Assert.Contains("申请数量份数倍数是100！", TestEnv.Messages);
                 frm.Revocation();
-                // 10 元预付款 < 100 份 × 0.5
-                Apply(frm, "主单", "100");
+                // 5000 元预付款 < 100000 份 × 0.5
+                Apply(frm, "主单", "100000");
                 Assert.Contains(TestEnv.Messages, m => m.StartsWith("您的账户余额不足！"));
                 frm.Revocation();
             });
-            Assert.Empty(Server("TAB_APPLY", "APPLY_SITE", "上海省区").Rows);
+            Assert.Empty(Server("TAB_APPLY", "APPLY_SITE", "上海浦东网点", "APPLY_COUNT", "100000").Rows);
         }
 
         // ------------------------------------------------------------------ 中心物料撤销

@@ -200,7 +200,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void TruckLine_AddIsStoredWithItsTravelTimeAndDeleteRemovesIt()
+        public void TruckLine_AddShowsItsTravelTimeIsStoredAndDeleteRemovesIt()
         {
             var frm = Open<FrmTruckLineManage>();
             TestEnv.Ui(() =>
@@ -210,8 +210,10 @@ namespace TALTARIA.Tests
                 Type(F<TextEdit>(frm, "txt_LineName"), "测试线");
                 Type(F<CurButtonEdit>(frm, "cur_SendSite"), "上海中心");
                 Type(F<CurButtonEdit>(frm, "cur_ComeSite"), "上海张江网点");
-                Type(F<DateEdit>(frm, "text_COME_DATE"), "2001-01-01 04:30:00");
+                DateEdit come = F<DateEdit>(frm, "text_COME_DATE");
+                come.Text = "2001-01-01 04:30:00";
                 Assert.Equal("4.5", F<TextEdit>(frm, "txt_ArriveTime").Text);
+                Type(come, come.Text);
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
