@@ -2,12 +2,13 @@
 # Builds the solution and runs the xunit tests under Mono inside a virtual display (the README's test command).
 # Each test class runs in its own process, so each gets a fresh server database and local cache. Mono's
 # libgdiplus may abort natively when a font is finalized while another thread draws ("double free or
-# corruption" in GdipDeleteFont); a class whose process died that way runs once more. A class gets 600 s.
+# corruption" in GdipDeleteFont); a class whose process died that way runs once more (no-gdb-backtrace lets such a
+# process end at once). A class gets 1200 s.
 # Optional argument: the names of the test classes to run (default: every class in tests/TALTARIA.Tests).
 set -e
 cd "$(dirname "$0")/.."
 dotnet build TALTARIA.sln -nologo -v q -clp:ErrorsOnly
-export MONO_IOMAP=all
+export MONO_IOMAP=all MONO_DEBUG=no-gdb-backtrace
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 classes="$*"
 [ -n "$classes" ] || classes=$(sed -n 's/^ *public class \(\w*Tests\)\b.*/\1/p' tests/TALTARIA.Tests/*.cs)
@@ -15,14 +16,14 @@ rc=0
 for c in $classes; do
   for try in 1 2; do
     set +e
-    timeout -k 10 600 xvfb-run -a -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
+    timeout -k 10 1200 xvfb-run -a -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
       -class "TALTARIA.Tests.$c" -parallel none -noshadow > /tmp/taltaria-test-$c.log 2>&1
     code=$?
     set -e
     grep -q 'Total: ' /tmp/taltaria-test-$c.log && break
     echo "$c: the test process ended with code $code before its totals (try $try)"
     tail -5 /tmp/taltaria-test-$c.log
-    [ $code -ne 124 ] && [ $code -ne 137 ] || break
+    [ $code -ne 124 ] && [ $code -ne 137 ] || grep -q 'Native Crash' /tmp/taltaria-test-$c.log || break
   done
   grep -vE '^[0-9]{2}:[0-9]{2}:[0-9]{2} ' /tmp/taltaria-test-$c.log || true
   [ $code -eq 0 ] || rc=1

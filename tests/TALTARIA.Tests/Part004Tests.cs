@@ -80,14 +80,6 @@ namespace TALTARIA.Tests
             new object[] { typeof(FrmComePayMaintainCon), "到付款手续费(承包区)" },
         };
 
-        /// <summary>A quote save asks the server qrySENDAREA_COUNT/qryDISPAREA_COUNT (a COUNT row) and gets the new
-        /// quote's QE_ID from it; the stand-in server does neither yet.</summary>
-        const string QuoteSaveNeedsServer = "the stand-in server answers no qry*_COUNT and assigns no QE_ID";
-
-        /// <summary>A send area save sends the area rows with the column SENDSITENAME that the screen adds to them; the
-        /// stand-in server adds it to T_FINANCE_SENDRELATION, and the screen's next query then adds it a second time.</summary>
-        const string AreaSaveNeedsServer = "the stand-in server stores the columns a save adds to its table (SENDSITENAME)";
-
         static BaseFrm OpenQuote(Type type)
         {
             MethodInfo open = typeof(TestEnv).GetMethod("Open").MakeGenericMethod(type);
@@ -113,7 +105,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        [Theory(Skip = QuoteSaveNeedsServer), MemberData(nameof(Quotes))]
+        [Theory, MemberData(nameof(Quotes))]
         public void QuoteAddSaveStoresTheNewQuote(Type type, string fee)
         {
             BaseFrm frm = OpenQuote(type);
@@ -148,7 +140,7 @@ namespace TALTARIA.Tests
             view.FocusedRowHandle = Names(view).IndexOf(name);
         }
 
-        [Theory(Skip = QuoteSaveNeedsServer), MemberData(nameof(Quotes))]
+        [Theory, MemberData(nameof(Quotes))]
         public void QuoteModifySaveStoresTheChange(Type type, string fee)
         {
             BaseFrm frm = OpenQuote(type);
@@ -165,7 +157,7 @@ namespace TALTARIA.Tests
             Assert.Equal(fee, Server("T_FINANCE_QPRICE", "QE_NAME = '" + name + "改'").Rows[0]["QE_FEETYPE"]);
         }
 
-        [Theory(Skip = QuoteSaveNeedsServer), MemberData(nameof(Quotes))]
+        [Theory, MemberData(nameof(Quotes))]
         public void QuoteDeleteSaveRemovesIt(Type type, string fee)
         {
             BaseFrm frm = OpenQuote(type);
@@ -198,7 +190,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        [Theory(Skip = QuoteSaveNeedsServer), MemberData(nameof(Quotes))]
+        [Theory, MemberData(nameof(Quotes))]
         public void QuoteFormulaAddSaveAndDelete(Type type, string fee)
         {
             BaseFrm frm = OpenQuote(type);
@@ -302,7 +294,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        [Theory(Skip = AreaSaveNeedsServer), MemberData(nameof(Quotes))]
+        [Theory, MemberData(nameof(Quotes))]
         public void QuoteSendAreaButtonOpensTheAreasOfItsFeeType(Type type, string fee)
         {
             BaseFrm frm = OpenQuote(type);
@@ -365,7 +357,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        [Theory(Skip = QuoteSaveNeedsServer), MemberData(nameof(Quotes))]
+        [Theory, MemberData(nameof(Quotes))]
         public void QuoteBatchDatesChangeTheSelectedQuotes(Type type, string fee)
         {
             BaseFrm frm = OpenQuote(type);
@@ -446,7 +438,7 @@ namespace TALTARIA.Tests
             return frm;
         }
 
-        [Fact(Skip = AreaSaveNeedsServer)]
+        [Fact]
         public void SendAreaAddSaveStoresTheAreaAndItsSites()
         {
             NewSendArea("浦东张江区", "派件费(承包区)", "上海浦东网点", "上海张江网点");
@@ -457,7 +449,7 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "上海张江网点", "上海浦东网点" }, area.Rows.Cast<DataRow>().Select(r => r["QSA_SITE"].ToString()).OrderBy(x => x).ToArray());
         }
 
-        [Fact(Skip = AreaSaveNeedsServer)]
+        [Fact]
         public void SendAreaDeleteSaveRemovesTheArea()
         {
             FrmAllSendAreaMaintain frm = NewSendArea("待删区", "派件费(承包区)", "上海中心");
@@ -473,7 +465,7 @@ namespace TALTARIA.Tests
             Assert.Equal(0, Server("T_FINANCE_SENDRELATION", "QSR_RELATIONNAME = '待删区'").Rows.Count);
         }
 
-        [Fact(Skip = AreaSaveNeedsServer)]
+        [Fact]
         public void SendAreaFilterCheckCancelAndRules()
         {
             FrmAllSendAreaMaintain frm = NewSendArea("张江区", "派件费(承包区)", "上海省区");
@@ -503,7 +495,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        [Fact(Skip = AreaSaveNeedsServer)]
+        [Fact]
         public void SendAreaAppendAddsASiteToEveryArea()
         {
             FrmAllSendAreaMaintain frm = TestEnv.Open<FrmAllSendAreaMaintain>();
@@ -640,11 +632,7 @@ namespace TALTARIA.Tests
 
         // ------------------------------------------------------------------ batch entry (运单批量录入)
 
-        /// <summary>The batch upload counts the rows of the save reply's first table as failed bills; the stand-in
-        /// server's save reply now returns the saved rows there.</summary>
-        const string BatchSaveNeedsServer = "the stand-in server's save reply lists the saved rows, which this screen counts as failed";
-
-        [Fact(Skip = BatchSaveNeedsServer)]
+        [Fact]
         public void BatchImportThenSaveUploadsTheSheetsBills()
         {
             FrmContractWayBillBatchEntry frm = TestEnv.Open<FrmContractWayBillBatchEntry>();

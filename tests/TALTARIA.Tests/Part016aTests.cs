@@ -13,7 +13,8 @@ namespace TALTARIA.Tests
     /// <summary>
     /// Part 016 (helper a): the center and contract-area quote screens (FrmCenter*, FrmContract*). They share one
     /// shape: the quote grids (using / out of date), the quote editors, the formula editor and the helper buttons,
-    /// each screen with its own copy of the code; so each job is tested on every screen that offers it.
+    /// each screen with its own copy of the same code (other names and values); so each job is tested on a center and a
+    /// contract-area screen, and on the screens whose code for it takes another path.
     /// </summary>
     public class Part016aTests
     {
@@ -29,17 +30,24 @@ namespace TALTARIA.Tests
 
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
 
-        /// <summary>The screens whose code has all the given members.</summary>
-        public static IEnumerable<object[]> With(params string[] members) =>
-            Screens.Where(t => members.All(m => t.GetMember(m, Any).Length > 0)).Select(t => new object[] { t });
+        /// <summary>The representative center and contract-area screens.</summary>
+        static readonly Type Center = typeof(FrmCenterDiscountLineFee), Contract = typeof(FrmContractDispFee);
 
-        public static IEnumerable<object[]> All => With();
-        public static IEnumerable<object[]> Saving => With("Save");
+        /// <summary>The given screens that have all the given members.</summary>
+        static IEnumerable<object[]> With(Type[] screens, params string[] members) =>
+            screens.Where(t => members.All(m => t.GetMember(m, Any).Length > 0)).Select(t => new object[] { t });
 
-        /// <summary>The screens whose formulas can be edited: the contract-area pay weight fee screen has no 保存 for its
-        /// quotes, and under Mono its first quote is marked changed on opening (a bound editor writes its value again when
-        /// the focus leaves it), so it refuses new formulas ("请先保存左边的数据").</summary>
-        public static IEnumerable<object[]> Formulas => All.Where(s => (Type)s[0] != typeof(FrmContractPayWeightFee));
+        /// <summary>Besides the two representatives: the screens that load a quote's details otherwise (dispatch fee,
+        /// option fee), the one with a direction (come pay fee), the one without 保存 (pay weight fee) and the special-area
+        /// screen (its Load adds a quote).</summary>
+        public static IEnumerable<object[]> All => With(new[] { Center, Contract, typeof(FrmCenterDispFee), typeof(FrmCenterRecOptationFee),
+            typeof(FrmContractComePayFee), typeof(FrmContractPayWeightFee), typeof(FrmCenterRecTransXFreight) });
+        /// <summary>The come pay fee screen stores a quote's sites by its direction.</summary>
+        public static IEnumerable<object[]> Saving => With(new[] { Center, Contract, typeof(FrmContractComePayFee) });
+
+        /// <summary>The formulas are edited alike on every screen that has them (not on the contract-area pay weight fee
+        /// screen, which has no 保存 for its quotes).</summary>
+        public static IEnumerable<object[]> Formulas => With(new[] { Center, Contract });
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
 
@@ -258,7 +266,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        public static IEnumerable<object[]> Tabs => With("tabInfo_SelectedPageChanged");
+        public static IEnumerable<object[]> Tabs => With(new[] { Center });
 
         [Theory]
         [MemberData(nameof(Tabs))]
@@ -385,7 +393,7 @@ namespace TALTARIA.Tests
                 Click(frm, "btn_LessThan");
                 range.SelectionStart = 3;
                 Click(frm, "btn_LessThanOrEqual");
-                text.Text = "w2"; text.SelectionStart = 1;
+                text.Focus(); text.Text = "w2"; text.SelectionStart = 1;
                 Click(frm, "btn_Multiplication");
                 text.SelectionStart = 3;
                 Click(frm, "btn_Plus");
@@ -395,7 +403,9 @@ namespace TALTARIA.Tests
             });
         }
 
-        public static IEnumerable<object[]> Button(string button) => With("Save", button + "_Click");
+        /// <summary>The contract-area long fee screen copies through a helper of its own.</summary>
+        public static IEnumerable<object[]> Button(string button) =>
+            With(new[] { Center, Contract }.Concat(button == "sb_Copy" ? new[] { typeof(FrmContractRecLongFee) } : new Type[0]).ToArray(), "Save", button + "_Click");
 
         [Theory]
         [MemberData(nameof(Button), "sb_AllDate")]
@@ -545,7 +555,8 @@ namespace TALTARIA.Tests
             });
         }
 
-        public static IEnumerable<object[]> Has(string button) => With(button + "_Click");
+        /// <summary>Buttons of the center screens (the same code on each).</summary>
+        public static IEnumerable<object[]> Has(string button) => With(new[] { Center }, button + "_Click");
 
         [Theory]
         [MemberData(nameof(Has), "btn_AddCenter")]

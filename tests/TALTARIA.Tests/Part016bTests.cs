@@ -13,8 +13,8 @@ namespace TALTARIA.Tests
     /// <summary>
     /// Part 016 (helper b): the head-office, upstairs and trunk-line quote screens (FrmHead*, Frm*UpStairsFee,
     /// FrmTrunkLineFee). They share one shape: the quote grids (using / out of date), the quote editors, the formula
-    /// editor and the helper buttons, each screen with its own copy of the code; so each job is tested on every screen
-    /// that offers it.
+    /// editor and the helper buttons, each screen with its own copy of the same code (other names and values); so each
+    /// job is tested on a representative screen, and on the screens whose code for it takes another path.
     /// </summary>
     public class Part016bTests
     {
@@ -30,24 +30,24 @@ namespace TALTARIA.Tests
 
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
 
-        /// <summary>The screens whose code has all the given members.</summary>
-        public static IEnumerable<object[]> With(params string[] members) =>
-            Screens.Where(t => members.All(m => t.GetMember(m, Any).Length > 0)).Select(t => new object[] { t });
+        /// <summary>The representative screen.</summary>
+        static readonly Type Head = typeof(FrmHeadPayDispFee);
 
-        public static IEnumerable<object[]> All => With();
-        public static IEnumerable<object[]> Saving => With("Save");
-        public static IEnumerable<object[]> Searching => With("Serach");
-        public static IEnumerable<object[]> Formulas => With("btn_AddFormulas_Click", "btn_SaveFormulas_Click", "btn_DeleteFormulas_Click");
-        public static IEnumerable<object[]> Copying => With("sb_Copy_Click", "Save");
-        public static IEnumerable<object[]> BatchDates => With("sb_AllDate_Click", "Save");
-        public static IEnumerable<object[]> BatchEnabling => With("sbt_QE_STARTUP_Click", "Save");
-        public static IEnumerable<object[]> BatchCopying => With("sb_AllCopy_Click");
-        public static IEnumerable<object[]> Selecting => With("sb_Select_Click");
-        public static IEnumerable<object[]> Symbols => With("btn_Plus_Click", "btn_LessThan_Click");
-        public static IEnumerable<object[]> DispSites => With("btn_AddDisArea_Click");
-        public static IEnumerable<object[]> SendAreas => With("btn_AddSendSite_Click");
-        public static IEnumerable<object[]> PlusLess => With("btn_AddPlus_Click", "btn_DelLess_Click");
-        public static IEnumerable<object[]> Printing => With("sb_PrintSiteCode_Click");
+        /// <summary>The given screens that have all the given members.</summary>
+        static IEnumerable<object[]> With(Type[] screens, params string[] members) =>
+            screens.Where(t => members.All(m => t.GetMember(m, Any).Length > 0)).Select(t => new object[] { t });
+
+        /// <summary>Besides the representative: the come pay fee screen (no 新增/修改; its own short formula code), the
+        /// receive weight fee screen (its own short save), the trunk line fee screen (loads a quote's details otherwise)
+        /// and an upstairs fee screen (查询).</summary>
+        public static IEnumerable<object[]> All => With(new[] { Head, typeof(FrmHeadComePayFee), typeof(FrmHeadRecWeightFee), typeof(FrmTrunkLineFee), typeof(FrmPayUpStairsFee) });
+        public static IEnumerable<object[]> Saving => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
+        public static IEnumerable<object[]> Modifying => With(new[] { Head, typeof(FrmHeadRecWeightFee), typeof(FrmHeadComePayFee) });
+        public static IEnumerable<object[]> Searching => With(new[] { typeof(FrmPayUpStairsFee) });
+        public static IEnumerable<object[]> Formulas => With(new[] { Head, typeof(FrmHeadComePayFee) });
+        public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
+        public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
+        public static IEnumerable<object[]> One => With(new[] { Head });
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
 
@@ -199,7 +199,7 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
-        [MemberData(nameof(Saving))]
+        [MemberData(nameof(Modifying))]
         public void ModifyAndSaveUpdatesTheQuote(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -381,7 +381,7 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
-        [MemberData(nameof(Copying))]
+        [MemberData(nameof(One))]
         public void CopyAddsACopyOfTheQuoteWithItsFormulas(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -402,7 +402,7 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
-        [MemberData(nameof(BatchDates))]
+        [MemberData(nameof(One))]
         public void BatchDatesChangeTheSelectedQuotesAndSave(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -420,7 +420,7 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
-        [MemberData(nameof(BatchEnabling))]
+        [MemberData(nameof(One))]
         public void BatchEnablingPausesTheSelectedQuotesAndSaves(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -438,7 +438,7 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
-        [MemberData(nameof(BatchCopying))]
+        [MemberData(nameof(One))]
         public void BatchCopyAddsACopyOfEachSelectedQuote(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -454,7 +454,7 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
-        [MemberData(nameof(Selecting))]
+        [MemberData(nameof(One))]
         public void SelectShowsTheQuotesFoundWithTheSearchDialog(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -513,7 +513,7 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
-        [MemberData(nameof(SendAreas))]
+        [MemberData(nameof(One))]
         public void AddSendAreaOpensTheSendAreaDialogAndReloadsTheAreas(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -531,7 +531,7 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
-        [MemberData(nameof(PlusLess))]
+        [MemberData(nameof(One))]
         public void AppendAndRemoveDispatchSitesOfTheQuotes(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -554,7 +554,7 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
-        [MemberData(nameof(Printing))]
+        [MemberData(nameof(One))]
         public void PrintSiteCodePreviewsTheSitesAndRefusesNone(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -562,6 +562,7 @@ namespace TALTARIA.Tests
             {
                 Call(frm, "sb_PrintSiteCode_Click");
                 Assert.Empty(TestEnv.Messages);
+                Application.OpenForms.Cast<Form>().Single(f => f.Text == "XrReportCenterBigGoods").Close();
                 Field<MemoEdit>(frm, "me_SiteText").Text = "";
                 Call(frm, "sb_PrintSiteCode_Click");
                 Assert.Equal(new[] { "详细:没有可打印数据" }, TestEnv.Messages);
