@@ -196,10 +196,7 @@ namespace TALTARIA.Tests
                         failed.Add(item.Text + ": " + string.Join("|", TestEnv.Messages));
                     opened.Close();
                 }
-                // 本网点维护 reads SITE_NAME_OLD from the server's TAB_SITE reply, which the stand-in does not return;
-                // 网点考评 reads its rows by SQL, which the stand-in answers with another part's CUSTOMERSERVICE rows when seeded
-                Assert.Contains("本网点维护: Column 'SITE_NAME_OLD' does not belong to table TAB_SITE.", failed);
-                Assert.All(failed, x => Assert.True(x.StartsWith("本网点维护: ") || x == "网点考评: Cannot bind to property 'REMARK' on DataSource.\nParameter name: dataMember", x));
+                Assert.Empty(failed);
             });
         }
 
