@@ -525,7 +525,8 @@ namespace DevExpress.XtraGrid.Views.Base
         void RaiseFocusedRowChanged(int prev, int now)
         {
             // and the focused row moves the BindingSource, whose bound editors then show and edit that row
-            if (position != null && now >= 0 && now < rows.Count)
+            // (not while its position still points past a list that shrank: it moves itself when it sees the new list)
+            if (position != null && now >= 0 && now < rows.Count && position.Position < position.Count)
             {
                 int i = position.IndexOf(rows[now]);
                 if (i >= 0 && i != position.Position) position.Position = i;
