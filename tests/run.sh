@@ -17,15 +17,15 @@ for c in $classes; do
   for try in 1 2; do
     set +e
     timeout -k 10 1200 xvfb-run -a -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
-      -class "TALTARIA.Tests.$c" -parallel none -noshadow > /tmp/taltaria-test-$c.log 2>&1
+      -class "TALTARIA.Tests.$c" -parallel none -noshadow > "${TMPDIR:-/tmp}/taltaria-test-$c.log" 2>&1
     code=$?
     set -e
-    grep -q 'Total: ' /tmp/taltaria-test-$c.log && break
+    grep -q 'Total: ' "${TMPDIR:-/tmp}/taltaria-test-$c.log" && break
     echo "$c: the test process ended with code $code before its totals (try $try)"
-    tail -5 /tmp/taltaria-test-$c.log
-    [ $code -ne 124 ] && [ $code -ne 137 ] || grep -q 'Native Crash' /tmp/taltaria-test-$c.log || break
+    tail -5 "${TMPDIR:-/tmp}/taltaria-test-$c.log"
+    [ $code -ne 124 ] && [ $code -ne 137 ] || grep -q 'Native Crash' "${TMPDIR:-/tmp}/taltaria-test-$c.log" || break
   done
-  grep -vE '^[0-9]{2}:[0-9]{2}:[0-9]{2} ' /tmp/taltaria-test-$c.log || true
+  grep -vE '^[0-9]{2}:[0-9]{2}:[0-9]{2} ' "${TMPDIR:-/tmp}/taltaria-test-$c.log" || true
   [ $code -eq 0 ] || rc=1
 done
 exit $rc

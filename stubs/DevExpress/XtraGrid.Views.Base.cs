@@ -467,8 +467,26 @@ namespace DevExpress.XtraGrid.Views.Base
         public override bool UpdateCurrentRow()
         {
             CloseEditor();
+            // editors bound to the BindingSource hand on a value code put there (a read-only editor is never validated);
+            // an unchanged field is not written, so browsing marks no row modified; a text that does not parse is left
+            object row = position?.Current;
+            if (row != null)
+                foreach (Binding b in position.CurrencyManager.Bindings)
+                {
+                    PropertyDescriptor field = TypeDescriptor.GetProperties(row).Find(b.BindingMemberInfo.BindingField, true);
+                    PropertyDescriptor shown = TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true);
+                    if (field != null && shown != null && !SameField(shown.GetValue(b.Control), field.GetValue(row)))
+                        try { b.WriteValue(); } catch (ArgumentException) { }
+                }
             if (GetFocusedRow() is IEditableObject e) e.EndEdit();
             return true;
+        }
+
+        /// <summary>Whether an editor's value stands for a field's value as the binding shows it ("" for null).</summary>
+        static bool SameField(object shown, object value)
+        {
+            if (XtraEditors.EditValues.IsNull(value) || Equals(value, "")) return XtraEditors.EditValues.IsNull(shown) || Equals(shown, "");
+            return XtraEditors.EditValues.Same(shown, value) || shown is string s && s == TypeDescriptor.GetConverter(value).ConvertToString(value);
         }
 
         public void CancelUpdateCurrentRow()

@@ -55,20 +55,9 @@ namespace TALTARIA.Tests
             view.SelectRow(view.FocusedRowHandle);
         }
 
-        /// <summary>Save as the toolbar runs it. The screens call GridView.UpdateCurrentRow first, which also ends the
-        /// edit of the BindingSource (writing values the code put into bound editors into the row); the stand-in view
-        /// does not do that yet, so it is done here.</summary>
+        /// <summary>Save as the toolbar runs it.</summary>
         static void Save(BaseFrm frm, GridView gv)
         {
-            Action<Control> pull = null;
-            pull = c =>
-            {
-                foreach (Binding b in c.DataBindings)
-                    if (b.DataSource == gv.GridControl.DataSource)
-                        try { b.WriteValue(); } catch (NullReferenceException) { }
-                foreach (Control x in c.Controls) pull(x);
-            };
-            pull(frm);
             Job(frm, f => f.Save());
         }
 

@@ -36,6 +36,9 @@ namespace TALTARIA.Tests
             foreach (Binding b in c.DataBindings) b.WriteValue();
         }
 
+        /// <summary>Runs all Leave handlers of an editor, as moving the focus away does.</summary>
+        static void Leave(Control c) => typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+
         static RowClickEventArgs DoubleClick(int row) => new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), row);
 
         /// <summary>Rows of a server table whose columns equal the given values.</summary>
@@ -100,10 +103,10 @@ namespace TALTARIA.Tests
             {
                 f.Add();
                 Set(F<TextEdit>(f, "txt_PM_CODE"), "9000000006");
-                Call(f, "txt_PM_CODE_Leave", f, EventArgs.Empty);
+                Leave(F<Control>(f, "txt_PM_CODE"));
                 Assert.Equal("上海浦东网点", F<SimpleButton>(f, "sb_OldSite").Text);
                 Assert.Equal("上海张江网点", F<SimpleButton>(f, "sb_SendSite").Text);
-                Assert.Equal("上海张江网点", F<TextEdit>(f, "ube_PM_SENDSITE").Text);
+                Assert.Equal("上海张江网点", F<GridView>(f, "gv_Problem").GetFocusedDataRow()["SEND_SITE"]);
                 f.Revocation();
                 Assert.Equal(0, F<GridView>(f, "gv_Problem").RowCount);
             });
@@ -628,9 +631,8 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 Set(F<TextEdit>(f, "txt_BILL_CODE"), "9000000021");
-                Call(f, "txt_BILL_CODE_Leave", f, EventArgs.Empty);
+                Leave(F<Control>(f, "txt_BILL_CODE"));
                 Assert.Equal("上海张江网点", F<TextEdit>(f, "ube_SEND_SITE").Text);
-                foreach (string n in new[] { "ube_SEND_SITE", "ube_DESTINATION", "ube_REC_SITE", "txt_PIECE_NUMBER", "txt_WEIGHT" }) Set(F<Control>(f, n), F<Control>(f, n).Text);
                 Set(F<TextEdit>(f, "txt_PROBLEM_TITLE"), "中心破损");
                 Set(F<TextEdit>(f, "txt_PROBLEM_CAUSE"), "分拨时外包装破损");
                 f.Save();
