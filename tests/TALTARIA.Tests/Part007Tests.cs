@@ -717,7 +717,7 @@ namespace TALTARIA.Tests
             }), () => new FrmInputBillAgingOpa(row).ShowDialog());
             Assert.Equal("0.8", Server("TAB_INPUT_BILL_AGING", "AGING_NAME", "浦东下午录单时效").Rows[0]["PENALTY"].ToString());
         }
-            [Fact(Skip = "needs qryTAB_SITE rows to carry SITE_NAME_OLD (FrmCreditScoresAssess.cs:247 reads it), which the stand-in server does not return yet")]
+        [Fact]
         public void CreditScores_ImportUpdatesTheScoresOfTheSitesInTheSheet()
         {
             var frm = Open<FrmCreditScoresAssess>();

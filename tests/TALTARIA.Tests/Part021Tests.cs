@@ -464,7 +464,7 @@ namespace TALTARIA.Tests
 
         /// <summary>A drawback application takes the site's account and bank card, refuses an amount over the balance less
         /// 5000, saves an allowed one, and a deleted application leaves the list.</summary>
-        [Fact(Skip = "the seeds of the parts added since give the site other balances")]
+        [Fact]
         public void DrawbackApply_AddTakesTheAccountAndSaveStoresTheApplication()
         {
             BaseFrm frm = Open("FrmPrepaymentDrawbackApply", "WD021");

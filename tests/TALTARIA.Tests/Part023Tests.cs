@@ -63,7 +63,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        [Fact(Skip = "part 012 seeds a second 上海中心 account")]
+        [Fact]
         public void TenPayAccount_AddSaveModifyAndDelete()
         {
             FrmTenPayAccountNumberSet frm = TestEnv.Open<FrmTenPayAccountNumberSet>();
@@ -72,20 +72,20 @@ namespace TALTARIA.Tests
             {
                 frm.Add();
                 DataRow row = view.GetFocusedDataRow();
-                row["SITE_CODE"] = "300001";
-                row["SITE_NAME"] = "上海中心";
+                row["SITE_CODE"] = "200001";
+                row["SITE_NAME"] = "上海省区";
                 row["CFT_ACCOUNT"] = "1900000099";
-                row["CFT_KEY"] = "上海中心收款账户";
+                row["CFT_KEY"] = "上海省区收款账户";
                 row["MIN_MONEY"] = "1";
                 row["MAX_MONEY"] = "9000";
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
-            Assert.Equal("1900000099", TestEnv.Ui(() => ServerRows("TAB_CFT_ACCOUNT", "SITE_NAME", "上海中心", "ACCOUNT_TYPE", "收款账户").Single()["CFT_ACCOUNT"].ToString()));
+            Assert.Equal("1900000099", TestEnv.Ui(() => ServerRows("TAB_CFT_ACCOUNT", "SITE_NAME", "上海省区", "ACCOUNT_TYPE", "收款账户").Single()["CFT_ACCOUNT"].ToString()));
 
             TestEnv.Ui(() =>
             {
-                Field<CurButtonEdit>(frm, "cur_SITE_NAME").Text = "上海中心";
+                Field<CurButtonEdit>(frm, "cur_SITE_NAME").Text = "上海省区";
                 frm.Serach();
                 Assert.Equal(1, view.RowCount);
                 view.FocusedRowHandle = 0;
@@ -93,7 +93,7 @@ namespace TALTARIA.Tests
                 view.GetFocusedDataRow()["MAX_MONEY"] = "8000";
                 frm.Save();
             });
-            DataRow saved = TestEnv.Ui(() => ServerRows("TAB_CFT_ACCOUNT", "SITE_NAME", "上海中心").Single());
+            DataRow saved = TestEnv.Ui(() => ServerRows("TAB_CFT_ACCOUNT", "SITE_NAME", "上海省区").Single());
             Assert.Equal("8000", saved["MAX_MONEY"].ToString());
             Assert.Equal("总部管理员", saved["MODIFIER"].ToString());
 
@@ -104,7 +104,7 @@ namespace TALTARIA.Tests
                 frm.Save();
                 Assert.Equal(0, view.RowCount);
             });
-            Assert.Empty(TestEnv.Ui(() => ServerRows("TAB_CFT_ACCOUNT", "SITE_NAME", "上海中心")));
+            Assert.Empty(TestEnv.Ui(() => ServerRows("TAB_CFT_ACCOUNT", "SITE_NAME", "上海省区")));
         }
 
         [Fact]
