@@ -2,7 +2,7 @@
 # Builds the solution and runs the xunit tests under Mono inside a virtual display (the README's test command).
 # Each test class runs in its own process, so each gets a fresh server database and local cache. Mono's
 # libgdiplus may abort natively when a font is finalized while another thread draws ("double free or
-# corruption" in GdipDeleteFont); a class whose process died that way runs once more (no-gdb-backtrace lets such a
+# corruption" in GdipDeleteFont); a class whose process died that way runs up to twice more (no-gdb-backtrace lets such a
 # process end at once). A class gets 1200 s.
 # Optional argument: the names of the test classes to run (default: every class in tests/TALTARIA.Tests).
 set -e
@@ -14,7 +14,7 @@ classes="$*"
 [ -n "$classes" ] || classes=$(sed -n 's/^ *public class \(\w*Tests\)\b.*/\1/p' tests/TALTARIA.Tests/*.cs)
 rc=0
 for c in $classes; do
-  for try in 1 2; do
+  for try in 1 2 3; do
     set +e
     timeout -k 10 1200 xvfb-run -a -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
       -class "TALTARIA.Tests.$c" -parallel none -noshadow > "${TMPDIR:-/tmp}/taltaria-test-$c.log" 2>&1
