@@ -18,7 +18,32 @@ namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
-    public partial class XtraForm : Form { }
+    public partial class XtraForm : Form
+    {
+        // Mono gives a dialog that an MDI child opens the main window as its owner; as on Windows, the dialog's Owner
+        // stays the child that opened it (the screens' dialogs read their opener through Owner)
+        Form opener;
+
+        public new Form Owner
+        {
+            get { return base.Owner; }
+            set { opener = value; base.Owner = value; }
+        }
+
+        public new DialogResult ShowDialog(IWin32Window owner)
+        {
+            Form child = owner as Form;
+            if (child == null || !child.IsMdiChild) return base.ShowDialog(owner);
+            Owner = child;
+            return base.ShowDialog();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (opener != null && base.Owner != opener) base.Owner = opener;
+            base.OnLoad(e);
+        }
+    }
     public partial class XtraUserControl : UserControl { }
     public partial class BaseControl : Control { }
 
@@ -262,7 +287,8 @@ namespace DevExpress.XtraEditors
                 try
                 {
                     object v = ParseText(box.Text);
-                    if (!SetEditValue(v) && !Equals(v, EditValue)) box.Text = DisplayText(EditValue);
+                    // a locked text shows the value's display text (CustomDisplayText), which is then the editor's Text
+                    if ((!SetEditValue(v) && !Equals(v, EditValue)) || TextStyle == TextEditStyles.DisableTextEditor) box.Text = DisplayText(EditValue);
                 }
                 finally { syncing = false; }
             }
@@ -286,7 +312,6 @@ namespace DevExpress.XtraEditors
             RepositoryItemTextEdit p = Properties;
             box.ReadOnly = p.ReadOnly || TextStyle != TextEditStyles.Standard;
             if (!p.ReadOnly) box.BackColor = SystemColors.Window;
-            box.Visible = TextStyle != TextEditStyles.HideTextEditor;
             box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             box.PasswordChar = p.PasswordChar;
             box.CharacterCasing = p.CharacterCasing;
@@ -354,8 +379,8 @@ namespace DevExpress.XtraEditors
         int closedAt;
         public PopupBaseEdit()
         {
-            // with the text locked, a click on the text opens the drop-down too
-            box.MouseDown += (s, e) => { if (e.Button == MouseButtons.Left && TextStyle == TextEditStyles.DisableTextEditor) OnPressButton(new EditorButton(ButtonPredefines.Combo)); };
+            // with the text locked or hidden, a click on the text opens the drop-down too
+            box.MouseDown += (s, e) => { if (e.Button == MouseButtons.Left && TextStyle != TextEditStyles.Standard) OnPressButton(new EditorButton(ButtonPredefines.Combo)); };
         }
         internal override RepositoryItem CreateProperties() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;

@@ -558,9 +558,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MovePrev() { FocusedRowHandle = focused - 1; }
         public void MoveBy(int delta) { FocusedRowHandle = focused + delta; }
 
+        /// <summary>Until a column is focused, the first visible one (as in DevExpress).</summary>
         public GridColumn FocusedColumn
         {
-            get { return focusedColumn; }
+            get { return focusedColumn ?? VisibleColumns.FirstOrDefault(); }
             set
             {
                 if (focusedColumn == value) return;

@@ -186,6 +186,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && base.CanEdit(column);
         }
 
+        /// <summary>A click on an editable check box: with one row selectable the box toggles in its editor and no RowCellClick
+        /// is raised; with several selectable (the editor opens on mouse up) the click goes to a RowCellClick handler, which sets it.</summary>
+        internal bool ToggleCheckInEditor { get { return !MultiSelect || RowCellClick == null; } }
+
         internal void RaiseRowClicks(MouseEventArgs e, int rowHandle, GridColumn column)
         {
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column)) { read = () => GetRowCellValue(rowHandle, column) });

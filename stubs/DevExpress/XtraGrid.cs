@@ -55,6 +55,7 @@ namespace DevExpress.XtraGrid
             Grid.CellBeginEdit += OnCellBeginEdit;
             Grid.CellMouseDown += OnCellMouseDown;
             Grid.CellMouseClick += OnCellMouseClick;
+            Grid.CellPainting += OnCellPainting;
             // Mono's grid reports a double click only as CellMouseDoubleClick: it is a click with Clicks == 2
             // (and with coordinates relative to the grid, not the cell)
             Grid.CellMouseDoubleClick += (s, e) =>
@@ -164,6 +165,15 @@ namespace DevExpress.XtraGrid
 
         static bool IsCheck(GridColumn c) { return c.ColumnEdit is RepositoryItemCheckEdit; }
 
+        /// <summary>The column's button editor (not a drop-down): its first button sits at the right of an editable cell.</summary>
+        static RepositoryItemButtonEdit ButtonEditOf(GridColumn c)
+        {
+            RepositoryItemButtonEdit b = c == null ? null : c.ColumnEdit as RepositoryItemButtonEdit;
+            return b == null || b is RepositoryItemPopupBase || b.Buttons.Count == 0 ? null : b;
+        }
+
+        const int CellButtonWidth = 18;
+
         /// <summary>Makes the hosted grid's columns those of the view's visible columns.</summary>
         internal void SyncColumns()
         {
@@ -230,6 +240,9 @@ namespace DevExpress.XtraGrid
                     Grid.RowHeadersVisible = g.OptionsView.ShowIndicator;
                     if (g.IndicatorWidth > 0) Grid.RowHeadersWidth = Math.Max(4, g.IndicatorWidth);
                     Grid.ColumnHeadersVisible = g.OptionsView.ShowColumnHeaders;
+                    // Mono's grid draws no text in a row lower than the rows' font needs
+                    Font f = g.Appearance.Row.Font;
+                    if (f != null && Grid.RowTemplate.Height < f.Height + 6) Grid.RowTemplate.Height = f.Height + 6;
                 }
                 int n = v != null && Grid.Columns.Count > 0 ? v.RowCount : 0;
                 if (Grid.RowCount != n) Grid.RowCount = n;
@@ -361,7 +374,8 @@ namespace DevExpress.XtraGrid
         {
             ColumnView v = View;
             GridColumn c = ColumnAt(columnIndex);
-            if (v != null && c != null && Grid.Columns[columnIndex].ReadOnly == v.CanEdit(c)) Grid.Columns[columnIndex].ReadOnly = !v.CanEdit(c);
+            bool readOnly = v != null && c != null && (!v.CanEdit(c) || IsCheck(c) && GView != null && !GView.ToggleCheckInEditor);
+            if (v != null && c != null && Grid.Columns[columnIndex].ReadOnly != readOnly) Grid.Columns[columnIndex].ReadOnly = readOnly;
         }
 
         void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -372,11 +386,33 @@ namespace DevExpress.XtraGrid
             var me = new MouseEventArgs(e.Button, e.Clicks, r.X + e.X, r.Y + e.Y, e.Delta);
             GridColumn c = ColumnAt(e.ColumnIndex);
             gridEvent++;
-            try { v.RaiseRowClicks(me, e.RowIndex, c); }
+            try { if (c == null || !IsCheck(c) || !v.CanEdit(c) || !v.ToggleCheckInEditor) v.RaiseRowClicks(me, e.RowIndex, c); }
             finally { gridEvent--; }
+            RepositoryItemButtonEdit be = ButtonEditOf(c);
+            if (be != null && v.CanEdit(c) && e.X >= r.Width - CellButtonWidth)
+            {
+                if (Grid.IsCurrentCellInEditMode) Grid.EndEdit();
+                be.RaiseButtonClick(be, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(be.Buttons[0]));
+                // the value that the button's handler put into the row stays (an editor opened meanwhile holds the old one)
+                if (Grid.IsCurrentCellInEditMode) { Grid.CancelEdit(); Grid.EndEdit(); }
+                Grid.InvalidateRow(e.RowIndex);
+                return;
+            }
             if (c != null && !IsCheck(c) && v.CanEdit(c) && Grid.CurrentCell != null && Grid.CurrentCell.ColumnIndex == e.ColumnIndex
                 && Grid.CurrentCell.RowIndex == e.RowIndex && !Grid.IsCurrentCellInEditMode)
                 Grid.BeginEdit(true);
+        }
+
+        void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            ColumnView v = View;
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            if (e.RowIndex < 0 || v == null || ButtonEditOf(c) == null || !v.CanEdit(c)) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            Rectangle b = new Rectangle(e.CellBounds.Right - CellButtonWidth - 1, e.CellBounds.Y + 1, CellButtonWidth, e.CellBounds.Height - 3);
+            ControlPaint.DrawButton(e.Graphics, b, ButtonState.Normal);
+            TextRenderer.DrawText(e.Graphics, "...", Grid.Font, b, SystemColors.ControlText);
+            e.Handled = true;
         }
 
         void OnCurrentCellChanged(object sender, EventArgs e)

@@ -325,7 +325,8 @@ namespace TransServer
             var match = new List<KeyValuePair<string, object>>();
             foreach (string k in KeyColumns(t) ?? data.Select(f => f.Name).ToArray())
             {
-                JToken v = (op == "_UPT" ? Field(row, k + "_OLD") : null) ?? Field(row, k);
+                JToken o = op == "_UPT" ? Field(row, k + "_OLD") : null;
+                JToken v = o != null && Text(Value(o)) != "" ? o : Field(row, k);
                 if (v != null) match.Add(Pair(k, Value(v)));
             }
             bool exists = op != "_INS" && match.Count > 0 && Count(t, match) > 0;
