@@ -125,6 +125,7 @@ namespace TALTARIA
         {
             frm.Text = caption;
             frm.MdiParent = this;
+            BaseFrm.FrmName = frm.Name;  // 窗体 Load 中设置的工具栏状态归于该窗体（激活在 Load 之后）
             frm.Show();
             frm.WindowState = FormWindowState.Maximized;
         }
@@ -209,8 +210,8 @@ namespace TALTARIA
             DataRow[] rows = child == null || !dtAuthority.Columns.Contains("A_KEY") ? new DataRow[0]
                 : dtAuthority.Select(string.Format("A_KEY = '{0}'", child.GetType().ToString()));
             DataRow right = rows.Length > 0 ? rows[0] : null;
-            //只有保存权限（无新增、修改）的窗体：保存、撤销一直可用
-            bool saveOnly = right != null && right["A_DEFINE11"].ToString() == "1" && right["A_DEFINE1"].ToString() != "1" && right["A_DEFINE2"].ToString() != "1";
+            //有保存、无修改权限的窗体：保存、撤销一直可用（其新增不切换工具栏）
+            bool saveOnly = right != null && right["A_DEFINE11"].ToString() == "1" && right["A_DEFINE2"].ToString() != "1";
             btnSave.Enabled = child != null && (mode.Save || saveOnly);
             btnRevocation.Enabled = child != null && (mode.Cancel || saveOnly);
             btnExit.Enabled = child != null && mode.Close;
@@ -256,11 +257,11 @@ namespace TALTARIA
             }
             MainMenuMode after;
             MenuMode.MainMenu.TryGetValue(key ?? string.Empty, out after);
-            //操作成功且窗体自己没有设置按钮状态时
-            if (BaseFrm.Istool && key == BaseFrm.FrmName && after == before)
+            //操作成功（删除：不论窗体是否清除 Istool，删除由保存提交）且窗体自己没有设置按钮状态时
+            if ((BaseFrm.Istool || tag == 3) && key == BaseFrm.FrmName && after == before)
             {
-                //删除后由保存提交，保存、撤销可用
-                if (tag == 1 || tag == 2 || tag == 3)
+                //删除、导入后由保存提交，保存、撤销可用
+                if (tag == 1 || tag == 2 || tag == 3 || tag == 5)
                 {
                     SetMenuStatus(key, (tag == 1 ? MenuStatus.Add : MenuStatus.Modify).ToString());
                 }
@@ -304,6 +305,7 @@ namespace TALTARIA
             // 
             // menuStrip1
             // 
+            this.menuStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);

@@ -15,6 +15,12 @@ namespace TALTARIA
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // 界面事件中未处理的异常：记日志并提示后继续运行（同 .NET 的默认处理；Mono 不处理时程序会退出）
+            Application.ThreadException += (s, e) =>
+            {
+                LogHelper.Error("未处理的异常", e.Exception);
+                MessageBox.Show(e.Exception.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            };
 
             GlobalVariable.GlobalSystem.IpAddress = ConfigurationManager.AppSettings["IpAddress"] ?? "127.0.0.1";
             GlobalVariable.GlobalSystem.Port = ConfigurationManager.AppSettings["Port"] ?? "8350";

@@ -53,6 +53,7 @@ namespace TALTARIA.Tests
             public string called = "";
             public override void Add() { called += "Add;"; Istool = !fail; }
             public override void Save() { called += "Save;"; Istool = !fail; }
+            public override void Delete() { called += "Delete;"; Istool = false; }
         }
 
         [Fact]
@@ -84,6 +85,10 @@ namespace TALTARIA.Tests
                 btn("btnSave").PerformClick();
                 Assert.False(btn("btnSave").Enabled);
                 Assert.True(btn("btnAdd").Enabled);
+
+                btn("btnDelete").PerformClick();    // a delete is committed by a save, even where the screen clears Istool
+                Assert.True(btn("btnSave").Enabled);
+                btn("btnSave").PerformClick();
 
                 // a screen's own status, by name and by number, and for another key
                 main.SetMenuStatus("TestScreen", "新增");
