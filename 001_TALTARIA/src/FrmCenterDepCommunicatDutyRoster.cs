@@ -89,7 +89,6 @@ namespace TALTARIA
         {
             if (gv_1.SelectedRowsCount > 0)
             {
-                gv_1.DeleteSelectedRows();
                 cur_1.DeleteData();
             }
             else

@@ -362,6 +362,7 @@ namespace TALTARIA
                 gv_Customer.UpdateCurrentRow();
                 if (flag != 0 && !ValidateBox())
                 {
+                    Istool = false;
                     return;
                 }
                 int count = 0;

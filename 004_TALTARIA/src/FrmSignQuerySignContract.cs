@@ -972,6 +972,7 @@ namespace TALTARIA
             // DATA_FROM
             // 
             this.DATA_FROM.Caption = "数据录入方式";
+            this.DATA_FROM.FieldName = "DATA_FROM";
             this.DATA_FROM.Name = "DATA_FROM";
             this.DATA_FROM.Visible = true;
             this.DATA_FROM.VisibleIndex = 7;

@@ -598,7 +598,7 @@ namespace TALTARIA
             this.txt_MODIFIER.Properties.MaxLength = 25;
             this.txt_MODIFIER.Size = new System.Drawing.Size(137, 20);
             this.txt_MODIFIER.TabIndex = 169;
-            this.txt_MODIFIER.Tag = "CREATE_MAN";
+            this.txt_MODIFIER.Tag = "MODIFIER";
             // 
             // txt_CREATE_MAN1
             // 

@@ -89,6 +89,7 @@ namespace TALTARIA
                 hasData = valateData();
                 if (!hasData)
                 {
+                    Istool = false;
                     return;
                 }
             }      

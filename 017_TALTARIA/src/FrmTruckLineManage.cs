@@ -143,6 +143,7 @@ namespace TALTARIA
             {
                 if (!valateData() || !VailDateTime())
                 {
+                    Istool = false;
                     return;
                 }
             }

@@ -595,13 +595,14 @@ namespace TALTARIA.Tests
             Assert.Equal("周末班", Server("TAB_DUTY", "DUTY_MAN", "周新").Single()["REMARK"].ToString());
             TestEnv.Ui(() =>
             {
-                int row = Col(view, "DUTY_MAN").ToList().IndexOf("周新");
+                int row = Col(view, "DUTY_MAN").ToList().IndexOf("周新"), count = view.RowCount;
                 foreach (int h in view.GetSelectedRows()) view.UnselectRow(h);
                 view.FocusedRowHandle = row;
                 view.SelectRow(row);
                 frm.Delete();
                 frm.Save();
                 Assert.DoesNotContain("周新", Col(view, "DUTY_MAN"));
+                Assert.Equal(count - 1, view.RowCount);
             });
             Assert.Empty(Server("TAB_DUTY", "DUTY_MAN", "周新"));
         }

@@ -443,6 +443,19 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void Customer_SaveRefusingAnEmptySettlementTypeKeepsTheEditOpen()
+        {
+            var frm = Open<FrmCustomerManage>();
+            GridView gv = F<GridView>(frm, "gv_Customer");
+            TestEnv.Ui(() =>
+            {
+                Assert.Contains("结算类型不能为空！", ModifySave(frm, gv, "CUSTOMER_CODE", "C000001"));
+                Assert.False(BaseFrm.Istool);
+                Job(frm, f => f.Revocation());
+            });
+        }
+
+        [Fact]
         public void Customer_ImportReadsTheSheetAndChecksItsRows()
         {
             var frm = Open<FrmCustomerManage>();

@@ -852,6 +852,7 @@ namespace TALTARIA.Tests
                 Field<Control>(frm, "ubtn_DISPATCH_NAME").Text = "";
                 frm.Serach();
                 Assert.Equal(new[] { "880000000010", "880000000011" }, Col(Field<GridView>(frm, "gv_SIGN"), "BILL_CODE").OrderBy(x => x).ToArray());
+                Assert.Equal("手工录入", Field<GridView>(frm, "gv_SIGN").GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "DATA_FROM")));    // the column shows the entry method
                 Field<Control>(frm, "ubtn_DISPATCH_NAME").Text = "无此人";
                 frm.Serach();
                 Assert.Equal(0, Field<GridView>(frm, "gv_SIGN").RowCount);

@@ -292,6 +292,20 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void Vehicles_UpdaterBoxShowsTheModifierOfTheRow()
+        {
+            var frm = Open<FrmMaintenanceVehicles>();
+            GridView view = F<GridView>(frm, "gv_MaintenanceVehicles");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                Focus(view, "TRUCK_NAME", "沪杭干线");
+                Assert.Equal(view.GetFocusedDataRow()["MODIFIER"].ToString(), F<TextEdit>(frm, "txt_MODIFIER").Text);
+                Assert.Equal(view.GetFocusedDataRow()["CREATE_MAN"].ToString(), F<TextEdit>(frm, "txt_CREATE_MAN1").Text);
+            });
+        }
+
+        [Fact]
         public void CreditScores_QueryAndModifiedScoreIsSaved()
         {
             var frm = Open<FrmCreditScoresAssess>();

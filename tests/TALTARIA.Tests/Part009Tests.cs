@@ -202,7 +202,9 @@ namespace TALTARIA.Tests
                 Set(F<Control>(f, "txt_FINE_MONEY"), "100");
                 f.Save();
             });
-            Assert.Equal("100", Rows("TAB_EMERGENCY_BILL_TRACK_MT", "DISPATCH_TIME_RANGE_NAME", "当日达").Rows[0]["FINE_MONEY"].ToString());
+            DataRow saved = Rows("TAB_EMERGENCY_BILL_TRACK_MT", "DISPATCH_TIME_RANGE_NAME", "当日达").Rows[0];
+            Assert.Equal("100", saved["FINE_MONEY"].ToString());
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd") + " 17:00:00", saved["ALLOW_TIME_END"].ToString());   // the modified row keeps one time
             TestEnv.Ui(() =>
             {
                 GridView view = F<GridView>(f, "gv_TRACK");

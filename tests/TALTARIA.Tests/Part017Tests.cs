@@ -259,6 +259,21 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void TruckLineAndAccount_ARefusedSaveLeavesTheToolbarEditing()
+        {
+            foreach (BaseFrm frm in new BaseFrm[] { Open<FrmTruckLineManage>(), Open<FrmTruckAccountManage>() })
+                TestEnv.Ui(() =>
+                {
+                    frm.Add();
+                    BaseFrm.Istool = true;
+                    frm.Save();
+                    // the toolbar keeps 保存 for the corrected input only when the screen reports the refusal
+                    Assert.False(BaseFrm.Istool, frm.Name);
+                    frm.Revocation();
+                });
+        }
+
+        [Fact]
         public void TruckLists_QueryTheDateRangeAndRefuseAWrongOne()
         {
             foreach (Form frm in new Form[] { Open<FrmTruckListManage>(), Open<FrmTruckListReport>() })

@@ -181,6 +181,18 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void Sign_RefusesASignerOfTheCachedRestrictedList()
+        {
+            var frm = OpenSign();
+            TestEnv.Ui(() =>
+            {
+                EnterBill(frm, "9022000001", "门卫");
+                Assert.Contains("签收人受到限制！", TestEnv.Messages);
+                Assert.Equal(0, F<GridView>(frm, "gv_Sign").RowCount);
+            });
+        }
+
+        [Fact]
         public void Sign_DeleteRemovesTheRowFromTheLocalListAndExportOffersIt()
         {
             var frm = OpenSign();

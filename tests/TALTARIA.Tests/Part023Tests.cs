@@ -221,6 +221,38 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void BankAccountSetting_AnAccountAddedAfterAQueryWaitsForTheAudit()
+        {
+            FrmBankAccountSetting frm = TestEnv.Open<FrmBankAccountSetting>();
+            GridView view = Field<GridView>(frm, "gv_SiteAccount");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                frm.Add();
+                DataRow row = view.GetFocusedDataRow();
+                Assert.Equal("", row["ACCOUNT"].ToString());
+                row["SUPERIOR_SITE"] = "上海张江网点";
+                row["ACCOUNT"] = "6222000000000066";
+                row["HACCOUNT_TYPE"] = "对私";
+                row["HOLDER"] = "郑一";
+                row["HOLDER_CARD_NO"] = "310101199001010066";
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            FrmBankAccountAudit audit = TestEnv.Open<FrmBankAccountAudit>();
+            GridView audited = Field<GridView>(audit, "gv_SiteAccount");
+            TestEnv.Ui(() =>
+            {
+                Field<ComboBoxEdit>(audit, "cb_BL_CONFIRM").Text = "否";
+                audit.Serach();
+                audited.FocusedRowHandle = RowOf(audited, "ACCOUNT", "6222000000000066");
+                audit.Delete();
+                audit.Save();
+            });
+            Assert.Empty(TestEnv.Ui(() => ServerRows("TAB_CFT_BANKACCOUNT", "ACCOUNT", "6222000000000066")));
+        }
+
+        [Fact]
         public void BankAccountSetting_SaveRefusesAnEmptyAccountNumberAndRevocationDropsTheRow()
         {
             FrmBankAccountSetting frm = TestEnv.Open<FrmBankAccountSetting>();
