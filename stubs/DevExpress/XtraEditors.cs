@@ -32,10 +32,8 @@ namespace DevExpress.XtraEditors
 
         public new DialogResult ShowDialog(IWin32Window owner)
         {
-            Form child = owner as Form;
-            if (child == null || !child.IsMdiChild) return base.ShowDialog(owner);
-            Owner = child;
-            return base.ShowDialog();
+            opener = owner as Form;
+            return base.ShowDialog(owner);
         }
 
         protected override void OnLoad(EventArgs e)
