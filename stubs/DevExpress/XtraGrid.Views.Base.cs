@@ -206,6 +206,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // a change that a screen's worker thread makes (picture upload) is shown on the grid's own thread
+            if (GridControl != null && GridControl.Grid.IsHandleCreated && GridControl.Grid.InvokeRequired)
+            {
+                GridControl.Grid.BeginInvoke(new Action(() => OnListChanged(sender, e)));
+                return;
+            }
             // editors bound to the BindingSource show the changed field of the current row (Mono leaves them stale for an added row)
             if (e.ListChangedType == ListChangedType.ItemChanged && position != null && e.NewIndex == position.Position)
                 foreach (Binding b in position.CurrencyManager.Bindings)

@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Mono.Data.Sqlite;
 using Newtonsoft.Json;
@@ -188,21 +189,38 @@ namespace TransServer
                 string t = p.Name.Substring(0, p.Name.Length - 4);
                 JObject row = Rows(p.Value).FirstOrDefault() ?? new JObject();
                 if (t.Equals("TAB_SEQUENCE", IC)) { AddTable(reply, cols, t, Sequence((string)row["SEQUENCE_NAME"] ?? "")); continue; }
-                HashSet<string> names = new HashSet<string>(Columns(t).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
+                // a request whose SQL takes whole rows of a kept table (SELECT * FROM T [alias] [WHERE …]) is answered from T,
+                // under its own name, unless the named table keeps rows for that very SQL; where every condition is 1 = 1
+                // or COL = value, joined by AND, the rows match them
+                string text = Text(Value(Field(row, "SQL") ?? JValue.CreateNull()));
+                Match sql = Regex.Match(text, @"^\s*SELECT\s+\*\s+FROM\s+(\w+)(?:\s+(?!WHERE\b)\w+)?(?:\s+WHERE\s+(.*?))?\s*$",
+                    RegexOptions.IgnoreCase | RegexOptions.Singleline);
+                bool fromSql = sql.Success && Columns(sql.Groups[1].Value).Count > 0 && !(Columns(t).Any(c => c[0].Equals("SQL", IC))
+                    && Select(t, new List<KeyValuePair<string, object>> { Pair("SQL", text) }).Rows.Count > 0);
+                string src = fromSql ? sql.Groups[1].Value : t;
+                HashSet<string> names = new HashSet<string>(Columns(src).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
                 var where = row.Properties().Where(f => names.Contains(f.Name) && Text(Value(f.Value)) != "")
                     .Select(f => new KeyValuePair<string, object>(f.Name, Value(f.Value))).ToList();
+                if (fromSql && sql.Groups[2].Success)
+                {
+                    var conds = Regex.Split(sql.Groups[2].Value, @"\s+AND\s+", RegexOptions.IgnoreCase).Select(c => Regex.Match(c.Trim(),
+                        @"^(?:1\s*=\s*1|(?:\w+\.)?(\w+)\s*=\s*(?:'((?:[^']|'')*)'|(-?\d+(?:\.\d+)?)))$")).ToList();
+                    if (conds.All(c => c.Success && (!c.Groups[1].Success || names.Contains(c.Groups[1].Value))))
+                        where.AddRange(conds.Where(c => c.Groups[1].Success)
+                            .Select(c => Pair(c.Groups[1].Value, c.Groups[2].Success ? c.Groups[2].Value.Replace("''", "'") : c.Groups[3].Value)));
+                }
                 // qry<T>OfMAX<COL>: one row, column MAX<COL> = the number after the largest COL of the matching rows,
                 // which the callers use as the new key ("0" when there is none)
                 int of = method.IndexOf("OfMAX", StringComparison.Ordinal);
                 if (of > 0)
                 {
                     string c = method.Substring(of + 5);
-                    string max = Select(t, where).Rows.Select(r => Text(Value(r[c] ?? ""))).Where(v => v != "").DefaultIfEmpty("0").Max();
+                    string max = Select(src, where).Rows.Select(r => Text(Value(r[c] ?? ""))).Where(v => v != "").DefaultIfEmpty("0").Max();
                     if (max != "0" && max.All(char.IsDigit)) max = (long.Parse(max) + 1).ToString().PadLeft(max.Length, '0');
                     AddTable(reply, cols, t, new Tab { Rows = { new JObject(new JProperty("MAX" + c, max)) }, Cols = { new[] { "MAX" + c, "TEXT" } } });
                     continue;
                 }
-                Tab found = Select(t, where);
+                Tab found = Select(src, where);
                 // qry…_COUNT answers how many rows match
                 if (method.EndsWith("_COUNT", StringComparison.OrdinalIgnoreCase))
                 {
@@ -210,7 +228,7 @@ namespace TransServer
                     continue;
                 }
                 // the key columns also come as K_OLD, which a save of a changed key sends back (see Apply)
-                if (keys.TryGetValue(t, out string[] k))
+                if (keys.TryGetValue(src, out string[] k))
                     foreach (string c in k.Where(c => !names.Contains(c + "_OLD") && found.Cols.Any(x => x[0].Equals(c, IC))))
                     {
                         string[] col = found.Cols.First(x => x[0].Equals(c, IC));
@@ -241,8 +259,8 @@ namespace TransServer
             }
             string first = tables.Count > 0 ? tables[0].Name.Substring(0, tables[0].Name.Length - Op(tables[0].Name).Length) : Strip(method, "save");
             JObject reply = new JObject(), cols = new JObject();
-            // the first table lists the rows that failed: none
-            AddTable(reply, cols, first, new Tab { Cols = Columns(first) });
+            // a bulk …ReEData save lists the rows that failed first: none; any other save answers with ErrorList alone
+            if (method.EndsWith("ReEData", IC)) AddTable(reply, cols, first, new Tab { Cols = Columns(first) });
             return Finish(reply, cols);
         }
 

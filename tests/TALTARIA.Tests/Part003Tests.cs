@@ -619,6 +619,7 @@ namespace TALTARIA.Tests
             GridView gv = F<GridView>(frm, "gv_BalanceType");
             TestEnv.Ui(() =>
             {
+                Assert.Contains("运费", Col(gv, "BALANCE_TYPE"));
                 Assert.Contains("类型名称不能为空！", AddSave(frm, gv, "txt_BALANCE_CODE", "09", "txt_SUM_NAME", "保证金"));
                 Job(frm, f => f.Revocation());
                 Assert.Contains("保存成功！", AddSave(frm, gv, "txt_BALANCE_CODE", "09", "txt_BALANCE_TYPE", "保证金", "txt_SUM_NAME", "保证金"));
@@ -742,6 +743,7 @@ namespace TALTARIA.Tests
                 Type(F<CurButtonEdit>(d, "cbe_R_CENTER_NAME"), "总部");
                 F<DevExpress.XtraTreeList.TreeList>(d, "tl_ROLE_AUTHORITY").Node("3010").Checked = true;
                 Click(d, "btn_save_Click");
+                Assert.Contains("保存成功！", TestEnv.Messages);
                 d.Close();
             });
             DataRow role = Server("T_BASE_ROLE", "R_NAME", "客服角色").Rows[0];

@@ -720,6 +720,23 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void InputBillAging_QueryShowsTheAgingsAndDeleteWithSaveRemovesOne()
+        {
+            var frm = Open<FrmInputBillAging>();
+            GridView view = F<GridView>(frm, "gv_1");
+            TestEnv.Ui(() =>
+            {
+                Assert.Empty(TestEnv.Messages);
+                Assert.Contains("浦东上午录单时效", Col(view, "AGING_NAME"));
+                Focus(view, "AGING_NAME", "总部录单时效");
+                frm.Delete();
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Equal(0, Server("TAB_INPUT_BILL_AGING", "AGING_NAME", "总部录单时效").Rows.Count);
+        }
+
+        [Fact]
         public void InputBillAgingDialog_EditsTheGivenRow()
         {
             DataRow row = Server("TAB_INPUT_BILL_AGING", "AGING_NAME", "浦东下午录单时效").Rows[0];

@@ -266,7 +266,8 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "9022000001|签收|等待上传" }, Rows(view).Select(r => r["PIC_CODE"] + "|" + r["PIC_TYPE"] + "|" + r["PIC_STATE"]).ToArray());
                 frm.Save();
                 Assert.Contains("是否确认要上传【签收照片！！！】?", TestEnv.Messages);
-                Assert.Equal("3", view.GetDataRow(0)["STATE"].ToString());
+                Assert.Contains("成功上传1条,失败0条。", TestEnv.Messages);
+                Assert.Equal(0, view.RowCount);
             });
             DataTable saved = Server("TAB_PIC_SCAN", "BILL_CODE", "9022000001");
             string pos = saved.Rows.Cast<DataRow>().Select(r => r["SAVE_POS"].ToString()).Single();
