@@ -376,6 +376,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("没有数据保存！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                 }
 
                 DataSet pmyds = HttpHelper.TransData(ServerName.WebFastServer, MethodName.saveTAB_SCAN_COME_SENDReEData, strJson);
@@ -437,6 +438,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("没有数据保存！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                 }
 
                 DataSet pmyds = HttpHelper.TransData(ServerName.WebFastServer, MethodName.saveTAB_SCAN_COME_SENDReEData, strJson);

@@ -332,6 +332,7 @@ namespace TALTARIA
 						ShowWait();
 						string strPara = JsonConvertHelper.DicToTableJson(listDic, "TAB_ACCOUNT_LIST_UPT");
 						DataSet ds = HttpHelper.TransData(ServerName.MC, "saveTAB_TABLES", strPara);
+						CloseWait();
 						if(Utility.IsTranOK(ds))
 						{
 							XtraMessageBox.Show("保存成功！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);

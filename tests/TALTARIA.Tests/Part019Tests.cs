@@ -186,6 +186,9 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "成功上传" + pending + "条数据,失败0条数据！" }, TestEnv.Messages);
                 // uploaded scans leave the local list
                 Assert.Equal(0, F<GridView>(f, "gv_FrmReturnBillScan").RowCount);
+                TestEnv.Messages.Clear();
+                f.Save();
+                Assert.Equal(new[] { "没有数据保存！" }, TestEnv.Messages);
             });
             DataRow saved = Server("TAB_SCAN_COME", "BILL_CODE", "R9019000101").Rows.Cast<DataRow>().Single();
             Assert.Equal("回单到件|" + ZX + "|" + PD + "|WD001", string.Join("|", saved["SCAN_TYPE"], saved["PRE_OR_NEXT_STATION"], saved["SCAN_SITE"], saved["SCAN_MAN_CODE"]));

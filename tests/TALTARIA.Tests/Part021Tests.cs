@@ -140,6 +140,7 @@ namespace TALTARIA.Tests
                 RowOf(view, "9021000002")["REMARK"] = remark;
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is WaitForm1);
             });
             Assert.Equal(remark, Server(table, "BILL_CODE", "9021000002").Rows[0]["REMARK"].ToString());
         }
@@ -418,6 +419,9 @@ namespace TALTARIA.Tests
             string remark = name + "登记";
             TestEnv.Ui(() =>
             {
+                // the screen opens in its add state, with 新增 still offered for the first row
+                frm.Activate();
+                Assert.True(TestEnv.Main.Controls.OfType<ToolStrip>().First(t => !(t is MenuStrip) && !(t is StatusStrip)).Items["btnAdd"].Enabled);
                 frm.Add();
                 frm.Save();
                 Assert.Contains(empty, TestEnv.Messages);
