@@ -206,12 +206,12 @@ namespace TALTARIA
             DataRow[] rows = child == null || !dtAuthority.Columns.Contains("A_KEY") ? new DataRow[0]
                 : dtAuthority.Select(string.Format("A_KEY = '{0}'", child.GetType().ToString()));
             DataRow right = rows.Length > 0 ? rows[0] : null;
-            //有保存、无修改权限的窗体：新增、保存、撤销一直可用（其新增不切换工具栏）
+            //有保存、无修改权限的窗体（录入类）：工具栏不随状态切换，各按钮一直可用
             bool saveOnly = right != null && right["A_DEFINE11"].ToString() == "1" && right["A_DEFINE2"].ToString() != "1";
             btnAdd.Enabled = child != null && (mode.Add || saveOnly);
             btnModify.Enabled = child != null && mode.Modify;
-            btnDelete.Enabled = child != null && mode.Delete;
-            btnSerach.Enabled = btnImport.Enabled = btnExport.Enabled = btnPrint.Enabled = child != null && mode.Search;
+            btnDelete.Enabled = child != null && (mode.Delete || saveOnly);
+            btnSerach.Enabled = btnImport.Enabled = btnExport.Enabled = btnPrint.Enabled = child != null && (mode.Search || saveOnly);
             btnSave.Enabled = child != null && (mode.Save || saveOnly);
             btnRevocation.Enabled = child != null && (mode.Cancel || saveOnly);
             btnExit.Enabled = child != null && mode.Close;

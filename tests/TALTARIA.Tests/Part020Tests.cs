@@ -494,8 +494,12 @@ namespace TALTARIA.Tests
                 Enter(f, "txt_REC_BILLCODE_KeyDown", code);
                 GridView view = F<GridView>(f, "gv_RecScan");
                 view.FocusedRowHandle = Col(view, "BILL_CODE").ToList().IndexOf("9020000501");
-                f.Delete();
+                // through the main window's toolbar, which stays as it was for this entry screen
+                f.Activate();
+                ToolStrip bar = TestEnv.Main.Controls.OfType<ToolStrip>().First(t => !(t is MenuStrip) && !(t is StatusStrip));
+                bar.Items["btnDelete"].PerformClick();
                 Assert.DoesNotContain("9020000501", Col(F<GridView>(f, "gv_RecScan"), "BILL_CODE"));
+                Assert.True(bar.Items["btnDelete"].Enabled && bar.Items["btnExport"].Enabled);
             });
             Assert.Equal(new[] { "没有数据可删除！", "确认删除？" }, TestEnv.Messages);
             Assert.Equal(0, Local("TAB_SCAN_REC", " and BILL_CODE = '9020000501'").Rows.Count);
