@@ -111,7 +111,10 @@ namespace TransServer
             {
                 string file = Path.Combine(filesDir, path.StartsWith("download/", IC) ? path.Substring(9) : path);
                 Console.WriteLine("GET {0} {1}", path, File.Exists(file) ? 200 : 404);
-                if (File.Exists(file)) Send(ctx, 200, "application/octet-stream", File.ReadAllBytes(file));
+                // the map and area-search web pages are services outside this project: a plain page stands in for them
+                if (path.StartsWith("MapInterface/", IC) || path.StartsWith("NewSearchPaiSongWeb/", IC))
+                    Send(ctx, 200, "text/html; charset=utf-8", Encoding.UTF8.GetBytes("<html><body><p>" + WebUtility.HtmlEncode(path) + "</p><p>地图服务的替身页面 (stand-in page)</p></body></html>"));
+                else if (File.Exists(file)) Send(ctx, 200, "application/octet-stream", File.ReadAllBytes(file));
                 else Send(ctx, 404, "text/plain", Encoding.ASCII.GetBytes("404"));
             }
             else if (path.EndsWith("PeltaLioServer/upload", IC))
