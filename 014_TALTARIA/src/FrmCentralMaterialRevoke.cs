@@ -287,7 +287,7 @@ namespace TALTARIA
         /// </summary>
         public override void Save()
         {
-            DataTable Dt = dt_Source.GetChanges(DataRowState.Modified);
+            DataTable Dt = dt_Source.GetChanges(DataRowState.Modified) ?? dt_Source.Clone();
             List<Dictionary<string, string>> dicList = new List<Dictionary<string, string>>();
             foreach (DataRow dr in Dt.Rows)
             {
@@ -308,7 +308,7 @@ namespace TALTARIA
 
             string strJson = JsonConvertHelper.DicToTableJson(dicList, "TAB_APPLY_UPT");
 
-            DataSet myds = HttpHelper.TransData(ServerName.KHSGWEBSERVICES, MethodName.saveTAB_APPLY, strJson);
+            DataSet myds = Dt.Rows.Count == 0 ? null : HttpHelper.TransData(ServerName.KHSGWEBSERVICES, MethodName.saveTAB_APPLY, strJson);
             mme_Number.Focus();
             gv_BillProvide.UpdateCurrentRow();
             //更新控制

@@ -246,7 +246,7 @@ namespace TALTARIA
                     return false;
                 }
 
-                if (string.IsNullOrWhiteSpace(luo_FAST_TYPE.Text) || "--全部--".Equals(luo_FAST_TYPE.Text))
+                if (string.IsNullOrWhiteSpace(luo_FAST_TYPE.Text) || "全部".Equals(luo_FAST_TYPE.Text))
                 {
                     XtraMessageBox.Show("快件类型不能为空！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     luo_FAST_TYPE.Focus();
@@ -299,7 +299,7 @@ namespace TALTARIA
                     return false;
                 }
 
-                if (string.IsNullOrWhiteSpace(luo_FAST_TYPE1.Text) || "--全部--".Equals(luo_FAST_TYPE1.Text))
+                if (string.IsNullOrWhiteSpace(luo_FAST_TYPE1.Text) || "全部".Equals(luo_FAST_TYPE1.Text))
                 {
                     XtraMessageBox.Show("快件类型不能为空！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     luo_FAST_TYPE1.Focus();

@@ -262,7 +262,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (selectedKeys.Count > 0)
                 for (int h = 0; h < rows.Count; h++)
                     if (selectedKeys.Contains(Key(rows[h]))) selected.Add(h);
-            if (MultiSelect && now >= 0 && selected.Count == 0) selected.Add(now);
+            if (now >= 0 && selected.Count == 0) selected.Add(now);
             if (GridControl != null) GridControl.SyncRows();
             object nowKey = now >= 0 ? Key(rows[now]) : null;
             if (now != prev || !Equals(nowKey, prevKey)) RaiseFocusedRowChanged(prev, now);
@@ -539,7 +539,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (fromCode)
             {
                 selected.Clear();
-                if (MultiSelect && handle >= 0) selected.Add(handle);
+                if (handle >= 0) selected.Add(handle);
                 if (GridControl != null) GridControl.SyncFocus();
             }
             RaiseFocusedRowChanged(prev, handle);

@@ -192,11 +192,11 @@ namespace TransServer
                 string t = p.Name.Substring(0, p.Name.Length - 4);
                 JObject row = Rows(p.Value).FirstOrDefault() ?? new JObject();
                 if (t.Equals("TAB_SEQUENCE", IC)) { AddTable(reply, cols, t, Sequence((string)row["SEQUENCE_NAME"] ?? "")); continue; }
-                // a request whose SQL takes whole rows of a kept table (SELECT * FROM T [alias] [WHERE …]) is answered from T,
+                // a request whose SQL takes whole rows of a kept table (SELECT [alias.]* FROM T [alias] [WHERE …]) is answered from T,
                 // under its own name, unless the named table keeps rows for that very SQL; where every condition is 1 = 1
                 // or COL = value, joined by AND, the rows match them
                 string text = Text(Value(Field(row, "SQL") ?? JValue.CreateNull()));
-                Match sql = Regex.Match(text, @"^\s*SELECT\s+\*\s+FROM\s+(\w+)(?:\s+(?!WHERE\b)\w+)?(?:\s+WHERE\s+(.*?))?\s*$",
+                Match sql = Regex.Match(text, @"^\s*SELECT\s+(?:\w+\.)?\*\s+FROM\s+(\w+)(?:\s+(?!WHERE\b)\w+)?(?:\s+WHERE\s+(.*?))?\s*$",
                     RegexOptions.IgnoreCase | RegexOptions.Singleline);
                 bool fromSql = sql.Success && Columns(sql.Groups[1].Value).Count > 0 && !(Columns(t).Any(c => c[0].Equals("SQL", IC))
                     && Select(t, new List<KeyValuePair<string, object>> { Pair("SQL", text) }).Rows.Count > 0);

@@ -162,6 +162,19 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void CentralMaterialRevoke_SaveWithoutChangesSaysSoInsteadOfFailing()
+        {
+            FrmCentralMaterialRevoke frm = TestEnv.Open<FrmCentralMaterialRevoke>("CW001");
+            TestEnv.Ui(() =>
+            {
+                frm.Save();
+                frm.Serach();
+                frm.Save();
+            });
+            Assert.Equal(2, TestEnv.Messages.Count(m => m == "没有改变任何数据,因此不需要保存！"));
+        }
+
+        [Fact]
         public void CentralMaterialRevoke_QueryRefusesEmptyNumbersAndLongDateRange()
         {
             FrmCentralMaterialRevoke frm = TestEnv.Open<FrmCentralMaterialRevoke>("CW001");

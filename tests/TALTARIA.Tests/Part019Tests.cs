@@ -226,6 +226,19 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void ReturnBillScan_RefusesTheAllEntryAsFastType()
+        {
+            var f = OpenScan();
+            TestEnv.Ui(() =>
+            {
+                F<ComboBoxEdit>(f, "luo_FAST_TYPE1").Text = "全部";
+                Scan(f, 1, ZX, "R9019000901");
+                Assert.DoesNotContain("R9019000901", Col(F<GridView>(f, "gv_FrmReturnBillScan1"), "BILL_CODE"));
+                Assert.Equal(new[] { "快件类型不能为空！" }, TestEnv.Messages);
+            });
+        }
+
+        [Fact]
         public void ReturnBillScan_DeleteRemovesTheFocusedScan()
         {
             var f = OpenScan();
