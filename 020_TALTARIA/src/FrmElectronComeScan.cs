@@ -235,7 +235,7 @@ namespace TALTARIA
             {
                 foreach (DataRow row in dt_scan.Rows)
                 {
-                    row["SCAN_DATE"] = Convert.ToDateTime(row["SCAN_DATE"]).ToString("yyyy-MM-dd hh:mm:ss");
+                    row["SCAN_DATE"] = Convert.ToDateTime(row["SCAN_DATE"]).ToString("yyyy-MM-dd HH:mm:ss");
                 }
             }
 
@@ -658,7 +658,7 @@ namespace TALTARIA
                 dr["BILL_CODE"] = this.txt_BILL_CODE.Text;
 
                 dr["SUB_BILL_CODE"] = subbills;
-                dr["SCAN_DATE"] = Convert.ToDateTime(this.de_SCAN_DATE.Text.Trim()).ToString("yyyy-MM-dd hh:mm:ss");
+                dr["SCAN_DATE"] = Convert.ToDateTime(this.de_SCAN_DATE.Text.Trim()).ToString("yyyy-MM-dd HH:mm:ss");
                 dr["PRE_OR_NEXT_STATION"] = this.ube_PRE_OR_NEXT_STATION.Text;
                 dr["SEND_SITE"] = rowBillInfo != null ? rowBillInfo["SEND_SITE"].ToString() : BaseInfoCommon.CurrentUser.OWNER_SITE;
                 dr["DESTINATION"] = target_site;
@@ -873,7 +873,7 @@ namespace TALTARIA
                         dr["LISTING_CODE"] = this.txt_LISTING_CODE.Text;
                         dr["BILL_CODE"] = subBillList[i];
                         dr["SUB_BILL_CODE"] = "";
-                        dr["SCAN_DATE"] = Convert.ToDateTime(this.de_SCAN_DATE.Text.Trim()).ToString("yyyy-MM-dd hh:mm:ss");
+                        dr["SCAN_DATE"] = Convert.ToDateTime(this.de_SCAN_DATE.Text.Trim()).ToString("yyyy-MM-dd HH:mm:ss");
                         dr["PRE_OR_NEXT_STATION"] = this.ube_PRE_OR_NEXT_STATION.Text;
                         dr["SEND_SITE"] = rowBillInfo != null ? rowBillInfo["SEND_SITE"].ToString() : BaseInfoCommon.CurrentUser.OWNER_SITE;
                         dr["DESTINATION"] = target_site;

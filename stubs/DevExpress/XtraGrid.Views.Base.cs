@@ -224,6 +224,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.Reset)
                 props = ListBindingHelper.GetListItemProperties(list);
+            // a new, shorter list (BindingSource.DataSource set again): Mono's CurrencyManager keeps its old position and then
+            // fails the Reset that follows with "list position"; bring it onto the new list's last row first
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && position != null && position.Count > 0 && position.Position >= position.Count)
+                typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(position.CurrencyManager, position.Count - 1);
             Rebuild(false);
         }
 

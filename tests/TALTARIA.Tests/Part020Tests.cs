@@ -165,6 +165,23 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void ScanRecordEditedQuery_AShorterSecondQueryShowsItsRowsWithoutAnError()
+        {
+            var f = Open<FrmScanRecordEditedQuery>();
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                f.Serach();
+                GridView gv = F<GridView>(f, "gv_ScanEdit");
+                gv.FocusedRowHandle = gv.RowCount - 1;
+                F<MemoEdit>(f, "memo_PM_CODE").Text = "9020000003";
+                f.Serach();
+                Assert.Equal(new[] { "9020000003" }, Col(gv, "BILL_CODE").Distinct());
+            });
+            Assert.Empty(TestEnv.Messages);
+        }
+
+        [Fact]
         public void Serach_RefusesMissingOrReversedCriteria()
         {
             var come = Open<FrmComeNotSendQuery>();
@@ -342,6 +359,31 @@ namespace TALTARIA.Tests
             // the previous station is taken from the bill's sending site
             DataRow saved = Server("TAB_SCAN_COME", "BILL_CODE", "9020000003", "SCAN_TYPE", "到件").Rows.Cast<DataRow>().Single();
             Assert.Equal(PD + "|" + PD, saved["SCAN_SITE"] + "|" + saved["PRE_OR_NEXT_STATION"]);
+        }
+
+        [Fact]
+        public void ElectronComeScan_KeepsAfternoonTimesOfKeptAndNewScans()
+        {
+            OpenScale<FrmElectronComeScan>();
+            // a scan that the screen kept locally at 14:30 is shown again when the screen opens
+            TestEnv.Ui(() => new SQLiteBusiness().sh.ExecuteSql("INSERT INTO TAB_SCAN_COME_ELECTRON (BILL_CODE, SCAN_DATE, SCAN_TYPE, SCAN_SITE) VALUES ('9020000002', '2024-06-10 14:30:00', '到件', '" + PD + "')"));
+            var f = Open<FrmElectronComeScan>();
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                F<ComboBoxEdit>(f, "cbo_GOODS_TYPE").Text = "包裹";
+                F<ComboBoxEdit>(f, "cbo_CLASSTYPE").Text = "汽运";
+                F<SpinEdit>(f, "txt_WEIGHT").Text = "2.5";
+                F<CurButtonEdit>(f, "ube_PRE_OR_NEXT_STATION").Text = ZX;
+                F<DateEdit>(f, "de_SCAN_DATE").Text = "2024-06-10 15:00:00";
+                TextEdit code = F<TextEdit>(f, "txt_BILL_CODE");
+                code.Text = "9020000001";
+                Enter(f, "txt_BILL_CODE_KeyDown", code);
+                Assert.Equal(new[] { "2024-06-10 14:30:00", "2024-06-10 15:00:00" }, Col(F<GridView>(f, "gv_ScanCome"), "SCAN_DATE").OrderBy(s => s));
+                f.Save();
+            });
+            Assert.Equal(new[] { "保存成功！" }, TestEnv.Messages);
+            Assert.Equal("2024-06-10 15:00:00", Server("TAB_SCAN_COME", "BILL_CODE", "9020000001", "SCAN_TYPE", "到件").Rows[0]["SCAN_DATE"].ToString());
         }
 
         [Fact]
