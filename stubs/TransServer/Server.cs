@@ -30,6 +30,9 @@ namespace TransServer
         readonly HashSet<string> fixedTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<string, string> serials = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<string, JObject> defaults = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
+        // __GROUPS__: tables whose rows come as groups (the sites of one relation, by its id column): a save's _UPT or _DEL
+        // rows stand for their whole group, so its kept rows go first and the _UPT rows are then added
+        readonly Dictionary<string, string[]> groups = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
         bool seeding;
         readonly Dictionary<string, List<string[]>> colCache = new Dictionary<string, List<string[]>>(StringComparer.OrdinalIgnoreCase);
         SqliteConnection conn;
@@ -63,6 +66,7 @@ namespace TransServer
                 if (seed["__FIXED__"] is JArray fx) foreach (JToken n in fx) fixedTables.Add((string)n);
                 if (seed["__SERIAL__"] is JObject sr) foreach (JProperty p in sr.Properties()) serials[p.Name] = (string)p.Value;
                 if (seed["__DEFAULTS__"] is JObject df) foreach (JProperty p in df.Properties()) defaults[p.Name] = (JObject)p.Value;
+                if (seed["__GROUPS__"] is JObject gr) foreach (JProperty p in gr.Properties()) groups[p.Name] = p.Value.Select(v => (string)v).ToArray();
             }
             if (Convert.ToInt64(Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type='table'")) == 0)
             {
@@ -251,7 +255,15 @@ namespace TransServer
             {
                 foreach (string op in Ops)
                     foreach (JProperty p in tables.Where(p => Op(p.Name) == op))
-                        foreach (JObject row in Rows(p.Value)) Apply(op, p.Name.Substring(0, p.Name.Length - op.Length), row);
+                    {
+                        string t = p.Name.Substring(0, p.Name.Length - op.Length);
+                        string[] g = null;
+                        bool group = (op == "_UPT" || op == "_DEL") && groups.TryGetValue(t, out g) && Columns(t).Count > 0;
+                        if (group)
+                            foreach (List<KeyValuePair<string, object>> m in Rows(p.Value).Select(r => g.Select(c => Pair(c, Value(Field(r, c) ?? JValue.CreateNull()))).ToList()).ToList())
+                                if (m.All(x => Text(x.Value) != "")) Run("DELETE FROM " + Q(t), m);
+                        foreach (JObject row in Rows(p.Value)) Apply(group && op == "_UPT" ? "" : op, t, row);
+                    }
                 Exec("COMMIT");
             }
             catch

@@ -799,6 +799,38 @@ namespace TALTARIA.Tests
                 new Dictionary<string, string> { { "A_ID", "3034" }, { "A_NAME", "地图坐标维护" } }, "T_BASE_AUTHORITY_UPT")));
         }
 
+        [Fact]
+        public void LimitManage_AddedScreensGetTheirOwnIdsAndDeleteRemovesThem()
+        {
+            var frm = Open<FrmLimitManage>();
+            var tree = F<DevExpress.XtraTreeList.TreeList>(frm, "tl_AUTHORITY");
+            TestEnv.Ui(() => tree.FocusedNode = tree.Node("3000"));
+            Assert.NotNull(Opened<FrmAuthorityOpa>(f => f.Add(), frm));
+            foreach (string name in new[] { "仓库资料", "仓库资料二" })
+                TestEnv.Ui(() =>
+                {
+                    var d = new FrmAuthorityOpa("3000") { Owner = frm };
+                    d.Show();
+                    Type(F<TextEdit>(d, "txtA_CODE"), "003036");
+                    Type(F<TextEdit>(d, "txtA_NAME"), name);
+                    Type(F<TextEdit>(d, "txtA_PATH"), "003_TALTARIA");
+                    Type(F<TextEdit>(d, "txtA_KEY"), "TALTARIA.FrmWarehouseManage");
+                    Click(d, "btn_saveAuth_Click");
+                    Assert.Contains("保存成功！", TestEnv.Messages);
+                    d.Close();
+                });
+            string[] ids = Server("T_BASE_AUTHORITY", "A_CODE", "003036").Rows.Cast<DataRow>().Select(r => r["A_ID"].ToString()).ToArray();
+            Assert.Equal(2, ids.Distinct().Count(id => id != ""));
+            foreach (string id in ids)
+                TestEnv.Ui(() =>
+                {
+                    tree.FocusedNode = tree.Node(id);
+                    Job(frm, f => f.Delete());
+                    Assert.Contains("删除成功！", TestEnv.Messages);
+                });
+            Assert.Equal(0, Server("T_BASE_AUTHORITY", "A_CODE", "003036").Rows.Count);
+        }
+
         // ------------------------------------------------------------------ 强制下线管理
 
         [Fact]
@@ -1067,6 +1099,52 @@ namespace TALTARIA.Tests
                 Click(frm, "Btn_site_Click");
                 Assert.Equal(";上海浦东网点;", F<MemoEdit>(frm, "mom_site_name").Text);
             });
+        }
+
+        // ------------------------------------------------------------------ 地图地理位置管理 / 地图坐标维护: their grids
+
+        [Fact]
+        public void MapLocation_EachTabShowsItsRowsAndTheCityTabSaves()
+        {
+            var frm = Open<FrmBaiDuMapLocationDestination>();
+            GridView gv = F<GridView>(frm, "gv_City");
+            TestEnv.Ui(() =>
+            {
+                Assert.Contains("江苏省", Col(F<GridView>(frm, "gv_Province"), "PROVINCE"));
+                Assert.Contains("西湖区", Col(F<GridView>(frm, "gv_Town"), "TOWN_NAME"));
+                F<DevExpress.XtraTab.XtraTabControl>(frm, "xtAll").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(frm, "xtraTabPage2");
+                Assert.Contains("城市名称不能为空！", AddSave(frm, gv));
+                Job(frm, f => f.Revocation());
+                Assert.Contains("保存成功！", AddSave(frm, gv, "txt_CITY_NAME", "温州市", "cbe_AREA_NAME", "浙江省"));
+            });
+            Assert.Equal("浙江省", Server("TAB_CITY1", "CITY_NAME", "温州市").Rows[0]["PROVINCE"].ToString());
+            TestEnv.Ui(() => Assert.Contains("保存成功！", DeleteSave(frm, gv, "CITY_NAME", "温州市")));
+            Assert.Equal(0, Server("TAB_CITY1", "CITY_NAME", "温州市").Rows.Count);
+        }
+
+        [Fact]
+        public void MapCoordinate_SiteButtonFillsTheNewRowThatSaveStoresAndDeleteRemoves()
+        {
+            var frm = Open<FrmBaiduMapCoordinateMaintain>();
+            GridView gv = F<GridView>(frm, "gvd_map");
+            TestEnv.Ui(() => Assert.Equal(new[] { "上海浦东网点", "上海张江网点" }, Col(gv, "SITE_NAME")));
+            WithDialog(d =>
+            {
+                if (!(d is FrmCutSearchCombox)) return false;
+                ((FrmCutSearchCombox)d).Result = F<DataTable>(frm, "dt_site").Select("SITE_NAME = '上海闵行网点'")[0];
+                d.DialogResult = DialogResult.OK;
+                return true;
+            }, () =>
+            {
+                Job(frm, f => f.Add());
+                Call(frm, "repositoryItemButtonEdit1_ButtonClick", null, null);
+                gv.SetFocusedRowCellValue(gv.Columns["SITE_POS"], "121.40,31.11");
+                Job(frm, f => f.Save());
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Equal("400002", Server("TABSITEMAP", "SITE_NAME", "上海闵行网点").Rows[0]["SITE_CODE"].ToString());
+            TestEnv.Ui(() => Assert.Contains("保存成功！", DeleteSave(frm, gv, "SITE_NAME", "上海闵行网点")));
+            Assert.Equal(0, Server("TABSITEMAP", "SITE_NAME", "上海闵行网点").Rows.Count);
         }
     }
 

@@ -898,5 +898,54 @@ namespace TALTARIA.Tests
             }
             finally { TestEnv.Login("ZB001"); }
         }
+
+        [Fact]
+        public void DispatchAreaSitesChangeIsStored()
+        {
+            TestEnv.Login();
+            TestEnv.Ui(() =>
+            {
+                FrmDispAreaMaintain f = new FrmDispAreaMaintain("中转费(承包区)", "");
+                f.Show();
+                try
+                {
+                    GridView view = Field<GridView>(f, "gv_SendArea");
+                    view.FocusedRowHandle = Col(view, "QDR_RELATIONNAME").IndexOf("派件区域1");
+                    Field<Control>(f, "memo_SendSite").Text = "广州";
+                    Call(f, "memo_SendSite_Leave", null, EventArgs.Empty);
+                    Click(f, "btn_Save");
+                    Assert.Contains("数据保存成功", TestEnv.Messages);
+                }
+                finally { f.Dispose(); }
+            });
+            Assert.Equal(new[] { "广州" }, Server("T_FINANCE_DISAREA", "QDA_QDRID = '900200'").Rows.Cast<DataRow>().Select(r => r["QDA_SITE"].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void SendAreaSitesChangeIsStoredAndShownByANewQuery()
+        {
+            FrmAllSendAreaMaintain frm = NewSendArea("改址区", "派件费(承包区)", "上海浦东网点");
+            Action focus = () =>
+            {
+                GridView view = Field<GridView>(frm, "gv_SendArea");
+                view.FocusedRowHandle = Col(view, "QSR_RELATIONNAME").IndexOf("改址区");
+            };
+            TestEnv.Ui(focus);
+            OnDialog<FrmSendSiteTree>(d =>
+            {
+                Node(Field<DevExpress.XtraTreeList.TreeList>(d, "tree_DispList"), "上海浦东网点").Checked = false;
+                Node(Field<DevExpress.XtraTreeList.TreeList>(d, "tree_DispList"), "上海张江网点").Checked = true;
+                Click(d, "sb_Choose");
+            });
+            TestEnv.Ui(() =>
+            {
+                Click(frm, "btn_AddSite");
+                Click(frm, "btn_Save");
+                Assert.Contains("数据保存成功", TestEnv.Messages);
+                ClickText(frm, "刷新");
+                focus();
+                Assert.Equal("上海张江网点", Field<Control>(frm, "memo_SendSite").Text);
+            });
+        }
     }
 }
