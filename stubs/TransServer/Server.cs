@@ -234,6 +234,18 @@ namespace TransServer
                     AddTable(reply, cols, t, new Tab { Rows = { new JObject(new JProperty("COUNT", found.Rows.Count.ToString())) }, Cols = { new[] { "COUNT", "TEXT" } } });
                     continue;
                 }
+                // the cache's loginSiteOwner (qrydownloadTAB_SITE): the login site and every site under it, through SUPERIOR_SITE or SUPERIOR_FINANCE_CENTER
+                if (method.Equals("qrydownloadTAB_SITE", IC))
+                {
+                    var owned = new HashSet<string>(found.Rows.Select(r => (string)r["SITE_NAME"]));
+                    int n;
+                    do
+                    {
+                        n = owned.Count;
+                        foreach (JObject r in Select(src, null).Rows.Where(r => owned.Contains((string)r["SUPERIOR_SITE"] ?? "") || owned.Contains((string)r["SUPERIOR_FINANCE_CENTER"] ?? "")))
+                            if (owned.Add((string)r["SITE_NAME"])) found.Rows.Add(r);
+                    } while (n != owned.Count);
+                }
                 // the key columns also come as K_OLD, which a save of a changed key sends back (see Apply)
                 if (keys.TryGetValue(src, out string[] k))
                     foreach (string c in k.Where(c => !names.Contains(c + "_OLD") && found.Cols.Any(x => x[0].Equals(c, IC))))
