@@ -407,6 +407,7 @@ namespace TALTARIA
                 }                
                 this.mme_Detail.Text = null;
                 this.mme_Detail.Text = phone.ToString();
+                phoneAll = phone.ToString();
             }
             else
             {

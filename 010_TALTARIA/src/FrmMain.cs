@@ -126,6 +126,7 @@ namespace TALTARIA
             frm.Text = caption;
             frm.MdiParent = this;
             BaseFrm.FrmName = frm.Name;  // 窗体 Load 中设置的工具栏状态归于该窗体（激活在 Load 之后）
+            frm.FormClosed += delegate { MenuMode.MainMenu.Remove(frm.Name); };  // 关闭后再打开时从浏览状态开始
             frm.Show();
             frm.WindowState = FormWindowState.Maximized;
         }
@@ -203,9 +204,7 @@ namespace TALTARIA
             {
                 mode = new MainMenuMode { Add = true, Modify = true, Delete = true, Search = true, Close = true };
             }
-            DataRow[] rows = child == null || !dtAuthority.Columns.Contains("A_KEY") ? new DataRow[0]
-                : dtAuthority.Select(string.Format("A_KEY = '{0}'", child.GetType().ToString()));
-            DataRow right = rows.Length > 0 ? rows[0] : null;
+            DataRow right = Right(child);
             //有保存、无修改权限的窗体（录入类）：工具栏不随状态切换，各按钮一直可用
             bool saveOnly = right != null && right["A_DEFINE11"].ToString() == "1" && right["A_DEFINE2"].ToString() != "1";
             btnAdd.Enabled = child != null && (mode.Add || saveOnly);
@@ -216,6 +215,16 @@ namespace TALTARIA
             btnRevocation.Enabled = child != null && (mode.Cancel || saveOnly);
             btnExit.Enabled = child != null && mode.Close;
             ShowBtnVisible(right);
+        }
+
+        /// <summary>
+        /// 当前窗体的权限行（没有时为 null）
+        /// </summary>
+        private DataRow Right(BaseFrm child)
+        {
+            DataRow[] rows = child == null || !dtAuthority.Columns.Contains("A_KEY") ? new DataRow[0]
+                : dtAuthority.Select(string.Format("A_KEY = '{0}'", child.GetType().ToString()));
+            return rows.Length > 0 ? rows[0] : null;
         }
 
         /// <summary>
@@ -260,8 +269,9 @@ namespace TALTARIA
             //操作成功（删除：不论窗体是否清除 Istool，删除由保存提交）且窗体自己没有设置按钮状态时
             if ((BaseFrm.Istool || tag == 3) && key == BaseFrm.FrmName && after == before)
             {
-                //删除、导入后由保存提交，保存、撤销可用
-                if (tag == 1 || tag == 2 || tag == 3 || tag == 5)
+                //删除、导入后由保存提交，保存、撤销可用（没有保存权限的窗体不进入编辑状态）
+                DataRow right = Right(child);
+                if ((tag == 1 || tag == 2 || tag == 3 || tag == 5) && (right == null || right["A_DEFINE11"].ToString() == "1"))
                 {
                     SetMenuStatus(key, (tag == 1 ? MenuStatus.Add : MenuStatus.Modify).ToString());
                 }

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
@@ -438,10 +439,24 @@ namespace TALTARIA.Tests
             };
             try
             {
-                TestEnv.Ui(() => f.Import());
+                TestEnv.Ui(() =>
+                {
+                    ToolStrip bar = TestEnv.Main.Controls.OfType<ToolStrip>().First(t => !(t is MenuStrip) && !(t is StatusStrip));
+                    bar.Items["btnImport"].PerformClick();
+                    // 短信发送 has 导入 but no 保存 right: it stays in its browse state, 导入 offered again
+                    Assert.True(bar.Items["btnImport"].Enabled);
+                });
             }
             finally { TestEnv.OnDialog = null; }
             TestEnv.Ui(() => Assert.Equal("13800000011；13800000012；", F<MemoEdit>(f, "mme_Detail").Text));
+            // 发送 goes to the imported numbers
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(f, "mme_ME_CONTENT").Text = "导入号码通知";
+                Call(f, "sbtn_Send_Click", f, EventArgs.Empty);
+                Assert.Contains("短信发送成功。", TestEnv.Messages);
+            });
+            Assert.Equal("导入号码通知", Rows("TAB_MESSAGES", "PHONE", "13800000012").Rows.Cast<DataRow>().Single()["CONTENT"]);
         }
 
         [Fact]
@@ -713,6 +728,85 @@ namespace TALTARIA.Tests
                     f.Close();
                 });
             }
+        }
+
+        // ---------------------------------------------------------------- 被投诉方查询与回复
+
+        [Fact]
+        public void ComplaintRoomRuery_RepliesOnceToAComplaint()
+        {
+            FrmComplaintRoomRuery f = TestEnv.Open<FrmComplaintRoomRuery>("WD002");
+            GridView gv = F<GridView>(f, "gv_SearchResult");
+            TestEnv.Ui(() =>
+            {
+                f.Serach();
+                int row = Enumerable.Range(0, gv.RowCount).First(i => gv.GetDataRow(i)["EXCEPTIONID"].ToString() == "E009-0001");
+                gv.FocusedRowHandle = row;
+                gv.SelectRow(row);
+                F<MemoEdit>(f, "mme_BEANTI_RESULT").Text = "已联系客户致歉";
+                Call(f, "simpleButton3_Click", f, EventArgs.Empty);
+                Assert.Contains("保存成功！！", TestEnv.Messages);
+            });
+            Assert.Equal("已联系客户致歉", Rows("TAB_EXCEPTION1", "EXCEPTIONID", "E009-0001").Rows[0]["BEANTI_RESULT"]);
+            TestEnv.Ui(() =>
+            {
+                int row = Enumerable.Range(0, gv.RowCount).First(i => gv.GetDataRow(i)["EXCEPTIONID"].ToString() == "E009-0001");
+                gv.FocusedRowHandle = row;
+                gv.SelectRow(row);
+                Call(f, "simpleButton3_Click", f, EventArgs.Empty);
+                Assert.Contains("已回复", TestEnv.Messages);
+            });
+        }
+
+        // ---------------------------------------------------------------- 中心报销登记
+
+        [Fact]
+        public void ReimBursementRegister_SavesTheClaimWithItsAttachment()
+        {
+            FromReimBursementRegister f = TestEnv.Open<FromReimBursementRegister>("ZB001");
+            string file = Path.Combine(TestEnv.Dir, "receipt.jpg");
+            File.WriteAllBytes(file, new byte[] { 1, 2, 3 });
+            TestEnv.Ui(() =>
+            {
+                f.Add();
+                Set(F<CurButtonEdit>(f, "cub_SUBJECT_TYPE"), "办公费用");
+                Leave(F<CurButtonEdit>(f, "cub_SUBJECT_TYPE"));
+                Set(F<CurButtonEdit>(f, "cub_EXPENSE_NAME"), "办公用品");
+                Leave(F<CurButtonEdit>(f, "cub_EXPENSE_NAME"));
+                Set(F<SpinEdit>(f, "txt_EXPENSE_MONEY"), 120m);
+                Set(F<MemoEdit>(f, "txt_EXPENSE_RESULT"), "购买文具");
+                F<TextEdit>(f, "txt_path").Text = file;
+                typeof(FromReimBursementRegister).GetField("FileName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, file);
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Rows("TAB_VERIFICATION", "REGISTER_SITE", "总部").Rows[0];
+            Assert.Equal("办公用品", saved["EXPENSE_NAME"]);
+            Assert.Equal("综合部", saved["EXPENSE_BUMEN"]);
+            Assert.True(File.Exists(Path.Combine(TestEnv.Dir, "files", saved["FILE_PATH"].ToString())));
+        }
+
+        // ---------------------------------------------------------------- 网点开票审核
+
+        [Fact]
+        public void SiteInvoicAudit_QueryShowsTheInvoicesAndSavesAPass()
+        {
+            Invoicing.FrmSiteInvoicAudit f = TestEnv.Open<Invoicing.FrmSiteInvoicAudit>("ZB001");
+            GridView gv = F<GridView>(f, "gv1");
+            TestEnv.Ui(() =>
+            {
+                f.Serach();
+                Assert.Equal(3, gv.RowCount);
+                int row = Enumerable.Range(0, gv.RowCount).First(i => gv.GetDataRow(i)["SERIAL_NO"].ToString() == "SI202403010001");
+                gv.FocusedRowHandle = row;
+                GridColumn passed = F<GridColumn>(f, "BL_AUDIT_PASSED");
+                Call(f, "gv1_RowCellClick", gv, new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), row, passed, "0"));
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Rows("TAB_SITE_INVOICING", "SERIAL_NO", "SI202403010001").Rows[0];
+            Assert.Equal("1", saved["BL_AUDIT_PASSED"].ToString());
+            Assert.Equal("总部", saved["AUDIT_SITE"]);
         }
 
         /// <summary>Runs the steps on a dialog after the dialog answerer has returned, so that the message boxes
