@@ -198,24 +198,23 @@ namespace TransServer
                 if (t.Equals("TAB_SEQUENCE", IC)) { AddTable(reply, cols, t, Sequence((string)row["SEQUENCE_NAME"] ?? "")); continue; }
                 // a request whose SQL takes whole rows of a kept table (SELECT [alias.]* FROM T [alias] [WHERE …]) is answered from T,
                 // under its own name, unless the named table keeps rows for that very SQL; where every condition is 1 = 1
-                // or COL = value, joined by AND, the rows match them
+                // or COL = value, joined by AND, the rows match them. A plain column list (SELECT 1, A.COL … FROM T …) is
+                // answered so only where every condition matches.
                 string text = Text(Value(Field(row, "SQL") ?? JValue.CreateNull()));
-                Match sql = Regex.Match(text, @"^\s*SELECT\s+(?:\w+\.)?\*\s+FROM\s+(\w+)(?:\s+(?!WHERE\b)\w+)?(?:\s+WHERE\s+(.*?))?\s*$",
+                Match sql = Regex.Match(text, @"^\s*SELECT\s+((?:\w+\.)?\*|[\w.]+(?:\s*,\s*[\w.]+)*)\s+FROM\s+(\w+)(?:\s+(?!WHERE\b)\w+)?(?:\s+WHERE\s+(.*?))?\s*$",
                     RegexOptions.IgnoreCase | RegexOptions.Singleline);
-                bool fromSql = sql.Success && Columns(sql.Groups[1].Value).Count > 0 && !(Columns(t).Any(c => c[0].Equals("SQL", IC))
-                    && Select(t, new List<KeyValuePair<string, object>> { Pair("SQL", text) }).Rows.Count > 0);
-                string src = fromSql ? sql.Groups[1].Value : t;
+                var conds = sql.Groups[3].Success ? Regex.Split(sql.Groups[3].Value, @"\s+AND\s+", RegexOptions.IgnoreCase).Select(c => Regex.Match(c.Trim(),
+                    @"^(?:1\s*=\s*1|(?:\w+\.)?(\w+)\s*=\s*(?:'((?:[^']|'')*)'|(-?\d+(?:\.\d+)?)))$")).ToList() : new List<Match>();
+                bool honoured = sql.Success && conds.All(c => c.Success && (!c.Groups[1].Success || Columns(sql.Groups[2].Value).Any(n => n[0].Equals(c.Groups[1].Value, IC))));
+                bool fromSql = sql.Success && (sql.Groups[1].Value.EndsWith("*") || honoured && conds.Count > 0) && Columns(sql.Groups[2].Value).Count > 0
+                    && !(Columns(t).Any(c => c[0].Equals("SQL", IC)) && Select(t, new List<KeyValuePair<string, object>> { Pair("SQL", text) }).Rows.Count > 0);
+                string src = fromSql ? sql.Groups[2].Value : t;
                 HashSet<string> names = new HashSet<string>(Columns(src).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
                 var where = row.Properties().Where(f => names.Contains(f.Name) && Text(Value(f.Value)) != "")
                     .Select(f => new KeyValuePair<string, object>(f.Name, Value(f.Value))).ToList();
-                if (fromSql && sql.Groups[2].Success)
-                {
-                    var conds = Regex.Split(sql.Groups[2].Value, @"\s+AND\s+", RegexOptions.IgnoreCase).Select(c => Regex.Match(c.Trim(),
-                        @"^(?:1\s*=\s*1|(?:\w+\.)?(\w+)\s*=\s*(?:'((?:[^']|'')*)'|(-?\d+(?:\.\d+)?)))$")).ToList();
-                    if (conds.All(c => c.Success && (!c.Groups[1].Success || names.Contains(c.Groups[1].Value))))
-                        where.AddRange(conds.Where(c => c.Groups[1].Success)
-                            .Select(c => Pair(c.Groups[1].Value, c.Groups[2].Success ? c.Groups[2].Value.Replace("''", "'") : c.Groups[3].Value)));
-                }
+                if (fromSql && honoured)
+                    where.AddRange(conds.Where(c => c.Groups[1].Success)
+                        .Select(c => Pair(c.Groups[1].Value, c.Groups[2].Success ? c.Groups[2].Value.Replace("''", "'") : c.Groups[3].Value)));
                 // qry<T>OfMAX<COL>: one row, column MAX<COL> = the number after the largest COL of the matching rows,
                 // which the callers use as the new key ("0" when there is none)
                 int of = method.IndexOf("OfMAX", StringComparison.Ordinal);

@@ -372,12 +372,12 @@ namespace TALTARIA.Tests
     
 
         /// <summary>The add dialog of the account screens refuses an empty name and a site the server already has an
-        /// account for (its check reads the stand-in's answer to the SQL query, which has rows).</summary>
+        /// account for, and opens one for a site without.</summary>
         [Theory]
-        [InlineData("FrmAccountManage", "ZB001", "网点名称不能为空！", "网点已开户")]
-        [InlineData("FrmTopaymentFeeAccountManage", "ZB001", "网点名称不能为空！", "网点已开户")]
-        [InlineData("FrmAdvancePaymentOpen", "WD001", "承包区名称不能为空！", "承包区已开户")]
-        public void Account_AddDialogRefusesAnEmptyNameAndAnOpenedAccount(string name, string user, string empty, string opened)
+        [InlineData("FrmAccountManage", "ZB001", "网点名称不能为空！", "网点已开户", "上海张江网点")]
+        [InlineData("FrmTopaymentFeeAccountManage", "ZB001", "网点名称不能为空！", "网点已开户", "上海张江网点")]
+        [InlineData("FrmAdvancePaymentOpen", "WD001", "承包区名称不能为空！", "承包区已开户", "浦东承包甲")]
+        public void Account_AddDialogRefusesAnEmptyNameAndAnOpenedAccount(string name, string user, string empty, string opened, string site)
         {
             BaseFrm frm = Open(name, user);
             List<string> shown = new List<string>();
@@ -390,10 +390,12 @@ namespace TALTARIA.Tests
                 f.BeginInvoke(new MethodInvoker(() =>
                 {
                     save();
-                    F<CurButtonEdit>(f, "txt_site").Text = "上海张江网点";
+                    F<CurButtonEdit>(f, "txt_site").Text = site;
                     F<Control>(f, "cbe_SE_BLFENAME").Text = "华东财务中心";
                     F<TextEdit>(f, "txt_CLOSE_MONEY").Text = "0";
                     F<TextEdit>(f, "txt_WATCH_MONEY").Text = "100";
+                    save();
+                    F<CurButtonEdit>(f, "txt_site").Text = "上海闵行网点";
                     save();
                     shown.AddRange(TestEnv.Messages);
                     f.Close();
@@ -402,7 +404,7 @@ namespace TALTARIA.Tests
             };
             try { TestEnv.Ui(() => frm.Add()); }
             finally { TestEnv.OnDialog = null; }
-            Assert.Equal(new[] { empty, opened }, shown.ToArray());
+            Assert.Equal(new[] { empty, opened, "保存成功！" }, shown.ToArray());
         }
     
 

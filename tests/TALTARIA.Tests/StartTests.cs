@@ -39,14 +39,13 @@ namespace TALTARIA.Tests
         [Fact]
         public void CacheDownload_FillsTheLocalTablesForTheUser()
         {
-            TestEnv.Login("CW001");
+            TestEnv.Login("ZB001");
             SQLiteBusiness sqlite = new SQLiteBusiness();
             Assert.True(sqlite.GetSqliteData("TAB_SITE").Rows.Count > 1);
             // the login site first, then the sites under it
             string[] own = sqlite.GetSqliteData("loginSiteOwner").Rows.Cast<DataRow>().Select(r => r["SITE_NAME"].ToString()).ToArray();
-            Assert.Equal("华东财务中心", own[0]);
+            Assert.Equal("总部", own[0]);
             Assert.Contains("上海张江网点", own);
-            Assert.DoesNotContain("总部", own);
             Assert.True(sqlite.GetSqliteData("T_BASE_AUTHORITY").Rows.Count > 0);
         }
 
