@@ -51,6 +51,7 @@ namespace TransServer
 
         public void Start()
         {
+            OracleSql.Register();
             conn = new SqliteConnection("Data Source=" + dbPath);
             conn.Open();
             // seed.json, then each part's seed.NNN.json beside it (menu rows and data of that part's screens)
@@ -79,6 +80,9 @@ namespace TransServer
                 seeding = false;
                 Exec("COMMIT");
             }
+            // Oracle's one-row table DUAL
+            Exec("CREATE TABLE IF NOT EXISTS DUAL (DUMMY TEXT)");
+            Exec("INSERT INTO DUAL SELECT 'X' WHERE NOT EXISTS (SELECT 1 FROM DUAL)");
             listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
@@ -134,8 +138,8 @@ namespace TransServer
                 string[] parts = path.Split('/');
                 string method = parts[parts.Length - 1];
                 JObject reply = Handle(method, Encoding.UTF8.GetString(body));
-                Console.WriteLine("{0} {1}/{2} {3}", DateTime.Now.ToString("HH:mm:ss"), parts.Length > 1 ? parts[0] : "", method,
-                    reply["ErrorList"][0]["ErrorCode"]);
+                Console.WriteLine("{0} {1}/{2} {3} {4}", DateTime.Now.ToString("HH:mm:ss"), parts.Length > 1 ? parts[0] : "", method,
+                    reply["ErrorList"][0]["ErrorCode"], reply["ErrorList"][0]["ErrorMsg"].ToString().Replace("\r\n", " "));
                 Send(ctx, 200, "application/json; charset=utf-8", Encoding.UTF8.GetBytes(reply.ToString(Formatting.None)));
             }
         }
@@ -196,25 +200,41 @@ namespace TransServer
                 string t = p.Name.Substring(0, p.Name.Length - 4);
                 JObject row = Rows(p.Value).FirstOrDefault() ?? new JObject();
                 if (t.Equals("TAB_SEQUENCE", IC)) { AddTable(reply, cols, t, Sequence((string)row["SEQUENCE_NAME"] ?? "")); continue; }
-                // a request whose SQL takes whole rows of a kept table (SELECT [alias.]* FROM T [alias] [WHERE …]) is answered from T,
-                // under its own name, unless the named table keeps rows for that very SQL; where every condition is 1 = 1
-                // or COL = value, joined by AND, the rows match them. A plain column list (SELECT 1, A.COL … FROM T …) is
-                // answered so only where every condition matches.
+                // a request's SQL text runs on the stand-in's tables (Oracle forms rewritten, see OracleSql)
                 string text = Text(Value(Field(row, "SQL") ?? JValue.CreateNull()));
-                Match sql = Regex.Match(text, @"^\s*SELECT\s+((?:\w+\.)?\*|[\w.]+(?:\s*,\s*[\w.]+)*)\s+FROM\s+(\w+)(?:\s+(?!WHERE\b)\w+)?(?:\s+WHERE\s+(.*?))?\s*$",
-                    RegexOptions.IgnoreCase | RegexOptions.Singleline);
-                var conds = sql.Groups[3].Success ? Regex.Split(sql.Groups[3].Value, @"\s+AND\s+", RegexOptions.IgnoreCase).Select(c => Regex.Match(c.Trim(),
-                    @"^(?:1\s*=\s*1|(?:\w+\.)?(\w+)\s*=\s*(?:'((?:[^']|'')*)'|(-?\d+(?:\.\d+)?)))$")).ToList() : new List<Match>();
-                bool honoured = sql.Success && conds.All(c => c.Success && (!c.Groups[1].Success || Columns(sql.Groups[2].Value).Any(n => n[0].Equals(c.Groups[1].Value, IC))));
-                bool fromSql = sql.Success && (sql.Groups[1].Value.EndsWith("*") || honoured && conds.Count > 0) && Columns(sql.Groups[2].Value).Count > 0
-                    && !(Columns(t).Any(c => c[0].Equals("SQL", IC)) && Select(t, new List<KeyValuePair<string, object>> { Pair("SQL", text) }).Rows.Count > 0);
-                string src = fromSql ? sql.Groups[2].Value : t;
+                if (text != "") { AddTable(reply, cols, t, RunSql(text)); continue; }
+                string src = t;
                 HashSet<string> names = new HashSet<string>(Columns(src).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
                 var where = row.Properties().Where(f => names.Contains(f.Name) && Text(Value(f.Value)) != "")
                     .Select(f => new KeyValuePair<string, object>(f.Name, Value(f.Value))).ToList();
-                if (fromSql && honoured)
-                    where.AddRange(conds.Where(c => c.Groups[1].Success)
-                        .Select(c => Pair(c.Groups[1].Value, c.Groups[2].Success ? c.Groups[2].Value.Replace("''", "'") : c.Groups[3].Value)));
+                // request fields that name no column: timeColumn with beginDate/endDate (a range, both ends kept; a bare end
+                // date keeps its whole day), qrySql (a condition in Oracle SQL), and the scan kind that a
+                // qryTAB_SCAN_RECORD_REC/SEND/COME/DISP/OTHER method names (收件/发件/到件/派件 and their 回单 kinds, or any other)
+                List<string> more = new List<string>();
+                List<object> args = new List<object>();
+                string tc = Text(Value(Field(row, "timeColumn") ?? JValue.CreateNull()));
+                if (tc != "")
+                {
+                    if (!names.Contains(tc)) throw new Exception("ORA-00904: \"" + tc + "\": invalid identifier");
+                    foreach (string end in new[] { "beginDate", "endDate" })
+                    {
+                        string d = Text(Value(Field(row, end) ?? JValue.CreateNull())).Trim();
+                        if (d == "") continue;
+                        if (DateTime.TryParse(d, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v))
+                            d = (end == "endDate" && v == v.Date && d.Length <= 10 ? v.AddDays(1).AddSeconds(-1) : v).ToString("yyyy-MM-dd HH:mm:ss");
+                        more.Add("CAST(" + Q(tc) + " AS TEXT) " + (end == "beginDate" ? ">=" : "<=") + " {" + args.Count + "}");
+                        args.Add(d);
+                    }
+                }
+                string qrySql = Text(Value(Field(row, "qrySql") ?? JValue.CreateNull()));
+                if (qrySql.Trim() != "") more.Add("(" + OracleSql.ToSqlite(qrySql) + ")");
+                Match kind = Regex.Match(method, "^qryTAB_SCAN_RECORD_(REC|SEND|COME|DISP|OTHER)$", RegexOptions.IgnoreCase);
+                if (kind.Success && names.Contains("SCAN_TYPE"))
+                {
+                    string[] kinds = { "收件", "发件", "到件", "派件" };
+                    int n = Array.IndexOf(new[] { "REC", "SEND", "COME", "DISP" }, kind.Groups[1].Value.ToUpperInvariant());
+                    more.Add(n >= 0 ? "SUBSTR(SCAN_TYPE, -2) = '" + kinds[n] + "'" : "IFNULL(SUBSTR(SCAN_TYPE, -2), '') NOT IN ('" + string.Join("','", kinds) + "')");
+                }
                 // qry<T>OfMAX<COL>: one row, column MAX<COL> = the number after the largest COL of the matching rows,
                 // which the callers use as the new key ("0" when there is none)
                 int of = method.IndexOf("OfMAX", StringComparison.Ordinal);
@@ -226,7 +246,7 @@ namespace TransServer
                     AddTable(reply, cols, t, new Tab { Rows = { new JObject(new JProperty("MAX" + c, max)) }, Cols = { new[] { "MAX" + c, "TEXT" } } });
                     continue;
                 }
-                Tab found = Select(src, where);
+                Tab found = Select(src, where, true, string.Join(" AND ", more), args.ToArray());
                 // qry…_COUNT answers how many rows match
                 if (method.EndsWith("_COUNT", StringComparison.OrdinalIgnoreCase))
                 {
@@ -430,12 +450,18 @@ namespace TransServer
             return Field(row, b) != null || Columns(t).Any(c => c[0].Equals(b, IC));
         }
 
-        Tab Select(string t, List<KeyValuePair<string, object>> where)
+        /// <summary>rows of t matching where (lists: a value "a,b" also matches a and b) and the SQL condition more, whose {i} is args[i]</summary>
+        Tab Select(string t, List<KeyValuePair<string, object>> where, bool lists = false, string more = "", params object[] args)
         {
             Tab tab = new Tab { Cols = new List<string[]>(Columns(t)) };
             if (tab.Cols.Count == 0) return tab;
             List<object> ps = new List<object>();
-            string sql = "SELECT " + string.Join(",", tab.Cols.Select(c => "CAST(" + Q(c[0]) + " AS TEXT)")) + " FROM " + Q(t) + Where(where, ps);
+            string sql = "SELECT " + string.Join(",", tab.Cols.Select(c => "CAST(" + Q(c[0]) + " AS TEXT)")) + " FROM " + Q(t) + Where(where, ps, lists);
+            if (!string.IsNullOrEmpty(more))
+            {
+                sql += (sql.EndsWith(Q(t)) ? " WHERE " : " AND ") + string.Format(more, args.Select((a, i) => (object)("@p" + (ps.Count + i))).ToArray());
+                ps.AddRange(args);
+            }
             using (SqliteCommand cmd = Command(sql, ps.ToArray()))
             using (SqliteDataReader r = cmd.ExecuteReader())
                 while (r.Read())
@@ -467,14 +493,55 @@ namespace TransServer
         }
 
         /// <summary>值按文本比较</summary>
-        static string Where(List<KeyValuePair<string, object>> where, List<object> ps)
+        static string Where(List<KeyValuePair<string, object>> where, List<object> ps, bool lists = false)
         {
             if (where == null || where.Count == 0) return "";
             return " WHERE " + string.Join(" AND ", where.Select(w =>
             {
                 ps.Add(w.Value is DBNull ? (object)DBNull.Value : Text(w.Value));
-                return "CAST(" + Q(w.Key) + " AS TEXT) IS @p" + (ps.Count - 1);
+                string c = "CAST(" + Q(w.Key) + " AS TEXT) IS @p" + (ps.Count - 1);
+                if (!lists || !Text(w.Value).Contains(",")) return c;
+                string[] items = Text(w.Value).Split(',').Select(v => v.Trim()).Where(v => v != "").ToArray();
+                ps.AddRange(items);
+                return "(" + c + " OR CAST(" + Q(w.Key) + " AS TEXT) IN (" + string.Join(",", items.Select((v, i) => "@p" + (ps.Count - items.Length + i))) + "))";
             }));
+        }
+
+        /// <summary>a result column's name as Oracle gives it: upper-case, an expression without blanks</summary>
+        static string Name(string n) => (n.Contains("(") ? Regex.Replace(n, @"\s+", "") : n).Replace("__SYSDATE()", "SYSDATE").ToUpperInvariant();
+
+        /// <summary>runs a request's Oracle SQL text; its columns come back upper-case, as Oracle names them, numbers as numbers</summary>
+        Tab RunSql(string oracle)
+        {
+            string sql = OracleSql.ToSqlite(oracle);
+            Console.WriteLine("SQL " + sql);
+            OracleSql.Conn = conn;
+            OracleSql.Looped = false;
+            Tab tab = new Tab();
+            List<object[]> rows = new List<object[]>();
+            using (SqliteCommand cmd = Command(sql, new object[0]))
+            using (SqliteDataReader r = cmd.ExecuteReader())
+            {
+                for (int i = 0; i < r.FieldCount; i++) tab.Cols.Add(new[] { Name(r.GetName(i)), "" });
+                while (r.Read())
+                {
+                    object[] v = new object[r.FieldCount];
+                    for (int i = 0; i < v.Length; i++) v[i] = r.IsDBNull(i) ? null : r.GetValue(i);
+                    rows.Add(v);
+                }
+            }
+            if (OracleSql.Looped) throw new Exception("ORA-01436: CONNECT BY loop in user data");
+            for (int i = 0; i < tab.Cols.Count; i++)
+                tab.Cols[i][1] = rows.Any(v => v[i] != null) && rows.All(v => v[i] == null || v[i] is long || v[i] is int || v[i] is double || v[i] is decimal) ? "NUMERIC" : "TEXT";
+            foreach (object[] v in rows)
+            {
+                JObject row = new JObject();
+                for (int i = 0; i < v.Length; i++)
+                    row[tab.Cols[i][0]] = v[i] == null ? JValue.CreateNull() : IsNumeric(tab.Cols[i][1]) ? new JValue(Convert.ToDecimal(v[i], CultureInfo.InvariantCulture))
+                        : new JValue(Text(v[i]));
+                tab.Rows.Add(row);
+            }
+            return tab;
         }
 
         // ---------------------------------------------------------------- helpers
