@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -43,6 +44,52 @@ namespace TALTARIA
         }
         public override void Save()
         {
+            try
+            {
+                successFlag = false;
+                gv_Post.Focus();
+                gv_Post.UpdateCurrentRow();
+                //新增、修改时验证
+                if (flag == 1 || flag == 2)
+                {
+                    string result = Validate();
+                    if (!result.Equals(string.Empty))
+                    {
+                        XtraMessageBox.Show(result, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        Istool = false;
+                        return;
+                    }
+                }
+                DataSet ds = curDataSource1.CommitData("TAB_POST", MethodName.saveTAB_POST);
+                if (ds == null)
+                {
+                    XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                //判断是否保存成功
+                if (Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    curDataSource1.SucceedData();
+                    AddBeforeLeaveEvent(true);
+                    flag = 0;
+                    successFlag = true;
+                    //重新查询，取回服务器生成的职位编号
+                    BindGrid();
+                }
+                else
+                {
+                    XtraMessageBox.Show("保存失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                LogHelper.Error("职位保存报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Istool = false;
+            }
         }
 
         public void Close1()
@@ -76,6 +123,42 @@ namespace TALTARIA
         //绑定grid
         public void BindGrid()
         {
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                if (!string.IsNullOrWhiteSpace(txt_name.Text))
+                {
+                    dic.Add("POST_NAME", txt_name.Text.Trim());
+                }
+                string strJson = JsonConvertHelper.DicToTableJson(dic, "TAB_POST_QRY");
+                DataSet ds = HttpHelper.TransData(ServerName.BaseSeverName, MethodName.qryTAB_POST, strJson);
+                if (Utility.IsTranOK(ds))
+                {
+                    if (Utility.GetRowCount(ds) > 0)
+                    {
+                        dt_post = ds.Tables[0];
+                    }
+                    else
+                    {
+                        dt_post = CreateColumn();
+                    }
+                }
+                else
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                curDataSource1.RemoveFilter();
+                curDataSource1.DataSource = dt_post;
+                dt_post.AcceptChanges();
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("职位查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
         #region CreatTable

@@ -506,6 +506,26 @@ namespace TALTARIA
         }
         #endregion
 
+        #region TAB_POST 职位
+        private static string _qryTAB_POST = "qryTAB_POST";
+        public static string qryTAB_POST
+        {
+            get
+            {
+                return _qryTAB_POST;
+            }
+        }
+
+        private static string _saveTAB_POST = "saveTAB_POST";
+        public static string saveTAB_POST
+        {
+            get
+            {
+                return _saveTAB_POST;
+            }
+        }
+        #endregion
+
         #region TAB_EMPLOYEE 员工
         private static string _qryTAB_EMPLOYEE = "qryTAB_EMPLOYEE";
         public static string qryTAB_EMPLOYEE

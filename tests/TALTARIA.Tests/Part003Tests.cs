@@ -406,6 +406,41 @@ namespace TALTARIA.Tests
             });
         }
 
+        // ------------------------------------------------------------------ 职位管理
+
+        [Fact]
+        public void Post_QueryAddModifyDeleteRoundTrip()
+        {
+            var frm = Open<FrmBasePostManage>();
+            GridView gv = F<GridView>(frm, "gv_Post");
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(new[] { "经理", "客服专员", "仓管员" }, Col(gv, "POST_NAME"));
+                Assert.Contains("保存成功！", AddSave(frm, gv, "txt_PostName", "司机", "txt_Remark", "干线"));
+                Assert.Contains("保存成功！", ModifySave(frm, gv, "POST_NAME", "客服专员", "txt_Remark", "夜班"));
+                Assert.Contains("保存成功！", DeleteSave(frm, gv, "POST_NAME", "仓管员"));
+                Type(F<TextEdit>(frm, "txt_name"), "司机");
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "司机" }, Col(gv, "POST_NAME"));
+            });
+            Assert.Equal("干线", Server("TAB_POST", "POST_NAME", "司机").Rows[0]["POST_REMARK"].ToString());
+            Assert.Equal("夜班", Server("TAB_POST", "POST_NAME", "客服专员").Rows[0]["POST_REMARK"].ToString());
+            Assert.Equal(0, Server("TAB_POST", "POST_NAME", "仓管员").Rows.Count);
+        }
+
+        [Fact]
+        public void Post_SaveRefusesAnEmptyName()
+        {
+            var frm = Open<FrmBasePostManage>();
+            TestEnv.Ui(() =>
+            {
+                Assert.Contains("职位名称不能为空", AddSave(frm, F<GridView>(frm, "gv_Post"), "txt_Remark", "无名称"));
+                Assert.False(BaseFrm.Istool);
+                Job(frm, f => f.Revocation());
+            });
+            Assert.Equal(0, Server("TAB_POST", "POST_REMARK", "无名称").Rows.Count);
+        }
+
         // ------------------------------------------------------------------ 客户管理
 
         [Fact]
