@@ -107,6 +107,7 @@ namespace TALTARIA
         }
         public override void Export()
         {
+            curDataSource1.ExportData(this.Name);
         }
 
         private void sb_Clear_Click(object sender, EventArgs e)

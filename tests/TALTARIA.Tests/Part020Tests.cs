@@ -238,7 +238,7 @@ namespace TALTARIA.Tests
             };
             try
             {
-                foreach (var sg in new[] { Tuple.Create(typeof(FrmLiuBin), "gv_ScanCome"), Tuple.Create(typeof(FrmComeForecastQuery), "gv_ComeForecastQuery"), Tuple.Create(typeof(FrmRegisterSiteCheck), "gv_2") })
+                foreach (var sg in new[] { Tuple.Create(typeof(FrmLiuBin), "gv_ScanCome"), Tuple.Create(typeof(FrmComeForecastQuery), "gv_ComeForecastQuery"), Tuple.Create(typeof(FrmRegisterSiteCheck), "gv_2"), Tuple.Create(typeof(FrmScanRecordEditedQuery), "gv_ScanEdit") })
                 {
                     Type t = sg.Item1;
                     TestEnv.Login("WD001");
