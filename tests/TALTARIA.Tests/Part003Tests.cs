@@ -173,7 +173,7 @@ namespace TALTARIA.Tests
             {
                 MenuStrip menu = TestEnv.Main.Controls.OfType<MenuStrip>().First();
                 ToolStripMenuItem group = menu.Items.OfType<ToolStripMenuItem>().First(i => i.Text == "基础资料");
-                Assert.Equal(35, group.DropDownItems.Count);
+                Assert.Equal(34, group.DropDownItems.Count);
                 foreach (Form f in TestEnv.Main.MdiChildren) f.Close();
                 var failed = new List<string>();
                 foreach (ToolStripMenuItem item in group.DropDownItems)
