@@ -7,6 +7,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -175,6 +176,8 @@ namespace DevExpress.XtraEditors
     public partial class CheckedListBoxControl : CheckedListBox
     {
         public new BorderStyles BorderStyle { get; set; }
+        /// <summary>The checked items; bound to data, their ValueMember values.</summary>
+        public new IList CheckedItems => base.CheckedItems.Cast<object>().Select(i => FilterItemOnProperty(i, ValueMember)).ToList();
     }
 
     /// <summary>A progress bar: Position runs between Properties.Minimum and Properties.Maximum.</summary>

@@ -33,6 +33,8 @@ namespace TransServer
         // __GROUPS__: tables whose rows come as groups (the sites of one relation, by its id column): a save's _UPT or _DEL
         // rows stand for their whole group, so its kept rows go first and the _UPT rows are then added
         readonly Dictionary<string, string[]> groups = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+        // __FIELDS__: per table, request fields that name no column and the columns they stand for (see Query)
+        readonly Dictionary<string, JObject> fields = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         bool seeding;
         readonly Dictionary<string, List<string[]>> colCache = new Dictionary<string, List<string[]>>(StringComparer.OrdinalIgnoreCase);
         SqliteConnection conn;
@@ -67,6 +69,7 @@ namespace TransServer
                 if (seed["__FIXED__"] is JArray fx) foreach (JToken n in fx) fixedTables.Add((string)n);
                 if (seed["__SERIAL__"] is JObject sr) foreach (JProperty p in sr.Properties()) serials[p.Name] = (string)p.Value;
                 if (seed["__DEFAULTS__"] is JObject df) foreach (JProperty p in df.Properties()) defaults[p.Name] = (JObject)p.Value;
+                if (seed["__FIELDS__"] is JObject fd) foreach (JProperty p in fd.Properties()) fields[p.Name] = (JObject)p.Value;
                 if (seed["__GROUPS__"] is JObject gr) foreach (JProperty p in gr.Properties()) groups[p.Name] = p.Value.Select(v => (string)v).ToArray();
             }
             if (Convert.ToInt64(Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type='table'")) == 0)
@@ -235,6 +238,16 @@ namespace TransServer
                     int n = Array.IndexOf(new[] { "REC", "SEND", "COME", "DISP" }, kind.Groups[1].Value.ToUpperInvariant());
                     more.Add(n >= 0 ? "SUBSTR(SCAN_TYPE, -2) = '" + kinds[n] + "'" : "IFNULL(SUBSTR(SCAN_TYPE, -2), '') NOT IN ('" + string.Join("','", kinds) + "')");
                 }
+                // __FIELDS__: a request field that names no column of T but stands for some (SITE_NAME for a complaint's two
+                // sites): a row matches where one of them holds the value; with isManyCodes1 "2" (a centre's user) also a site under it
+                if (fields.TryGetValue(t, out JObject fmap))
+                    foreach (JProperty f in row.Properties().Where(f => !names.Contains(f.Name) && fmap[f.Name] != null && Text(Value(f.Value)) != ""))
+                    {
+                        IEnumerable<string> vals = Text(Value(f.Value)).Split(',').Select(v => v.Trim()).Where(v => v != "");
+                        if (Text(Value(Field(row, "isManyCodes1") ?? JValue.CreateNull())) == "2") vals = SitesUnder(vals);
+                        string list = string.Join(",", vals.Select(v => { args.Add(v); return "{" + (args.Count - 1) + "}"; }));
+                        more.Add("(" + string.Join(" OR ", fmap[f.Name].Select(c => (string)c).Where(names.Contains).Select(c => "CAST(" + Q(c) + " AS TEXT) IN (" + list + ")").DefaultIfEmpty("0")) + ")");
+                    }
                 // qry<T>OfMAX<COL>: one row, column MAX<COL> = the number after the largest COL of the matching rows,
                 // which the callers use as the new key ("0" when there is none)
                 int of = method.IndexOf("OfMAX", StringComparison.Ordinal);
@@ -257,13 +270,7 @@ namespace TransServer
                 if (method.Equals("qrydownloadTAB_SITE", IC))
                 {
                     var owned = new HashSet<string>(found.Rows.Select(r => (string)r["SITE_NAME"]));
-                    int n;
-                    do
-                    {
-                        n = owned.Count;
-                        foreach (JObject r in Select(src, null).Rows.Where(r => owned.Contains((string)r["SUPERIOR_SITE"] ?? "") || owned.Contains((string)r["SUPERIOR_FINANCE_CENTER"] ?? "")))
-                            if (owned.Add((string)r["SITE_NAME"])) found.Rows.Add(r);
-                    } while (n != owned.Count);
+                    found.Rows.AddRange(Select(src, null).Rows.Where(r => SitesUnder(owned).Contains((string)r["SITE_NAME"]) && !owned.Contains((string)r["SITE_NAME"])));
                 }
                 // the key columns also come as K_OLD, which a save of a changed key sends back (see Apply)
                 if (keys.TryGetValue(src, out string[] k))
@@ -327,6 +334,21 @@ namespace TransServer
                 AddTable(reply, cols, "TAB_SITE", Select("TAB_SITE", new List<KeyValuePair<string, object>> { Pair("SITE_NAME", (string)emp.Rows[0]["OWNER_SITE"]) }));
             }
             return Finish(reply, cols);
+        }
+
+        /// <summary>the sites and every site under them, through SUPERIOR_SITE or SUPERIOR_FINANCE_CENTER</summary>
+        HashSet<string> SitesUnder(IEnumerable<string> roots)
+        {
+            var owned = new HashSet<string>(roots);
+            List<JObject> sites = Select("TAB_SITE", null).Rows;
+            int n;
+            do
+            {
+                n = owned.Count;
+                foreach (JObject r in sites.Where(r => owned.Contains((string)r["SUPERIOR_SITE"] ?? "") || owned.Contains((string)r["SUPERIOR_FINANCE_CENTER"] ?? "")))
+                    owned.Add((string)r["SITE_NAME"]);
+            } while (n != owned.Count);
+            return owned;
         }
 
         Tab Sequence(string name)
