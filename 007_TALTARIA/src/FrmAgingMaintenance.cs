@@ -115,7 +115,19 @@ namespace TALTARIA
         /// </summary>
         public override void Delete()
         {
-
+            DataRow dr = gv_Count.GetFocusedDataRow();
+            if (dr == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            if (DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            {
+                dr.Delete();
+                return;
+            }
+            Istool = false;
         }
 
         /// <summary>
@@ -123,7 +135,70 @@ namespace TALTARIA
         /// </summary>
         public override void Save()
         {
+            try
+            {
+                gv_Count.UpdateCurrentRow();
+                //编辑行保存前检查输入
+                if (gv_Count.GetFocusedDataRow() != null && gv_Count.GetFocusedRowCellValue(Edit) != null && gv_Count.GetFocusedRowCellValue(Edit).ToString() == "1")
+                {
+                    string errorMsg = string.Empty;
+                    ValidateBox(out errorMsg);
+                    if (errorMsg != "ok")
+                    {
+                        XtraMessageBox.Show(errorMsg, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        Istool = false;
+                        return;
+                    }
+                }
 
+                DataSet ds_save = new DataSet();
+                DataTable dt_added = dt_timesDefance.GetChanges(DataRowState.Added);
+                DataTable dt_modified = dt_timesDefance.GetChanges(DataRowState.Modified);
+                DataTable dt_deleted = dt_timesDefance.GetChanges(DataRowState.Deleted);
+                if (Utility.GetRowCount(dt_added) > 0)
+                {
+                    dt_added.TableName = "T_BASE_TIMEDEFINE_ADD";
+                    ds_save.Tables.Add(dt_added);
+                }
+                if (Utility.GetRowCount(dt_modified) > 0)
+                {
+                    dt_modified.TableName = "T_BASE_TIMEDEFINE_UPT";
+                    ds_save.Tables.Add(dt_modified);
+                }
+                if (Utility.GetRowCount(dt_deleted) > 0)
+                {
+                    dt_deleted.RejectChanges();
+                    dt_deleted.TableName = "T_BASE_TIMEDEFINE_DEL";
+                    ds_save.Tables.Add(dt_deleted);
+                }
+                if (ds_save.Tables.Count == 0)
+                {
+                    XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.saveT_BASE_TIMEDEFINE, JsonConvertHelper.MassDataSetConvertJson(ds_save));
+                if (Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flag = 0;
+                    BindGrid();
+                    ShowDetail();
+                    IsReadOnly();
+                }
+                else
+                {
+                    XtraMessageBox.Show("保存失败！\n" + Utility.GetError(ds.Tables[0]), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("时效维护保存报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -171,6 +246,34 @@ namespace TALTARIA
 
         public void BindGrid()
         {
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                string json = JsonConvertHelper.DicToTableJson(dic, "T_BASE_TIMEDEFINE_QRY");
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.qryT_BASE_TIMEDEFINE, json);
+                if (!Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                dt_timesDefance = Utility.GetRowCount(ds.Tables[0]) > 0 ? ds.Tables[0] : CreateColumn();
+                //编辑标识列
+                if (!dt_timesDefance.Columns.Contains(Edit.FieldName))
+                {
+                    dt_timesDefance.Columns.Add(Edit.FieldName);
+                }
+                dt_timesDefance.AcceptChanges();
+                gc_Count.DataSource = dt_timesDefance;
+                gv_Count.OptionsBehavior.Editable = false;
+                gv_Count.OptionsCustomization.AllowSort = true;
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("时效维护查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
      
         #endregion
@@ -303,6 +406,22 @@ namespace TALTARIA
         /// </summary>
         public void ShowDetail()
         {
+            DataRow row = gv_Count.GetFocusedDataRow();
+            if (row == null)
+            {
+                return;
+            }
+            foreach (PanelControl pc in new List<PanelControl>() { pc_Detail1, pc_Detail2, pc_Detail3 })
+            {
+                foreach (Control control in pc.Controls)
+                {
+                    if (control is TextEdit && control.Tag != null && row.Table.Columns.Contains(control.Tag.ToString()))
+                    {
+                        control.Text = row[control.Tag.ToString()].ToString();
+                    }
+                }
+            }
+            memd_Site.Text = row["REMARK"].ToString();
         }
 
         public void IsReadOnly()

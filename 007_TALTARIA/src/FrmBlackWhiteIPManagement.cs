@@ -79,12 +79,107 @@ namespace TALTARIA
 		}
 		public override void Delete()
 		{
+            DataRow dataRow = this.gv_Manager.GetFocusedDataRow();
+            if (dataRow == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            if (DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            {
+                dataRow.Delete();
+                this.Clear();
+                this.IsReadOnly();
+                this.flag = 3;
+                return;
+            }
+            Istool = false;
 		}
 		public override void Serach()
 		{
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.qryT_BASE_IPLIST, JsonConvertHelper.DicToTableJson(dic, "T_BASE_IPLIST_QRY"));
+                if (!Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                this.gc_Manager.DataSource = ds.Tables[0];
+                this.flag = 0;
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("黑白IP名单查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 		}
 		public override void Save()
 		{
+            try
+            {
+                string json = string.Empty;
+                DataTable dt_deleted = this.gc_Manager.DataSource is DataTable ? ((DataTable)this.gc_Manager.DataSource).GetChanges(DataRowState.Deleted) : null;
+                if (this.flag == 3 && Utility.GetRowCount(dt_deleted) > 0)
+                {
+                    dt_deleted.RejectChanges();
+                    json = JsonConvertHelper.DicToTableJson(dt_deleted, "T_BASE_IPLIST_DEL");
+                }
+                else if (this.flag == 1 || this.flag == 2)
+                {
+                    if (!this.ValitDataBox())
+                    {
+                        Istool = false;
+                        return;
+                    }
+                    Dictionary<string, string> dic = new Dictionary<string, string>();
+                    foreach (Control control in this.groupControl1.Controls)
+                    {
+                        if (control.Tag == null || control.Tag.ToString() == "")
+                        {
+                            continue;
+                        }
+                        if (control is CheckEdit)
+                        {
+                            dic[control.Tag.ToString()] = ((CheckEdit)control).Checked ? "1" : "0";
+                        }
+                        else if (control is TextEdit)
+                        {
+                            dic[control.Tag.ToString()] = control.Text.Trim();
+                        }
+                    }
+                    json = JsonConvertHelper.DicToTableJson(dic, this.flag == 1 ? "T_BASE_IPLIST_ADD" : "T_BASE_IPLIST_UPT");
+                }
+                else
+                {
+                    XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.saveT_BASE_IPLIST, json);
+                if (Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.IsReadOnly();
+                    this.Serach();
+                }
+                else
+                {
+                    XtraMessageBox.Show("保存失败！\n" + Utility.GetError(ds.Tables[0]), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("黑白IP名单保存报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 		}
         private void IsReadOnly()
         {

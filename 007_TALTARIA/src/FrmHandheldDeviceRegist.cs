@@ -86,6 +86,27 @@ namespace TALTARIA
         /// </summary>
         public override void Add()
         {
+            if (dt_data.Columns.Count == 0)
+            {
+                BindGrid();
+            }
+            flag = 1;
+            addRow = dt_data.NewRow();
+            addRow["EQ_TYPE"] = cb_DeviceType.Text;
+            addRow["BL_OPEN"] = "1";
+            addRow["OPT_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            addRow["OPT_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+            addRow["OPT_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
+            dt_data.Rows.Add(addRow);
+            gv_HandheldDevice.MoveLast();
+            foreach (Control control in pc_Detail.Controls)
+            {
+                if (control is TextEdit && !(control is ComboBoxEdit))
+                {
+                    control.Text = "";
+                }
+            }
+            ube_Site.Focus();
         }
 
         /// <summary>
@@ -93,6 +114,16 @@ namespace TALTARIA
         /// </summary>
         public override void Modify()
         {
+            addRow = gv_HandheldDevice.GetFocusedDataRow();
+            if (addRow == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            flag = 2;
+            ShowDetail();
+            ube_Site.Focus();
         }
 
         /// <summary>
@@ -100,6 +131,10 @@ namespace TALTARIA
         /// </summary>
         public override void Revocation()
         {
+            dt_data.RejectChanges();
+            flag = 0;
+            addRow = null;
+            ShowDetail();
         }
 
         /// <summary>
@@ -107,6 +142,20 @@ namespace TALTARIA
         /// </summary>
         public override void Delete()
         {
+            DataRow dr = gv_HandheldDevice.GetFocusedDataRow();
+            if (dr == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            if (DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            {
+                dr.Delete();
+                flag = 3;
+                return;
+            }
+            Istool = false;
         }
 
         /// <summary>
@@ -134,6 +183,58 @@ namespace TALTARIA
         /// </summary>
         public override void Save()
         {
+            try
+            {
+                if ((flag == 1 || flag == 2) && !Valid())
+                {
+                    Istool = false;
+                    return;
+                }
+                DataSet ds_save = new DataSet();
+                DataTable dt_added = dt_data.GetChanges(DataRowState.Added);
+                DataTable dt_modified = dt_data.GetChanges(DataRowState.Modified);
+                DataTable dt_deleted = dt_data.GetChanges(DataRowState.Deleted);
+                if (Utility.GetRowCount(dt_added) > 0)
+                {
+                    dt_added.TableName = "T_BASE_EQUIPMENT_ADD";
+                    ds_save.Tables.Add(dt_added);
+                }
+                if (Utility.GetRowCount(dt_modified) > 0)
+                {
+                    dt_modified.TableName = "T_BASE_EQUIPMENT_UPT";
+                    ds_save.Tables.Add(dt_modified);
+                }
+                if (Utility.GetRowCount(dt_deleted) > 0)
+                {
+                    dt_deleted.RejectChanges();
+                    dt_deleted.TableName = "T_BASE_EQUIPMENT_DEL";
+                    ds_save.Tables.Add(dt_deleted);
+                }
+                if (ds_save.Tables.Count == 0)
+                {
+                    XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.saveT_BASE_EQUIPMENT, JsonConvertHelper.MassDataSetConvertJson(ds_save));
+                if (Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    BindGrid();
+                }
+                else
+                {
+                    XtraMessageBox.Show("保存失败！\n" + Utility.GetError(ds.Tables[0]), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("手持设备登记保存报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -141,6 +242,32 @@ namespace TALTARIA
         /// </summary>
         public void BindGrid()
         {
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                if (!string.IsNullOrWhiteSpace(ube_QuerySite.Text))
+                {
+                    dic.Add("SITE_NAME", ube_QuerySite.Text.Trim());
+                }
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.qryT_BASE_EQUIPMENT, JsonConvertHelper.DicToTableJson(dic, "T_BASE_EQUIPMENT_QRY"));
+                if (!Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                dt_data = ds.Tables[0];
+                gc_HandheldDevice.DataSource = dt_data;
+                flag = 0;
+                addRow = null;
+                ShowDetail();
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("手持设备登记查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -169,10 +296,26 @@ namespace TALTARIA
 
         private void gv_HandheldDevice_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
+            if (flag == 0)
+            {
+                ShowDetail();
+            }
         }
 
         public void ShowDetail()
         {
+            DataRow dr = gv_HandheldDevice.GetFocusedDataRow();
+            if (dr == null)
+            {
+                return;
+            }
+            foreach (Control control in pc_Detail.Controls)
+            {
+                if (control is TextEdit && control.Tag != null && dr.Table.Columns.Contains(control.Tag.ToString()))
+                {
+                    control.Text = dr[control.Tag.ToString()].ToString();
+                }
+            }
         }
 
         #endregion

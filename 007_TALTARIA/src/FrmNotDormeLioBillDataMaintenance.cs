@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -32,6 +33,34 @@ namespace TALTARIA
         //绑定GRID
         public void BindGrid()
         {
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.qryTAB_BILL_PROVIDE_ELECTRONIC, JsonConvertHelper.DicToTableJson(dic, "TAB_BILL_PROVIDE_ELECTRONIC_QRY"));
+                if (!Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                dt_notDormelio = Utility.GetRowCount(ds.Tables[0]) > 0 ? ds.Tables[0] : InitTable();
+                if (!dt_notDormelio.Columns.Contains(EDIT.FieldName))
+                {
+                    dt_notDormelio.Columns.Add(EDIT.FieldName);
+                }
+                dt_notDormelio.AcceptChanges();
+                bs_notDormelio.DataSource = dt_notDormelio;
+                gc_Count.DataSource = bs_notDormelio;
+                gv_Count.OptionsBehavior.Editable = false;
+                gv_Count.OptionsCustomization.AllowSort = true;
+                ShowDetail();
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("非星驰面单资料查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //初始化DataTable
@@ -87,13 +116,87 @@ namespace TALTARIA
 
         public override void Delete()
         {
+            DataRow dr = gv_Count.GetFocusedDataRow();
+            if (dr == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            if (DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            {
+                dr.Delete();
+                return;
+            }
+            Istool = false;
         }
 
         //保存
         public override void Save()
         {
+            try
+            {
+                gv_Count.UpdateCurrentRow();
+                //编辑行保存前检查输入
+                object edit = gv_Count.GetFocusedRowCellValue("EDIT");
+                if (edit != null && edit.ToString() == "1")
+                {
+                    string errorinfo = validateBox();
+                    if (!string.IsNullOrWhiteSpace(errorinfo))
+                    {
+                        XtraMessageBox.Show(errorinfo, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        Istool = false;
+                        return;
+                    }
+                }
 
+                DataSet ds_save = new DataSet();
+                DataTable dt_added = dt_notDormelio.GetChanges(DataRowState.Added);
+                DataTable dt_modified = dt_notDormelio.GetChanges(DataRowState.Modified);
+                DataTable dt_deleted = dt_notDormelio.GetChanges(DataRowState.Deleted);
+                if (Utility.GetRowCount(dt_added) > 0)
+                {
+                    dt_added.TableName = "TAB_BILL_PROVIDE_ELECTRONIC_ADD";
+                    ds_save.Tables.Add(dt_added);
+                }
+                if (Utility.GetRowCount(dt_modified) > 0)
+                {
+                    dt_modified.TableName = "TAB_BILL_PROVIDE_ELECTRONIC_UPT";
+                    ds_save.Tables.Add(dt_modified);
+                }
+                if (Utility.GetRowCount(dt_deleted) > 0)
+                {
+                    dt_deleted.RejectChanges();
+                    dt_deleted.TableName = "TAB_BILL_PROVIDE_ELECTRONIC_DEL";
+                    ds_save.Tables.Add(dt_deleted);
+                }
+                if (ds_save.Tables.Count == 0)
+                {
+                    XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
 
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.saveTAB_BILL_PROVIDE_ELECTRONIC, JsonConvertHelper.MassDataSetConvertJson(ds_save));
+                if (Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flag = 0;
+                    IsReadOnly();
+                    BindGrid();
+                }
+                else
+                {
+                    XtraMessageBox.Show("保存失败！\n" + Utility.GetError(ds.Tables[0]), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("非星驰面单资料保存报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //撤销
@@ -113,6 +216,13 @@ namespace TALTARIA
             DataRow dataRow = gv_Count.GetDataRow(gv_Count.FocusedRowHandle);
             if (dataRow != null)
             {
+                foreach (Control c in pc_Detail.Controls)
+                {
+                    if (c is TextEdit && c.Tag != null && dataRow.Table.Columns.Contains(c.Tag.ToString()))
+                    {
+                        c.Text = dataRow[c.Tag.ToString()].ToString();
+                    }
+                }
             }
         }
 

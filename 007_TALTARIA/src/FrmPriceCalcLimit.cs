@@ -2,8 +2,7 @@
  * Shows quote weight-limit records in a read-only grid with a detail panel of editors docked above
  * it. Each editor's Tag holds the grid field name it mirrors, and every editor shares one Leave
  * handler that copies a changed value into a pending DataRow. The grid view adds 1-based row
- * numbers and refocuses the first row after each sort. The toolbar overrides inherited from
- * BaseFrm route Serach to BindGrid, and the other actions have empty bodies.
+ * numbers and refocuses the first row after each sort.
  */
 using System;
 using System.Collections.Generic;
@@ -92,25 +91,65 @@ namespace TALTARIA
         //新增
         public override void Add()
         {
-          
+            if (dt_data.Columns.Count == 0)
+            {
+                BindGrid();
+            }
+            flag = 1;
+            addRow = dt_data.NewRow();
+            dt_data.Rows.Add(addRow);
+            gv_QuoteLimit.MoveLast();
+            foreach (Control control in pc_Detail.Controls)
+            {
+                if (control is TextEdit)
+                {
+                    control.Text = "";
+                }
+            }
+            ube_Site.Focus();
         }
 
         //修改
         public override void Modify()
         {
-         
+            addRow = gv_QuoteLimit.GetFocusedDataRow();
+            if (addRow == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            flag = 2;
+            ShowDetail();
+            ube_Site.Focus();
         }
 
         //撤销
         public override void Revocation()
         {
-           
+            dt_data.RejectChanges();
+            flag = 0;
+            addRow = null;
+            ShowDetail();
         }
 
         //删除
         public override void Delete()
         {
-          
+            DataRow dr = gv_QuoteLimit.GetFocusedDataRow();
+            if (dr == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            if (DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            {
+                dr.Delete();
+                flag = 3;
+                return;
+            }
+            Istool = false;
         }
 
         //查询
@@ -131,12 +170,84 @@ namespace TALTARIA
         //保存
         public override void Save()
         {
-         
+            try
+            {
+                if ((flag == 1 || flag == 2) && !Valid())
+                {
+                    Istool = false;
+                    return;
+                }
+                DataSet ds_save = new DataSet();
+                DataTable dt_added = dt_data.GetChanges(DataRowState.Added);
+                DataTable dt_modified = dt_data.GetChanges(DataRowState.Modified);
+                DataTable dt_deleted = dt_data.GetChanges(DataRowState.Deleted);
+                if (Utility.GetRowCount(dt_added) > 0)
+                {
+                    dt_added.TableName = "T_BASE_QUOTELIMIT_ADD";
+                    ds_save.Tables.Add(dt_added);
+                }
+                if (Utility.GetRowCount(dt_modified) > 0)
+                {
+                    dt_modified.TableName = "T_BASE_QUOTELIMIT_UPT";
+                    ds_save.Tables.Add(dt_modified);
+                }
+                if (Utility.GetRowCount(dt_deleted) > 0)
+                {
+                    dt_deleted.RejectChanges();
+                    dt_deleted.TableName = "T_BASE_QUOTELIMIT_DEL";
+                    ds_save.Tables.Add(dt_deleted);
+                }
+                if (ds_save.Tables.Count == 0)
+                {
+                    XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.saveT_BASE_QUOTELIMIT, JsonConvertHelper.MassDataSetConvertJson(ds_save));
+                if (Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    BindGrid();
+                }
+                else
+                {
+                    XtraMessageBox.Show("保存失败！\n" + Utility.GetError(ds.Tables[0]), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("报价重量限制保存报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         //绑定主表数据
         public void BindGrid()
         {
-              
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.qryT_BASE_QUOTELIMIT, JsonConvertHelper.DicToTableJson(dic, "T_BASE_QUOTELIMIT_QRY"));
+                if (!Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                dt_data = ds.Tables[0];
+                gc_QuoteLimit.DataSource = dt_data;
+                flag = 0;
+                addRow = null;
+                ShowDetail();
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("报价重量限制查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -163,7 +274,10 @@ namespace TALTARIA
 
         private void gv_Hint_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-          
+            if (flag == 0)
+            {
+                ShowDetail();
+            }
         }
 
         /// <summary>
@@ -171,6 +285,18 @@ namespace TALTARIA
         /// </summary>
         public void ShowDetail()
         {
+            DataRow dr = gv_QuoteLimit.GetFocusedDataRow();
+            if (dr == null)
+            {
+                return;
+            }
+            foreach (Control control in pc_Detail.Controls)
+            {
+                if (control is TextEdit && control.Tag != null && dr.Table.Columns.Contains(control.Tag.ToString()))
+                {
+                    control.Text = dr[control.Tag.ToString()].ToString();
+                }
+            }
         }
 
         private void FrmPriceCalcLimit_Activated(object sender, EventArgs e)

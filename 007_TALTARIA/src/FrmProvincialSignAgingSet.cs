@@ -76,6 +76,20 @@ namespace TALTARIA
         /// </summary>
         public override void Add()
         {
+            gv_Count.OptionsBehavior.Editable = true;
+            gv_Count.OptionsCustomization.AllowSort = false;
+            for (int i = gv_Count.SortedColumns.Count; i > 0; i--)
+            {
+                gv_Count.SortedColumns[i - 1].SortOrder = DevExpress.Data.ColumnSortOrder.None;
+            }
+            ClearInfo(pc_Info);
+            SetNotReadOnly(pc_Info);
+            flag = 1;
+            addRow = dt_timesDefance.NewRow();
+            addRow["Edit"] = "1";
+            dt_timesDefance.Rows.Add(addRow);
+            gv_Count.MoveLast();
+            txtName.Focus();
         }
         #endregion
 
@@ -85,6 +99,19 @@ namespace TALTARIA
         /// </summary>
         public override void Modify()
         {
+            addRow = gv_Count.GetFocusedDataRow();
+            if (addRow == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            gv_Count.OptionsCustomization.AllowSort = false;
+            gv_Count.SetFocusedRowCellValue(Edit, "1");
+            gv_Count.OptionsBehavior.Editable = true;
+            SetNotReadOnly(pc_Info);
+            flag = 2;
+            txtName.Focus();
         }
         #endregion
 
@@ -94,6 +121,19 @@ namespace TALTARIA
         /// </summary>
         public override void Delete()
         {
+            DataRow dr = gv_Count.GetFocusedDataRow();
+            if (dr == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            if (DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            {
+                dr.Delete();
+                return;
+            }
+            Istool = false;
         }
         #endregion
 
@@ -103,6 +143,69 @@ namespace TALTARIA
         /// </summary>
         public override void Save()
         {
+            try
+            {
+                gv_Count.UpdateCurrentRow();
+                //编辑行保存前检查输入
+                if (Convert.ToString(gv_Count.GetFocusedRowCellValue("Edit")) == "1")
+                {
+                    string returnStr = validateBox();
+                    if (!string.IsNullOrWhiteSpace(returnStr))
+                    {
+                        XtraMessageBox.Show(returnStr, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        Istool = false;
+                        return;
+                    }
+                }
+
+                DataSet ds_save = new DataSet();
+                DataTable dt_added = dt_timesDefance.GetChanges(DataRowState.Added);
+                DataTable dt_modified = dt_timesDefance.GetChanges(DataRowState.Modified);
+                DataTable dt_deleted = dt_timesDefance.GetChanges(DataRowState.Deleted);
+                if (Utility.GetRowCount(dt_added) > 0)
+                {
+                    dt_added.TableName = "TAB_PROVINCIAL_SIGN_TIME_ADD";
+                    ds_save.Tables.Add(dt_added);
+                }
+                if (Utility.GetRowCount(dt_modified) > 0)
+                {
+                    dt_modified.TableName = "TAB_PROVINCIAL_SIGN_TIME_UPT";
+                    ds_save.Tables.Add(dt_modified);
+                }
+                if (Utility.GetRowCount(dt_deleted) > 0)
+                {
+                    dt_deleted.RejectChanges();
+                    dt_deleted.TableName = "TAB_PROVINCIAL_SIGN_TIME_DEL";
+                    ds_save.Tables.Add(dt_deleted);
+                }
+                if (ds_save.Tables.Count == 0)
+                {
+                    XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.saveTAB_PROVINCIAL_SIGN_TIME, JsonConvertHelper.MassDataSetConvertJson(ds_save));
+                if (Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flag = 0;
+                    addRow = null;
+                    SetReadOnly(pc_Info);
+                    BindGrid();
+                }
+                else
+                {
+                    XtraMessageBox.Show("保存失败！\n" + Utility.GetError(ds.Tables[0]), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("外省件签收时效保存报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
 
@@ -133,6 +236,34 @@ namespace TALTARIA
         /// </summary>
         private void BindGrid()
         {
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.qryTAB_PROVINCIAL_SIGN_TIME, JsonConvertHelper.DicToTableJson(dic, "TAB_PROVINCIAL_SIGN_TIME_QRY"));
+                if (!Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                dt_timesDefance = Utility.GetRowCount(ds.Tables[0]) > 0 ? ds.Tables[0] : InitTable();
+                if (!dt_timesDefance.Columns.Contains("Edit"))
+                {
+                    dt_timesDefance.Columns.Add("Edit");
+                }
+                dt_timesDefance.AcceptChanges();
+                gc_Count.DataSource = dt_timesDefance;
+                gv_Count.OptionsBehavior.Editable = false;
+                gv_Count.OptionsCustomization.AllowSort = true;
+                SetReadOnly(pc_Info);
+                ShowDetail();
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("外省件签收时效查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
 
@@ -445,6 +576,13 @@ namespace TALTARIA
             DataRow focusRow = this.gv_Count.GetDataRow(this.gv_Count.FocusedRowHandle);
             if (focusRow != null)
             {
+                foreach (Control c in pc_Info.Controls)
+                {
+                    if (c is DevExpress.XtraEditors.TextEdit && c.Tag != null && focusRow.Table.Columns.Contains(c.Tag.ToString()))
+                    {
+                        c.Text = focusRow[c.Tag.ToString()].ToString();
+                    }
+                }
             }
         }
 

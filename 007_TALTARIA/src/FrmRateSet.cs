@@ -80,6 +80,27 @@ namespace TALTARIA
         //绑定Grid
         public void BindGrid()
         {
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.qryT_BASE_TRANSRADIO, JsonConvertHelper.DicToTableJson(dic, "T_BASE_TRANSRADIO_QRY"));
+                if (!Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                dt_Rate = ds.Tables[0];
+                gc_RateSet.DataSource = dt_Rate;
+                flag = 0;
+                ShowDetail();
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("比率设置查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         //添加
         public override void Add()
@@ -97,10 +118,81 @@ namespace TALTARIA
         //删除
         public override void Delete()
         {
+            DataRow row = GetGridRow();
+            if (row == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            if (DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            {
+                row.Delete();
+                flag = 3;
+                return;
+            }
+            Istool = false;
         }
         //保存
         public override void Save()
         {
+            try
+            {
+                string json = string.Empty;
+                DataTable dt_deleted = dt_Rate.GetChanges(DataRowState.Deleted);
+                if (flag == 3 && Utility.GetRowCount(dt_deleted) > 0)
+                {
+                    dt_deleted.RejectChanges();
+                    json = JsonConvertHelper.DicToTableJson(dt_deleted, "T_BASE_TRANSRADIO_DEL");
+                }
+                else if (flag == 1 || flag == 2)
+                {
+                    if (!IfTextBool())
+                    {
+                        Istool = false;
+                        return;
+                    }
+                    Dictionary<string, string> dic = new Dictionary<string, string>();
+                    foreach (Control control in gc_Control.Controls)
+                    {
+                        if (control is TextEdit && control.Tag != null)
+                        {
+                            dic[control.Tag.ToString()] = control.Text.Trim();
+                        }
+                    }
+                    if (flag == 2)
+                    {
+                        DataRow row = GetGridRow();
+                        dic["TR_ID"] = row == null ? "" : row["TR_ID"].ToString();
+                    }
+                    json = JsonConvertHelper.DicToTableJson(dic, flag == 1 ? "T_BASE_TRANSRADIO_ADD" : "T_BASE_TRANSRADIO_UPT");
+                }
+                else
+                {
+                    XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.saveT_BASE_TRANSRADIO, json);
+                if (Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    IsReadOnly();
+                    BindGrid();
+                }
+                else
+                {
+                    XtraMessageBox.Show("保存失败！\n" + Utility.GetError(ds.Tables[0]), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("比率设置保存报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
 
@@ -138,6 +230,18 @@ namespace TALTARIA
         //显示详细数据
         public void ShowDetail()
         {
+            DataRow row = GetGridRow();
+            if (row == null || flag == 1)
+            {
+                return;
+            }
+            foreach (Control control in gc_Control.Controls)
+            {
+                if (control is TextEdit && control.Tag != null && row.Table.Columns.Contains(control.Tag.ToString()))
+                {
+                    control.Text = row[control.Tag.ToString()].ToString();
+                }
+            }
         }
         //设置不可编辑
         public void IsReadOnly()

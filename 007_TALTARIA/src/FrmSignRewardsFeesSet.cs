@@ -158,6 +158,19 @@ namespace TALTARIA
         /// </summary>
         public override void Delete()
         {
+            DataRow dr = gv_SignRewardsFeesSet.GetFocusedDataRow();
+            if (dr == null)
+            {
+                XtraMessageBox.Show("请选择操作行！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
+                return;
+            }
+            if (DialogResult.OK == XtraMessageBox.Show("您确定要删除当前记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            {
+                dr.Delete();
+                return;
+            }
+            Istool = false;
         }
 
         /// <summary>
@@ -173,6 +186,36 @@ namespace TALTARIA
         /// </summary>
         public void BindGrid()
         {
+            try
+            {
+                Dictionary<string, string> dic = new Dictionary<string, string>();
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.qryT_BASE_SIGNJL, JsonConvertHelper.DicToTableJson(dic, "T_BASE_SIGNJL_QRY"));
+                if (!Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+                dt_tive = Utility.GetRowCount(ds.Tables[0]) > 0 ? ds.Tables[0] : CreateColumn();
+                //编辑标识列（放在最后）
+                if (!dt_tive.Columns.Contains(Edit.FieldName))
+                {
+                    dt_tive.Columns.Add(Edit.FieldName);
+                }
+                dt_tive.AcceptChanges();
+                gc_SignRewardsFeesSet.DataSource = dt_tive;
+                gv_SignRewardsFeesSet.OptionsBehavior.Editable = false;
+                gv_SignRewardsFeesSet.OptionsCustomization.AllowSort = true;
+                flag = 0;
+                IsReadOnly();
+                ShowDetail();
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("签收奖励费设置查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -195,6 +238,67 @@ namespace TALTARIA
         /// </summary>
         public override void Save()
         {
+            try
+            {
+                gv_SignRewardsFeesSet.UpdateCurrentRow();
+                //编辑行保存前检查输入
+                if (Convert.ToString(gv_SignRewardsFeesSet.GetFocusedRowCellValue(Edit.FieldName)) == "1")
+                {
+                    string mes = string.Empty;
+                    ValidateBox(out mes);
+                    if (mes != "ok")
+                    {
+                        XtraMessageBox.Show(mes, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        Istool = false;
+                        return;
+                    }
+                }
+
+                DataSet ds_save = new DataSet();
+                DataTable dt_added = dt_tive.GetChanges(DataRowState.Added);
+                DataTable dt_modified = dt_tive.GetChanges(DataRowState.Modified);
+                DataTable dt_deleted = dt_tive.GetChanges(DataRowState.Deleted);
+                if (Utility.GetRowCount(dt_added) > 0)
+                {
+                    dt_added.TableName = "T_BASE_SIGNJL_ADD";
+                    ds_save.Tables.Add(dt_added);
+                }
+                if (Utility.GetRowCount(dt_modified) > 0)
+                {
+                    dt_modified.TableName = "T_BASE_SIGNJL_UPT";
+                    ds_save.Tables.Add(dt_modified);
+                }
+                if (Utility.GetRowCount(dt_deleted) > 0)
+                {
+                    dt_deleted.RejectChanges();
+                    dt_deleted.TableName = "T_BASE_SIGNJL_DEL";
+                    ds_save.Tables.Add(dt_deleted);
+                }
+                if (ds_save.Tables.Count == 0)
+                {
+                    XtraMessageBox.Show("没有改变任何数据,因此不需要保存！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Istool = false;
+                    return;
+                }
+
+                DataSet ds = HttpHelper.TransData(ServerName.BASEINFOSERVER, MethodName.saveT_BASE_SIGNJL, JsonConvertHelper.MassDataSetConvertJson(ds_save));
+                if (Utility.IsTranOK(ds))
+                {
+                    XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    BindGrid();
+                }
+                else
+                {
+                    XtraMessageBox.Show("保存失败！\n" + Utility.GetError(ds.Tables[0]), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                Istool = false;
+                LogHelper.Error("签收奖励费设置保存报错：", ex);
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -202,6 +306,15 @@ namespace TALTARIA
         /// </summary>
         public void ShowDetail()
         {
+            DataRow dr = gv_SignRewardsFeesSet.GetFocusedDataRow();
+            if (dr == null)
+            {
+                return;
+            }
+            ubtn_CENTER_NAME.Text = dr["CENTER_NAME"].ToString();
+            txt_FEE.Text = dr["FEE"].ToString();
+            ck_BL_OPEN.Checked = dr["BL_OPEN"].ToString() == "1";
+            ck_BL_YFK.Checked = dr["BL_YFK"].ToString() == "1";
         }
         /// <summary>
         /// 清空编辑状态

@@ -1214,6 +1214,123 @@ namespace TALTARIA
         }
         #endregion
 
+        #region T_BASE_TIMEDEFINE 时效维护
+        private static string _qryT_BASE_TIMEDEFINE = "qryT_BASE_TIMEDEFINE";
+        public static string qryT_BASE_TIMEDEFINE
+        {
+            get { return _qryT_BASE_TIMEDEFINE; }
+        }
+        private static string _saveT_BASE_TIMEDEFINE = "saveT_BASE_TIMEDEFINE";
+        public static string saveT_BASE_TIMEDEFINE
+        {
+            get { return _saveT_BASE_TIMEDEFINE; }
+        }
+        #endregion
+
+        #region T_BASE_IPLIST 黑白IP名单管理
+        private static string _qryT_BASE_IPLIST = "qryT_BASE_IPLIST";
+        public static string qryT_BASE_IPLIST
+        {
+            get { return _qryT_BASE_IPLIST; }
+        }
+        private static string _saveT_BASE_IPLIST = "saveT_BASE_IPLIST";
+        public static string saveT_BASE_IPLIST
+        {
+            get { return _saveT_BASE_IPLIST; }
+        }
+        #endregion
+
+        #region T_BASE_QUOTEUPLOAD 结算报价发布
+        private static string _qryT_BASE_QUOTEUPLOAD = "qryT_BASE_QUOTEUPLOAD";
+        public static string qryT_BASE_QUOTEUPLOAD
+        {
+            get { return _qryT_BASE_QUOTEUPLOAD; }
+        }
+        private static string _saveT_BASE_QUOTEUPLOAD = "saveT_BASE_QUOTEUPLOAD";
+        public static string saveT_BASE_QUOTEUPLOAD
+        {
+            get { return _saveT_BASE_QUOTEUPLOAD; }
+        }
+        #endregion
+
+        #region T_BASE_EQUIPMENT 手持设备登记
+        private static string _qryT_BASE_EQUIPMENT = "qryT_BASE_EQUIPMENT";
+        public static string qryT_BASE_EQUIPMENT
+        {
+            get { return _qryT_BASE_EQUIPMENT; }
+        }
+        private static string _saveT_BASE_EQUIPMENT = "saveT_BASE_EQUIPMENT";
+        public static string saveT_BASE_EQUIPMENT
+        {
+            get { return _saveT_BASE_EQUIPMENT; }
+        }
+        #endregion
+
+        #region TAB_BILL_PROVIDE_ELECTRONIC 非星驰面单资料维护
+        private static string _qryTAB_BILL_PROVIDE_ELECTRONIC = "qryTAB_BILL_PROVIDE_ELECTRONIC";
+        public static string qryTAB_BILL_PROVIDE_ELECTRONIC
+        {
+            get { return _qryTAB_BILL_PROVIDE_ELECTRONIC; }
+        }
+        private static string _saveTAB_BILL_PROVIDE_ELECTRONIC = "saveTAB_BILL_PROVIDE_ELECTRONIC";
+        public static string saveTAB_BILL_PROVIDE_ELECTRONIC
+        {
+            get { return _saveTAB_BILL_PROVIDE_ELECTRONIC; }
+        }
+        #endregion
+
+        #region T_BASE_QUOTELIMIT 报价重量限制维护
+        private static string _qryT_BASE_QUOTELIMIT = "qryT_BASE_QUOTELIMIT";
+        public static string qryT_BASE_QUOTELIMIT
+        {
+            get { return _qryT_BASE_QUOTELIMIT; }
+        }
+        private static string _saveT_BASE_QUOTELIMIT = "saveT_BASE_QUOTELIMIT";
+        public static string saveT_BASE_QUOTELIMIT
+        {
+            get { return _saveT_BASE_QUOTELIMIT; }
+        }
+        #endregion
+
+        #region TAB_PROVINCIAL_SIGN_TIME 外省件签收时效设置
+        private static string _qryTAB_PROVINCIAL_SIGN_TIME = "qryTAB_PROVINCIAL_SIGN_TIME";
+        public static string qryTAB_PROVINCIAL_SIGN_TIME
+        {
+            get { return _qryTAB_PROVINCIAL_SIGN_TIME; }
+        }
+        private static string _saveTAB_PROVINCIAL_SIGN_TIME = "saveTAB_PROVINCIAL_SIGN_TIME";
+        public static string saveTAB_PROVINCIAL_SIGN_TIME
+        {
+            get { return _saveTAB_PROVINCIAL_SIGN_TIME; }
+        }
+        #endregion
+
+        #region T_BASE_TRANSRADIO 比率设置
+        private static string _qryT_BASE_TRANSRADIO = "qryT_BASE_TRANSRADIO";
+        public static string qryT_BASE_TRANSRADIO
+        {
+            get { return _qryT_BASE_TRANSRADIO; }
+        }
+        private static string _saveT_BASE_TRANSRADIO = "saveT_BASE_TRANSRADIO";
+        public static string saveT_BASE_TRANSRADIO
+        {
+            get { return _saveT_BASE_TRANSRADIO; }
+        }
+        #endregion
+
+        #region T_BASE_SIGNJL 签收奖励费设置
+        private static string _qryT_BASE_SIGNJL = "qryT_BASE_SIGNJL";
+        public static string qryT_BASE_SIGNJL
+        {
+            get { return _qryT_BASE_SIGNJL; }
+        }
+        private static string _saveT_BASE_SIGNJL = "saveT_BASE_SIGNJL";
+        public static string saveT_BASE_SIGNJL
+        {
+            get { return _saveT_BASE_SIGNJL; }
+        }
+        #endregion
+
         //TAB_LC_TYPE 损坏类型
         #region 损坏类型
         private static string _qryTAB_LC_TYPE = "qryTAB_LC_TYPE"; private static string _saveTAB_LC_TYPE = "saveTAB_LC_TYPE";

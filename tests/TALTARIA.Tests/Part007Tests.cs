@@ -47,6 +47,25 @@ namespace TALTARIA.Tests
             foreach (Binding b in c.DataBindings) b.WriteValue();
         }
 
+        /// <summary>Types into an editor of a screen's detail panel and leaves it (its Leave handler writes the row).</summary>
+        static void Leave(Form frm, Control c, string text, string handler = "txt_Leave")
+        {
+            c.Text = text;
+            Call(frm, handler, c, EventArgs.Empty);
+        }
+
+        /// <summary>Focuses a row, deletes it with the toolbar and saves.</summary>
+        static void DeleteAndSave(BaseFrm frm, GridView view, string column, string value)
+        {
+            TestEnv.Ui(() =>
+            {
+                Focus(view, column, value);
+                frm.Delete();
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+        }
+
         /// <summary>Focuses the first grid row whose column holds the value and returns it.</summary>
         static DataRow Focus(GridView view, string column, string value)
         {
@@ -763,6 +782,283 @@ namespace TALTARIA.Tests
                 Assert.Contains("导入成功共1条数据，失败共0条数据！", TestEnv.Messages);
             });
             Assert.Equal("66", Server("TAB_SITE", "SITE_CODE", "400001").Rows[0]["SERVICE_QUALITY"].ToString());
+        }
+
+        [Fact]
+        public void AgingMaintenance_QueryAddModifyAndDeleteAreSaved()
+        {
+            var frm = Open<FrmAgingMaintenance>();
+            GridView view = F<GridView>(frm, "gv_Count");
+            Assert.Contains("早班", Col(view, "CLASS_NAME"));
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                Leave(frm, F<TextEdit>(frm, "txt_ClassCode"), "04");
+                Leave(frm, F<TextEdit>(frm, "txt_ClassName"), "夜班");
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(view, "CLASS_CODE", "04");
+                frm.Modify();
+                Leave(frm, F<TextEdit>(frm, "txt_ComEndTime"), "23:00:00");
+                frm.Save();
+            });
+            DataRow saved = Server("T_BASE_TIMEDEFINE", "CLASS_CODE", "04").Rows[0];
+            Assert.Equal("夜班|23:00:00", saved["CLASS_NAME"] + "|" + saved["COME_ENDTIME"]);
+            DeleteAndSave(frm, view, "CLASS_CODE", "04");
+            Assert.Equal(0, Server("T_BASE_TIMEDEFINE", "CLASS_CODE", "04").Rows.Count);
+        }
+
+        [Fact]
+        public void BlackWhiteIP_QueryAddModifyAndDeleteAreSaved()
+        {
+            var frm = Open<FrmBlackWhiteIPManagement>();
+            GridView view = F<GridView>(frm, "gv_Manager");
+            Assert.Contains("上海浦东网点", Col(view, "SITE_NAME"));
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                F<Control>(frm, "ube_SITE_NAME").Text = "上海中心";
+                F<MemoEdit>(frm, "mme_IP_WHITELIST").Text = ";192.168.3.10;";
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(view, "SITE_NAME", "上海中心");
+                Call(frm, "gv_Manager_RowClick", view, null);
+                F<MemoEdit>(frm, "mme_IP_BLACKLIST").Text = ";10.0.0.9;";
+                frm.Save();
+            });
+            DataRow saved = Server("T_BASE_IPLIST", "SITE_NAME", "上海中心").Rows[0];
+            Assert.Equal(";192.168.3.10;|;10.0.0.9;", saved["IP_WHITELIST"] + "|" + saved["IP_BLACKLIST"]);
+            DeleteAndSave(frm, view, "SITE_NAME", "上海中心");
+            Assert.Equal(0, Server("T_BASE_IPLIST", "SITE_NAME", "上海中心").Rows.Count);
+        }
+
+        [Fact]
+        public void ClearingQuoteRelease_QueryAddModifyAndDeleteAreSaved()
+        {
+            var frm = Open<FrmClearingQuoteRelease>();
+            GridView view = F<GridView>(frm, "gv_CreditScoresAssess");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                Assert.Contains("2024年华东结算报价", Col(view, "QUOTE_NAME"));
+                frm.Add();
+                F<TextEdit>(frm, "textEdit1").Text = "2025年结算报价";
+                F<TextEdit>(frm, "txt_FileName").Text = "结算报价2025.xls";
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(view, "QUOTE_NAME", "2025年结算报价");
+                frm.Modify();
+                F<MemoEdit>(frm, "txt_UseSite").Text = ";上海张江网点;";
+                frm.Save();
+            });
+            DataRow saved = Server("T_BASE_QUOTEUPLOAD", "QUOTE_NAME", "2025年结算报价").Rows[0];
+            Assert.Equal("上海浦东网点|;上海张江网点;|结算报价2025.xls", saved["QUOTE_SITE"] + "|" + saved["USER_SITE"] + "|" + saved["UPFILE_NAME"]);
+            DeleteAndSave(frm, view, "QUOTE_NAME", "2025年结算报价");
+            Assert.Equal(0, Server("T_BASE_QUOTEUPLOAD", "QUOTE_NAME", "2025年结算报价").Rows.Count);
+        }
+
+        [Fact]
+        public void HandheldDevices_QueryAddModifyAndDeleteAreSaved()
+        {
+            var frm = Open<FrmHandheldDeviceRegist>();
+            GridView view = F<GridView>(frm, "gv_HandheldDevice");
+            TestEnv.Ui(() =>
+            {
+                F<Control>(frm, "ube_QuerySite").Text = "上海张江网点";
+                frm.Serach();
+                Assert.Equal(new[] { "PD-0003" }, Col(view, "EQ_PCTAG"));
+                frm.Add();
+                Leave(frm, F<Control>(frm, "ube_Site"), "上海张江网点");
+                Leave(frm, F<TextEdit>(frm, "txt_MachineCode"), "PD-0009");
+                Leave(frm, F<TextEdit>(frm, "txt_Model"), "HT380");
+                Leave(frm, F<ComboBoxEdit>(frm, "cb_DeviceType"), "POS");
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(view, "EQ_PCTAG", "PD-0009");
+                frm.Modify();
+                Leave(frm, F<TextEdit>(frm, "txt_Remark"), "送修");
+                frm.Save();
+            });
+            DataRow saved = Server("T_BASE_EQUIPMENT", "EQ_PCTAG", "PD-0009").Rows[0];
+            Assert.Equal("上海张江网点|POS|送修|上海浦东网点", saved["SITE_NAME"] + "|" + saved["EQ_TYPE"] + "|" + saved["EQ_REMARK"] + "|" + saved["OPT_SITE"]);
+            DeleteAndSave(frm, view, "EQ_PCTAG", "PD-0009");
+            Assert.Equal(0, Server("T_BASE_EQUIPMENT", "EQ_PCTAG", "PD-0009").Rows.Count);
+        }
+
+        [Fact]
+        public void NotDormeLioBills_QueryAddModifyAndDeleteAreSaved()
+        {
+            var frm = Open<FrmNotDormeLioBillDataMaintenance>();
+            GridView view = F<GridView>(frm, "gv_Count");
+            Assert.Contains("通用电子面单", Col(view, "BILL_NAME"));
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                Leave(frm, F<TextEdit>(frm, "txt_BillCode"), "03");
+                Leave(frm, F<TextEdit>(frm, "txt_BillName"), "自制电子面单");
+                Leave(frm, F<TextEdit>(frm, "txt_Cost"), "0.8");
+                Leave(frm, F<TextEdit>(frm, "txt_Rules"), "^9[0-9]{11}$");
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(view, "BILL_CODE", "03");
+                frm.Modify();
+                Leave(frm, F<TextEdit>(frm, "txt_Cost"), "0.6");
+                frm.Save();
+            });
+            DataRow saved = Server("TAB_BILL_PROVIDE_ELECTRONIC", "BILL_CODE", "03").Rows[0];
+            Assert.Equal("自制电子面单|0.6", saved["BILL_NAME"] + "|" + saved["NOTLBEX_BILL_FEE"]);
+            DeleteAndSave(frm, view, "BILL_CODE", "03");
+            Assert.Equal(0, Server("TAB_BILL_PROVIDE_ELECTRONIC", "BILL_CODE", "03").Rows.Count);
+        }
+
+        [Fact]
+        public void PriceCalcLimit_QueryAddModifyAndDeleteAreSaved()
+        {
+            var frm = Open<FrmPriceCalcLimit>();
+            GridView view = F<GridView>(frm, "gv_QuoteLimit");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                Assert.Contains("上海浦东网点", Col(view, "USE_SITE"));
+                frm.Add();
+                Leave(frm, F<Control>(frm, "ube_Site"), "上海中心");
+                Leave(frm, F<TextEdit>(frm, "txt_BILL_RULE"), "^8[0-9]{11}$");
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(view, "USE_SITE", "上海中心");
+                frm.Modify();
+                Leave(frm, F<TextEdit>(frm, "txt_BILL_RULE"), "^7[0-9]{11}$");
+                frm.Save();
+            });
+            Assert.Equal("^7[0-9]{11}$", Server("T_BASE_QUOTELIMIT", "USE_SITE", "上海中心").Rows[0]["BILL_RULE"]);
+            DeleteAndSave(frm, view, "USE_SITE", "上海中心");
+            Assert.Equal(0, Server("T_BASE_QUOTELIMIT", "USE_SITE", "上海中心").Rows.Count);
+        }
+
+        [Fact]
+        public void ProvincialSignAging_QueryAddModifyAndDeleteAreSaved()
+        {
+            var frm = Open<FrmProvincialSignAgingSet>();
+            GridView view = F<GridView>(frm, "gv_Count");
+            Assert.Contains("江浙外省件时效", Col(view, "NAME"));
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                Leave(frm, F<TextEdit>(frm, "txtName"), "华南外省件时效");
+                foreach (string t in new[] { "txtTime1", "txtTime2", "txtTime3", "txtTime4" }) Leave(frm, F<TextEdit>(frm, t), "48");
+                Leave(frm, F<MemoEdit>(frm, "memo_Site"), ";上海浦东网点;");
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(view, "NAME", "华南外省件时效");
+                frm.Modify();
+                Leave(frm, F<TextEdit>(frm, "txtTime4"), "120");
+                frm.Save();
+            });
+            DataRow saved = Server("TAB_PROVINCIAL_SIGN_TIME", "NAME", "华南外省件时效").Rows[0];
+            Assert.Equal("48|120|;上海浦东网点;", saved["TIMES"] + "|" + saved["TIMES4"] + "|" + saved["USER_SITE"]);
+            DeleteAndSave(frm, view, "NAME", "华南外省件时效");
+            Assert.Equal(0, Server("TAB_PROVINCIAL_SIGN_TIME", "NAME", "华南外省件时效").Rows.Count);
+        }
+
+        [Fact]
+        public void RateSet_QueryAddModifyAndDeleteAreSaved()
+        {
+            var frm = Open<FrmRateSet>();
+            GridView view = F<GridView>(frm, "gv_RateSet");
+            Assert.Contains("上海张江网点", Col(view, "SEND_SITE"));
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                F<Control>(frm, "ubtn_SEND_SITE").Text = "上海中心";
+                F<Control>(frm, "ubtn_SEND_CENTER").Text = "上海中心";
+                F<Control>(frm, "ubtn_DISPATCH_CENTER").Text = "上海中心";
+                F<Control>(frm, "ubtn_DISPATCH_SITE").Text = "上海浦东网点";
+                F<TextEdit>(frm, "txt_SendSite_RADIO4").Text = "0.4";
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(view, "SEND_SITE", "上海中心");
+                frm.Modify();
+                F<TextEdit>(frm, "txt_Center_RADIO2").Text = "0.6";
+                frm.Save();
+            });
+            DataRow saved = Server("T_BASE_TRANSRADIO", "SEND_SITE", "上海中心").Rows[0];
+            Assert.Equal("0.2|0.6|0.4", saved["RADIO1"] + "|" + saved["RADIO2"] + "|" + saved["RADIO4"]);
+            DeleteAndSave(frm, view, "SEND_SITE", "上海中心");
+            Assert.Equal(0, Server("T_BASE_TRANSRADIO", "SEND_SITE", "上海中心").Rows.Count);
+        }
+
+        [Fact]
+        public void SignRewardsFees_QueryAddModifyAndDeleteAreSaved()
+        {
+            var frm = Open<FrmSignRewardsFeesSet>();
+            GridView view = F<GridView>(frm, "gv_SignRewardsFeesSet");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                Assert.Contains("华东财务中心", Col(view, "CENTER_NAME"));
+                frm.Add();
+                Leave(frm, F<Control>(frm, "ubtn_CENTER_NAME"), "上海省区", "ubtn_CENTER_NAME_Leave");
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(view, "CENTER_NAME", "上海省区");
+                frm.Modify();
+                Leave(frm, F<TextEdit>(frm, "txt_FEE"), "2", "txt_FEE_Leave");
+                frm.Save();
+            });
+            DataRow saved = Server("T_BASE_SIGNJL", "CENTER_NAME", "上海省区").Rows[0];
+            Assert.Equal("2|1|一级网点员工", saved["FEE"] + "|" + saved["BL_OPEN"] + "|" + saved["MODIFY_MAN"]);
+            DeleteAndSave(frm, view, "CENTER_NAME", "上海省区");
+            Assert.Equal(0, Server("T_BASE_SIGNJL", "CENTER_NAME", "上海省区").Rows.Count);
+        }
+
+        [Fact]
+        public void SettingScreens_SaveRefusesAnEmptyRequiredField()
+        {
+            var aging = Open<FrmAgingMaintenance>();
+            TestEnv.Ui(() =>
+            {
+                aging.Add();
+                Leave(aging, F<TextEdit>(aging, "txt_ClassName"), "无编号班次");
+                aging.Save();
+                Assert.Equal(new[] { "班次编号不能为空！" }, TestEnv.Messages);
+                aging.Revocation();
+            });
+            var bills = Open<FrmNotDormeLioBillDataMaintenance>();
+            TestEnv.Ui(() =>
+            {
+                bills.Add();
+                Leave(bills, F<TextEdit>(bills, "txt_BillCode"), "09");
+                bills.Save();
+                Assert.Equal(new[] { "详细：‘名称’不能为空！" }, TestEnv.Messages);
+                bills.Revocation();
+            });
+            var provincial = Open<FrmProvincialSignAgingSet>();
+            TestEnv.Ui(() =>
+            {
+                provincial.Add();
+                provincial.Save();
+                Assert.Equal(new[] { "详细：‘时效名称’不能为空！" }, TestEnv.Messages);
+                provincial.Revocation();
+            });
+            var rate = Open<FrmRateSet>();
+            TestEnv.Ui(() =>
+            {
+                rate.Add();
+                F<Control>(rate, "ubtn_SEND_SITE").Text = "上海中心";
+                rate.Save();
+                Assert.Equal(new[] { "请输入寄件中心！" }, TestEnv.Messages);
+            });
+            var fees = Open<FrmSignRewardsFeesSet>();
+            TestEnv.Ui(() =>
+            {
+                fees.Serach();
+                fees.Add();
+                fees.Save();
+                Assert.Equal(new[] { "详细：财务中心不能为空！" }, TestEnv.Messages);
+                fees.Revocation();
+            });
+            Assert.Equal(0, Server("T_BASE_TIMEDEFINE", "CLASS_NAME", "无编号班次").Rows.Count);
+            Assert.Equal(0, Server("TAB_BILL_PROVIDE_ELECTRONIC", "BILL_CODE", "09").Rows.Count);
         }
 
         [Fact]
