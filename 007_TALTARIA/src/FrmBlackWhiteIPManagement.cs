@@ -61,6 +61,10 @@ namespace TALTARIA
             this.ds_site = this.sqlitehelper.GetSqliteDataSet("T_BASE_SITE", " and UPDATESTATUS!=1");
 			if (this.ds_site != null && this.ds_site.Tables.Count > 0)
 			{
+                this.ube_SITE_NAME.SourceData = this.ds_site.Tables[0];
+                this.ube_SITE_NAME.Showtextcolumn = "SE_NAME";
+                this.ube_SITE_NAME.Searchcolumn = "SE_NAME,SE_CODE";
+                this.ube_SITE_NAME.Config = new Dictionary<string, string> { { "网点编号", "SE_CODE" }, { "网点名称", "SE_NAME" } };
 			}
             this.Serach();
             this.IsReadOnly();
@@ -250,7 +254,9 @@ namespace TALTARIA
 		}
 		private void ube_SITE_NAME_UserControlBtnTextChanged(object sender, EventArgs e)
 		{
-            this.txt_SITE_CODE.Text = this.ube_SITE_NAME.Result["SE_CODE"].ToString();
+            //手工输入的网点没有选中行
+            if (this.ube_SITE_NAME.Result != null)
+                this.txt_SITE_CODE.Text = this.ube_SITE_NAME.Result["SE_CODE"].ToString();
 		}
 		protected override void Dispose(bool disposing)
 		{

@@ -21,7 +21,14 @@ namespace TALTARIA
 
         private void FrmClearingQuoteRelease_Load(object sender, EventArgs e)
         {
-
+            dt_Site = new SQLiteBusiness().GetSqliteData("T_BASE_SITE", " and UPDATESTATUS!=1");
+            if (Utility.GetRowCount(dt_Site) > 0)
+            {
+                ube_FinanceCenter.SourceData = dt_Site;
+                ube_FinanceCenter.Showtextcolumn = "SE_NAME";
+                ube_FinanceCenter.Searchcolumn = "SE_NAME,SE_CODE";
+                ube_FinanceCenter.Config = new Dictionary<string, string> { { "网点编号", "SE_CODE" }, { "网点名称", "SE_NAME" } };
+            }
         }
 
         public override void Add()

@@ -77,7 +77,23 @@ namespace TALTARIA
 
         private void FrmHandheldDeviceRegist_Load(object sender, EventArgs e)
         {
-
+            SQLiteBusiness sqlitehelper = new SQLiteBusiness();
+            dt_Site = sqlitehelper.GetSqliteData("T_BASE_SITE", " and UPDATESTATUS!=1");
+            if (Utility.GetRowCount(dt_Site) > 0)
+            {
+                foreach (CurButtonEdit ube in new CurButtonEdit[] { ube_QuerySite, ube_Site })
+                {
+                    ube.SourceData = dt_Site;
+                    ube.Showtextcolumn = "SE_NAME";
+                    ube.Searchcolumn = "SE_NAME,SE_CODE";
+                    ube.Config = new Dictionary<string, string> { { "网点编号", "SE_CODE" }, { "网点名称", "SE_NAME" } };
+                }
+            }
+            DataTable dt_employee = sqlitehelper.GetSqliteData("TAB_EMPLOYEE");
+            if (Utility.GetRowCount(dt_employee) > 0)
+            {
+                ube_SalesMan.SetButtonEditConfig(dt_employee, LocalDataType.TAB_EMPLOYEE);
+            }
         }
 
         #region 控制区方法

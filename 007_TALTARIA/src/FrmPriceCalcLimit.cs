@@ -86,6 +86,14 @@ namespace TALTARIA
 
         private void FrmImportantMessageHint_Load(object sender, EventArgs e)
         {
+            DataTable dt_site = sqlitehelper.GetSqliteData("T_BASE_SITE", " and UPDATESTATUS!=1");
+            if (Utility.GetRowCount(dt_site) > 0)
+            {
+                ube_Site.SourceData = dt_site;
+                ube_Site.Showtextcolumn = "SE_NAME";
+                ube_Site.Searchcolumn = "SE_NAME,SE_CODE";
+                ube_Site.Config = new Dictionary<string, string> { { "网点编号", "SE_CODE" }, { "网点名称", "SE_NAME" } };
+            }
         }
 
         //新增

@@ -66,6 +66,13 @@ namespace TALTARIA
                 ds_site = sqlitehelper.GetSqliteDataSet("T_BASE_SITE", "and UPDATESTATUS!=1");
                 if (ds_site != null && ds_site.Tables.Count > 0 && ds_site.Tables[0].Rows.Count > 0)
                 {
+                    foreach (CurButtonEdit ubtn in new CurButtonEdit[] { ubtn_SEND_SITE, ubtn_SEND_CENTER, ubtn_DISPATCH_CENTER, ubtn_DISPATCH_SITE })
+                    {
+                        ubtn.SourceData = ds_site.Tables[0];
+                        ubtn.Showtextcolumn = "SE_NAME";
+                        ubtn.Searchcolumn = "SE_NAME,SE_CODE";
+                        ubtn.Config = new Dictionary<string, string> { { "网点编号", "SE_CODE" }, { "网点名称", "SE_NAME" } };
+                    }
                 }
             }
             catch

@@ -59,6 +59,14 @@ namespace TALTARIA
         #region =====界面初始化=======
         private void FrmSignRewardsFeesSet_Load(object sender, EventArgs e)
         {
+            ds_site = sqlitehelper.GetSqliteDataSet("T_BASE_SITE", " and UPDATESTATUS!=1");
+            if (ds_site != null && ds_site.Tables.Count > 0)
+            {
+                ubtn_CENTER_NAME.SourceData = ds_site.Tables[0];
+                ubtn_CENTER_NAME.Showtextcolumn = "SE_NAME";
+                ubtn_CENTER_NAME.Searchcolumn = "SE_NAME,SE_CODE";
+                ubtn_CENTER_NAME.Config = new Dictionary<string, string> { { "网点编号", "SE_CODE" }, { "网点名称", "SE_NAME" } };
+            }
         }
 
         #endregion

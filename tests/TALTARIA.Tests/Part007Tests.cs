@@ -47,11 +47,12 @@ namespace TALTARIA.Tests
             foreach (Binding b in c.DataBindings) b.WriteValue();
         }
 
-        /// <summary>Types into an editor of a screen's detail panel and leaves it (its Leave handler writes the row).</summary>
-        static void Leave(Form frm, Control c, string text, string handler = "txt_Leave")
+        /// <summary>Types into an editor and leaves it: a site box keeps only a site of its list, and the screen's
+        /// Leave handler writes the value into the row.</summary>
+        static void Leave(Control c, string text)
         {
             c.Text = text;
-            Call(frm, handler, c, EventArgs.Empty);
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         /// <summary>Focuses a row, deletes it with the toolbar and saves.</summary>
@@ -793,13 +794,13 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 frm.Add();
-                Leave(frm, F<TextEdit>(frm, "txt_ClassCode"), "04");
-                Leave(frm, F<TextEdit>(frm, "txt_ClassName"), "夜班");
+                Leave(F<TextEdit>(frm, "txt_ClassCode"), "04");
+                Leave(F<TextEdit>(frm, "txt_ClassName"), "夜班");
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
                 Focus(view, "CLASS_CODE", "04");
                 frm.Modify();
-                Leave(frm, F<TextEdit>(frm, "txt_ComEndTime"), "23:00:00");
+                Leave(F<TextEdit>(frm, "txt_ComEndTime"), "23:00:00");
                 frm.Save();
             });
             DataRow saved = Server("T_BASE_TIMEDEFINE", "CLASS_CODE", "04").Rows[0];
@@ -817,7 +818,7 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 frm.Add();
-                F<Control>(frm, "ube_SITE_NAME").Text = "上海中心";
+                Leave(F<Control>(frm, "ube_SITE_NAME"), "上海中心");
                 F<MemoEdit>(frm, "mme_IP_WHITELIST").Text = ";192.168.3.10;";
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
@@ -868,19 +869,19 @@ namespace TALTARIA.Tests
                 frm.Serach();
                 Assert.Equal(new[] { "PD-0003" }, Col(view, "EQ_PCTAG"));
                 frm.Add();
-                Leave(frm, F<Control>(frm, "ube_Site"), "上海张江网点");
-                Leave(frm, F<TextEdit>(frm, "txt_MachineCode"), "PD-0009");
-                Leave(frm, F<TextEdit>(frm, "txt_Model"), "HT380");
-                Leave(frm, F<ComboBoxEdit>(frm, "cb_DeviceType"), "POS");
+                Leave(F<Control>(frm, "ube_Site"), "上海张江网点");
+                Leave(F<TextEdit>(frm, "txt_MachineCode"), "PD-0009");
+                Leave(F<TextEdit>(frm, "txt_Model"), "HT380");
+                Leave(F<ComboBoxEdit>(frm, "cb_DeviceType"), "POS");
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
                 Focus(view, "EQ_PCTAG", "PD-0009");
                 frm.Modify();
-                Leave(frm, F<TextEdit>(frm, "txt_Remark"), "送修");
+                Leave(F<TextEdit>(frm, "txt_Remark"), "送修");
                 frm.Save();
             });
             DataRow saved = Server("T_BASE_EQUIPMENT", "EQ_PCTAG", "PD-0009").Rows[0];
-            Assert.Equal("上海张江网点|POS|送修|上海浦东网点", saved["SITE_NAME"] + "|" + saved["EQ_TYPE"] + "|" + saved["EQ_REMARK"] + "|" + saved["OPT_SITE"]);
+            Assert.Equal("上海张江网点|华东财务中心|POS|送修|上海浦东网点", saved["SITE_NAME"] + "|" + saved["CENTER_NAME"] + "|" + saved["EQ_TYPE"] + "|" + saved["EQ_REMARK"] + "|" + saved["OPT_SITE"]);
             DeleteAndSave(frm, view, "EQ_PCTAG", "PD-0009");
             Assert.Equal(0, Server("T_BASE_EQUIPMENT", "EQ_PCTAG", "PD-0009").Rows.Count);
         }
@@ -894,15 +895,15 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 frm.Add();
-                Leave(frm, F<TextEdit>(frm, "txt_BillCode"), "03");
-                Leave(frm, F<TextEdit>(frm, "txt_BillName"), "自制电子面单");
-                Leave(frm, F<TextEdit>(frm, "txt_Cost"), "0.8");
-                Leave(frm, F<TextEdit>(frm, "txt_Rules"), "^9[0-9]{11}$");
+                Leave(F<TextEdit>(frm, "txt_BillCode"), "03");
+                Leave(F<TextEdit>(frm, "txt_BillName"), "自制电子面单");
+                Leave(F<TextEdit>(frm, "txt_Cost"), "0.8");
+                Leave(F<TextEdit>(frm, "txt_Rules"), "^9[0-9]{11}$");
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
                 Focus(view, "BILL_CODE", "03");
                 frm.Modify();
-                Leave(frm, F<TextEdit>(frm, "txt_Cost"), "0.6");
+                Leave(F<TextEdit>(frm, "txt_Cost"), "0.6");
                 frm.Save();
             });
             DataRow saved = Server("TAB_BILL_PROVIDE_ELECTRONIC", "BILL_CODE", "03").Rows[0];
@@ -921,13 +922,13 @@ namespace TALTARIA.Tests
                 frm.Serach();
                 Assert.Contains("上海浦东网点", Col(view, "USE_SITE"));
                 frm.Add();
-                Leave(frm, F<Control>(frm, "ube_Site"), "上海中心");
-                Leave(frm, F<TextEdit>(frm, "txt_BILL_RULE"), "^8[0-9]{11}$");
+                Leave(F<Control>(frm, "ube_Site"), "上海中心");
+                Leave(F<TextEdit>(frm, "txt_BILL_RULE"), "^8[0-9]{11}$");
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
                 Focus(view, "USE_SITE", "上海中心");
                 frm.Modify();
-                Leave(frm, F<TextEdit>(frm, "txt_BILL_RULE"), "^7[0-9]{11}$");
+                Leave(F<TextEdit>(frm, "txt_BILL_RULE"), "^7[0-9]{11}$");
                 frm.Save();
             });
             Assert.Equal("^7[0-9]{11}$", Server("T_BASE_QUOTELIMIT", "USE_SITE", "上海中心").Rows[0]["BILL_RULE"]);
@@ -944,14 +945,14 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 frm.Add();
-                Leave(frm, F<TextEdit>(frm, "txtName"), "华南外省件时效");
-                foreach (string t in new[] { "txtTime1", "txtTime2", "txtTime3", "txtTime4" }) Leave(frm, F<TextEdit>(frm, t), "48");
-                Leave(frm, F<MemoEdit>(frm, "memo_Site"), ";上海浦东网点;");
+                Leave(F<TextEdit>(frm, "txtName"), "华南外省件时效");
+                foreach (string t in new[] { "txtTime1", "txtTime2", "txtTime3", "txtTime4" }) Leave(F<TextEdit>(frm, t), "48");
+                Leave(F<MemoEdit>(frm, "memo_Site"), ";上海浦东网点;");
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
                 Focus(view, "NAME", "华南外省件时效");
                 frm.Modify();
-                Leave(frm, F<TextEdit>(frm, "txtTime4"), "120");
+                Leave(F<TextEdit>(frm, "txtTime4"), "120");
                 frm.Save();
             });
             DataRow saved = Server("TAB_PROVINCIAL_SIGN_TIME", "NAME", "华南外省件时效").Rows[0];
@@ -969,10 +970,10 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 frm.Add();
-                F<Control>(frm, "ubtn_SEND_SITE").Text = "上海中心";
-                F<Control>(frm, "ubtn_SEND_CENTER").Text = "上海中心";
-                F<Control>(frm, "ubtn_DISPATCH_CENTER").Text = "上海中心";
-                F<Control>(frm, "ubtn_DISPATCH_SITE").Text = "上海浦东网点";
+                Leave(F<Control>(frm, "ubtn_SEND_SITE"), "上海中心");
+                Leave(F<Control>(frm, "ubtn_SEND_CENTER"), "上海中心");
+                Leave(F<Control>(frm, "ubtn_DISPATCH_CENTER"), "上海中心");
+                Leave(F<Control>(frm, "ubtn_DISPATCH_SITE"), "上海浦东网点");
                 F<TextEdit>(frm, "txt_SendSite_RADIO4").Text = "0.4";
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
@@ -997,12 +998,12 @@ namespace TALTARIA.Tests
                 frm.Serach();
                 Assert.Contains("华东财务中心", Col(view, "CENTER_NAME"));
                 frm.Add();
-                Leave(frm, F<Control>(frm, "ubtn_CENTER_NAME"), "上海省区", "ubtn_CENTER_NAME_Leave");
+                Leave(F<Control>(frm, "ubtn_CENTER_NAME"), "上海省区");
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
                 Focus(view, "CENTER_NAME", "上海省区");
                 frm.Modify();
-                Leave(frm, F<TextEdit>(frm, "txt_FEE"), "2", "txt_FEE_Leave");
+                Leave(F<TextEdit>(frm, "txt_FEE"), "2");
                 frm.Save();
             });
             DataRow saved = Server("T_BASE_SIGNJL", "CENTER_NAME", "上海省区").Rows[0];
@@ -1018,7 +1019,7 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 aging.Add();
-                Leave(aging, F<TextEdit>(aging, "txt_ClassName"), "无编号班次");
+                Leave(F<TextEdit>(aging, "txt_ClassName"), "无编号班次");
                 aging.Save();
                 Assert.Equal(new[] { "班次编号不能为空！" }, TestEnv.Messages);
                 aging.Revocation();
@@ -1027,7 +1028,7 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 bills.Add();
-                Leave(bills, F<TextEdit>(bills, "txt_BillCode"), "09");
+                Leave(F<TextEdit>(bills, "txt_BillCode"), "09");
                 bills.Save();
                 Assert.Equal(new[] { "详细：‘名称’不能为空！" }, TestEnv.Messages);
                 bills.Revocation();
@@ -1044,7 +1045,7 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 rate.Add();
-                F<Control>(rate, "ubtn_SEND_SITE").Text = "上海中心";
+                Leave(F<Control>(rate, "ubtn_SEND_SITE"), "上海中心");
                 rate.Save();
                 Assert.Equal(new[] { "请输入寄件中心！" }, TestEnv.Messages);
             });
