@@ -115,9 +115,16 @@ namespace TALTARIA
                     }
                     dic["QUOTE_SITE"] = txt_ReleaseSite.Text.Trim();
                     dic["QUOTE_SITE_CENTER"] = ube_FinanceCenter.Text.Trim();
-                    dic["ADD_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
-                    dic["UPFILE_TIME"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                    dic["GUID"] = flag == 1 ? Guid.NewGuid().ToString() : gv_CreditScoresAssess.GetFocusedDataRow()["GUID"].ToString();
+                    if (flag == 1)
+                    {
+                        dic["GUID"] = Guid.NewGuid().ToString();
+                        dic["ADD_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+                        dic["UPFILE_TIME"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    }
+                    else
+                    {
+                        dic["GUID"] = gv_CreditScoresAssess.GetFocusedDataRow()["GUID"].ToString();
+                    }
                     json = JsonConvertHelper.DicToTableJson(dic, flag == 1 ? "T_BASE_QUOTEUPLOAD_ADD" : "T_BASE_QUOTEUPLOAD_UPT");
                 }
                 else

@@ -833,8 +833,8 @@ namespace TALTARIA
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(959, 510);
-            this.Controls.Add(this.pc_Detail);
             this.Controls.Add(this.panelControl2);
+            this.Controls.Add(this.pc_Detail);
             this.Name = "FrmPriceCalcLimit";
             this.Text = "报价重量限制维护";
             this.Activated += new System.EventHandler(this.FrmPriceCalcLimit_Activated);

@@ -169,7 +169,7 @@ namespace TALTARIA
                     }
                     if (flag == 2)
                     {
-                        DataRow row = GetGridRow();
+                        DataRow row = gv_RateSet.GetFocusedDataRow();
                         dic["TR_ID"] = row == null ? "" : row["TR_ID"].ToString();
                     }
                     json = JsonConvertHelper.DicToTableJson(dic, flag == 1 ? "T_BASE_TRANSRADIO_ADD" : "T_BASE_TRANSRADIO_UPT");
@@ -237,7 +237,7 @@ namespace TALTARIA
         //显示详细数据
         public void ShowDetail()
         {
-            DataRow row = GetGridRow();
+            DataRow row = gv_RateSet.GetFocusedDataRow();
             if (row == null || flag == 1)
             {
                 return;
