@@ -98,6 +98,16 @@ namespace TALTARIA.Tests
 
         static void Bills(Form frm, string bills) => Field<MemoEdit>(frm, "mem_Number").Text = bills;
 
+        /// <summary>Picks the date type and types the period, as a user does above a screen's grid.</summary>
+        static void Period(Form frm, string type, string begin, string end)
+        {
+            Field<ComboBoxEdit>(frm, "date_Type").Text = type;
+            Field<DateEdit>(frm, "date_begin").Text = begin;
+            Field<DateEdit>(frm, "date_end").Text = end;
+        }
+
+        static string[] Ids(GridView view) => Col(view, "EXCEPTIONID");
+
         // ------------------------------------------------------------------ 投诉查询
 
         [Fact]
@@ -108,13 +118,31 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 Field<ComboBoxEdit>(frm, "cb_STATUS").Text = "已回复";
+                Period(frm, "登记时间", "2024-05-04 00:00:00", "2024-05-31 23:59:59");
                 frm.Serach();
-                Assert.Contains("EX20240504", Col(view, "EXCEPTIONID"));
+                Assert.Contains("EX20240504", Ids(view));
+                Assert.DoesNotContain("EX20240503", Ids(view));
                 Assert.All(Col(view, "STATUS"), s => Assert.Equal("2", s));
 
-                Bills(frm, "880000000004");
+                Bills(frm, "880000000004" + Environment.NewLine + "880000000002");
                 frm.Serach();
-                Assert.Equal(new[] { "880000000004" }, Col(view, "BILL_CODE"));
+                Assert.Equal(new[] { "880000000004", "880000000002" }, Col(view, "BILL_CODE"));
+            });
+        }
+
+        [Fact]
+        public void ComplaintQuery_PeriodAppliesToTheChosenDateType()
+        {
+            FrmComplaintQuery frm = TestEnv.Open<FrmComplaintQuery>();
+            GridView view = Field<GridView>(frm, "gv_EXCEPTION");
+            TestEnv.Ui(() =>
+            {
+                Period(frm, "登记时间", "2024-05-04 12:00:00", "2024-05-05 12:00:00");
+                frm.Serach();
+                Assert.Equal(new[] { "EX20240505" }, Ids(view));
+                Period(frm, "回复时间", "2024-05-04 12:00:00", "2024-05-05 12:00:00");
+                frm.Serach();
+                Assert.Equal(new[] { "EX20240504" }, Ids(view));
             });
         }
 
@@ -135,6 +163,19 @@ namespace TALTARIA.Tests
                 frm.Serach();
                 Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
             });
+        }
+
+        [Fact]
+        public void HandlingScreens_RefuseAReversedPeriod()
+        {
+            foreach (BaseFrm frm in new BaseFrm[] { TestEnv.Open<FrmCenterComplaintHandle>(), TestEnv.Open<FrmComplaintReply>(),
+                TestEnv.Open<FrmComplaintReplyHQ>(), TestEnv.Open<FrmComplaintFinanceHandle>(), TestEnv.Open<FrmComplaintFinanceHandleHQ>() })
+                TestEnv.Ui(() =>
+                {
+                    Period(frm, "登记时间", "2024-05-02 00:00:00", "2024-05-01 00:00:00");
+                    frm.Serach();
+                    Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
+                });
         }
 
         [Fact]
@@ -243,8 +284,10 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_EXCEPTION");
             TestEnv.Ui(() =>
             {
+                Period(frm, "登记时间", "2024-05-02 00:00:00", "2024-05-11 23:59:59");
                 frm.Serach();
-                Assert.Contains("EX20240502", Col(view, "EXCEPTIONID"));
+                Assert.Contains("EX20240502", Ids(view));
+                Assert.DoesNotContain("EX20240512", Ids(view));
                 Assert.All(Col(view, "RELY_FLAG"), f => Assert.Equal("0", f));
             });
             TestEnv.Ui(() =>
@@ -323,9 +366,11 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_EXCEPTION");
             TestEnv.Ui(() =>
             {
+                Period(frm, "登记时间", "2024-05-01 00:00:00", "2024-05-10 23:59:59");
                 frm.Serach();
-                Assert.Contains("EX20240502", Col(view, "EXCEPTIONID"));
-                Assert.DoesNotContain("EX20240504", Col(view, "EXCEPTIONID"));
+                Assert.Contains("EX20240502", Ids(view));
+                Assert.DoesNotContain("EX20240504", Ids(view));
+                Assert.DoesNotContain("EX20240511", Ids(view));
                 Assert.All(Rows(view), r => Assert.Equal("综合部", r["BEANTI_DEPARTMENT"].ToString()));
                 Assert.All(Rows(view), r => Assert.Equal("0", r["BL_CENTERCHECK"].ToString()));
             });
@@ -422,9 +467,11 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_EXCEPTION");
             TestEnv.Ui(() =>
             {
+                Period(frm, "回复时间", "2024-05-09 00:00:00", "2024-05-31 23:59:59");
                 frm.Serach();
-                Assert.Contains("EX20240509", Col(view, "EXCEPTIONID"));
-                Assert.DoesNotContain("EX20240504", Col(view, "EXCEPTIONID"));
+                Assert.Contains("EX20240509", Ids(view));
+                Assert.DoesNotContain("EX20240504", Ids(view));
+                Assert.DoesNotContain("EX20240503", Ids(view));
                 Bills(frm, "880000000011");
                 frm.Serach();
                 Select(view, "EX20240511");
@@ -476,8 +523,10 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_EXCEPTION");
             TestEnv.Ui(() =>
             {
+                Period(frm, "处理时间", "2024-05-05 12:00:00", "2024-05-06 12:00:00");
                 frm.Serach();
-                Assert.Contains("EX20240505", Col(view, "EXCEPTIONID"));
+                Assert.Contains("EX20240505", Ids(view));
+                Assert.DoesNotContain("EX20240506", Ids(view));
                 Assert.All(Col(view, "STATUS"), s => Assert.Equal("5", s));
                 frm.Save();
                 Assert.Contains("没有记录需要保存", TestEnv.Messages);
@@ -499,7 +548,9 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_EXCEPTION");
             TestEnv.Ui(() =>
             {
+                Period(frm, "登记时间", "2024-05-01 00:00:00", "2024-05-31 23:59:59");
                 frm.Serach();
+                Assert.NotEqual(0, view.RowCount);
                 CheckEdit all = Field<CheckEdit>(frm, "ck_AuditAll");
                 all.Checked = true;
                 Assert.All(Rows(view), r => Assert.Equal("1", r["BL_CENTERCHECK"].ToString()));
@@ -514,7 +565,7 @@ namespace TALTARIA.Tests
         {
             FrmComplaintFinanceHandle frm = TestEnv.Open<FrmComplaintFinanceHandle>();
             GridView view = Field<GridView>(frm, "gv_EXCEPTION");
-            TestEnv.Ui(() => frm.Serach());
+            TestEnv.Ui(() => { Period(frm, "登记时间", "2024-05-01 00:00:00", "2024-05-31 23:59:59"); frm.Serach(); });
             string id = TestEnv.Ui(() => Col(view, "EXCEPTIONID").First());
             string shown = null;
             WithDialog<FrmComplaintSee>(dlg => shown = Text(dlg, "txt_EXCEPTIONID"), () =>
@@ -533,8 +584,10 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_EXCEPTION");
             TestEnv.Ui(() =>
             {
+                Period(frm, "登记时间", "2024-05-06 00:00:00", "2024-05-09 23:59:59");
                 frm.Serach();
-                Assert.Contains("EX20240506", Col(view, "EXCEPTIONID"));
+                Assert.Contains("EX20240506", Ids(view));
+                Assert.DoesNotContain("EX20240510", Ids(view));
                 ClickCell(view, Field<GridColumn>(frm, "BL_CENTERCHECK1"), RowOf(view, "EX20240506"), 1);
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
@@ -550,7 +603,12 @@ namespace TALTARIA.Tests
         {
             FrmComplaintFinanceHandleHQ frm = TestEnv.Open<FrmComplaintFinanceHandleHQ>();
             GridView view = Field<GridView>(frm, "gv_EXCEPTION");
-            TestEnv.Ui(() => { Field<ComboBoxEdit>(frm, "cb_AudiType").Text = "全部"; frm.Serach(); });
+            TestEnv.Ui(() =>
+            {
+                Field<ComboBoxEdit>(frm, "cb_AudiType").Text = "全部";
+                Period(frm, "登记时间", "2024-05-01 00:00:00", "2024-05-31 23:59:59");
+                frm.Serach();
+            });
             string id = TestEnv.Ui(() => Col(view, "EXCEPTIONID").First());
             string shown = null;
             WithDialog<FrmComplaintSee>(dlg => shown = Text(dlg, "txt_EXCEPTIONID"), () =>
