@@ -147,6 +147,25 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void ComplaintQuery_ACentresUserSeesItsSitesComplaintsOfTheTickedTypes()
+        {
+            FrmComplaintQuery frm = TestEnv.Open<FrmComplaintQuery>("ZX001");
+            GridView view = Field<GridView>(frm, "gv_EXCEPTION");
+            TestEnv.Ui(() =>
+            {
+                Period(frm, "登记时间", "2024-05-01 00:00:00", "2024-05-31 23:59:59");
+                frm.Serach();
+                Assert.Contains("EX20240501", Ids(view));
+                Assert.DoesNotContain("EX20240512", Ids(view));
+                CheckedListBoxControl types = Field<CheckedListBoxControl>(frm, "chk_EXCEPTION_TYPE");
+                types.SetItemChecked(Enumerable.Range(0, types.Items.Count).First(i => types.GetItemText(types.Items[i]) == "服务态度"), true);
+                frm.Serach();
+                Assert.Contains("EX20240501", Ids(view));
+                Assert.All(Col(view, "EXCEPTION_TYPE"), t => Assert.Equal("服务态度", t));
+            });
+        }
+
+        [Fact]
         public void ComplaintQuery_RefusesAnEmptyOrReversedPeriod()
         {
             FrmComplaintQuery frm = TestEnv.Open<FrmComplaintQuery>();
