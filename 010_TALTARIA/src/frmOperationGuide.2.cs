@@ -81,7 +81,7 @@ namespace TALTARIA
             str.Append(@" SELECT GUID, 
                                     NAME, 
                                     UPLOAD_MAN, 
-                                     TO_CHAR（TO_DATE(UPLOAD_DATE), 'YYYY-MM-DD' ） AS UPLOAD_DATE, 
+                                     TO_CHAR(TO_DATE(UPLOAD_DATE), 'YYYY-MM-DD' ) AS UPLOAD_DATE, 
                                     UPLOAD_SITE, 
                                     USE_CENTER, 
                                     PATH, 
@@ -241,8 +241,8 @@ namespace TALTARIA
                 #region 近7天发件量
                 Dictionary<string, string> serachParm1 = new Dictionary<string, string>();
                 string Sql = string.Format(@"SELECT SEND_DATE,SUM(JPL) AS JPL,QGMC FROM  (SELECT * FROM (SELECT SEND_SITE,
-                                           TO_CHAR（TO_DATE(SEND_DATE),
-                                           'YYYY-MM-DD' ） AS SEND_DATE,
+                                           TO_CHAR(TO_DATE(SEND_DATE),
+                                           'YYYY-MM-DD' ) AS SEND_DATE,
                                            NVL(SUM(SETTLEMENT_WEIGHT),0) AS JPL,
                                            DENSE_RANK() OVER(PARTITION BY TO_CHAR(TO_DATE(SEND_DATE), 'YYYY-MM-DD') ORDER BY SUM(SETTLEMENT_WEIGHT) DESC) AS QGMC
                                       FROM TAB_BILL
@@ -280,8 +280,8 @@ namespace TALTARIA
                 Dictionary<string, string> serachParm3 = new Dictionary<string, string>();
                 string Sql1 =
                      string.Format(@"SELECT SEND_DATE,SUM(JPL) AS JPL,QGMC FROM  (SELECT * FROM (SELECT SEND_SITE,
-                                           TO_CHAR（TO_DATE(SEND_DATE),
-                                           'YYYY-MM-DD' ） AS SEND_DATE,SEND_FINANCE_CENTER,
+                                           TO_CHAR(TO_DATE(SEND_DATE),
+                                           'YYYY-MM-DD' ) AS SEND_DATE,SEND_FINANCE_CENTER,
                                            NVL(SUM(A.SETTLEMENT_WEIGHT),0) AS JPL,
                                            DENSE_RANK() OVER(PARTITION BY TO_CHAR(TO_DATE(SEND_DATE), 'YYYY-MM-DD') ORDER BY SUM(A.SETTLEMENT_WEIGHT) DESC) AS QGMC
                                       FROM TAB_BILL A
@@ -333,8 +333,8 @@ namespace TALTARIA
                 Dictionary<string, string> serachParm2 = new Dictionary<string, string>();
                 string Sql2 =
                      string.Format(@" SELECT SEND_DATE,SUM(PPL) AS PPL,QGMC FROM  (SELECT * FROM (SELECT DISPATCH_SITE,
-                                           TO_CHAR（TO_DATE(SEND_DATE),
-                                           'YYYY-MM-DD' ） AS SEND_DATE,DISPATCH_FINANCE_CENTER,
+                                           TO_CHAR(TO_DATE(SEND_DATE),
+                                           'YYYY-MM-DD' ) AS SEND_DATE,DISPATCH_FINANCE_CENTER,
                                            NVL(SUM(SETTLEMENT_WEIGHT),0) AS PPL,
                                            DENSE_RANK() OVER(PARTITION BY TO_CHAR(TO_DATE(SEND_DATE), 'YYYY-MM-DD') ORDER BY SUM(SETTLEMENT_WEIGHT) DESC) AS QGMC
                                       FROM TAB_BILL
@@ -372,8 +372,8 @@ namespace TALTARIA
                 Dictionary<string, string> serachParm4 = new Dictionary<string, string>();
                 string Sql3 =
                      string.Format(@" SELECT SEND_DATE,SUM(PPL) AS PPL,QGMC FROM  (SELECT * FROM (SELECT DISPATCH_SITE,
-                                           TO_CHAR（TO_DATE(SEND_DATE),
-                                           'YYYY-MM-DD' ） AS SEND_DATE,DISPATCH_FINANCE_CENTER,
+                                           TO_CHAR(TO_DATE(SEND_DATE),
+                                           'YYYY-MM-DD' ) AS SEND_DATE,DISPATCH_FINANCE_CENTER,
                                            NVL(SUM(A.SETTLEMENT_WEIGHT),0) AS PPL,
                                            DENSE_RANK() OVER(PARTITION BY TO_CHAR(TO_DATE(SEND_DATE), 'YYYY-MM-DD') ORDER BY SUM(A.SETTLEMENT_WEIGHT) DESC) AS QGMC
                                       FROM TAB_BILL A

@@ -107,10 +107,28 @@ namespace TransServer
                 if (n[i].Is("SYSDATE")) { n[i] = new Node { Text = "__SYSDATE" }; n.Insert(i + 1, Group(new Node[0])); }
                 else if (n[i].Is("WM_CONCAT")) n[i] = new Node { Text = "GROUP_CONCAT" };
             }
+            Compound(n);
             IsNull(n);
             DateArithmetic(n);
             RowNum(n);
             return ConnectBy(n);
+        }
+
+        /// <summary>(SELECT …) UNION (SELECT …): SQLite takes the members of a compound query without parentheses</summary>
+        static void Compound(List<Node> n)
+        {
+            for (int i = n.Count - 1; i >= 0; i--)
+            {
+                if (!(n[i].Is("UNION") || n[i].Is("INTERSECT"))) continue;
+                int r = i + 1 < n.Count && n[i + 1].Is("ALL") ? i + 2 : i + 1;
+                foreach (int j in new[] { r, i - 1 })
+                    if (j >= 0 && j < n.Count && n[j].Kids != null && n[j].Kids.Count > 0 && n[j].Kids[0].Is("SELECT"))
+                    {
+                        List<Node> kids = n[j].Kids;
+                        n.RemoveAt(j);
+                        n.InsertRange(j, kids);
+                    }
+            }
         }
 
         /// <summary>An operand ends here (a value, a column, a call, a group, CASE … END).</summary>

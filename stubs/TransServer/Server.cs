@@ -35,6 +35,8 @@ namespace TransServer
         readonly Dictionary<string, string[]> groups = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
         // __FIELDS__: per table, request fields that name no column and the columns they stand for (see Query)
         readonly Dictionary<string, JObject> fields = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
+        // __METHODS__: per query method, the rows its name says it gives (see Query)
+        readonly Dictionary<string, JObject> methods = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         bool seeding;
         readonly Dictionary<string, List<string[]>> colCache = new Dictionary<string, List<string[]>>(StringComparer.OrdinalIgnoreCase);
         SqliteConnection conn;
@@ -69,6 +71,7 @@ namespace TransServer
                 if (seed["__FIXED__"] is JArray fx) foreach (JToken n in fx) fixedTables.Add((string)n);
                 if (seed["__SERIAL__"] is JObject sr) foreach (JProperty p in sr.Properties()) serials[p.Name] = (string)p.Value;
                 if (seed["__DEFAULTS__"] is JObject df) foreach (JProperty p in df.Properties()) defaults[p.Name] = (JObject)p.Value;
+                if (seed["__METHODS__"] is JObject md) foreach (JProperty p in md.Properties()) methods[p.Name] = (JObject)p.Value;
                 if (seed["__FIELDS__"] is JObject fd) foreach (JProperty p in fd.Properties()) fields[p.Name] = (JObject)p.Value;
                 if (seed["__GROUPS__"] is JObject gr) foreach (JProperty p in gr.Properties()) groups[p.Name] = p.Value.Select(v => (string)v).ToArray();
             }
@@ -206,22 +209,28 @@ namespace TransServer
                 // a request's SQL text runs on the stand-in's tables (Oracle forms rewritten, see OracleSql)
                 string text = Text(Value(Field(row, "SQL") ?? JValue.CreateNull()));
                 if (text != "") { AddTable(reply, cols, t, RunSql(text)); continue; }
-                string src = t;
+                // __METHODS__: a method whose name says which rows it gives: FROM (their table, else the request's),
+                // WHERE (an Oracle condition), IGNORE (request fields that pick no rows there)
+                JObject how = methods.TryGetValue(method, out JObject mo) ? mo : new JObject();
+                string src = (string)how["FROM"] ?? t;
                 HashSet<string> names = new HashSet<string>(Columns(src).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
-                var where = row.Properties().Where(f => names.Contains(f.Name) && Text(Value(f.Value)) != "")
+                HashSet<string> ignore = new HashSet<string>((how["IGNORE"] ?? new JArray()).Select(x => (string)x), StringComparer.OrdinalIgnoreCase);
+                var where = row.Properties().Where(f => names.Contains(f.Name) && !ignore.Contains(f.Name) && Text(Value(f.Value)) != "")
                     .Select(f => new KeyValuePair<string, object>(f.Name, Value(f.Value))).ToList();
                 // request fields that name no column: timeColumn with beginDate/endDate (a range, both ends kept; a bare end
-                // date keeps its whole day), qrySql (a condition in Oracle SQL), and the scan kind that a
-                // qryTAB_SCAN_RECORD_REC/SEND/COME/DISP/OTHER method names (收件/发件/到件/派件 and their 回单 kinds, or any other)
+                // date keeps its whole day; timeColumn1 with beginDate1/endDate1 a second one), qrySql (a condition in Oracle
+                // SQL), and the scan kind that a qryTAB_SCAN_RECORD_REC/SEND/COME/DISP/OTHER method names (收件/发件/到件/派件
+                // and their 回单 kinds, or any other)
                 List<string> more = new List<string>();
                 List<object> args = new List<object>();
-                string tc = Text(Value(Field(row, "timeColumn") ?? JValue.CreateNull()));
-                if (tc != "")
+                if (how["WHERE"] != null) more.Add("(" + Lit(OracleSql.ToSqlite((string)how["WHERE"])) + ")");
+                foreach (JProperty range in row.Properties().Where(f => Regex.IsMatch(f.Name, @"^timeColumn\d*$") && Text(Value(f.Value)) != ""))
                 {
+                    string tc = Text(Value(range.Value)), no = range.Name.Substring(10);
                     if (!names.Contains(tc)) throw new Exception("ORA-00904: \"" + tc + "\": invalid identifier");
                     foreach (string end in new[] { "beginDate", "endDate" })
                     {
-                        string d = Text(Value(Field(row, end) ?? JValue.CreateNull())).Trim();
+                        string d = Text(Value(Field(row, end + no) ?? JValue.CreateNull())).Trim();
                         if (d == "") continue;
                         if (DateTime.TryParse(d, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v))
                             d = (end == "endDate" && v == v.Date && d.Length <= 10 ? v.AddDays(1).AddSeconds(-1) : v).ToString("yyyy-MM-dd HH:mm:ss");
@@ -230,7 +239,7 @@ namespace TransServer
                     }
                 }
                 string qrySql = Text(Value(Field(row, "qrySql") ?? JValue.CreateNull()));
-                if (qrySql.Trim() != "") more.Add("(" + OracleSql.ToSqlite(qrySql) + ")");
+                if (qrySql.Trim() != "") more.Add("(" + Lit(OracleSql.ToSqlite(qrySql)) + ")");
                 Match kind = Regex.Match(method, "^qryTAB_SCAN_RECORD_(REC|SEND|COME|DISP|OTHER)$", RegexOptions.IgnoreCase);
                 if (kind.Success && names.Contains("SCAN_TYPE"))
                 {
@@ -239,10 +248,17 @@ namespace TransServer
                     more.Add(n >= 0 ? "SUBSTR(SCAN_TYPE, -2) = '" + kinds[n] + "'" : "IFNULL(SUBSTR(SCAN_TYPE, -2), '') NOT IN ('" + string.Join("','", kinds) + "')");
                 }
                 // __FIELDS__: a request field that names no column of T but stands for some (SITE_NAME for a complaint's two
-                // sites): a row matches where one of them holds the value; with isManyCodes1 "2" (a centre's user) also a site under it
-                if (fields.TryGetValue(t, out JObject fmap))
+                // sites): a row matches where one of them holds the value, and with isManyCodes1 "2" (a centre's user) also a
+                // site under it; or for a condition (an Oracle one, whose {0} is the field's value)
+                if (fields.TryGetValue(src, out JObject fmap))
                     foreach (JProperty f in row.Properties().Where(f => !names.Contains(f.Name) && fmap[f.Name] != null && Text(Value(f.Value)) != ""))
                     {
+                        if (fmap[f.Name].Type == JTokenType.String)
+                        {
+                            more.Add("(" + Lit(OracleSql.ToSqlite(((string)fmap[f.Name]).Replace("{0}", "__ARG__"))).Replace("__ARG__", "{" + args.Count + "}") + ")");
+                            args.Add(Text(Value(f.Value)));
+                            continue;
+                        }
                         IEnumerable<string> vals = Text(Value(f.Value)).Split(',').Select(v => v.Trim()).Where(v => v != "");
                         if (Text(Value(Field(row, "isManyCodes1") ?? JValue.CreateNull())) == "2") vals = SitesUnder(vals);
                         string list = string.Join(",", vals.Select(v => { args.Add(v); return "{" + (args.Count - 1) + "}"; }));
@@ -620,6 +636,8 @@ namespace TransServer
         static bool IsNumeric(string type) => type.Equals("NUMERIC", IC);
         static JToken Field(JObject row, string name) => row.GetValue(name, IC);
         static KeyValuePair<string, object> Pair(string k, object v) => new KeyValuePair<string, object>(k, v ?? DBNull.Value);
+        /// <summary>SQL text inside a string.Format pattern</summary>
+        static string Lit(string sql) => sql.Replace("{", "{{").Replace("}", "}}");
         static string Q(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
         static string Strip(string s, string prefix) => s.StartsWith(prefix, IC) ? s.Substring(prefix.Length) : s;
 
