@@ -445,7 +445,7 @@ namespace TALTARIA
             date_End.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm:ss";
             date_End.Size = new System.Drawing.Size(160, 20);
             date_End.TabIndex = 1;
-            date_End.Tag = "endDate1";
+            date_End.Tag = "endDate";
             // 
             // date_Start
             // 
@@ -463,7 +463,7 @@ namespace TALTARIA
             date_Start.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm:ss";
             date_Start.Size = new System.Drawing.Size(160, 20);
             date_Start.TabIndex = 0;
-            date_Start.Tag = "beginDate1";
+            date_Start.Tag = "beginDate";
             // 
             // curDataSource1
             // 

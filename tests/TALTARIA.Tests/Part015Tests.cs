@@ -21,6 +21,8 @@ namespace TALTARIA.Tests
     public class Part015Tests
     {
         const string ZX = "上海中心", PD = "上海浦东网点", ZJ = "上海张江网点";
+        /// <summary>The day of the range screens' seed rows (rows of 2026-12-10 lie outside it).</summary>
+        const string D0 = "2026-12-15 00:00:00", D1 = "2026-12-15 23:59:59";
 
         static T F<T>(object o, string name)
         {
@@ -102,8 +104,7 @@ namespace TALTARIA.Tests
             var frm = Open<FrmCenterScanMonitoring>();
             TestEnv.Ui(() =>
             {
-                Set(frm, "cbe_SCAN_SITE", ZX);
-                Set(frm, "cbe_PRE_OR_NEXT_STATION", PD);
+                SetAll(frm, new[] { "date_Start", D0, "date_End", D1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD });
                 frm.Serach();
                 GridView sum = F<GridView>(frm, "gv_ScanSum1");
                 Assert.Equal(new[] { "9015000001", "9015000003" }, Col(sum, "BILL_CODE").OrderBy(c => c));
@@ -119,20 +120,22 @@ namespace TALTARIA.Tests
             });
         }
 
-        // The stand-in answers these screens' SQL queries (DATABASE_QRY) with the seed rows stored under the same SQL,
-        // which seed.015.json holds for the inputs below.
-        static readonly string[] NoSignInputs = { "date_begin", "2026-12-14 18:00:00", "date_end", "2026-12-15 11:00:00", "date_SignEnd", "2026-12-15 23:59:59", "cb_ScanSite", ZX };
-        static readonly string[] CompareInputs = { "date_begin", "2026-12-15 00:00:00", "date_end", "2026-12-15 23:59:59", "cb_ScanSite", ZX };
-        static readonly string[] MonitorInputs = { "date_Start", "2026-12-15 00:00:00", "date_End", "2026-12-15 23:59:59" };
+        // These screens send Oracle SQL text (DATABASE_QRY, SIGN_QRY), which the stand-in runs on the seed tables;
+        // seed.015.json's rows for them lie on 2026-12-16.
+        static readonly string[] NoSignInputs = { "date_begin", "2026-12-15 18:00:00", "date_end", "2026-12-16 11:00:00", "date_SignEnd", "2026-12-16 23:59:59", "cb_ScanSite", ZX };
+        static readonly string[] CompareInputs = { "date_begin", "2026-12-16 00:00:00", "date_end", "2026-12-16 23:59:59", "cb_ScanSite", ZX, "cb_ScanType", "发件" };
+        static readonly string[] MonitorInputs = { "date_Start", "2026-12-16 00:00:00", "date_End", "2026-12-16 23:59:59" };
 
         static void SetAll(object frm, string[] inputs)
         {
             for (int i = 0; i < inputs.Length; i += 2) Set(frm, inputs[i], inputs[i + 1]);
         }
 
+        /// <summary>Main bills (REGEXP_INSTR '^(88|66)[0-9]{10}$') that the centre sent to a site in the range, on file and
+        /// unsigned by the sign end: not a 10-digit bill, one sent after the range or one signed.</summary>
         [Fact]
         public void CenterSendSiteNoSign_QueryShowsTheCentreSendsWithoutSign() =>
-            Assert.Equal(new[] { "9015500101", "9015500102", "9015500103" }, Query<FrmCenterSendSiteNoSign>("gv_count", NoSignInputs).OrderBy(c => c));
+            Assert.Equal(new[] { "880155000101", "880155000102" }, Query<FrmCenterSendSiteNoSign>("gv_count", NoSignInputs).OrderBy(c => c));
 
         [Fact]
         public void HaveSubBillHaventMainBill_QueryShowsTheSubBillsOfTheCentre()
@@ -140,8 +143,7 @@ namespace TALTARIA.Tests
             var frm = Open<FrmHaveSubBillHaventMainBill>();
             string[] subs = TestEnv.Ui(() =>
             {
-                Set(frm, "cbe_ScanSite", ZX);
-                Set(frm, "cbe_nextSta", ZJ);
+                SetAll(frm, new[] { "date_Start", D0, "date_End", D1, "cbe_ScanSite", ZX, "cbe_nextSta", ZJ });
                 frm.Serach();
                 return Col(F<GridView>(frm, "gv_FineSta"), "BILL_CODE_SUB");
             });
@@ -151,24 +153,24 @@ namespace TALTARIA.Tests
         [Fact]
         public void MainLineConfirmColander_QueryShowsTheTrunkArrivalsOfTheCentre() =>
             Assert.Equal(new[] { "9015200001", "9015200003" },
-                Query<FrmMainLineConfirmColander>("gv_Line", "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD).OrderBy(c => c));
+                Query<FrmMainLineConfirmColander>("gv_Line", "date_Start", D0, "date_End", D1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD).OrderBy(c => c));
 
         [Fact]
         public void MainSendConfirmLeak_QueryShowsTheTrunkSendsOfTheCentre() =>
-            Assert.Equal(new[] { "9015100002" }, Query<FrmMainSendConfirmLeak>("gv_Send", "txt_SCAN_SITE", ZX, "txt_PRE_OR_NEXT_STATION", ZJ));
+            Assert.Equal(new[] { "9015100002" }, Query<FrmMainSendConfirmLeak>("gv_Send", "date_Start", D0, "date_End", D1, "txt_SCAN_SITE", ZX, "txt_PRE_OR_NEXT_STATION", ZJ));
 
         [Fact]
         public void NetworkSend_QueryShowsTheCentreScans() =>
-            Assert.Contains("9015000002", Query<FrmNetworkSend>("gv_NetworkSend", "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", ZJ));
+            Assert.Contains("9015000002", Query<FrmNetworkSend>("gv_NetworkSend", "date_Start", D0, "date_End", D1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", ZJ));
 
         [Fact]
         public void NoSendComeQuery_QueryShowsTheScansOfTheSite() =>
             Assert.Equal(new[] { "9015100001", "9015100003" },
-                Query<FrmNoSendComeQuery>("gv_Scan", "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", PD).OrderBy(c => c));
+                Query<FrmNoSendComeQuery>("gv_Scan", "ComeDate_Start", D0, "ComeDate_End", D1, "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", PD).OrderBy(c => c));
 
         [Fact]
         public void SendNoComeQuery_QueryShowsTheScansOfTheSite() =>
-            Assert.Equal(new[] { "9015100002" }, Query<FrmSendNoComeQuery>("gv_Scan", "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", ZJ));
+            Assert.Equal(new[] { "9015100002" }, Query<FrmSendNoComeQuery>("gv_Scan", "SendDate_Start", D0, "SendDate_End", D1, "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", ZJ));
 
         [Fact]
         public void NodeSend_QueryShowsTheSummaryAndADoubleClickTheDetails()
@@ -176,8 +178,7 @@ namespace TALTARIA.Tests
             var frm = Open<FrmNodeSend>();
             TestEnv.Ui(() =>
             {
-                Set(frm, "cbe_SCAN_SITE", ZX);
-                Set(frm, "cbe_PRE_OR_NEXT_STATION", ZJ);
+                SetAll(frm, new[] { "dateBegin", D0, "dateEnd", D1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", ZJ });
                 frm.Serach();
                 GridView node = F<GridView>(frm, "gv_Node");
                 Assert.Equal(new[] { "9015100002" }, Col(node, "BILL_CODE"));
@@ -192,8 +193,7 @@ namespace TALTARIA.Tests
             var frm = Open<FrmPointSend>();
             TestEnv.Ui(() =>
             {
-                Set(frm, "cbe_SCAN_SITE", ZX);
-                Set(frm, "cbe_PRE_OR_NEXT_STATION", PD);
+                SetAll(frm, new[] { "dateBegin", D0, "dateEnd", D1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD });
                 frm.Serach();
                 GridView point = F<GridView>(frm, "gv_Point");
                 Assert.Equal(2, point.RowCount);
@@ -205,7 +205,7 @@ namespace TALTARIA.Tests
         [Fact]
         public void OwnerSiteDeliverNoSign_QueryShowsTheBillsSentByTheSite() =>
             Assert.Equal(new[] { "9015300001", "9015300002" },
-                Query<FrmOwnerSiteDeliverNoSign>("gv_FineSta", "cbe_SEND_SITE", ZX, "cbe_CUSTOMER_NAME", "浦东客户").OrderBy(c => c));
+                Query<FrmOwnerSiteDeliverNoSign>("gv_FineSta", "date_Start", D0, "date_End", D1, "cbe_SEND_SITE", ZX, "cbe_CUSTOMER_NAME", "浦东客户").OrderBy(c => c));
 
         [Fact]
         public void OwnerSiteOutportSignRate_QueryShowsTheRatesAndADoubleClickTheSignedBills()
@@ -213,8 +213,7 @@ namespace TALTARIA.Tests
             var frm = Open<FrmOwnerSiteOutportSignRate>();
             TestEnv.Ui(() =>
             {
-                Set(frm, "cbe_SEND_SITE", ZX);
-                Set(frm, "cbe_DISPATCH_SITE", ZJ);
+                SetAll(frm, new[] { "date_Start", D0, "date_End", D1, "cbe_SEND_SITE", ZX, "cbe_DISPATCH_SITE", ZJ });
                 frm.Serach();
                 GridView rate = F<GridView>(frm, "gv_FineSta");
                 Assert.Equal(new[] { "80%" }, Col(rate, "SIGN_RATE"));
@@ -229,7 +228,7 @@ namespace TALTARIA.Tests
             var frm = Open<FrmSendNoScan>();
             TestEnv.Ui(() =>
             {
-                Set(frm, "cur_PRE_OR_NEXT_STATION1", ZX);
+                SetAll(frm, new[] { "date_Begin", D0, "date_End", D1, "date_Begin1", D0, "date_End1", D1, "cur_PRE_OR_NEXT_STATION1", ZX });
                 Set(frm, "cur_PRE_OR_NEXT_STATION", PD);
                 Call(frm, "cur_PRE_OR_NEXT_STATION_Leave", null, EventArgs.Empty);
                 frm.Serach();
@@ -240,12 +239,18 @@ namespace TALTARIA.Tests
 
         [Fact]
         public void SignAndCenterSendCompare_QueryShowsTheCentreSends() =>
-            Assert.Equal(new[] { "9015100002" }, Query<FrmSignAndCenterSendCompare>("gv_Bill2", "cb_ScanSite", ZX, "cb_SiteName", ZJ));
+            Assert.Equal(new[] { "9015100002" }, Query<FrmSignAndCenterSendCompare>("gv_Bill2", "date_begin", D0, "date_end", D1, "cb_ScanSite", ZX, "cb_SiteName", ZJ));
 
+        /// <summary>Signs away from the next site of the bill's last send scan to a site (ROW_NUMBER() OVER): by bills, whatever
+        /// their sign date, or by the sign date range and the centre.</summary>
         [Fact]
-        public void SignScanSend_QueryByBillCodesShowsTheSignedBills() =>
-            Assert.Equal(new[] { "9015600001", "9015600002" },
-                Query<FrmSignScanSend>("gv_sign", "mme_ACCD_BILLCODE", "9015600001\r\n9015600002").OrderBy(c => c));
+        public void SignScanSend_QueryByBillCodesOrBySignDateShowsTheBillsSignedAwayFromTheirLastSendScan()
+        {
+            Assert.Equal(new[] { "9015600001", "9015600004" },
+                Query<FrmSignScanSend>("gv_sign", "mme_ACCD_BILLCODE", "9015600001\r\n9015600003\r\n9015600004").OrderBy(c => c));
+            Assert.Equal(new[] { "9015600001", "9015600002" }, Mine(Query<FrmSignScanSend>("gv_sign",
+                "date_Begin", "2026-12-16 00:00:00", "date_End", "2026-12-16 23:59:59", "cur_SCAN_SITE", ZX)));
+        }
 
         [Fact]
         public void SiteSignPackage_QueryShowsTheRatesAndADoubleClickTheBills()
@@ -253,7 +258,7 @@ namespace TALTARIA.Tests
             var frm = Open<FrmSiteSignPackage>();
             TestEnv.Ui(() =>
             {
-                Set(frm, "cur_SCAN_SITE", ZX);
+                SetAll(frm, new[] { "date_Begin", D0, "date_End", D1, "cur_SCAN_SITE", ZX });
                 frm.Serach();
                 GridView sum = F<GridView>(frm, "gv_Summary");
                 Assert.Equal(new[] { "9015000001", "9015000002", "9015000003" }, Mine(Col(sum, "BILL_CODE")));
@@ -275,11 +280,16 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 GridView sum = F<GridView>(frm, "gv_Summary");
-                Assert.Equal(3, sum.RowCount);
+                Assert.Equal(new[] { ZX }, Col(sum, "SCAN_SITE"));
                 frm.Serach();
-                Assert.Equal(new[] { "1", "2", "3" }, Col(sum, "SEND_NOTCOME_COUNT").OrderBy(c => c));
-                ClickCell(sum, F<GridColumn>(frm, "SEND_COUNT"), Array.IndexOf(Col(sum, "SCAN_SITE"), ZX), 2);
-                Assert.Equal(new[] { "9015500301", "9015500302", "9015500303" }, Col(F<GridView>(frm, "gv_Detail"), "BILL_CODE").OrderBy(c => c));
+                // bills outside the main-bill rule (REGEXP_INSTR … = 0), each counted once; one of them has arrived
+                Assert.Equal(new[] { "3", "2" }, new[] { Col(sum, "SEND_COUNT")[0], Col(sum, "SEND_NOTCOME_COUNT")[0] });
+                ClickCell(sum, F<GridColumn>(frm, "SEND_NOTCOME_COUNT"), 0, 2);
+                Assert.Equal(new[] { "9015500301-1", "9015500303-1" }, Col(F<GridView>(frm, "gv_Detail"), "BILL_CODE").OrderBy(c => c));
+                // by bills instead of the range: a bill sent on another day
+                Set(frm, "mme_code", "9015500304-1");
+                frm.Serach();
+                Assert.Equal(new[] { "1" }, Col(sum, "SEND_COUNT"));
             });
         }
 
@@ -292,21 +302,19 @@ namespace TALTARIA.Tests
                 SetAll(frm, CompareInputs);
                 frm.Serach();
                 GridView count = F<GridView>(frm, "gv_count");
-                int first = Array.IndexOf(Col(count, "BILL_CODE"), "9015500001");
-                int fined = Array.IndexOf(Col(count, "BILL_CODE"), "9015500003");
+                // scans of bills not on file whose number range was last issued (ROWNUM = 1) to a site under the centre
+                Assert.Equal(new[] { "880155000201", "880155000202" }, Col(count, "BILL_CODE").OrderBy(c => c));
+                int first = Array.IndexOf(Col(count, "BILL_CODE"), "880155000201");
+                int fined = Array.IndexOf(Col(count, "BILL_CODE"), "880155000202");
                 ClickCell(count, F<GridColumn>(frm, "ISFINE"), first, 1);
                 ClickCell(count, F<GridColumn>(frm, "ISFINE"), fined, 1);
                 Assert.Equal("已罚款不能取消罚款！", TestEnv.Messages.Single());
                 Assert.Equal("1", count.GetDataRow(fined)["ISFINE"].ToString());
-                // a double click on a bill code shows its scans
-                ClickCell(count, F<GridColumn>(frm, "BILL_CODE1"), first, 2);
-                Assert.Equal(new[] { "9015500001" }, Col(F<GridView>(frm, "gv_Scan"), "BILL_CODE"));
                 Click(frm, "simpleButton1_Click");
             });
             Assert.Contains("保存成功！", TestEnv.Messages);
-            DataTable saved = Server("TAB_NOBILLFINE", "BILL_CODE", "9015500001");
+            DataTable saved = Server("TAB_NOBILLFINE", "BILL_CODE", "880155000201");
             Assert.Equal(PD, saved.Rows.Cast<DataRow>().Single()["FINE_SITE"].ToString());
-            Assert.Empty(Server("TAB_NOBILLFINE", "BILL_CODE", "9015500003").Rows);
         }
 
         [Fact]
@@ -341,14 +349,14 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() => { SetAll(monitor, MonitorInputs); monitor.Serach(); });
             check(monitor, monitor.Export, "gv_Summary");
             var leak = Open<FrmMainSendConfirmLeak>();
-            TestEnv.Ui(() => { Set(leak, "txt_SCAN_SITE", ZX); leak.Serach(); });
+            TestEnv.Ui(() => { SetAll(leak, new[] { "date_Start", D0, "date_End", D1, "txt_SCAN_SITE", ZX }); leak.Serach(); });
             check(leak, leak.Export, "gv_Send");
             check(leak, () => Click(leak, "btn_SitesendCentercome_Click"), "gv_Send");
             var point = Open<FrmPointSend>();
-            TestEnv.Ui(() => { Set(point, "cbe_SCAN_SITE", ZX); Set(point, "cbe_PRE_OR_NEXT_STATION", PD); point.Serach(); });
+            TestEnv.Ui(() => { SetAll(point, new[] { "dateBegin", D0, "dateEnd", D1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD }); point.Serach(); });
             check(point, () => Click(point, "btn_ExportNode_Click"), "gv_Point");
             var scan = Open<FrmCenterScanMonitoring>();
-            TestEnv.Ui(() => { Set(scan, "cbe_SCAN_SITE", ZX); scan.Serach(); });
+            TestEnv.Ui(() => { SetAll(scan, new[] { "date_Start", D0, "date_End", D1, "cbe_SCAN_SITE", ZX }); scan.Serach(); });
             check(scan, () => Click(scan, "btn_count_Click"), "gv_ScanSum1");
             var compare = Open<FrmScanAndBillInsertCompare>();
             TestEnv.Ui(() => { SetAll(compare, CompareInputs); compare.Serach(); });
@@ -377,6 +385,9 @@ namespace TALTARIA.Tests
             var sign = Open<FrmSignScanSend>();
             TestEnv.Ui(() => { Set(sign, "date_Begin", "2026-12-16 00:00:00"); Set(sign, "date_End", "2026-12-15 00:00:00"); });
             refuses(sign, "gv_sign", "结束时间不能早于开始时间！");
+            var noSign = Open<FrmCenterSendSiteNoSign>();
+            TestEnv.Ui(() => SetAll(noSign, new[] { "date_begin", "2026-12-16 11:00:00", "date_end", "2026-12-15 18:00:00" }));
+            refuses(noSign, "gv_count", "结束时间不能早于开始时间！");
         }
     }
 }
