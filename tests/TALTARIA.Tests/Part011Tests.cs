@@ -16,7 +16,8 @@ namespace TALTARIA.Tests
     /// Part 011 (fines): its 6 screens and the dialogs 罚款登记 / 罚款明细, opened from the menu as 上海浦东网点's user WD001
     /// against the stand-in server (rows of seed.011.json: TAB_AMERCE, TAB_AMERCE_TYPE of 华东财务中心).
     /// Each test works on its own fines: 0001 modify, 0002 approve, 0003 audit, 0004 audited, 0005 reward, 0006 delete,
-    /// 0007 refuse; bills 0008/0009 are added or imported; types 1101 modify, 1102 delete, 1105 add.
+    /// 0007 refuse; bills 0008/0009 are added or imported; types 1101 modify, 1102 delete, 1105 add. The fines are
+    /// registered on 2024-06-03 (0011 on 2024-05-20, approved on 2024-06-04); the screens search June 2024.
     /// </summary>
     public class Part011Tests
     {
@@ -42,6 +43,14 @@ namespace TALTARIA.Tests
         static List<DataRow> Rows(GridView view) => Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).ToList();
 
         static string[] Col(GridView view, string column) => Rows(view).Select(r => r[column].ToString()).ToArray();
+
+        /// <summary>Searches the screen over June 2024, the month of the seed's fines.</summary>
+        static void Search(BaseFrm frm)
+        {
+            F<DateEdit>(frm, "date_begin").Text = "2024-06-01 00:00:00";
+            F<DateEdit>(frm, "date_end").Text = "2024-06-30 23:59:59";
+            frm.Serach();
+        }
 
         static DataRow Row(GridView view, string bill) => Rows(view).First(r => r["BILL_CODE"].ToString() == bill);
 
@@ -135,23 +144,40 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                frm.Serach();
+                Search(frm);
                 Assert.Contains("9011000001", Col(view, "BILL_CODE"));
-                Assert.True(view.RowCount >= 6);
-                F<MemoEdit>(frm, "me_Number").Text = "9011000003";
+                Assert.DoesNotContain("9011000011", Col(view, "BILL_CODE"));
+                F<ComboBoxEdit>(frm, "cb_BL_APPROVE").Text = "已通过";
                 frm.Serach();
-                Assert.Equal(new[] { "9011000003" }, Col(view, "BILL_CODE"));
+                Assert.Contains("9011000005", Col(view, "BILL_CODE"));
+                Assert.All(Rows(view), r => Assert.Equal("1", r["BL_APPROVE"].ToString()));
+                // bills (one a line) go before the time range and the other criteria
+                F<MemoEdit>(frm, "me_Number").Text = "9011000003\n9011000011";
+                frm.Serach();
+                Assert.Equal(new[] { "9011000003", "9011000011" }, Col(view, "BILL_CODE"));
                 Focus(view, "9011000003");
                 Assert.Equal("超时未派送", F<MemoEdit>(frm, "mem_AMERCE_REASON").Text);
                 Click(frm, "sb_Clear_Click");
+                Assert.Equal("", F<MemoEdit>(frm, "me_Number").Text);
+            });
+        }
+
+        [Fact]
+        public void DateChecks_RefuseAnEmptyOrReversedPeriodOnEachSearchScreen()
+        {
+            Action<BaseFrm> check = frm => TestEnv.Ui(() =>
+            {
                 F<DateEdit>(frm, "date_begin").Text = "";
                 frm.Serach();
-                Assert.Contains("时间不能为空！", TestEnv.Messages);
-                F<DateEdit>(frm, "date_begin").Text = DateTime.Now.ToString("yyyy-MM-dd 23:59:59");
-                F<DateEdit>(frm, "date_end").Text = DateTime.Now.ToString("yyyy-MM-dd 00:00:00");
+                F<DateEdit>(frm, "date_begin").Text = "2024-06-30 00:00:00";
+                F<DateEdit>(frm, "date_end").Text = "2024-06-01 00:00:00";
                 frm.Serach();
-                Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
+                Assert.Equal(new[] { "时间不能为空！", "结束时间不能早于开始时间！" }, TestEnv.Messages);
             });
+            check(Open<FrmFineEdit>());
+            check(Open<FrmFineManagerCheck>());
+            check(Open<FrmFineFinanceCheck>());
+            check(Open<FrmRewardFineQuery>());
         }
 
         [Fact]
@@ -215,7 +241,7 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                frm.Serach();
+                Search(frm);
                 Focus(view, "9011000004");
                 frm.Modify();
                 Assert.Equal(new[] { "已确认的数据不能修改！" }, TestEnv.Messages);
@@ -242,7 +268,7 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                frm.Serach();
+                Search(frm);
                 Focus(view, "9011000003");
                 frm.Delete();
                 Assert.Contains("已审核的数据不可以删除！", TestEnv.Messages);
@@ -260,7 +286,7 @@ namespace TALTARIA.Tests
         {
             var frm = Open<FrmFineEdit>();
             GridView view = View(frm);
-            TestEnv.Ui(() => { frm.Serach(); Focus(view, "9011000002"); });
+            TestEnv.Ui(() => { Search(frm); Focus(view, "9011000002"); });
             string shown = null;
             WithDialog(Dialog<FrmFineSee>(f =>
             {
@@ -277,7 +303,8 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                frm.Serach();
+                Search(frm);
+                Assert.All(Rows(view), r => Assert.Equal("0", r["BL_APPROVE"].ToString()));
                 ClickCell(view, "9011000002", "BL_APPROVE");
                 DataRow row = Row(view, "9011000002");
                 Assert.Equal("1|" + PD + "|" + ME, row["BL_APPROVE"] + "|" + row["APPROVE_SITE"] + "|" + row["APPROVE_MAN"]);
@@ -297,7 +324,7 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 F<ComboBoxEdit>(frm, "cb_BL_APPROVE").Text = "--全部--";
-                frm.Serach();
+                Search(frm);
                 frm.Save();
                 Assert.Contains("没有记录需要保存", TestEnv.Messages);
                 ClickCell(view, "9011000004", "BL_APPROVE1");
@@ -322,10 +349,15 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                frm.Serach();
-                Assert.Contains("9011000003", Col(view, "BILL_CODE"));
+                Search(frm);
+                Assert.Contains("9011000011", Col(view, "BILL_CODE"));
                 Assert.DoesNotContain("9011000007", Col(view, "BILL_CODE"));
                 Assert.All(Rows(view), r => Assert.Equal("1|0", r["BL_APPROVE"] + "|" + r["BL_AUDITED"]));
+                // by 登记时间 instead of 通过时间: 0011, registered in May, is left out
+                F<ComboBoxEdit>(frm, "cbox_Date").Text = "登记时间";
+                frm.Serach();
+                Assert.Contains("9011000003", Col(view, "BILL_CODE"));
+                Assert.DoesNotContain("9011000011", Col(view, "BILL_CODE"));
                 ClickCell(view, "9011000003", "BL_AUDITED");
                 Assert.Equal("1|" + PD + "|" + ME, Row(view, "9011000003")["BL_AUDITED"] + "|" + Row(view, "9011000003")["AUDIT_SITE"] + "|" + Row(view, "9011000003")["AUDIT_MAN"]);
                 frm.Save();
@@ -342,7 +374,7 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 F<ComboBoxEdit>(frm, "cb_BL_AUDITED").Text = "--全部--";
-                frm.Serach();
+                Search(frm);
                 frm.Save();
                 Assert.Contains("没有记录需要保存", TestEnv.Messages);
                 ClickCell(view, "9011000004", "BL_AUDITED");
@@ -364,8 +396,9 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 F<CurButtonEdit>(frm, "cb_OPT_SITE").Text = ZJ;
-                frm.Serach();
+                Search(frm);
                 Assert.Contains("9011000002", Col(view, "BILL_CODE"));
+                Assert.DoesNotContain("9011000011", Col(view, "BILL_CODE"));
                 Assert.All(Rows(view), r => Assert.Equal(ZJ, r["SITE_NAME"].ToString()));
                 Assert.False(view.Columns["REWARD_MONEY"].Visible);
                 F<ComboBoxEdit>(frm, "cb_type").Text = "奖励查询";
@@ -514,7 +547,7 @@ namespace TALTARIA.Tests
             Action<BaseFrm> check = frm =>
             {
                 offered = -1;
-                TestEnv.Ui(() => frm.Serach());
+                TestEnv.Ui(() => { if (frm is FrmFineProjectPriceManage) frm.Serach(); else Search(frm); });
                 WithDialog(export, frm.Export);
                 Assert.Equal(View(frm).RowCount, offered);
                 DataTable sheets = new DataTable();

@@ -18,7 +18,8 @@ namespace TALTARIA.Tests
     /// Part 012 (center payback): its 4 screens opened from the menu as 上海中心's user ZX001, their queries, saves,
     /// buttons and checks against the stand-in server (rows of seed.012.json). Tests run by name: the recheck's save
     /// (Save_...) stores the query helper fields of its rows as new columns at the stand-in, which later queries of
-    /// TAB_GOODS_CUSTOMER then return and filter on, so it runs last.
+    /// TAB_GOODS_CUSTOMER then return and filter on, so it runs last. The seed's paybacks are dated June 2024 (9012000005
+    /// registered and 9012000014 checked in May), the month the screens search.
     /// </summary>
     [TestCaseOrderer("TALTARIA.Tests.Part012Tests+ByName", "TALTARIA.Tests")]
     public class Part012Tests
@@ -69,6 +70,14 @@ namespace TALTARIA.Tests
             var dic = new Dictionary<string, string>();
             for (int i = 0; i < pairs.Length; i += 2) dic.Add(pairs[i], pairs[i + 1]);
             return TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "qry" + table, JsonConvertHelper.DicToTableJson(dic, table + "_QRY")).Tables[0]);
+        }
+
+        /// <summary>Searches the screen over June 2024, the month of the seed's paybacks.</summary>
+        static void Search(BaseFrm frm)
+        {
+            F<Control>(frm, "date_Begin").Text = "2024-06-01 00:00:00";
+            F<Control>(frm, "date_End").Text = "2024-06-30 23:59:59";
+            frm.Serach();
         }
 
         static void WithDialog(Func<Form, bool> handler, Action action)
@@ -125,17 +134,17 @@ namespace TALTARIA.Tests
                 Assert.True(ExcelHelper.ImportDataSetFromExcel(file, ref sheets).Tables[0].Rows.Count >= offered);
             };
             var qry = Open<FrmCenterPayBackQry>();
-            TestEnv.Ui(() => qry.Serach());
+            TestEnv.Ui(() => Search(qry));
             check(qry.Export, F<GridView>(qry, "gv_GoodsCustomer"));
             var reg = Open<FrmCenterPayBackReg>();
-            TestEnv.Ui(() => reg.Serach());
+            TestEnv.Ui(() => Search(reg));
             check(reg.Export, F<GridView>(reg, "gv_GoodsCustomer1"));
             var audit = Open<FrmCusAccountNumAudit>();
             TestEnv.Ui(() => audit.Serach());
             check(audit.Export, F<GridView>(audit, "gv_Customer"));
             // the recheck screen exports the grid of the page shown
             var recheck = Open<FrmCenterPayBackRecheck>();
-            TestEnv.Ui(() => recheck.Serach());
+            TestEnv.Ui(() => Search(recheck));
             check(recheck.Export, F<GridView>(recheck, "gv_Summary"));
             TestEnv.Ui(() => ClickCell(F<GridView>(recheck, "gv_Summary"), F<GridColumn>(recheck, "CUSTOMER_NAME0"), 0, 2));
             check(recheck.Export, F<GridView>(recheck, "gv_Detail"));
@@ -149,8 +158,9 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 GridView view = F<GridView>(frm, "gv_GoodsCustomer");
-                frm.Serach();
+                Search(frm);
                 Assert.True(view.RowCount >= 4);
+                Assert.DoesNotContain("9012000005", Col(view, "BILL_CODE"));
                 F<ComboBoxEdit>(frm, "cb_REBATE_TIME").Text = "T+2";
                 frm.Serach();
                 Assert.Contains("9012000003", Col(view, "BILL_CODE"));
@@ -161,9 +171,9 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "9012000004" }, Col(view, "BILL_CODE"));
                 // bill codes go before every other criterion; the clear button empties them
                 MemoEdit bills = F<MemoEdit>(frm, "txt_BILL_CODE");
-                bills.Text = " 9012000002 ";
+                bills.Text = " 9012000002 \n9012000005";
                 frm.Serach();
-                Assert.Equal(new[] { "9012000002" }, Col(view, "BILL_CODE"));
+                Assert.Equal(new[] { "9012000002", "9012000005" }, Col(view, "BILL_CODE"));
                 Click(frm, "btn_Clear_Click");
                 Assert.Equal("", bills.Text);
                 Assert.Empty(TestEnv.Messages);
@@ -191,13 +201,35 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void Reg_SearchFiltersByCheckOrSignDateAndBillCodes()
+        {
+            var frm = Open<FrmCenterPayBackReg>();
+            TestEnv.Ui(() =>
+            {
+                GridView view = F<GridView>(frm, "gv_GoodsCustomer1");
+                // by 签收时间 instead of 对账时间: 9012000014, checked in May, signed in June
+                F<ComboBoxEdit>(frm, "cb_DateType").Text = "签收时间";
+                Search(frm);
+                Assert.Equal(new[] { "9012000011", "9012000012", "9012000013", "9012000014" }, Col(view, "BILL_CODE"));
+                F<CurButtonEdit>(frm, "cur_SITE_NAME").Text = "上海浦东网点";
+                frm.Serach();
+                Assert.Equal(new[] { "9012000013", "9012000014" }, Col(view, "BILL_CODE"));
+                F<CurButtonEdit>(frm, "cur_SITE_NAME").Text = "";
+                F<MemoEdit>(frm, "txt_BILL_CODE").Text = "9012000014\n9012000011";
+                frm.Serach();
+                Assert.Equal(new[] { "9012000011", "9012000014" }, Col(view, "BILL_CODE"));
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
+        [Fact]
         public void Reg_MarkedRowsAreStoredAsPaybackGoods()
         {
             var frm = Open<FrmCenterPayBackReg>();
             TestEnv.Ui(() =>
             {
                 Assert.Equal(CW, F<CurButtonEdit>(frm, "cur_SEND_FINANCE_CENTER").Text);
-                frm.Serach();
+                Search(frm);
                 GridView view = F<GridView>(frm, "gv_GoodsCustomer1");
                 Assert.Equal(new[] { "9012000011", "9012000012", "9012000013" }, Col(view, "BILL_CODE"));
                 frm.Modify();
@@ -218,7 +250,7 @@ namespace TALTARIA.Tests
             {
                 frm.Modify();
                 Assert.Contains("请选择操作行！", TestEnv.Messages);
-                frm.Serach();
+                Search(frm);
                 GridView view = F<GridView>(frm, "gv_GoodsCustomer1");
                 F<CheckEdit>(frm, "ck_AllCheck").Checked = true;
                 Assert.All(Rows(view), r => Assert.Equal("1|中心员工", r["BL_BACK"] + "|" + r["CREATE_MAN"]));
@@ -243,9 +275,10 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 Assert.Equal(CW, F<CurButtonEdit>(frm, "cur_CENTER_NAME").Text);
-                frm.Serach();
+                Search(frm);
                 GridView sum = F<GridView>(frm, "gv_Summary");
                 Assert.True(sum.RowCount >= 4);
+                Assert.DoesNotContain("9012000005", Col(sum, "BILL_CODE"));
                 int row = Rows(sum).FindIndex(r => r["BILL_CODE"].ToString() == "9012000003");
                 ClickCell(sum, F<GridColumn>(frm, "CUSTOMER_NAME0"), row, 2);
                 Assert.Equal("page_Detail", F<XtraTabControl>(frm, "tab").SelectedTabPage.Name);
@@ -260,7 +293,7 @@ namespace TALTARIA.Tests
             var frm = Open<FrmCenterPayBackRecheck>();
             TestEnv.Ui(() =>
             {
-                frm.Serach();
+                Search(frm);
                 GridView sum = F<GridView>(frm, "gv_Summary");
                 List<DataRow> rows = Rows(sum);
                 ClickCell(sum, F<GridColumn>(frm, "BL_CONFIRM"), rows.FindIndex(r => r["BILL_CODE"].ToString() == "9012000001"), 1);
@@ -286,7 +319,7 @@ namespace TALTARIA.Tests
             {
                 frm.Save();
                 Assert.Contains("没有可保存的数据！", TestEnv.Messages);
-                frm.Serach();
+                Search(frm);
                 GridView sum = F<GridView>(frm, "gv_Summary");
                 F<CheckEdit>(frm, "ck_AllCheck").Checked = true;
                 Assert.All(Rows(sum), r => Assert.Equal("1|0|退款中", r["BL_CONFIRM"] + "|" + r["BL_REFUND"] + "|" + r["REFUND_STATUS"]));
