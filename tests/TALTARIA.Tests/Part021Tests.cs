@@ -63,6 +63,8 @@ namespace TALTARIA.Tests
         [InlineData("FrmDispatchCenterReconciliation", "CW001", "curDataSource1", "BILL_CODE", "9021000003", "9021000004")]
         [InlineData("FrmCenterCheckQry", "ZB001", "curDataSource1", "BILL_CODE", "9021000004", null)]
         [InlineData("FrmCheckEdit", "CW001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmCheckEditOne", "CW001", "curDataSource1", "BILL_CODE", "9021000001", null)]
+        [InlineData("FrmCheckEditTwo", "CW001", "curDataSource1", "BILL_CODE", "9021000001", null)]
         [InlineData("FrmCheckBillEditNew", "CW001", "curDataSource1", "BILL_CODE", "9021000001", null)]
         [InlineData("FrmSiteCheckBillEditNew", "CW001", "curDataSource1", "BILL_CODE", "9021000001", null)]
         [InlineData("FrmHQCheckEdit", "ZB001", "curDataSource1", "BILL_CODE", "9021000001", null)]
@@ -122,6 +124,8 @@ namespace TALTARIA.Tests
         [InlineData("FrmSendCenterReconciliation", "CW001", "TAB_ACCOUNT_LIST")]
         [InlineData("FrmDispatchCenterReconciliation", "CW001", "TAB_ACCOUNT_LIST")]
         [InlineData("FrmCheckEdit", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmCheckEditOne", "CW001", "TAB_ACCOUNT_LIST")]
+        [InlineData("FrmCheckEditTwo", "CW001", "TAB_ACCOUNT_LIST")]
         [InlineData("FrmCheckBillEditNew", "CW001", "TAB_ACCOUNT_LIST")]
         [InlineData("FrmSiteCheckBillEditNew", "CW001", "TAB_ACCOUNT_LIST")]
         [InlineData("FrmHQCheckEdit", "ZB001", "TAB_UNIFIED_BILLS")]
@@ -177,6 +181,8 @@ namespace TALTARIA.Tests
         [InlineData("FrmDispatchCenterReconciliation", "CW001", "date_Begin", "date_End", 31)]
         [InlineData("FrmCenterCheckQry", "ZB001", "date_Begin", "date_End", 31)]
         [InlineData("FrmCheckEdit", "CW001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmCheckEditOne", "CW001", "date_Begin", "date_End", 31)]
+        [InlineData("FrmCheckEditTwo", "CW001", "date_Begin", "date_End", 31)]
         [InlineData("FrmCheckBillEditNew", "CW001", "date_Begin", "date_End", 31)]
         [InlineData("FrmSiteCheckBillEditNew", "CW001", "date_Begin", "date_End", 31)]
         [InlineData("FrmHQCheckEdit", "ZB001", "date_Begin", "date_End", 31)]
@@ -871,8 +877,7 @@ namespace TALTARIA.Tests
         }
     
 
-        /// <summary>初审/复审 have no query of their own, so their grid stays empty: a save without edits is refused and
-        /// the fee buttons ask for a chosen bill.</summary>
+        /// <summary>初审/复审 before a query: a save without edits is refused and the fee buttons ask for a chosen bill.</summary>
         [Theory]
         [InlineData("FrmCheckEditOne")]
         [InlineData("FrmCheckEditTwo")]
@@ -885,8 +890,7 @@ namespace TALTARIA.Tests
                 Click(frm, "btn_FEE_Click");
                 Click(frm, "btn_ServerCalc_Click");
             });
-            Assert.Equal(name == "FrmCheckEditOne" ? new[] { "没有改变任何数据,因此不需要保存！", "请选择要修改的记录！", "请选择要修改的记录！" }
-                : new[] { "请选择要修改的记录！", "请选择要修改的记录！" }, TestEnv.Messages.ToArray());
+            Assert.Equal(new[] { "没有改变任何数据,因此不需要保存！", "请选择要修改的记录！", "请选择要修改的记录！" }, TestEnv.Messages.ToArray());
         }
     
 
