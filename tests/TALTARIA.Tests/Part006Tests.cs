@@ -14,9 +14,9 @@ namespace TALTARIA.Tests
 {
     /// <summary>
     /// Part 006 (cost adjustments): its 5 screens and the registration dialog, opened from the menu as 上海浦东网点's user
-    /// WD001, against the stand-in server (rows of seed.006.json). The four query screens read TAB_FEE_APPLY with raw
-    /// SQL, which the stand-in answers with an empty table; where a job works on shown rows, the test shows the server's
-    /// rows as the query would. Each test works on its own applications: 0001 modify, 0002 question reply, 0003 audit,
+    /// WD001 (上海中心's ZX001 for the centre's site tree), against the stand-in server (rows of seed.006.json). The four
+    /// query screens search with their own Oracle SQL, over the seed's day 2024-06-03 (0014 lies a week later, 0015 has no
+    /// state, 0016 is 杭州中心's). Each test works on its own applications: 0001 modify, 0002 question reply, 0003 audit,
     /// 0004/0005 audit checks (0004 also as a confirmed one of the query screen), 0007 delete, 0008 centre modify/delete,
     /// 0011 confirm, 0012 question (both sent to 上海浦东网点); bills 0006/0010 are added, 0009/0013 imported.
     /// </summary>
@@ -84,24 +84,13 @@ namespace TALTARIA.Tests
             return t.Rows.Count > 0 ? t.Rows[0] : null;
         }
 
-        /// <summary>Searches, then shows the server's applications whose column equals the value (with their bills'
-        /// SEND_SITE and DESTINATION) as the screen's query does with a non-empty result.</summary>
-        static void Show(BaseFrm frm, string column = null, string value = null)
+        /// <summary>Searches the screen's applications registered (or confirmed …, as its date type says) on the day, as its
+        /// 查询 button does.</summary>
+        static void Search(BaseFrm frm, string day = "2024-06-03")
         {
+            F<DateEdit>(frm, "date_begin").Text = day + " 00:00:00";
+            F<DateEdit>(frm, "date_end").Text = day + " 23:59:59";
             frm.Serach();
-            DataTable rows = Query("TAB_FEE_APPLY", column, value);
-            foreach (string c in new[] { "SEND_SITE", "DESTINATION" }) if (!rows.Columns.Contains(c)) rows.Columns.Add(c);
-            foreach (DataRow r in rows.Rows)
-                foreach (DataRow b in Query("TAB_BILL", "BILL_CODE", r["BILL_CODE"].ToString()).Rows)
-                {
-                    r["SEND_SITE"] = b["SEND_SITE"];
-                    r["DESTINATION"] = b["DESTINATION"];
-                }
-            rows.AcceptChanges();
-            frm.GetType().GetField("dt_fee_Apply").SetValue(frm, rows);
-            CurDataSource source = F<CurDataSource>(frm, "curDataSource1");
-            source.RemoveFilter();
-            source.DataSource = rows;
         }
 
         static void WithDialog(Func<Form, bool> handler, Action action)
@@ -195,39 +184,84 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void Query_ShowsTheStatesClearsTheCodesAndSearchChecksTheTimeRange()
+        public void Query_ShowsItsSitesApplicationsOfTheDayInTheChosenStateAndClearsTheCodes()
         {
             var frm = Open<FrmCostAdjustmentQuery>();
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
                 Assert.Equal(PD, F<CurButtonEdit>(frm, "cb_APPLY_SITE").Text);
-                Show(frm, "APPLY_SITE", PD);
+                Search(frm);
+                string[] shown = Col(view, "BILL_CODE");
+                Assert.Contains("9006000015", shown);
+                Assert.DoesNotContain("9006000003", shown); // 上海张江网点's
+                Assert.DoesNotContain("9006000014", shown); // a week later
                 Assert.Equal("已申请|接收方认为有问题|已审核未产生预付款", Shown(view, "9006000001", "BL_DEST_AUDIT") + "|"
                     + Shown(view, "9006000002", "BL_DEST_AUDIT") + "|" + Shown(view, "9006000004", "BL_DEST_AUDIT"));
+                // the state is compared through NVL: 0015 has none, so it counts as 已申请
+                F<ComboBoxEdit>(frm, "cb_BL_CONFIRMED").Text = "已申请";
+                frm.Serach();
+                Assert.Contains("9006000015", Col(view, "BILL_CODE"));
+                Assert.DoesNotContain("9006000002", Col(view, "BILL_CODE"));
+                F<ComboBoxEdit>(frm, "cb_BL_CONFIRMED").Text = "接收方已确认";
+                frm.Serach();
+                Assert.Equal(new[] { "9006000005" }, Col(view, "BILL_CODE"));
+                F<ComboBoxEdit>(frm, "cb_BL_CONFIRMED").Text = "全部";
+                Search(frm, "2024-06-10");
+                Assert.Equal(new[] { "9006000014" }, Col(view, "BILL_CODE"));
                 MemoEdit codes = F<MemoEdit>(frm, "me_Number");
                 codes.Lines = new[] { "9006000005", "9006000001" };
                 Click(frm, "sb_Clear_Click");
                 Assert.Equal("", codes.Text);
-                F<DateEdit>(frm, "date_begin").Text = "";
-                frm.Serach();
-                Assert.Contains("时间不能为空！", TestEnv.Messages);
-                F<DateEdit>(frm, "date_begin").Text = "2024-06-10 00:00:00";
-                F<DateEdit>(frm, "date_end").Text = "2024-06-01 00:00:00";
-                frm.Serach();
-                Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
             });
         }
 
-        [Fact(Skip = "the screen queries with raw SQL, which the stand-in server answers with an empty table")]
+        [Fact]
+        public void EachQueryScreen_RefusesAnEmptyDateAndAnEndBeforeTheStart()
+        {
+            foreach (BaseFrm frm in new BaseFrm[] { Open<FrmCostAdjustmentQuery>(), Open<FrmCostAdjustmentCenterQuery>(),
+                Open<FrmCostAdjustmentConfirm>(), Open<FrmCostAdjustmentAuditing>() })
+                TestEnv.Ui(() =>
+                {
+                    F<DateEdit>(frm, "date_begin").Text = "";
+                    frm.Serach();
+                    F<DateEdit>(frm, "date_begin").Text = "2024-06-10 00:00:00";
+                    F<DateEdit>(frm, "date_end").Text = "2024-06-01 00:00:00";
+                    frm.Serach();
+                    Assert.Equal(new[] { "时间不能为空！", "结束时间不能早于开始时间！" }, TestEnv.Messages);
+                });
+        }
+
+        [Fact]
         public void Query_SearchByCodesShowsTheApplicationsInTheOrderOfTheCodes()
         {
             var frm = Open<FrmCostAdjustmentQuery>();
             TestEnv.Ui(() =>
             {
-                F<MemoEdit>(frm, "me_Number").Lines = new[] { "9006000005", "9006000001" };
+                F<MemoEdit>(frm, "me_Number").Lines = new[] { "9006000005", "9006000003", "9006000001" };
                 frm.Serach();
+                // 0003 is 上海张江网点's: a site searches its own applications only
                 Assert.Equal(new[] { "9006000005", "9006000001" }, Col(View(frm), "BILL_CODE"));
+            });
+        }
+
+        [Fact]
+        public void CenterQuery_AsACentreShowsTheApplicationsOfTheSitesUnderIt()
+        {
+            var frm = TestEnv.Open<FrmCostAdjustmentCenterQuery>("ZX001");
+            GridView view = View(frm);
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal("", F<CurButtonEdit>(frm, "cb_APPLY_SITE").Text);
+                Search(frm);
+                string[] shown = Col(view, "BILL_CODE");
+                // 上海浦东网点 and, below it, 上海张江网点 lie under 上海中心; 杭州中心 does not
+                Assert.Contains("9006000001", shown);
+                Assert.Contains("9006000003", shown);
+                Assert.DoesNotContain("9006000016", shown);
+                F<MemoEdit>(frm, "me_Number").Lines = new[] { "9006000016", "9006000003" };
+                frm.Serach();
+                Assert.Equal(new[] { "9006000003" }, Col(view, "BILL_CODE"));
             });
         }
 
@@ -236,7 +270,7 @@ namespace TALTARIA.Tests
         {
             var frm = Open<FrmCostAdjustmentQuery>();
             GridView view = View(frm);
-            TestEnv.Ui(() => Show(frm, "APPLY_SITE", PD));
+            TestEnv.Ui(() => Search(frm));
             WithDialog(Dialog(f =>
             {
                 Fill(f, "9006000006", ZJ, "租车费", "0", "120", "租车送大件");
@@ -286,7 +320,7 @@ namespace TALTARIA.Tests
             string shown = null;
             TestEnv.Ui(() =>
             {
-                Show(frm, "APPLY_SITE", PD);
+                Search(frm);
                 Focus(view, "9006000004");
                 frm.Modify();
                 Assert.Equal(new[] { "接收方已确认，不能修改！" }, TestEnv.Messages);
@@ -312,7 +346,7 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                Show(frm, "APPLY_SITE", PD);
+                Search(frm);
                 Focus(view, "9006000004");
                 frm.Delete();
                 Assert.Contains("已确认的数据不可以删除！", TestEnv.Messages);
@@ -334,7 +368,7 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                Show(frm, "APPLY_SITE", PD);
+                Search(frm);
                 frm.Save();
                 Assert.Contains("没有记录需要保存", TestEnv.Messages);
                 ClickCell(view, "9006000001", "QUESTION_REPLY");
@@ -355,7 +389,7 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                Show(frm, "APPLY_SITE", PD);
+                Search(frm);
                 Assert.Contains("9006000008", Col(view, "BILL_CODE"));
             });
             WithDialog(Dialog(f =>
@@ -391,7 +425,7 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 Assert.Equal(PD, F<CurButtonEdit>(frm, "cb_DEST_SITE").Text);
-                Show(frm, "DEST_SITE", PD);
+                Search(frm);
                 ClickCell(view, "9006000011", "BL_CONFIRMED");
                 DataRow row = Row(view, "9006000011");
                 Assert.Equal("1|1|" + PD + "|" + ME, row["BL_CONFIRMED"] + "|" + row["BL_DEST_AUDIT"] + "|" + row["COMFIRM_SITE"] + "|" + row["DEST_CONFIRMER"]);
@@ -410,7 +444,7 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                Show(frm, "DEST_SITE", PD);
+                Search(frm);
                 ClickCell(view, "9006000003", "BL_QUESTION");
                 Assert.Contains("已确认的费用不能编辑！", TestEnv.Messages);
                 Assert.Equal("0", Row(view, "9006000003")["BL_QUESTION"].ToString());
@@ -434,12 +468,12 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                Show(frm);
+                Search(frm);
                 ClickCell(view, "9006000003", "BL_AUDITED");
                 Assert.Equal("1|4|" + ME, Row(view, "9006000003")["BL_AUDITED"] + "|" + Row(view, "9006000003")["BL_DEST_AUDIT"] + "|" + Row(view, "9006000003")["CENTER_AUDITER"]);
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
-                Show(frm);
+                Search(frm);
                 ClickCell(view, "9006000005", "BL_REFUSE");
                 Assert.Equal("1|5", Row(view, "9006000005")["BL_REFUSE"] + "|" + Row(view, "9006000005")["BL_DEST_AUDIT"]);
                 frm.Save();
@@ -458,7 +492,7 @@ namespace TALTARIA.Tests
             GridView view = View(frm);
             TestEnv.Ui(() =>
             {
-                Show(frm);
+                Search(frm);
                 ClickCell(view, "9006000002", "BL_AUDITED");
                 Assert.Contains("不能同意未确认的记录！", TestEnv.Messages);
                 Assert.Equal("0", Row(view, "9006000002")["BL_AUDITED"].ToString());
@@ -558,7 +592,7 @@ namespace TALTARIA.Tests
             Action<BaseFrm> check = frm =>
             {
                 offered = -1;
-                TestEnv.Ui(() => Show(frm));
+                TestEnv.Ui(() => Search(frm));
                 WithDialog(export, frm.Export);
                 Assert.Equal(View(frm).RowCount, offered);
                 DataTable sheets = new DataTable();
@@ -580,7 +614,7 @@ namespace TALTARIA.Tests
             var frm = Open<FrmCostAdjustmentAuditing>();
             TestEnv.Ui(() =>
             {
-                Show(frm);
+                Search(frm);
                 ClickCell(View(frm), "9006000005", "BL_REFUSE");
             });
             TestEnv.Answer = DialogResult.Cancel;
