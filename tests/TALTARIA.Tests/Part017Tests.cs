@@ -13,8 +13,9 @@ namespace TALTARIA.Tests
 {
     /// <summary>
     /// Part 017 (shuttle buses and trucks): its 8 screens opened from the menu as 总部's user ZB001, their jobs and checks
-    /// against the stand-in server (rows of seed.017.json). The screens query with raw SQL, which the stand-in answers
-    /// with an empty table; where a job works on a shown row, the test shows the server's rows as the query would.
+    /// against the stand-in server (rows of seed.017.json), searching with their own Oracle SQL. The lists QD0001-QD0003
+    /// leave on 2026-12-15, -16 and -17; QD0003 runs 上海中心 → 上海浦东网点 → 上海张江网点 with its scans (上海中心's scanned
+    /// twice), QD0002 has not arrived, line L004 is a temporary one (IS_ADD).
     /// </summary>
     public class Part017Tests
     {
@@ -46,14 +47,6 @@ namespace TALTARIA.Tests
             var dic = new Dictionary<string, string>();
             for (int i = 0; i < pairs.Length; i += 2) dic.Add(pairs[i], pairs[i + 1]);
             return TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "qry" + table, JsonConvertHelper.DicToTableJson(dic, table + "_QRY")).Tables[0]);
-        }
-
-        /// <summary>Shows the server's rows in a maintenance screen as its query does with a non-empty result.</summary>
-        static void Show(Form frm, DataTable rows)
-        {
-            frm.GetType().GetField("dtInfo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, rows);
-            F<CurDataSource>(frm, "curDataSource1").DataSource = rows;
-            rows.AcceptChanges();
         }
 
         static void Focus(GridView view, string column, string value)
@@ -88,6 +81,112 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>Searches the screen's lists of the days (its date editors named begin and end), as its 查询 button does.</summary>
+        static void Search(BaseFrm frm, string from, string to, string begin = "date_Begin", string end = "date_End")
+        {
+            F<DateEdit>(frm, begin).Text = from + " 00:00:00";
+            F<DateEdit>(frm, end).Text = to + " 23:59:59";
+            frm.Serach();
+        }
+
+        static string[] Col(GridView view, string column) => Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)[column].ToString()).ToArray();
+
+        /// <summary>The text of the label bound to the column in a panel of 班车作业明细's detail page.</summary>
+        static string Label(Control panel, string column) => panel.Controls.OfType<LabelControl>().First(l => (l.Tag as string) == column).Text;
+
+        [Fact]
+        public void MaintenanceScreens_SearchByTheirCriteriaAndLeaveOutTemporaryLines()
+        {
+            var info = Open<FrmTruckInfoManage>();
+            TestEnv.Ui(() =>
+            {
+                F<TextEdit>(info, "txtCardCode").Text = "0002";
+                info.Serach();
+                GridView gv = F<GridView>(info, "gv_info");
+                Assert.Equal(new[] { "K0002" }, Col(gv, "CARD_CODE"));
+                Assert.Equal("1200", Col(gv, "CUR_MONEY")[0]);
+            });
+            var account = Open<FrmTruckAccountManage>();
+            TestEnv.Ui(() =>
+            {
+                F<TextEdit>(account, "txtTruckNum").Text = "沪C34567";
+                account.Serach();
+                Assert.Equal(new[] { "K0003" }, Col(F<GridView>(account, "gv_info"), "CARD_CODE"));
+            });
+            var line = Open<FrmTruckLineManage>();
+            TestEnv.Ui(() =>
+            {
+                GridView gv = F<GridView>(line, "gv_info1");
+                Assert.DoesNotContain("L004", Col(gv, "LINE_CODE"));
+                Assert.Equal("上海浦东网点", gv.GetDataRow(Array.IndexOf(Col(gv, "LINE_CODE"), "L003"))["STOP_SITE"]);
+                F<TextEdit>(line, "txtLineName").Text = "上海中心";
+                line.Serach();
+                Assert.Equal(new[] { "L002", "L003" }, Col(gv, "LINE_CODE"));
+            });
+        }
+
+        [Fact]
+        public void TruckLists_ShowTheListsOfTheDaysAndTheReportSumsTheirFeesByTruck()
+        {
+            var list = Open<FrmTruckListManage>();
+            TestEnv.Ui(() =>
+            {
+                Search(list, "2026-12-15", "2026-12-16");
+                GridView gv = F<GridView>(list, "gv_info");
+                Assert.Equal(new[] { "QD0001", "QD0002" }, Col(gv, "LIST_CODE"));
+                Assert.Equal("2026-12-15 12:00:00", Col(gv, "ARRIVE_DATE")[0]);
+            });
+            var report = Open<FrmTruckListReport>();
+            TestEnv.Ui(() =>
+            {
+                Search(report, "2026-12-16", "2026-12-17");
+                GridView gv = F<GridView>(report, "gv_List");
+                Assert.Equal(new[] { "K0002|李师傅|300|1", "K0003|张师傅|400|1" }, Enumerable.Range(0, gv.RowCount).Select(gv.GetDataRow)
+                    .Select(r => string.Join("|", r["LIST_CARD"], r["TRCUK_OWER"], r["CLASS_FEE"], r["LINE_SUM"])).ToArray());
+            });
+        }
+
+        [Fact]
+        public void ShuttleBus_SearchShowsTheListsOfTheDaysWithTheirDaysOnTheRoadAndTheLateFlagThroughNvl()
+        {
+            var frm = Open<FrmShuttleBusCostQuery>();
+            TestEnv.Ui(() =>
+            {
+                GridView gv = F<GridView>(frm, "gv1");
+                Search(frm, "2026-12-15", "2026-12-16", "date_Start");
+                Assert.Equal(new[] { "QD0001", "QD0002" }, Col(gv, "LIST_CODE"));
+                // arrival less departure in days (TO_CHAR of the date difference); none while a date is missing (NVL to SYSDATE)
+                Assert.Equal(new[] { "0.17", "无" }, Col(gv, "SJ_DATE"));
+                // QD0003 has no late flag: NVL counts it as not late
+                F<ComboBoxEdit>(frm, "cbo_BL_LATE").Text = "未晚点";
+                Search(frm, "2026-12-15", "2026-12-17", "date_Start");
+                Assert.Equal(new[] { "QD0002", "QD0003" }, Col(gv, "LIST_CODE"));
+            });
+        }
+
+        [Fact]
+        public void ShuttleBus_DoubleClickShowsTheLatestScansAndTheHoursOfEachLeg()
+        {
+            var frm = Open<FrmShuttleBusCostQuery>();
+            TestEnv.Ui(() =>
+            {
+                Search(frm, "2026-12-17", "2026-12-17", "date_Start");
+                GridView gv = F<GridView>(frm, "gv1");
+                Focus(gv, "LIST_CODE", "QD0003");
+                typeof(GridView).GetMethod("RaiseRowClicks", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(gv, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 2, 2, 0), gv.FocusedRowHandle, null });
+                Assert.Empty(TestEnv.Messages);
+                // ROW_NUMBER keeps 上海中心's later departure scan
+                Assert.Equal("钱二", Label(F<Control>(frm, "Send1"), "SCAN_MAN"));
+                // planned and actual hours of each leg (date differences × 24) and their sums (TO_NUMBER)
+                Control stop = F<Control>(frm, "Come1"), end = F<Control>(frm, "Come_End");
+                Assert.Equal("李四|2|2.25|周五|1.5|1.75", string.Join("|", Label(stop, "SCAN_MAN"), Label(stop, "ARRIVE_TIME"), Label(stop, "SJ_DATE"),
+                    Label(end, "SCAN_MAN"), Label(end, "ARRIVE_TIME"), Label(end, "SJ_DATE")));
+                Assert.Equal("3.5|4", F<LabelControl>(frm, "labelControl25").Text + "|" + F<LabelControl>(frm, "labelControl29").Text);
+                Assert.Equal("通过", Label(F<Control>(frm, "xtraScrollableControl3"), "BL_CHECK_Z"));
+            });
+        }
+
         [Fact]
         public void TruckInfo_SaveStoresTheTruckAndItsButtonGeneratesTheAccount()
         {
@@ -106,7 +205,6 @@ namespace TALTARIA.Tests
             Assert.Equal("测试班车|赵师傅|沪D90000", string.Join("|", saved.Rows[0]["TRUCK_NAME"], saved.Rows[0]["TRUCK_OWER"], saved.Rows[0]["TRUCK_NUM"]));
             TestEnv.Ui(() =>
             {
-                Show(frm, Server("TAB_TRUCK_INFO"));
                 Focus(F<GridView>(frm, "gv_info"), "CARD_CODE", "K0900");
                 Click(frm, "simpleButton1_Click");
                 Assert.Equal(new[] { "您确定要生成当前账户信息吗？", "生成成功！" }, TestEnv.Messages);
@@ -136,14 +234,17 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void TruckInfo_LineButtonOpensTheLineDialogAndKeepsTheChosenLines()
+        public void TruckInfo_LineButtonOffersTheLinesWithTheFieldsTickedAndKeepsTheChosenOnes()
         {
             var frm = Open<FrmTruckInfoManage>();
-            bool shown = false;
+            string offered = null;
             TestEnv.OnDialog = f =>
             {
                 if (!(f is FrmSelectLine)) return false;
-                shown = true;
+                // the lines but the temporary one, the field's lines ticked
+                DataTable lines = F<DataTable>(f, "dtInfo");
+                offered = string.Join("|", lines.Rows.Cast<DataRow>().Select(r => r["LINE_CODE"] + ":" + r["ISSELECT"]));
+                lines.Rows.Cast<DataRow>().First(r => r["LINE_CODE"].ToString() == "L003")["ISSELECT"] = "1";
                 Click(f, "btn_OK_Click");
                 return true;
             };
@@ -154,11 +255,11 @@ namespace TALTARIA.Tests
                     ButtonEdit line = F<ButtonEdit>(frm, "txt_TruckLine");
                     line.Text = "L001,";
                     Call(frm, "txt_TruckLine_ButtonClick", line, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton()));
-                    Assert.Equal("L001,", line.Text);
+                    Assert.Equal("L001,L003,", line.Text);
                 });
             }
             finally { TestEnv.OnDialog = null; }
-            Assert.True(shown);
+            Assert.Equal("L001:1|L002:0|L003:0", offered);
         }
 
         [Fact]
@@ -179,7 +280,7 @@ namespace TALTARIA.Tests
             Assert.Equal("账户班车", Server("TAB_TRUCK_ACCOUNT", "CARD_CODE", "K0950").Rows[0]["TRUCK_NAME"]);
             TestEnv.Ui(() =>
             {
-                Show(frm, Server("TAB_TRUCK_ACCOUNT"));
+                frm.Serach();
                 GridView gv = F<GridView>(frm, "gv_info");
                 Focus(gv, "CARD_CODE", "K0950");
                 frm.Modify();
@@ -190,7 +291,7 @@ namespace TALTARIA.Tests
             Assert.Equal("改名班车", Server("TAB_TRUCK_ACCOUNT", "CARD_CODE", "K0950").Rows[0]["TRUCK_NAME"]);
             TestEnv.Ui(() =>
             {
-                Show(frm, Server("TAB_TRUCK_ACCOUNT"));
+                frm.Serach();
                 Focus(F<GridView>(frm, "gv_info"), "CARD_CODE", "K0950");
                 frm.Delete();
                 frm.Save();
@@ -221,14 +322,13 @@ namespace TALTARIA.Tests
             Assert.Equal("测试线|上海中心|上海张江网点", string.Join("|", saved.Rows[0]["LINE_NAME"], saved.Rows[0]["SEND_SITE"], saved.Rows[0]["COME_SITE"]));
             TestEnv.Ui(() =>
             {
-                Show(frm, Server("TAB_TRUCK_LINE"));
                 Focus(F<GridView>(frm, "gv_info1"), "LINE_CODE", "L900");
                 frm.Delete();
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
             Assert.Equal(0, Server("TAB_TRUCK_LINE", "LINE_CODE", "L900").Rows.Count);
-            Assert.Equal(3, Server("TAB_TRUCK_LINE").Rows.Count);
+            Assert.Equal(4, Server("TAB_TRUCK_LINE").Rows.Count);
         }
 
         [Fact]
@@ -299,7 +399,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void TruckScans_RefuseAnEmptyCardAndHaveNothingToSaveOrDelete()
+        public void TruckScans_RefuseAnEmptyOrUnknownPlateAndHaveNothingToSaveOrDelete()
         {
             foreach (Form frm in new Form[] { Open<FrmTruckScanSend>(), Open<FrmTruckScanCome>() })
                 TestEnv.Ui(() =>
@@ -314,6 +414,13 @@ namespace TALTARIA.Tests
                     TestEnv.Messages.Clear();
                     screen.Delete();
                     Assert.Equal(new[] { "没有数据可删除！" }, TestEnv.Messages);
+                    TestEnv.Messages.Clear();
+                    // the plate is looked up among the trucks: an unknown one is refused, a known one needs its site next
+                    card.Text = "沪Z00000";
+                    Call(frm, "txt_ScanCard_KeyDown", card, new KeyEventArgs(Keys.Enter));
+                    card.Text = "沪B23456";
+                    Call(frm, "txt_ScanCard_KeyDown", card, new KeyEventArgs(Keys.Enter));
+                    Assert.Equal(new[] { "该车牌号不存在！", "扫描网点不能为空！" }, TestEnv.Messages);
                 });
         }
 
@@ -387,7 +494,7 @@ namespace TALTARIA.Tests
             {
                 TestEnv.Ui(() =>
                 {
-                    F<CurDataSource>(frm, "curDataSource1").DataSource = ShuttleBusServer.HandleData(Server("TAB_TRUCK_LIST"));
+                    Search(frm, "2026-12-15", "2026-12-17", "date_Start");
                     frm.Export();
                     Click(frm, "Btn_send_tu_Click");
                     Assert.Equal(new[] { "暂无图片！" }, TestEnv.Messages);
