@@ -123,6 +123,15 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void QuerySql_ThatCannotRunIsAnsweredWithTheEnginesError()
+        {
+            TestEnv.Start();
+            DataSet ds = Utility.GetQueryResult("SELECT NO_SUCH_COLUMN FROM TAB_SITE WHERE SITE_NAME = '总部'");
+            Assert.False(Utility.IsTranOK(ds));
+            Assert.Contains("no such column: NO_SUCH_COLUMN", Utility.GetErrorMsg(ds));
+        }
+
+        [Fact]
         public void Excel_ExportThenImport()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
