@@ -358,6 +358,12 @@ namespace TALTARIA.Tests
                 frm.Serach();
                 Assert.Contains("9011000003", Col(view, "BILL_CODE"));
                 Assert.DoesNotContain("9011000011", Col(view, "BILL_CODE"));
+                // 罚款金额大于奖励金额: 0005 (a reward of 30, no fine) is left out
+                Assert.Contains("9011000005", Col(view, "BILL_CODE"));
+                F<CheckEdit>(frm, "ck_money").Checked = true;
+                frm.Serach();
+                Assert.DoesNotContain("9011000005", Col(view, "BILL_CODE"));
+                Assert.Contains("9011000003", Col(view, "BILL_CODE"));
                 ClickCell(view, "9011000003", "BL_AUDITED");
                 Assert.Equal("1|" + PD + "|" + ME, Row(view, "9011000003")["BL_AUDITED"] + "|" + Row(view, "9011000003")["AUDIT_SITE"] + "|" + Row(view, "9011000003")["AUDIT_MAN"]);
                 frm.Save();
@@ -407,6 +413,10 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "9011000002" }, Col(view, "BILL_CODE"));
                 Assert.True(view.Columns["REWARD_MONEY"].Visible);
                 Assert.False(view.Columns["AMERCE_MONEY"].Visible);
+                // 全部: the fines and the rewards of the login site
+                F<ComboBoxEdit>(frm, "cb_type").Text = "全部";
+                frm.Serach();
+                Assert.Equal(new[] { "9011000001", "9011000002", "9011000006" }, Col(view, "BILL_CODE").OrderBy(b => b).ToArray());
             });
         }
 
