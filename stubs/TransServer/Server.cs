@@ -218,15 +218,14 @@ namespace TransServer
                 var where = row.Properties().Where(f => names.Contains(f.Name) && !ignore.Contains(f.Name) && Text(Value(f.Value)) != "")
                     .Select(f => new KeyValuePair<string, object>(f.Name, Value(f.Value))).ToList();
                 // request fields that name no column: timeColumn with beginDate/endDate (a range, both ends kept; a bare end
-                // date keeps its whole day; timeColumn1 with beginDate1/endDate1 a second one), qrySql (a condition in Oracle
-                // SQL), and the scan kind that a qryTAB_SCAN_RECORD_REC/SEND/COME/DISP/OTHER method names (收件/发件/到件/派件
+                // date keeps its whole day), qrySql (a condition in Oracle SQL), and the scan kind that a qryTAB_SCAN_RECORD_REC/SEND/COME/DISP/OTHER method names (收件/发件/到件/派件
                 // and their 回单 kinds, or any other)
                 List<string> more = new List<string>();
                 List<object> args = new List<object>();
                 if (how["WHERE"] != null) more.Add("(" + Lit(OracleSql.ToSqlite((string)how["WHERE"])) + ")");
-                foreach (JProperty range in row.Properties().Where(f => Regex.IsMatch(f.Name, @"^timeColumn\d*$") && Text(Value(f.Value)) != ""))
+                foreach (JProperty range in row.Properties().Where(f => f.Name.Equals("timeColumn", IC) && Text(Value(f.Value)) != ""))
                 {
-                    string tc = Text(Value(range.Value)), no = range.Name.Substring(10);
+                    string tc = Text(Value(range.Value)), no = "";
                     if (!names.Contains(tc)) throw new Exception("ORA-00904: \"" + tc + "\": invalid identifier");
                     foreach (string end in new[] { "beginDate", "endDate" })
                     {
