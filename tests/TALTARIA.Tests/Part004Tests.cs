@@ -407,6 +407,13 @@ namespace TALTARIA.Tests
         static List<string> Col(GridView view, string column) =>
             Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)[column].ToString()).ToList();
 
+        /// <summary>Types a search range into the screen's 开始/结束时间.</summary>
+        static void Range(Form f, string begin, string end)
+        {
+            Field<Control>(f, "date_Start").Text = begin;
+            Field<Control>(f, "date_End").Text = end;
+        }
+
         static DevExpress.XtraTreeList.Nodes.TreeListNode Node(DevExpress.XtraTreeList.TreeList tree, string text)
         {
             var all = new List<DevExpress.XtraTreeList.Nodes.TreeListNode>();
@@ -683,48 +690,78 @@ namespace TALTARIA.Tests
         // ------------------------------------------------------------------ queries of bills and scans
 
         [Fact]
-        public void BillQueryListsTheSitesBillsAndExportsThem()
+        public void BillQueryListsTheSitesBillsOfTheRangeOrTheTypedBillsAndExportsThem()
         {
             FrmContractBillQuery frm = TestEnv.Open<FrmContractBillQuery>();
             TestEnv.Ui(() =>
             {
+                GridView view = Field<GridView>(frm, "gv_Bill");
+                Range(frm, "2024-05-06 00:00:00", "2024-05-06 23:59:59");
                 frm.Serach();
-                Assert.Contains("880000000001", Col(Field<GridView>(frm, "gv_Bill"), "BILL_CODE"));
-                Assert.Contains("880000000002", Col(Field<GridView>(frm, "gv_Bill"), "BILL_CODE"));
-                Assert.DoesNotContain("880000000003", Col(Field<GridView>(frm, "gv_Bill"), "BILL_CODE"));
-                Field<Control>(frm, "memo_bill").Text = "880000000002";
+                Assert.Equal(new[] { "880000000001", "880000000002" }, Col(view, "BILL_CODE").OrderBy(x => x).ToArray());    // not 003 of 上海浦东网点, not 005 sent 04-20
+                Field<Control>(frm, "memo_bill").Text = "880000000005\r\n880000000001";
                 frm.Serach();
-                Assert.Equal(new[] { "880000000002" }, Col(Field<GridView>(frm, "gv_Bill"), "BILL_CODE").ToArray());
+                Assert.Equal(new[] { "880000000005", "880000000001" }, Col(view, "BILL_CODE").ToArray());    // in the typed order
+                Field<Control>(frm, "memo_bill").Text = "";
+                Range(frm, "2024-05-06 00:00:00", "2024-05-05 00:00:00");
+                frm.Serach();
+                Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
             });
-            Assert.Equal(1, ExportRows(frm).Rows.Count);
+            Assert.Equal(2, ExportRows(frm).Rows.Count);
         }
 
         [Fact]
-        public void ScanRecordQueryListsTheScansOfATypeAndExportsThem()
+        public void ScanRecordQueryListsTheScansOfTheKindInTheRange()
         {
             FrmScanRecordQueryContract frm = TestEnv.Open<FrmScanRecordQueryContract>();
             TestEnv.Ui(() =>
             {
-                Field<Control>(frm, "cbo_SCAN_TYPE").Text = "收件";
-                frm.Serach();
                 GridView view = Field<GridView>(frm, "gv_ScanRecordQuery");
-                Assert.Contains("880000000001", Col(view, "BILL_CODE"));
-                Assert.Contains("880000000002", Col(view, "BILL_CODE"));
-                Assert.All(Col(view, "SCAN_TYPE"), t => Assert.Equal("收件", t));
-                Field<CheckEdit>(frm, "ck_BILL_CODE").Checked = true;
-                Field<Control>(frm, "memo_BILL_CODE").Text = "880000000003";
-                frm.Serach();
-                Assert.Equal(new[] { "派件" }, Col(view, "SCAN_TYPE").ToArray());
+                Func<string, string[]> bills = kind =>
+                {
+                    Field<Control>(frm, "cbo_SCAN_TYPE").Text = kind;
+                    frm.Serach();
+                    return Col(view, "BILL_CODE").OrderBy(x => x).ToArray();
+                };
+                Range(frm, "2024-05-06 00:00:00", "2024-05-07 23:59:59");
+                Assert.Equal(new[] { "880000000001", "880000000002" }, bills("收件"));    // not 005, received 05-20
+                Assert.Equal(new[] { "880000000001" }, bills("发件"));
+                Assert.Equal(new[] { "880000000003" }, bills("到件"));
+                bills("");
+                Assert.Contains("扫描类型必选！请选择", TestEnv.Messages);
             });
-            Assert.Equal(1, ExportRows(frm).Rows.Count);
         }
 
         [Fact]
-        public void ScanRecordEditSavesTheChangedScan()
+        public void ScanRecordQueryListsTheScansOfTheTypedBillsAndExportsThem()
+        {
+            FrmScanRecordQueryContract frm = TestEnv.Open<FrmScanRecordQueryContract>();
+            TestEnv.Ui(() =>
+            {
+                Field<CheckEdit>(frm, "ck_BILL_CODE").Checked = true;
+                frm.Serach();
+                Assert.Contains("请输入运单编号！", TestEnv.Messages);
+                Field<Control>(frm, "memo_BILL_CODE").Text = "880000000001\r\n880000000003";
+                frm.Serach();
+                Assert.Equal(new[] { "880000000001", "880000000001", "880000000003", "880000000003" },
+                    Col(Field<GridView>(frm, "gv_ScanRecordQuery"), "BILL_CODE").OrderBy(x => x).ToArray());    // every scan of both, whatever its date
+            });
+            Assert.Equal(4, ExportRows(frm).Rows.Count);
+        }
+
+        [Fact]
+        public void ScanRecordEditListsTheScansOfTheKindInTheRangeAndSavesTheChangedScan()
         {
             FrmScanRecordEditContract frm = TestEnv.Open<FrmScanRecordEditContract>();
             TestEnv.Ui(() =>
             {
+                Range(frm, "2024-05-07 00:00:00", "2024-05-06 00:00:00");
+                frm.Serach();
+                Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
+                Range(frm, "2024-05-07 00:00:00", "2024-05-07 23:59:59");
+                Field<Control>(frm, "cbo_SCAN_TYPE").Text = "派件";
+                frm.Serach();
+                Assert.Equal(new[] { "880000000003" }, Col(Field<GridView>(frm, "gv_ScanRecordEdit"), "BILL_CODE").ToArray());    // not its 到件 of the same day
                 Field<CheckEdit>(frm, "ck_BILL_CODE").Checked = true;
                 Field<Control>(frm, "memo_BILL_CODE").Text = "880000000002";
                 frm.Serach();
@@ -785,7 +822,7 @@ namespace TALTARIA.Tests
             System.Threading.Thread.Sleep(1200);
             TestEnv.Ui(() =>
             {
-                Field<Control>(frm, "ube_DISP_DISPATCH_OR_SEND_MAN").Text = "总部二区";
+                Field<Control>(frm, "ube_DISP_DISPATCH_OR_SEND_MAN").Text = "总部直营区";
                 Field<Control>(frm, "txt_DISP_BILLCODE").Text = "885000000001";
                 frm.Add();
                 Assert.Equal(new[] { "885000000001" }, Col(Field<GridView>(frm, "gv_DispScan"), "BILL_CODE").ToArray());
@@ -793,17 +830,30 @@ namespace TALTARIA.Tests
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
             Assert.Equal("派件", Server("TAB_SCAN_DISP", "BILL_CODE = '885000000001'").Rows[0]["SCAN_TYPE"]);
-            FrmContractDispScanQuery query = TestEnv.Open<FrmContractDispScanQuery>();
+            FrmContractDispScanQuery query = TestEnv.Open<FrmContractDispScanQuery>("CB003");    // 总部直营区 lists its own scans
             TestEnv.Ui(() =>
             {
-                query.Serach();
-                GridView view = Field<GridView>(query, "gv_ScanList");
-                Assert.Equal(new[] { "880000000003", "880000000004" }, Col(view, "BILL_CODE").OrderBy(x => x).ToArray());
-                Field<Control>(query, "cbe_DISPATCH_OR_SEND_MAN").Text = "总部二区";
-                query.Serach();
-                Assert.Equal(new[] { "885000000001" }, Col(view, "BILL_CODE").ToArray());
+                Field<Control>(query, "mme_code").Text = "880000000005\r\n885000000001";
+                query.Serach();    // not 005 of 总部管理员
+                Assert.Equal(new[] { "885000000001" }, Col(Field<GridView>(query, "gv_ScanList"), "BILL_CODE").ToArray());
             });
             Assert.Equal(1, ExportRows(query).Rows.Count);
+        }
+
+        [Fact]
+        public void DispatchScanQueryListsTheScansOfTheRange()
+        {
+            FrmContractDispScanQuery frm = TestEnv.Open<FrmContractDispScanQuery>();
+            TestEnv.Ui(() =>
+            {
+                GridView view = Field<GridView>(frm, "gv_ScanList");
+                Range(frm, "2024-05-07 00:00:00", "2024-05-07 23:59:59");
+                frm.Serach();
+                Assert.Equal(new[] { "880000000003", "880000000004" }, Col(view, "BILL_CODE").OrderBy(x => x).ToArray());    // not 005, scanned 05-09
+                Range(frm, "2024-05-07 00:00:00", "2024-06-30 00:00:00");
+                frm.Serach();
+                Assert.Contains("日期范围应在31天以内！", TestEnv.Messages);
+            });
         }
 
         // ------------------------------------------------------------------ dispatch bills (派件单)
@@ -844,18 +894,22 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void SignQueryListsTheSitesDispatchBills()
+        public void SignQueryListsTheSitesDispatchBillsOfTheRangeOrTheTypedBills()
         {
             FrmSignQuerySignContract frm = TestEnv.Open<FrmSignQuerySignContract>();
             TestEnv.Ui(() =>
             {
-                Field<Control>(frm, "ubtn_DISPATCH_NAME").Text = "";
+                GridView view = Field<GridView>(frm, "gv_SIGN");
+                Range(frm, "2024-05-05 00:00:00", "2024-05-05 23:59:59");
+                frm.Serach();    // the user's own: not 010 of 总部直营区, not 012 signed 05-03, not 013 of 上海浦东网点
+                Assert.Equal(new[] { "880000000011" }, Col(view, "BILL_CODE").ToArray());
+                Assert.Equal("手工录入", view.GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "DATA_FROM")));    // the column shows the entry method
+                Field<CheckEdit>(frm, "ck_BILL_CODE").Checked = true;
                 frm.Serach();
-                Assert.Equal(new[] { "880000000010", "880000000011" }, Col(Field<GridView>(frm, "gv_SIGN"), "BILL_CODE").OrderBy(x => x).ToArray());
-                Assert.Equal("手工录入", Field<GridView>(frm, "gv_SIGN").GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "DATA_FROM")));    // the column shows the entry method
-                Field<Control>(frm, "ubtn_DISPATCH_NAME").Text = "无此人";
-                frm.Serach();
-                Assert.Equal(0, Field<GridView>(frm, "gv_SIGN").RowCount);
+                Assert.Contains("请输入运单编号！", TestEnv.Messages);
+                Field<Control>(frm, "memo_CODE").Text = "880000000010\r\n880000000012\r\n880000000013";
+                frm.Serach();    // the site's, of any date or dispatcher
+                Assert.Equal(new[] { "880000000010", "880000000012" }, Col(view, "BILL_CODE").OrderBy(x => x).ToArray());
             });
         }
 
