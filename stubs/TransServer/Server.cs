@@ -215,7 +215,8 @@ namespace TransServer
                 string src = (string)how["FROM"] ?? t;
                 HashSet<string> names = new HashSet<string>(Columns(src).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
                 HashSet<string> ignore = new HashSet<string>((how["IGNORE"] ?? new JArray()).Select(x => (string)x), StringComparer.OrdinalIgnoreCase);
-                var where = row.Properties().Where(f => names.Contains(f.Name) && !ignore.Contains(f.Name) && Text(Value(f.Value)) != "")
+                JObject fmap = fields.TryGetValue(src, out JObject fm) ? fm : new JObject();
+                var where = row.Properties().Where(f => names.Contains(f.Name) && !ignore.Contains(f.Name) && fmap[f.Name] == null && Text(Value(f.Value)) != "")
                     .Select(f => new KeyValuePair<string, object>(f.Name, Value(f.Value))).ToList();
                 // request fields that name no column: timeColumn with beginDate/endDate (a range, both ends kept; a bare end
                 // date keeps its whole day), qrySql (a condition in Oracle SQL), and the scan kind that a qryTAB_SCAN_RECORD_REC/SEND/COME/DISP/OTHER method names (收件/发件/到件/派件
@@ -246,11 +247,10 @@ namespace TransServer
                     int n = Array.IndexOf(new[] { "REC", "SEND", "COME", "DISP" }, kind.Groups[1].Value.ToUpperInvariant());
                     more.Add(n >= 0 ? "SUBSTR(SCAN_TYPE, -2) = '" + kinds[n] + "'" : "IFNULL(SUBSTR(SCAN_TYPE, -2), '') NOT IN ('" + string.Join("','", kinds) + "')");
                 }
-                // __FIELDS__: a request field that names no column of T but stands for some (SITE_NAME for a complaint's two
-                // sites): a row matches where one of them holds the value, and with isManyCodes1 "2" (a centre's user) also a
-                // site under it; or for a condition (an Oracle one, whose {0} is the field's value)
-                if (fields.TryGetValue(src, out JObject fmap))
-                    foreach (JProperty f in row.Properties().Where(f => !names.Contains(f.Name) && fmap[f.Name] != null && Text(Value(f.Value)) != ""))
+                // __FIELDS__: a request field that stands for columns of T (SITE_NAME for a complaint's two sites): a row matches
+                // where one of them holds the value, and with isManyCodes1 "2" (a centre's user) also a site under it; or for a
+                // condition (an Oracle one, whose {0} is the field's value: GOODS_PAYMENT "1" for an amount above 0)
+                foreach (JProperty f in row.Properties().Where(f => fmap[f.Name] != null && Text(Value(f.Value)) != ""))
                     {
                         if (fmap[f.Name].Type == JTokenType.String)
                         {
@@ -417,6 +417,10 @@ namespace TransServer
                     if (Text(Value(Field(row, d.Name) ?? JValue.CreateNull())) == "") row[d.Name] = d.Value;
             if (op == "_ADD" && serials.TryGetValue(t, out string sc) && Columns(t).Count > 0 && Text(Value(Field(row, sc) ?? JValue.CreateNull())) == "")
                 row[sc] = Convert.ToInt64(Scalar("SELECT IFNULL(MAX(CAST(" + Q(sc) + " AS INTEGER)), 0) + 1 FROM " + Q(t)));
+            // a date as the client's culture writes it (12/19/2026 11:02:44) is kept as the stand-in keeps dates, as a DATE column would
+            foreach (JProperty f in row.Properties().Where(f => Regex.IsMatch(f.Name, "DATE|TIME", RegexOptions.IgnoreCase) && f.Value.Type == JTokenType.String).ToList())
+                if (Regex.IsMatch((string)f.Value, @"^\s*\d{1,4}[-/.]\d{1,2}[-/.]\d{1,4}(\s|T|$)") && DateTime.TryParse((string)f.Value, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d))
+                    f.Value = d.ToString("yyyy-MM-dd HH:mm:ss");
             List<JProperty> data = row.Properties().Where(f => !IsOld(t, row, f.Name)).ToList();
             if (!seeding && fixedTables.Contains(t) && Columns(t).Count > 0)
                 data = data.Where(f => Columns(t).Any(c => c[0].Equals(f.Name, IC))).ToList();
