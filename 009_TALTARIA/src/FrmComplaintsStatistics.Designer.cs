@@ -174,10 +174,13 @@ namespace TALTARIA {
             // 
             // combox_TYPE_NAME
             // 
+            this.combox_TYPE_NAME.EditValue = "----全部---";
             this.combox_TYPE_NAME.Location = new System.Drawing.Point(260, 33);
             this.combox_TYPE_NAME.Name = "combox_TYPE_NAME";
             this.combox_TYPE_NAME.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.combox_TYPE_NAME.Properties.Items.AddRange(new object[] {
+            "----全部---"});
             this.combox_TYPE_NAME.Size = new System.Drawing.Size(113, 20);
             this.combox_TYPE_NAME.TabIndex = 121;
             this.combox_TYPE_NAME.Tag = "TYPE_NAME";

@@ -152,7 +152,9 @@ namespace TALTARIA
                 sb.Append(@"SELECT TO_CHAR(T.SEND_DATE,'YYYY-MM') AS MONTH, COUNT(1) AS NUM FROM TAB_MESSAGES T WHERE 1=1 ");
 
                 bool isViteSite = true;
-                sb.Append(GetSqlWhere(ref isViteSite).ToString());
+                StringBuilder where = GetSqlWhere(ref isViteSite);
+                if (where == null) return;//条件未通过校验，已提示
+                sb.Append(where.ToString());
                 if (!BaseInfoCommon.CurrentUser.OWNER_SITE.Contains("总部"))
 				{
 					if(isViteSite)
@@ -231,7 +233,9 @@ namespace TALTARIA
                 bool isViteSite = true;
                 if (string.IsNullOrWhiteSpace(strDate))
                 {
-                    sb.Append(GetSqlWhere(ref isViteSite).ToString());
+                    StringBuilder where = GetSqlWhere(ref isViteSite);
+                    if (where == null) return;//条件未通过校验，已提示
+                    sb.Append(where.ToString());
                     if (isCellClick && !ck_ME_PHONE.Checked && !ck_ME_BILLCODE.Checked)//添加为空的判断，按视图点击
                         sb.Append(" AND T.SEND_DATE IS NULL");
                 }
@@ -241,7 +245,9 @@ namespace TALTARIA
                     string endDate = dt.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd 23:59:59");
                     sb.AppendFormat(@" AND T.SEND_DATE BETWEEN TO_DATE('{0}','YYYY-MM-DD HH24:MI:SS') AND  TO_DATE('{1}','YYYY-MM-DD HH24:MI:SS') ",
                         dt.ToString("yyyy-MM-dd HH:mm:ss"), endDate);
-                    sb.Append(GetSqlWhere(ref isViteSite, false).ToString());
+                    StringBuilder where = GetSqlWhere(ref isViteSite, false);
+                    if (where == null) return;//条件未通过校验，已提示
+                    sb.Append(where.ToString());
                 }
 
                 if (!BaseInfoCommon.CurrentUser.OWNER_SITE.Contains("总部"))
@@ -328,14 +334,18 @@ namespace TALTARIA
                 bool isViteSite = true;
                 if (string.IsNullOrWhiteSpace(strDate))
                 {
-                    sb.Append(GetSqlWhere(ref isViteSite).ToString());
+                    StringBuilder where = GetSqlWhere(ref isViteSite);
+                    if (where == null) return;//条件未通过校验，已提示
+                    sb.Append(where.ToString());
                     if (isCellClick && !ck_ME_PHONE.Checked && !ck_ME_BILLCODE.Checked)//添加为空的判断，按视图点击
                         sb.Append(" AND T.SEND_DATE IS NULL");
                 }
                 else
                 {
                     sb.AppendFormat(@" AND T.SEND_DATE BETWEEN TO_DATE('{0} 00:00:00','YYYY-MM-DD HH24:MI:SS') AND TO_DATE('{0} 23:59:59','YYYY-MM-DD HH24:MI:SS') ", SqlText(strDate));
-                    sb.Append(GetSqlWhere(ref isViteSite, false).ToString());
+                    StringBuilder where = GetSqlWhere(ref isViteSite, false);
+                    if (where == null) return;//条件未通过校验，已提示
+                    sb.Append(where.ToString());
                 }
 
                 if (!BaseInfoCommon.CurrentUser.OWNER_SITE.Contains("总部"))
@@ -519,14 +529,18 @@ namespace TALTARIA
                 bool isViteSite = true;
                 if (row == null)
                 {
-                    sb.Append(GetSqlWhere(ref isViteSite).ToString());
+                    StringBuilder where = GetSqlWhere(ref isViteSite);
+                    if (where == null) return;//条件未通过校验，已提示
+                    sb.Append(where.ToString());
                 }
                 else
                 {
                     string strDate = row[DATE1.FieldName].ToString();//获取时间条件
                     if (string.IsNullOrWhiteSpace(strDate))
                     {
-                        sb.Append(GetSqlWhere(ref isViteSite).ToString());
+                        StringBuilder where = GetSqlWhere(ref isViteSite);
+                        if (where == null) return;//条件未通过校验，已提示
+                        sb.Append(where.ToString());
                         if (isCellClick && !ck_ME_PHONE.Checked && !ck_ME_BILLCODE.Checked)//添加为空的判断，按视图点击
                             sb.Append(" AND T.SEND_DATE IS NULL");
                     }
@@ -537,7 +551,9 @@ namespace TALTARIA
                         sb.AppendFormat(" and t.SEND_MAN = '{0}'", SqlText(row[SEND_MAN.FieldName].ToString()));
                         sb.AppendFormat(" and t.STATUS = {0}", row[STATUS.FieldName].ToString());
                         isViteSite = false;
-                        sb.Append(GetSqlWhere(ref isViteSite, false).ToString());
+                        StringBuilder where = GetSqlWhere(ref isViteSite, false);
+                        if (where == null) return;//条件未通过校验，已提示
+                        sb.Append(where.ToString());
                     }
                 }
                 if (!BaseInfoCommon.CurrentUser.OWNER_SITE.Contains("总部"))

@@ -50,6 +50,16 @@ namespace TALTARIA.Tests
             return HttpHelper.TransData(ServerName.K9POS, "qry" + table, JsonConvertHelper.DicToTableJson(dic, table + "_QRY")).Tables[0];
         }
 
+        /// <summary>The values of a column in the rows a grid shows, sorted.</summary>
+        static string[] Values(GridView view, string col) => Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)[col].ToString()).OrderBy(x => x).ToArray();
+
+        /// <summary>Types a search range into a screen's date editors.</summary>
+        static void Range(Form f, string begin, string end, string from = "date_Start", string to = "date_End")
+        {
+            F<DateEdit>(f, from).Text = begin;
+            F<DateEdit>(f, to).Text = end;
+        }
+
         static DataTable Shown(GridView view) => ((BindingSource)view.GridControl.DataSource).DataSource as DataTable ?? ((DataView)((BindingSource)view.GridControl.DataSource).List).Table;
 
         // ---------------------------------------------------------------- 问题件登记
@@ -241,22 +251,28 @@ namespace TALTARIA.Tests
                 F<TextEdit>(f, "ubtn_MODIFY_SITE").Text = "上海浦东网点";
                 F<ComboBoxEdit>(f, "cb_MODIFY_TABLE_NAME").Text = "运单表";
                 F<ComboBoxEdit>(f, "cb_OPERATION_TYPE").Text = "--全部--";
+                Range(f, "2024-03-01 00:00:00", "2024-03-04 00:00:00", "txt_beginDate", "txt_endDate");
                 f.Serach();
-                GridView view = F<GridView>(f, "gv_DataModifyRecordQuery");
-                Assert.Equal(new[] { "9000000001", "9000000002" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["BILL_CODE"].ToString()).OrderBy(s => s).ToArray());
+                Assert.Contains("日期范围应在三天以内", TestEnv.Messages);
+                Range(f, "2024-03-01 00:00:00", "2024-03-03 23:59:59", "txt_beginDate", "txt_endDate");
+                f.Serach();
+                Assert.Equal(new[] { "9000000001", "9000000002" }, Values(F<GridView>(f, "gv_DataModifyRecordQuery"), "BILL_CODE"));
             });
         }
 
         [Fact]
-        public void EmergencyBillTrack_QueryShowsTheBillsOfADestination()
+        public void EmergencyBillTrack_SummaryOpensTheBillsOfADestinationInTheRange()
         {
             FrmEmergencyBillTrackQrySta f = TestEnv.Open<FrmEmergencyBillTrackQrySta>("WD001");
             TestEnv.Ui(() =>
             {
                 F<TextEdit>(f, "cur_DESTINATION").Text = "上海浦东网点";
+                Range(f, "2024-03-01 00:00:00", "2024-03-07 23:59:59", "date_Begin");
                 f.Serach();
-                GridView view = F<GridView>(f, "gv_Summary");
-                Assert.Equal(2, view.RowCount);
+                GridView sum = F<GridView>(f, "gv_Summary");
+                sum.FocusedRowHandle = 0;
+                Call(f, "gv_Summary_RowClick", sum, DoubleClick(0));
+                Assert.Equal(new[] { "9000000011", "9000000012" }, Values(F<GridView>(f, "gv_Detail"), "BILL_CODE"));
             });
         }
 
@@ -577,9 +593,10 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 F<TextEdit>(f, "ubtn_RESP_SITE").Text = "上海浦东网点";
+                Range(f, "2024-03-01 00:00:00", "2024-03-05 23:59:59");
                 f.Serach();
                 GridView view = F<GridView>(f, "gv_QueryRecordHandle");
-                Assert.Equal(new[] { "9000000001", "9000000002" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["BILL_CODE"].ToString()).OrderBy(x => x).ToArray());
+                Assert.Equal(new[] { "9000000001", "9000000002" }, Values(view, "BILL_CODE"));
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["BILL_CODE"].ToString() == "9000000001");
                 Set(F<TextEdit>(f, "txt_DEAL_RESULT"), "已告知客户位置");
                 f.Save();
@@ -730,6 +747,147 @@ namespace TALTARIA.Tests
             }
         }
 
+        // ---------------------------------------------------------------- 投诉、仲裁的查询
+
+        [Fact]
+        public void ComplaintsQuery_ShowsTheSitesComplaintsInTheRangeOrThoseOfTheBills()
+        {
+            FrmComplaintsQuery f = TestEnv.Open<FrmComplaintsQuery>("WD001");
+            GridView gv = F<GridView>(f, "gv_SearchResult");
+            TestEnv.Ui(() =>
+            {
+                Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59");
+                f.Serach();
+                Assert.Equal(new[] { "E009-0001" }, Values(gv, "EXCEPTIONID"));
+                F<CheckEdit>(f, "ck_code").Checked = true;
+                F<MemoEdit>(f, "mme_code").Text = "9000000002\r\n9000000004";
+                f.Serach();
+                Assert.Equal(new[] { "E009-0002", "E009-0004" }, Values(gv, "EXCEPTIONID"));
+            });
+        }
+
+        [Fact]
+        public void ComplaintsStatistics_CountsTheComplaintsOfTheFinanceCentresSites()
+        {
+            FrmComplaintsStatistics f = TestEnv.Open<FrmComplaintsStatistics>("ZX001");
+            TestEnv.Ui(() =>
+            {
+                Range(f, "2024-03-01 00:00:00", "2024-03-10 23:59:59");
+                f.Serach();
+                GridView gv = F<GridView>(f, "gv_SummaryStatistics");
+                Assert.Equal(new[] { "上海中心", "上海张江网点", "上海浦东网点" }, Values(gv, "SITE_NAME"));
+                DataRow zj = Enumerable.Range(0, gv.RowCount).Select(gv.GetDataRow).Single(r => r["SITE_NAME"].ToString() == "上海张江网点");
+                Assert.Equal(new[] { "1", "0", "1", "2" }, new[] { "SUM_COUNT1", "NO_AGREE1", "FIRST_AGREE1", "SUM_COUNT2" }.Select(c => zj[c].ToString()));
+            });
+        }
+
+        [Fact]
+        public void HeadquartersArbitration_ShowsTheComplaintsOfAKindInTheRange()
+        {
+            FrmHeadquartersArbitrationComplaint f = TestEnv.Open<FrmHeadquartersArbitrationComplaint>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59");
+                F<ComboBoxEdit>(f, "ddlBigType").Text = "质量类";
+                f.Serach();
+                Assert.Equal(new[] { "E009-0003" }, Values(F<GridView>(f, "bandedGridView2"), "EXCEPTIONID"));
+            });
+        }
+
+        [Fact]
+        public void AdvancePaymentQuery_ShowsTheCentresTransfersInTheRangeOrThoseOfTheBills()
+        {
+            FrmAdvancePaymentQuery f = TestEnv.Open<FrmAdvancePaymentQuery>("CW001");
+            GridView gv = F<GridView>(f, "gv_AdvancePaymentQuery");
+            TestEnv.Ui(() =>
+            {
+                Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59");
+                f.Serach();
+                Assert.Equal(new[] { "E009-0002", "E009-0003" }, Values(gv, "EXCEPTIONID"));
+                F<ComboBoxEdit>(f, "cb_BL_DEDUCT").Text = "已扣款";
+                f.Serach();
+                Assert.Equal(new[] { "E009-0003" }, Values(gv, "EXCEPTIONID"));
+                F<CheckEdit>(f, "ck_code").Checked = true;
+                F<MemoEdit>(f, "mme_code").Text = "9000000006\r\n9000000007";
+                f.Serach();
+                Assert.Equal(new[] { "E009-0006", "E009-0007" }, Values(gv, "EXCEPTIONID"));
+            });
+        }
+
+        // ---------------------------------------------------------------- 无头件确认、资源上传、短信余额、短信查询
+
+        [Fact]
+        public void NoBillClaimAndConfirm_ShowsTheSitesClaimedDeclarationsInTheRange()
+        {
+            FrmNoBillClaimAndConfirm f = TestEnv.Open<FrmNoBillClaimAndConfirm>("WD001");
+            TestEnv.Ui(() =>
+            {
+                Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59");
+                f.Serach();
+                Assert.Equal(new[] { "NB009-0001" }, Values(F<GridView>(f, "gv_NotFirstBillClaimAndConfirm"), "BILL_NUMBER"));
+            });
+        }
+
+        [Fact]
+        public void ShareInfo_ShowsTheResourcesOfACentreInTheRange()
+        {
+            FrmShareInfo f = TestEnv.Open<FrmShareInfo>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59");
+                F<ComboBoxEdit>(f, "txt_USE_CENTER1").Text = "客服管理中心";
+                f.Serach();
+                Assert.Equal(new[] { "客服话术手册" }, Values(F<GridView>(f, "gv_ShareInfo"), "NAME"));
+            });
+        }
+
+        [Fact]
+        public void MessageMoney_ShowsTheBalanceAndItsRecords()
+        {
+            FrmMessageMoney f = TestEnv.Open<FrmMessageMoney>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(new[] { "1000" }, Values(F<GridView>(f, "gv_Department1"), "M_COUNT"));
+                Assert.Equal(new[] { "充值", "扣费" }, Values(F<GridView>(f, "gridView1"), "MONEY_TYPE"));
+            });
+        }
+
+        [Fact]
+        public void SMSQuery_RefusesAnEndBeforeTheStartCountsTheSiteTreeByMonthAndListsThePhones()
+        {
+            FrmSMSQuery f = TestEnv.Open<FrmSMSQuery>("WD001");
+            TestEnv.Ui(() =>
+            {
+                Range(f, "2024-04-30 00:00:00", "2024-03-01 23:59:59");
+                f.Serach();
+                Assert.Equal(new[] { "结束时间不能早于开始时间！" }, TestEnv.Messages);
+                Range(f, "2024-03-01 00:00:00", "2024-04-30 23:59:59");
+                F<TextEdit>(f, "cur_search_site").Text = "";
+                f.Serach();
+                GridView month = F<GridView>(f, "gv_MonthCount");
+                Assert.Equal(new[] { "2024-03:3", "2024-04:1" }, Enumerable.Range(0, month.RowCount).Select(i => month.GetDataRow(i)["MONTH"] + ":" + month.GetDataRow(i)["NUM"]).OrderBy(x => x));
+                F<CheckEdit>(f, "ck_ME_PHONE").Checked = true;
+                F<MemoEdit>(f, "mme_code").Text = "13900000013\r\n13900000014";
+                F<DevExpress.XtraTab.XtraTabControl>(f, "xt_All").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(f, "xt_Detail");
+                f.Serach();
+                Assert.Equal(new[] { "13900000013" }, Values(F<GridView>(f, "gv_Detail"), "PHONE"));
+            });
+        }
+
+        // ---------------------------------------------------------------- 网点开票统计查询
+
+        [Fact]
+        public void SiteInvoicQuery_FindsTheInvoicesOfTheBillsInTheSiteTree()
+        {
+            Invoicing.FrmSiteInvoicQuery f = TestEnv.Open<Invoicing.FrmSiteInvoicQuery>("ZX001");
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(f, "mme_BILL_CODE").Text = "9000000031\r\n9000000032\r\nSI202405010001";
+                f.Serach();
+                Assert.Equal(new[] { "SI202403020001", "SI202405010001" }, Values(F<GridView>(f, "gv1"), "SERIAL_NO"));
+            });
+        }
+
         // ---------------------------------------------------------------- 被投诉方查询与回复
 
         [Fact]
@@ -739,7 +897,9 @@ namespace TALTARIA.Tests
             GridView gv = F<GridView>(f, "gv_SearchResult");
             TestEnv.Ui(() =>
             {
+                Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59");
                 f.Serach();
+                Assert.Equal(new[] { "E009-0001", "E009-0002", "E009-0003", "E009-0005" }, Values(gv, "EXCEPTIONID"));
                 int row = Enumerable.Range(0, gv.RowCount).First(i => gv.GetDataRow(i)["EXCEPTIONID"].ToString() == "E009-0001");
                 gv.FocusedRowHandle = row;
                 gv.SelectRow(row);
@@ -786,17 +946,38 @@ namespace TALTARIA.Tests
             Assert.True(File.Exists(Path.Combine(TestEnv.Dir, "files", saved["FILE_PATH"].ToString())));
         }
 
+        [Fact]
+        public void ReimBursementRegister_RefusesASiteWithoutAnAccount()
+        {
+            FromReimBursementRegister f = TestEnv.Open<FromReimBursementRegister>("WD001");
+            TestEnv.Ui(() =>
+            {
+                f.Add();
+                Set(F<CurButtonEdit>(f, "cub_SUBJECT_TYPE"), "办公费用");
+                Leave(F<CurButtonEdit>(f, "cub_SUBJECT_TYPE"));
+                Set(F<CurButtonEdit>(f, "cub_EXPENSE_NAME"), "办公用品");
+                Leave(F<CurButtonEdit>(f, "cub_EXPENSE_NAME"));
+                Set(F<SpinEdit>(f, "txt_EXPENSE_MONEY"), 50m);
+                Set(F<MemoEdit>(f, "txt_EXPENSE_RESULT"), "购买文具");
+                F<TextEdit>(f, "txt_path").Text = "receipt.jpg";
+                f.Save();
+                Assert.Contains("该网点备用金未开户!", TestEnv.Messages);
+            });
+            Assert.Equal(0, Rows("TAB_VERIFICATION", "REGISTER_SITE", "上海浦东网点").Rows.Count);
+        }
+
         // ---------------------------------------------------------------- 网点开票审核
 
         [Fact]
         public void SiteInvoicAudit_QueryShowsTheInvoicesAndSavesAPass()
         {
-            Invoicing.FrmSiteInvoicAudit f = TestEnv.Open<Invoicing.FrmSiteInvoicAudit>("ZB001");
+            Invoicing.FrmSiteInvoicAudit f = TestEnv.Open<Invoicing.FrmSiteInvoicAudit>("ZX001");
             GridView gv = F<GridView>(f, "gv1");
             TestEnv.Ui(() =>
             {
+                Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59", "date_Begin");
                 f.Serach();
-                Assert.Equal(3, gv.RowCount);
+                Assert.Equal(new[] { "SI202403010001", "SI202403020001", "SI202403030001" }, Values(gv, "SERIAL_NO"));
                 int row = Enumerable.Range(0, gv.RowCount).First(i => gv.GetDataRow(i)["SERIAL_NO"].ToString() == "SI202403010001");
                 gv.FocusedRowHandle = row;
                 GridColumn passed = F<GridColumn>(f, "BL_AUDIT_PASSED");
@@ -806,7 +987,7 @@ namespace TALTARIA.Tests
             });
             DataRow saved = Rows("TAB_SITE_INVOICING", "SERIAL_NO", "SI202403010001").Rows[0];
             Assert.Equal("1", saved["BL_AUDIT_PASSED"].ToString());
-            Assert.Equal("总部", saved["AUDIT_SITE"]);
+            Assert.Equal("上海中心", saved["AUDIT_SITE"]);
         }
 
         /// <summary>Runs the steps on a dialog after the dialog answerer has returned, so that the message boxes
