@@ -791,6 +791,7 @@ namespace TALTARIA.Tests
                 F<ComboBoxEdit>(f, "ddlBigType").Text = "质量类";
                 f.Serach();
                 Assert.Equal(new[] { "E009-0003" }, Values(F<GridView>(f, "bandedGridView2"), "EXCEPTIONID"));
+                Assert.True(F<Control>(f, "gridControl4").Top >= F<Control>(f, "panelControl1").Bottom);   // the list is not under the search panel
             });
         }
 
