@@ -210,7 +210,8 @@ namespace TransServer
                 string text = Text(Value(Field(row, "SQL") ?? JValue.CreateNull()));
                 if (text != "") { AddTable(reply, cols, t, RunSql(text)); continue; }
                 // __METHODS__: a method whose name says which rows it gives: FROM (their table, else the request's),
-                // WHERE (an Oracle condition), IGNORE (request fields that pick no rows there)
+                // WHERE (an Oracle condition), IGNORE (request fields that pick no rows there), SQL (an Oracle query over
+                // T_ROWS, the matching rows, that answers instead: a method's totals)
                 JObject how = methods.TryGetValue(method, out JObject mo) ? mo : new JObject();
                 string src = (string)how["FROM"] ?? t;
                 HashSet<string> names = new HashSet<string>(Columns(src).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
@@ -274,7 +275,7 @@ namespace TransServer
                     AddTable(reply, cols, t, new Tab { Rows = { new JObject(new JProperty("MAX" + c, max)) }, Cols = { new[] { "MAX" + c, "TEXT" } } });
                     continue;
                 }
-                Tab found = Select(src, where, true, string.Join(" AND ", more), args.ToArray());
+                Tab found = Select(src, where, true, string.Join(" AND ", more), args.ToArray(), (string)how["SQL"]);
                 // qry…_COUNT answers how many rows match
                 if (method.EndsWith("_COUNT", StringComparison.OrdinalIgnoreCase))
                 {
@@ -491,9 +492,11 @@ namespace TransServer
             return Field(row, b) != null || Columns(t).Any(c => c[0].Equals(b, IC));
         }
 
-        /// <summary>rows of t matching where (lists: a value "a,b" also matches a and b) and the SQL condition more, whose {i} is args[i]</summary>
-        Tab Select(string t, List<KeyValuePair<string, object>> where, bool lists = false, string more = "", params object[] args)
+        /// <summary>rows of t matching where (lists: a value "a,b" also matches a and b) and the SQL condition more, whose {i} is args[i];
+        /// of (an Oracle query over T_ROWS, the matching rows) answers instead where it is given</summary>
+        Tab Select(string t, List<KeyValuePair<string, object>> where, bool lists = false, string more = "", object[] args = null, string of = null)
         {
+            args = args ?? new object[0];
             Tab tab = new Tab { Cols = new List<string[]>(Columns(t)) };
             if (tab.Cols.Count == 0) return tab;
             List<object> ps = new List<object>();
@@ -503,6 +506,7 @@ namespace TransServer
                 sql += (sql.EndsWith(Q(t)) ? " WHERE " : " AND ") + string.Format(more, args.Select((a, i) => (object)("@p" + (ps.Count + i))).ToArray());
                 ps.AddRange(args);
             }
+            if (of != null) return RunSql(null, "WITH T_ROWS AS (" + sql + ") " + OracleSql.ToSqlite(of), ps.ToArray());
             using (SqliteCommand cmd = Command(sql, ps.ToArray()))
             using (SqliteDataReader r = cmd.ExecuteReader())
                 while (r.Read())
@@ -552,15 +556,15 @@ namespace TransServer
         static string Name(string n) => (n.Contains("(") ? Regex.Replace(n, @"\s+", "") : n).Replace("__SYSDATE()", "SYSDATE").ToUpperInvariant();
 
         /// <summary>runs a request's Oracle SQL text; its columns come back upper-case, as Oracle names them, numbers as numbers</summary>
-        Tab RunSql(string oracle)
+        Tab RunSql(string oracle, string sql = null, params object[] ps)
         {
-            string sql = OracleSql.ToSqlite(oracle);
+            sql = sql ?? OracleSql.ToSqlite(oracle);
             Console.WriteLine("SQL " + sql);
             OracleSql.Conn = conn;
             OracleSql.Looped = false;
             Tab tab = new Tab();
             List<object[]> rows = new List<object[]>();
-            using (SqliteCommand cmd = Command(sql, new object[0]))
+            using (SqliteCommand cmd = Command(sql, ps))
             using (SqliteDataReader r = cmd.ExecuteReader())
             {
                 for (int i = 0; i < r.FieldCount; i++) tab.Cols.Add(new[] { Name(r.GetName(i)), "" });
