@@ -123,6 +123,9 @@ namespace TALTARIA.Tests
                 GridView disp = F<GridView>(frm, "gv_disp");
                 Assert.Contains("9022000001", Col(disp, "BILL_CODE"));
                 Assert.Contains("9022000002", Col(disp, "BILL_CODE"));
+                // a signed bill's dispatch scan and a pick-up scan are not listed
+                Assert.DoesNotContain("9022000003", Col(disp, "BILL_CODE"));
+                Assert.DoesNotContain("9022000004", Col(disp, "BILL_CODE"));
                 F<CurButtonEdit>(frm, "ube_DISPATCH_NAME").Text = "一级网点员工";
                 F<TextEdit>(frm, "txt_SIGN_MAN").Text = "李四";
                 int row = Col(disp, "BILL_CODE").ToList().IndexOf("9022000002");
