@@ -36,6 +36,13 @@ namespace TALTARIA.Tests
         static int RowOf(GridView view, string column, string value) =>
             Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)[column].ToString() == value);
 
+        /// <summary>Types the period of the seed's batches and recharges (January 2024) into the screen's date boxes.</summary>
+        static void January2024(Form frm)
+        {
+            Field<DateEdit>(frm, "date_Begin").Text = "2024-01-01 00:00:00";
+            Field<DateEdit>(frm, "date_End").Text = "2024-01-31 23:59:59";
+        }
+
         /// <summary>Answers the next dialog of type T with the action, which closes it.</summary>
         static void OnNext<T>(Action<T> answer) where T : Form
         {
@@ -418,6 +425,7 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_Balance");
             TestEnv.Ui(() =>
             {
+                January2024(frm);
                 frm.Serach();
                 view.FocusedRowHandle = RowOf(view, "BATCH_NO", "2401020000001");
                 Assert.Equal(2, Field<GridView>(frm, "gv_BalanceDetail").RowCount);
@@ -437,6 +445,7 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_Balance");
             TestEnv.Ui(() =>
             {
+                January2024(frm);
                 frm.Serach();
                 view.FocusedRowHandle = RowOf(view, "BATCH_NO", "2401020000002");
                 OnNext<FrmVerificationPwd>(dlg =>
@@ -461,6 +470,7 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_Balance");
             TestEnv.Ui(() =>
             {
+                January2024(frm);
                 frm.Serach();
                 view.FocusedRowHandle = RowOf(view, "BATCH_NO", "2401020000004");
                 Click(frm, "btn_Abandon_Click");
@@ -477,6 +487,7 @@ namespace TALTARIA.Tests
             GridView view = Field<GridView>(frm, "gv_Balance");
             TestEnv.Ui(() =>
             {
+                January2024(frm);
                 frm.Serach();
                 view.FocusedRowHandle = RowOf(view, "BATCH_NO", "2401020000003");
                 Click(frm, "btn_Audit_Click");
@@ -485,6 +496,9 @@ namespace TALTARIA.Tests
                 Assert.Contains("只能提交已审核的数据！", TestEnv.Messages);
                 Click(frm, "btn_Abandon_Click");
                 Assert.Contains("只能废弃已审核的数据！", TestEnv.Messages);
+                Field<DateEdit>(frm, "date_End").Text = "2023-12-31 00:00:00";
+                frm.Serach();
+                Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
                 using (FrmVerificationPwd pwd = new FrmVerificationPwd())
                 {
                     pwd.Show();
@@ -507,12 +521,18 @@ namespace TALTARIA.Tests
         {
             FrmBatchPayToBankCardQry frm = TestEnv.Open<FrmBatchPayToBankCardQry>();
             GridView view = Field<GridView>(frm, "gv_Balance");
+            Func<string[]> batches = () => Shown(view).Rows.Cast<DataRow>().Select(r => r["BATCH_NO"].ToString()).OrderBy(b => b).ToArray();
             TestEnv.Ui(() =>
             {
+                January2024(frm);
+                // the batches paying the chosen site (one of their details), then the voided ones of the period
+                Field<CurButtonEdit>(frm, "cur_SITE_NAME").Text = "上海浦东网点";
+                frm.Serach();
+                Assert.Equal(new[] { "2401020000001", "2401020000004" }, batches());
+                Field<CurButtonEdit>(frm, "cur_SITE_NAME").Text = "";
                 Field<ComboBoxEdit>(frm, "cb_PAY_STATUS").Text = "已废除";
                 frm.Serach();
-                Assert.Contains("2401020000003", Shown(view).Rows.Cast<DataRow>().Select(r => r["BATCH_NO"].ToString()));
-                Assert.All(Shown(view).Rows.Cast<DataRow>(), r => Assert.Equal("已废除", r["PAY_STATUS"].ToString()));
+                Assert.Equal(new[] { "2401020000003" }, batches());
                 view.FocusedRowHandle = RowOf(view, "BATCH_NO", "2401020000003");
                 Assert.Equal("90004", Field<GridView>(frm, "gv_BalanceDetail").GetDataRow(0)["PAY_DETAIL_NO"].ToString());
             });
@@ -544,10 +564,11 @@ namespace TALTARIA.Tests
             string receipt = null;
             TestEnv.Ui(() =>
             {
+                January2024(frm);
                 frm.Serach();
-                Assert.Superset(new HashSet<string> { "240102090000001", "240102090000002", "240102090000003" },
-                    new HashSet<string>(Shown(view).Rows.Cast<DataRow>().Select(r => r["BILL_CODE"].ToString())));
-                Assert.All(Shown(view).Rows.Cast<DataRow>(), r => Assert.Equal("总部", r["CENTER_NAME"].ToString()));
+                // the head office's recharges of the period (not a centre's, nor one of December 2023)
+                Assert.Equal(new[] { "240102090000001", "240102090000002", "240102090000003" },
+                    Shown(view).Rows.Cast<DataRow>().Select(r => r["BILL_CODE"].ToString()).OrderBy(b => b).ToArray());
                 view.FocusedRowHandle = RowOf(view, "BILL_CODE", "240102090000002");
                 OnNext<Form>(dlg =>
                 {
@@ -664,6 +685,20 @@ namespace TALTARIA.Tests
                 Assert.Contains("404", TestEnv.Messages.Last());
             });
             Assert.Equal("待处理", TestEnv.Ui(() => ServerRows("TAB_CFT_RECHARGE", "BALANCE_CUR_MONEY", "103").Single()["STATUS"].ToString()));
+        }
+
+        [Fact]
+        public void ContractRecharge_RefusesAnAccountThatOpensLater()
+        {
+            // 上海张江网点's goods-payment account starts in 2099 (START_DATE<=sysdate leaves it out)
+            FrmContractRechargeCyberBank frm = TestEnv.Open<FrmContractRechargeCyberBank>("WD002");
+            TestEnv.Ui(() =>
+            {
+                Field<RadioGroup>(frm, "rg_Type").Text = "普货代收款";
+                Field<TextEdit>(frm, "txt_BALANCE_CUR_MONEY").Text = "104";
+                Click(frm, "btn_Recharge_Click");
+                Assert.Equal(new[] { "该网点没有开通货款账户！" }, TestEnv.Messages.ToArray());
+            });
         }
     }
 }
