@@ -506,7 +506,7 @@ namespace TransServer
                 sql += (sql.EndsWith(Q(t)) ? " WHERE " : " AND ") + string.Format(more, args.Select((a, i) => (object)("@p" + (ps.Count + i))).ToArray());
                 ps.AddRange(args);
             }
-            if (of != null) return RunSql(null, "WITH T_ROWS AS (" + sql + ") " + OracleSql.ToSqlite(of), ps.ToArray());
+            if (of != null) return RunSql(null, "WITH T_ROWS(" + string.Join(",", tab.Cols.Select(c => Q(c[0]))) + ") AS (" + sql + ") " + OracleSql.ToSqlite(of), ps.ToArray());
             using (SqliteCommand cmd = Command(sql, ps.ToArray()))
             using (SqliteDataReader r = cmd.ExecuteReader())
                 while (r.Read())
