@@ -116,8 +116,8 @@ namespace TALTARIA
             // 
             // xtraTabPage1
             // 
-            this.xtraTabPage1.Controls.Add(this.panelControl1);
             this.xtraTabPage1.Controls.Add(this.gc_ExceptionCheck1);
+            this.xtraTabPage1.Controls.Add(this.panelControl1);
             this.xtraTabPage1.Name = "xtraTabPage1";
             this.xtraTabPage1.Text = "投诉列表";
             // 

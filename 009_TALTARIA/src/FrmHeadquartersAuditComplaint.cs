@@ -297,6 +297,30 @@ namespace TALTARIA
             }
         }
 
+        /// <summary>
+        /// 查询投诉列表：按运单编号，否则按投诉时间
+        /// </summary>
+        public override void Serach()
+        {
+            Dictionary<string, string> dic = new Dictionary<string, string>();
+            if (!string.IsNullOrWhiteSpace(memoBLL_CODE.Text))
+                dic.Add("BILL_CODE", string.Join(",", Array.ConvertAll(memoBLL_CODE.Lines, s => s.ToUpper().Trim())));
+            else
+            {
+                if (!Validate()) return;
+                dic.Add("timeColumn", "EXCEPTION_DATE");
+                dic.Add("beginDate", date_Start.Text);
+                dic.Add("endDate", date_End.Text);
+            }
+            DataSet ds = HttpHelper.TransData(ServerName.DataService, MethodName.qryTAB_EXCEPTION1, JsonConvertHelper.DicToTableJson(dic, "TAB_EXCEPTION1_QRY"));
+            if (Utility.IsTranOK(ds)) gc_ExceptionCheck1.DataSource = dt_type = ds.Tables[0];//明细按查询结果的列绑定
+            else
+            {
+                XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                BaseFrm.Istool = false;
+            }
+        }
+
         private void btnClear_Click(object sender, EventArgs e)
         {
             memoBLL_CODE.Text = string.Empty;

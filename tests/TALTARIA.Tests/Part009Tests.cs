@@ -147,7 +147,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void GetProblemQuery_RefusesAReplyWithoutAStateAndADateRangeOver31Days()
+        public void GetProblemQuery_ByDateKeepsOnlyReturnsOrUnsignedAndRefusesOver31DaysOrAReplyWithoutAState()
         {
             FrmGetProblemQuery f = TestEnv.Open<FrmGetProblemQuery>("WD001");
             TestEnv.Ui(() =>
@@ -167,6 +167,17 @@ namespace TALTARIA.Tests
                 F<DateEdit>(f, "date_End").Text = "2024-03-01 00:00:00";
                 f.Serach();
                 Assert.Contains("日期范围应在31天以内！", TestEnv.Messages);
+                GridView view = F<GridView>(f, "gv_Problem1");
+                Range(f, "2024-03-01 00:00:00", "2024-03-07 23:59:59");
+                f.Serach();
+                Assert.Equal(new[] { "9000000001", "9000000002", "9000000003" }, Values(view, "BILL_CODE"));
+                F<CheckEdit>(f, "ck_PM_TYPE").Checked = true;      // 只查退件
+                f.Serach();
+                Assert.Equal(new[] { "9000000002" }, Values(view, "BILL_CODE"));
+                F<CheckEdit>(f, "ck_PM_TYPE").Checked = false;
+                F<CheckEdit>(f, "ck_NotCome").Checked = true;      // 只查未送达（无签收）
+                f.Serach();
+                Assert.Equal(new[] { "9000000001", "9000000002" }, Values(view, "BILL_CODE"));
             });
         }
 
@@ -792,6 +803,43 @@ namespace TALTARIA.Tests
                 f.Serach();
                 Assert.Equal(new[] { "E009-0003" }, Values(F<GridView>(f, "bandedGridView2"), "EXCEPTIONID"));
                 Assert.True(F<Control>(f, "gridControl4").Top >= F<Control>(f, "panelControl1").Bottom);   // the list is not under the search panel
+            });
+        }
+
+        [Fact]
+        public void HeadquartersAudit_ToolbarQueryShowsTheComplaintsInTheRangeOrThoseOfTheBills()
+        {
+            FrmHeadquartersAuditComplaint f = TestEnv.Open<FrmHeadquartersAuditComplaint>("ZB001");
+            GridView gv = F<GridView>(f, "gv_ExceptionCheck1");
+            TestEnv.Ui(() =>
+            {
+                ToolStripItem query = TestEnv.Main.Controls.OfType<ToolStrip>().First(t => !(t is MenuStrip) && !(t is StatusStrip)).Items["btnSerach"];
+                Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59");
+                query.PerformClick();
+                Assert.Equal(new[] { "E009-0001", "E009-0002", "E009-0003", "E009-0005" }, Values(gv, "EXCEPTIONID"));
+                F<MemoEdit>(f, "memoBLL_CODE").Text = "9000000004\r\n9000000001";
+                query.PerformClick();
+                Assert.Equal(new[] { "E009-0001", "E009-0004" }, Values(gv, "EXCEPTIONID"));
+                gv.FocusedRowHandle = 0;
+                Call(f, "gv_ExceptionCheck1_RowClick", gv, DoubleClick(0));
+                Assert.Equal(gv.GetDataRow(0)["QUESTION"], F<MemoEdit>(f, "memoQUESTION").Text);   // its details show
+                Assert.True(F<Control>(f, "gc_ExceptionCheck1").Top >= F<Control>(f, "panelControl1").Bottom);   // the list is not under the search panel
+            });
+        }
+
+        [Fact]
+        public void HeadquartersAudit_RefusesAnEmptyOrReversedOrOverAMonthRange()
+        {
+            FrmHeadquartersAuditComplaint f = TestEnv.Open<FrmHeadquartersAuditComplaint>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                foreach (string[] r in new[] { new[] { "", "" }, new[] { "2024-03-10 00:00:00", "2024-03-01 00:00:00" }, new[] { "2024-03-01 00:00:00", "2024-04-01 00:00:00" } })
+                {
+                    Range(f, r[0], r[1]);
+                    f.Serach();
+                }
+                Assert.Equal(new[] { "时间不能为空！", "结束时间不能早于开始时间！", "日期范围应在31天以内！" }, TestEnv.Messages);
+                Assert.Equal(0, F<GridView>(f, "gv_ExceptionCheck1").RowCount);
             });
         }
 
