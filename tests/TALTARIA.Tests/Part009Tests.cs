@@ -287,6 +287,20 @@ namespace TALTARIA.Tests
             });
         }
 
+        [Fact]
+        public void EmergencyBillTrack_SummaryCountsEachDestinationsBillsFinedAndNot()
+        {
+            FrmEmergencyBillTrackQrySta f = TestEnv.Open<FrmEmergencyBillTrackQrySta>("WD001");
+            TestEnv.Ui(() =>
+            {
+                Range(f, "2024-03-01 00:00:00", "2024-03-07 23:59:59", "date_Begin");
+                f.Serach();
+                GridView sum = F<GridView>(f, "gv_Summary");
+                Assert.Equal(new[] { "上海张江网点:1/0/1", "上海浦东网点:2/1/1" }, Enumerable.Range(0, sum.RowCount).Select(sum.GetDataRow)
+                    .Select(r => r["DESTINATION"] + ":" + r["EMERGENCY_BILL_TRACK_COUNT"] + "/" + r["SUCCESS_FINE"] + "/" + r["FAIL_FINE"]).OrderBy(x => x));
+            });
+        }
+
         // ---------------------------------------------------------------- 资料下载
 
         [Fact]
