@@ -1,7 +1,7 @@
 // Part of the server stand-in (stubs/TransServer), not of the project: runs the Oracle SQL text that the screens send
 // in a request's SQL field on the stand-in's SQLite tables. The Oracle forms that the screens use are rewritten into
-// SQLite's (START WITH … CONNECT BY PRIOR as a recursive query, ROWNUM as LIMIT, date arithmetic, IS NULL that also
-// takes '', SYSDATE, WM_CONCAT) or registered as SQLite functions (NVL, DECODE, TO_DATE, TO_CHAR, TO_NUMBER, TRUNC,
+// SQLite's (START WITH … CONNECT BY PRIOR as a recursive query, ROWNUM as LIMIT, date arithmetic, division of numbers,
+// IS NULL that also takes '', SYSDATE, WM_CONCAT) or registered as SQLite functions (NVL, DECODE, TO_DATE, TO_CHAR, TO_NUMBER, TRUNC, ROUND,
 // REGEXP_INSTR and the server's own F_SITE_TYPE, F_SITE_FB_CENTER, F_GET_NODEINFO). Dates are kept as text
 // "yyyy-MM-dd HH:mm:ss", and TO_DATE gives that form, so that they compare.
 using System;
@@ -108,6 +108,12 @@ namespace TransServer
                 else if (n[i].Is("WM_CONCAT")) n[i] = new Node { Text = "GROUP_CONCAT" };
             }
             Compound(n);
+            for (int i = 1; i < n.Count; i++)
+                if (n[i].Is("/") && Ends(n[i - 1]))
+                {
+                    n.InsertRange(i, Nodes("* 1.0"));   // Oracle divides numbers, not integers
+                    i += 2;
+                }
             IsNull(n);
             DateArithmetic(n);
             RowNum(n);
@@ -376,6 +382,17 @@ namespace TransServer
                 return Str(a[0]);
             }
         }
+
+        /// <summary>ROUND(number[, places]) as Oracle gives it: a whole number without ".0" (in place of SQLite's own)</summary>
+        [SqliteFunction(Name = "ROUND", Arguments = 2, FuncType = FunctionType.Scalar)]
+        class Round : SqliteFunction
+        {
+            public override object Invoke(object[] a) => Null(a[0]) || !Num(a[0], out double v) ? DBNull.Value
+                : Number(Math.Round(v, a.Length > 1 && Num(a[1], out double p) ? (int)p : 0, MidpointRounding.AwayFromZero));
+        }
+
+        [SqliteFunction(Name = "ROUND", Arguments = 1, FuncType = FunctionType.Scalar)]
+        class Round1 : Round { }
 
         [SqliteFunction(Name = "TO_NUMBER", Arguments = 1, FuncType = FunctionType.Scalar)]
         class ToNumber : SqliteFunction
