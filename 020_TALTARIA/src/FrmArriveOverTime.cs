@@ -122,9 +122,12 @@ namespace TALTARIA
                                         Where 1=1");
                 builder.AppendFormat(@"and Sign_Type = '到件'");
                 builder.AppendFormat(@" And Sign_Rate_Date Between To_Date('{0}', 'yyyy-mm-dd hh24:mi:ss') And To_Date('{1}', 'yyyy-mm-dd hh24:mi:ss')", beginDate.Replace("'", "''"), endDate.Replace("'", "''"));
-                builder.AppendFormat(@" and exists (select /*+index(s,TAB_SITE_U)+*/ 1 from tab_site s where s.site_name=a.site_name and s.PROVINCE='{0}')", province.Replace("'", "''"));
-                builder.AppendFormat("and a.SIGN_TIME_NAME='{0}'", signTimeName.Replace("'", "''"));
-                builder.AppendFormat(@" and exists (select /*+index(s,TAB_SITE_U)+*/ 1 from tab_site s where s.site_name=a.site_name and s.SUPERIOR_FINANCE_CENTER='{0}')", superiorFinanceCenter.Replace("'", "''"));
+                if (!string.IsNullOrWhiteSpace(province))
+                    builder.AppendFormat(@" and exists (select /*+index(s,TAB_SITE_U)+*/ 1 from tab_site s where s.site_name=a.site_name and s.PROVINCE='{0}')", province.Replace("'", "''"));
+                if (!string.IsNullOrWhiteSpace(signTimeName))
+                    builder.AppendFormat("and a.SIGN_TIME_NAME='{0}'", signTimeName.Replace("'", "''"));
+                if (!string.IsNullOrWhiteSpace(superiorFinanceCenter))
+                    builder.AppendFormat(@" and exists (select /*+index(s,TAB_SITE_U)+*/ 1 from tab_site s where s.site_name=a.site_name and s.SUPERIOR_FINANCE_CENTER='{0}')", superiorFinanceCenter.Replace("'", "''"));
                 builder.AppendFormat("and nvl(a.BL_FIN_CENTER,0)<>1 and nvl(a.BL_HQ,0)<>1 group by sign_rate_date,site_name,SIGN_TIME_NAME");
                 dic.Add("SQL", builder.ToString());
                 string json = JsonConvertHelper.DicToTableJson(dic, "SCAN_QRY");
@@ -194,7 +197,8 @@ namespace TALTARIA
                 builder.AppendFormat(@"Select /*+index(a,TAB_SIGN_OUT2_I3)*/ a.*From Tab_Sign_Out2 a Where Sign_Type = '到件'");
                 builder.AppendFormat(@"  And Sign_Rate_Date = To_Date('{0}', 'yyyy-mm-dd hh24:mi:ss')", signtime.Replace("'", "''"));
                 builder.AppendFormat("And Site_Name = '{0}'", siteName.Replace("'", "''"));
-                builder.AppendFormat(@" And a.Sign_Time_Name = '{0}'", signTimeName.Replace("'", "''"));
+                if (!string.IsNullOrWhiteSpace(signTimeName))
+                    builder.AppendFormat(@" And a.Sign_Time_Name = '{0}'", signTimeName.Replace("'", "''"));
                 builder.AppendFormat(@"  And Nvl(a.Bl_Fin_Center, 0) <> 1   And Nvl(a.Bl_Hq, 0) <> 1"); //不能有 财务中心开单或者总部公司开单
                 dic.Add("SQL", builder.ToString());
                 string json = JsonConvertHelper.DicToTableJson(dic, "SCAN_QRY");

@@ -73,7 +73,7 @@ namespace TALTARIA
                 }
                 //sql 拼接  
                 System.Text.StringBuilder Sql = new System.Text.StringBuilder();
-                Sql.AppendFormat(@"SELECT A.SCAN_SITE,TO_CHAR（TO_DATE(A.SCAN_DATE), 'YYYY-MM-DD') AS SCAN_DATE, SUM(B.SETTLEMENT_WEIGHT) AS SETTLEMENT_WEIGHT,SUM(B.PIECE_NUMBER) AS PIECE_NUMBER, COUNT(1) AS ZPS,'{0}' AS SCAN_TYPE
+                Sql.AppendFormat(@"SELECT A.SCAN_SITE,TO_CHAR(TO_DATE(A.SCAN_DATE), 'YYYY-MM-DD') AS SCAN_DATE, SUM(B.SETTLEMENT_WEIGHT) AS SETTLEMENT_WEIGHT,SUM(B.PIECE_NUMBER) AS PIECE_NUMBER, COUNT(1) AS ZPS,'{0}' AS SCAN_TYPE
                                   FROM {1} A
                                   LEFT JOIN TAB_BILL B
                                     ON A.BILL_CODE = B.BILL_CODE
@@ -110,7 +110,7 @@ namespace TALTARIA
                 {
                     Sql.AppendFormat(" AND A.SCAN_SITE = '{0}'",txt_SEND_SITE.Text.Replace("'", "''"));
                 }
-                Sql.Append("  GROUP BY A.SCAN_SITE,TO_CHAR（TO_DATE(A.SCAN_DATE),'YYYY-MM-DD')");
+                Sql.Append("  GROUP BY A.SCAN_SITE,TO_CHAR(TO_DATE(A.SCAN_DATE),'YYYY-MM-DD')");
                 ShowWait();
                 //查询
                 Dictionary<string, string> dic = new Dictionary<string, string>();

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Xunit;
@@ -18,7 +19,7 @@ namespace TALTARIA.Tests
     /// </summary>
     public class Part020Tests : IDisposable
     {
-        const string PD = "上海浦东网点", ZX = "上海中心";
+        const string PD = "上海浦东网点", ZX = "上海中心", ZJ = "上海张江网点";
 
         /// <summary>The scan screens make a Scan folder (read files, backups) beside the program, here beside the test runner.</summary>
         static readonly string ScanDir = Path.Combine(Application.StartupPath, "Scan");
@@ -126,41 +127,182 @@ namespace TALTARIA.Tests
         }
         // ---------------------------------------------------------------- 查询界面
 
-        /// <summary>The inputs a query screen needs besides its default dates.</summary>
-        static readonly Dictionary<string, Action<Form>> Inputs = new Dictionary<string, Action<Form>>
-        {
-            { "FrmComeNotSendQuery", f => F<CurButtonEdit>(f, "cub_next_site").Text = PD },
-            { "FrmSendNotComeQuery", f => F<CurButtonEdit>(f, "cub_SCAN_SITES").Text = PD },
-        };
+        /// <summary>The day of the search screens' seed rows (rows of 2024-07-03 lie outside it).</summary>
+        const string D0 = "2024-07-01 00:00:00", D1 = "2024-07-01 23:59:59";
 
-        [Theory]
-        [InlineData("FrmArriveOverTime", "gv_Count")]
-        [InlineData("FrmComeForecastQuery", "gv_ComeForecastQuery")]
-        [InlineData("FrmComeNotSendQuery", "gvw")]
-        [InlineData("FrmDispatchNoDestnationReplacement", "gv_c1")]
-        [InlineData("FrmElectronScanQuery", "gv_DispList")]
-        [InlineData("FrmInputBillFine", "gv_Count")]
-        [InlineData("FrmLiuBin", "gv_ScanCome")]
-        [InlineData("FrmRegisterSiteCheck", "gv_2")]
-        [InlineData("FrmScanCollect", "gv_Count")]
-        [InlineData("FrmScanRecordEditedQuery", "gv_ScanEdit")]
-        [InlineData("FrmSendNotComeQuery", "gvw")]
-        [InlineData("FrmSignOverTimeQry", "gv_Count_Sign")]
-        public void Serach_ShowsTheServersRows(string screen, string grid)
+        static BaseFrm Open(Type t) => (BaseFrm)typeof(TestEnv).GetMethod("Open").MakeGenericMethod(t).Invoke(null, new object[] { "WD001" });
+
+        /// <summary>Fills the inputs (control name, text) and runs the screen's search; the values of a column of its grid.</summary>
+        static string[] Search(BaseFrm f, string grid, string column, params string[] inputs)
         {
-            Type t = typeof(FrmLiuBin).Assembly.GetType("TALTARIA." + screen);
-            TestEnv.Login("WD001");
-            TestEnv.Messages.Clear();
+            for (int i = 0; i < inputs.Length; i += 2) F<Control>(f, inputs[i]).Text = inputs[i + 1];
+            f.Serach();
+            Assert.Empty(TestEnv.Messages);
+            return Col(F<GridView>(f, grid), column);
+        }
+
+        static string[] Sorted(IEnumerable<string> s) => s.OrderBy(x => x, StringComparer.Ordinal).ToArray();
+
+        static void DoubleClick(BaseFrm f, string grid, string handler, int row)
+        {
+            F<GridView>(f, grid).FocusedRowHandle = row;
+            Call(f, handler, f, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0), row));
+        }
+
+        /// <summary>Sends from the centre to the user's site on the day; one to another site and one of 07-03 stay out.</summary>
+        [Fact]
+        public void ComeForecastQuery_ShowsTheSendsToTheSiteOnTheDay()
+        {
+            var f = Open<FrmComeForecastQuery>();
+            TestEnv.Ui(() => Assert.Equal(new[] { "9020000011", "9020000019-1", "9020000022" },
+                Sorted(Search(f, "gv_ComeForecastQuery", "BILL_CODE", "date_Start", D0, "date_End", D1))));
+        }
+
+        /// <summary>By date: the site's sends to the next site; by bills: the user's site's sends that have not come back to it.</summary>
+        [Fact]
+        public void SendNotComeQuery_ShowsTheSendsByDateOrByBills()
+        {
+            var f = Open<FrmSendNotComeQuery>();
             TestEnv.Ui(() =>
             {
-                foreach (Form o in TestEnv.Main.MdiChildren.Where(o => o.GetType() == t)) o.Close();
-                TestEnv.Main.OpenForm(t.FullName, t.Assembly.GetName().Name, t.Name);
-                BaseFrm f = (BaseFrm)TestEnv.Main.MdiChildren.First(o => o.GetType() == t);
-                if (Inputs.ContainsKey(screen)) Inputs[screen](f);
+                Assert.Equal(new[] { "9020000011", "9020000019-1", "9020000022" },
+                    Sorted(Search(f, "gvw", "BILL_CODE", "date_Start", D0, "date_end_time", D1, "cub_SCAN_SITES", ZX, "cub_next_site", PD)));
+                F<CheckEdit>(f, "chec_ID").Checked = true;
+                Assert.Equal(new[] { "9020000014" }, Search(f, "gvw", "BILL_CODE", "memo_text", "9020000014\r\n9020000016\r\n9020000012"));
+            });
+        }
+
+        /// <summary>By date: arrivals from the previous site; by bills: arrivals from the user's site that it never sent.</summary>
+        [Fact]
+        public void ComeNotSendQuery_ShowsTheArrivalsByDateOrByBills()
+        {
+            var f = Open<FrmComeNotSendQuery>();
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(new[] { "9020000011", "9020000012", "9020000016", "9020000018" },
+                    Sorted(Search(f, "gvw", "BILL_CODE", "date_Start", D0, "date_end_time", D1, "cub_next_site", ZX).Distinct()));
+                F<CheckEdit>(f, "check_ID").Checked = true;
+                Assert.Equal(new[] { "9020000017" }, Search(f, "gvw", "BILL_CODE", "memo_text", "9020000014\r\n9020000017"));
+            });
+        }
+
+        /// <summary>The range with 全部 (qryTAB_SCAN_ELECTRONIC), or one scan type (scanTabFlag of qryTAB_SCAN_CSR_ELECTRONIC).</summary>
+        [Fact]
+        public void ElectronScanQuery_ShowsTheSiteScansOfTheRangeOfAllOrOneType()
+        {
+            var f = Open<FrmElectronScanQuery>();
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(new[] { "到件", "发件", "收件" }, Sorted(Search(f, "gv_DispList", "SCAN_TYPE", "date_Start", D0, "date_End", D1, "ube_SCAN_SITE", PD)));
+                Assert.Equal(new[] { "9020000001" }, Search(f, "gv_DispList", "BILL_CODE", "cbo_SCAN_TYPE", "收件"));
+            });
+        }
+
+        [Fact]
+        public void LiuBin_ShowsTheKeptBillsOfTheSiteItsTreeOrTheGivenBills()
+        {
+            var f = Open<FrmLiuBin>();
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(new[] { "9020000003" }, Search(f, "gv_ScanCome", "BILL_CODE", "date_Start", D0, "date_End", D1));
+                // no site: the sites under the user's (START WITH … CONNECT BY), not 上海中心
+                Assert.Equal(new[] { "9020000002", "9020000003" }, Sorted(Search(f, "gv_ScanCome", "BILL_CODE", "ube_SCAN_SITE", "")));
+                Assert.Equal(new[] { "9020000001" }, Search(f, "gv_ScanCome", "BILL_CODE", "memo_ID", "9020000001"));
+            });
+        }
+
+        /// <summary>Bills registered by the site on the day, with the site of their last 接件 scan, or the next site of their last 出库 send.</summary>
+        [Fact]
+        public void RegisterSiteCheck_ShowsTheSiteBillsWithTheirReceivingSite()
+        {
+            var f = Open<FrmRegisterSiteCheck>();
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(new[] { "9020000012" }, Search(f, "gv_2", "BILL_CODE", "date_Start", D0, "date_End", D1, "ube_REGISTER_SITE", PD));
+                Assert.Equal(new[] { ZJ }, Col(F<GridView>(f, "gv_2"), "SCAN_DISPATCH_SITE"));
+                Assert.Equal(new[] { ZJ }, Search(f, "gv_2", "SCAN_DISPATCH_SITE", "rg_Type", "对比中心出库"));
+            });
+        }
+
+        [Fact]
+        public void ScanCollect_CountsTheArrivalsOfTheSiteByDay()
+        {
+            var f = Open<FrmScanCollect>();
+            TestEnv.Ui(() =>
+            {
+                Search(f, "gv_Count", "SCAN_SITE", "txt_Scan_type", "到件", "date_Begin", D0, "date_End", D1, "txt_SEND_SITE", PD);
+                DataRow r = F<GridView>(f, "gv_Count").GetDataRow(0);
+                Assert.Equal("2024-07-01|4|8", r["SCAN_DATE"] + "|" + r["ZPS"] + "|" + r["SETTLEMENT_WEIGHT"]);
+            });
+        }
+
+        /// <summary>Summary by site and day of the fines of the day (other sites' bills 录单 by 张江), and a double click its bills.</summary>
+        [Fact]
+        public void InputBillFine_SumsTheFinesBySiteAndADoubleClickShowsThem()
+        {
+            var f = Open<FrmInputBillFine>();
+            TestEnv.Ui(() =>
+            {
+                Search(f, "gv_Count", "INPUT_SITE", "date_Start", D0, "date_End", D1);
+                GridView sum = F<GridView>(f, "gv_Count");
+                Assert.Equal(new[] { ZJ + " 2 4", PD + " 1 3" }, Sorted(Enumerable.Range(0, sum.RowCount).Select(sum.GetDataRow).Select(r => r["INPUT_SITE"] + " " + r["PS"] + " " + r["PENALTY"])));
+                DoubleClick(f, "gv_Count", "gv_Count_Sign_RowClick", Col(sum, "INPUT_SITE").ToList().IndexOf(ZJ));
+                Assert.Equal(new[] { "9020000011", "9020000018" }, Sorted(Col(F<GridView>(f, "gv_Detail"), "BILL_CODE")));
+            });
+        }
+
+        /// <summary>到件 fines of the day by site (a 总部-billed one and one of 07-03 stay out), penalties of the second stage only where
+        /// they count; a double click shows the site's bills.</summary>
+        [Fact]
+        public void ArriveOverTime_SumsTheArrivalFinesAndADoubleClickShowsThem()
+        {
+            var f = Open<FrmArriveOverTime>();
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(new[] { PD }, Search(f, "gv_Count", "SITE_NAME", "date_Start", D0, "date_End", D1, "ube_PROVINCE", "上海"));
+                DataRow r = F<GridView>(f, "gv_Count").GetDataRow(0);
+                Assert.Equal("2|10|13", r["BILL_COUNT"] + "|" + r["DELAY_MONEY"] + "|" + r["SUMMONEY"]);
+                DoubleClick(f, "gv_Count", "gv_Count_RowClick", 0);
+                Assert.Equal(new[] { "9020000011", "9020000018" }, Sorted(Col(F<GridView>(f, "gv_Detail"), "BILL_CODE")));
+            });
+        }
+
+        [Fact]
+        public void SignOverTimeQry_SumsTheSignFinesOfTheProvinceAndADoubleClickShowsThem()
+        {
+            var f = Open<FrmSignOverTimeQry>();
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(new[] { ZJ }, Search(f, "gv_Count_Sign", "SITE_NAME", "date_Start", D0, "date_End", D1, "ube_PROVINCE", "上海"));
+                Assert.Equal("10", F<GridView>(f, "gv_Count_Sign").GetDataRow(0)["SUMMONEY"].ToString());
+                DoubleClick(f, "gv_Count_Sign", "gv_Count_Sign_RowClick", 0);
+                Assert.Equal(new[] { "9020000001" }, Col(F<GridView>(f, "gv_Detail_Sign"), "BILL_CODE"));
+            });
+        }
+
+        /// <summary>Main bills (REGEXP_INSTR of the MainBill rule) a centre (F_SITE_TYPE) sent on the day to the sites (INSTR …
+        /// '网点') under the user's, signed there before the sign end, by site or by the sites' centre (F_SITE_FB_CENTER); a double
+        /// click on a count shows its bills with their problems (WM_CONCAT).</summary>
+        [Fact]
+        public void SignRateContrast_CountsTheCentreSendsAndTheirSignsBySiteOrCentre()
+        {
+            var f = Open<FrmSignRateContrast>();
+            TestEnv.Ui(() =>
+            {
+                string[] sites = Search(f, "gv_Info", "SITE_NAME", "date_Start", D0, "date_End", D1, "de_Sign_End", "2024-07-10 00:00:00");
+                GridView info = F<GridView>(f, "gv_Info");
+                Func<GridView, string[]> counts = v => Sorted(Enumerable.Range(0, v.RowCount).Select(i => v.GetDataRow(i)).Select(r => r["SITE_NAME"] + " " + r["SEND_COUNT"] + " " + r["SIGN_COUNT"]));
+                Assert.Equal(new[] { ZJ + " 1 0", PD + " 2 1" }, counts(info));
+                info.FocusedRowHandle = Array.IndexOf(sites, PD);
+                Call(f, "gv_Info_RowCellClick", f, new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0), info.FocusedRowHandle, F<GridColumn>(f, "SEND_COUNT"), null));
+                GridView detail = F<GridView>(f, "gv_Detail");
+                Assert.Equal(new[] { "9020000011", "9020000022" }, Sorted(Col(detail, "BILL_CODE")));
+                Assert.Equal("地址不详,电话无人接听", detail.GetDataRow(Array.IndexOf(Col(detail, "BILL_CODE"), "9020000011"))["PROBLEM_CAUSE"]);
+                Call(f, "gv_Info_RowCellClick", f, new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0), info.FocusedRowHandle, F<GridColumn>(f, "SIGN_COUNT"), null));
+                Assert.Equal(new[] { "9020000011" }, Col(detail, "BILL_CODE"));
+                F<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex = 1;
                 f.Serach();
-                Assert.Empty(TestEnv.Messages);
-                Assert.True(F<GridView>(f, grid).RowCount >= 3, screen);
-                f.Close();
+                Assert.Equal(new[] { ZX + " 3 1" }, counts(F<GridView>(f, "gv_InfoCenter")));
             });
         }
 
@@ -201,25 +343,20 @@ namespace TALTARIA.Tests
             Assert.Equal(0, F<GridView>(come, "gvw").RowCount);
         }
 
+        /// <summary>The other search screens refuse an end before the start.</summary>
         [Fact]
-        public void DoubleClickOnASumRow_ShowsItsDetail()
+        public void Serach_RefusesAnEndBeforeTheStart()
         {
-            foreach (Type t in new[] { typeof(FrmArriveOverTime), typeof(FrmSignOverTimeQry), typeof(FrmInputBillFine) })
+            foreach (Type t in new[] { typeof(FrmArriveOverTime), typeof(FrmDispatchNoDestnationReplacement), typeof(FrmElectronScanQuery), typeof(FrmInputBillFine),
+                typeof(FrmLiuBin), typeof(FrmRegisterSiteCheck), typeof(FrmScanCollect), typeof(FrmSignOverTimeQry), typeof(FrmSignRateContrast) })
             {
-                TestEnv.Login("WD001");
+                BaseFrm f = Open(t);
                 TestEnv.Ui(() =>
                 {
-                    foreach (Form o in TestEnv.Main.MdiChildren.Where(o => o.GetType() == t)) o.Close();
-                    TestEnv.Main.OpenForm(t.FullName, t.Assembly.GetName().Name, t.Name);
-                    BaseFrm f = (BaseFrm)TestEnv.Main.MdiChildren.First(o => o.GetType() == t);
+                    F<Control>(f, t == typeof(FrmScanCollect) ? "date_Begin" : "date_Start").Text = D1;
+                    F<Control>(f, "date_End").Text = D0;
                     f.Serach();
-                    string sum = t == typeof(FrmSignOverTimeQry) ? "gv_Count_Sign" : "gv_Count";
-                    string detail = t == typeof(FrmSignOverTimeQry) ? "gv_Detail_Sign" : "gv_Detail";
-                    F<GridView>(f, sum).FocusedRowHandle = 0;
-                    string handler = t == typeof(FrmArriveOverTime) ? "gv_Count_RowClick" : "gv_Count_Sign_RowClick";
-                    Call(f, handler, f, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0), 0));
-                    Assert.True(F<GridView>(f, detail).RowCount > 0, t.Name + " " + string.Join("|", TestEnv.Messages));
-                    f.Close();
+                    Assert.True(new[] { "结束时间不能早于开始时间！" }.SequenceEqual(TestEnv.Messages), t.Name + ": " + string.Join("|", TestEnv.Messages));
                 });
             }
         }
@@ -247,10 +384,11 @@ namespace TALTARIA.Tests
                         foreach (Form o in TestEnv.Main.MdiChildren.Where(o => o.GetType() == t)) o.Close();
                         TestEnv.Main.OpenForm(t.FullName, t.Assembly.GetName().Name, t.Name);
                         BaseFrm f = (BaseFrm)TestEnv.Main.MdiChildren.First(o => o.GetType() == t);
+                        if (t != typeof(FrmScanRecordEditedQuery)) { F<Control>(f, "date_Start").Text = D0; F<Control>(f, "date_End").Text = D1; }
                         f.Serach();
                         offered = -1;
                         f.Export();
-                        Assert.Equal(F<GridView>(f, sg.Item2).RowCount, offered);
+                        Assert.True(offered > 0 && F<GridView>(f, sg.Item2).RowCount == offered, t.Name);
                         f.Close();
                     });
                 }
@@ -455,7 +593,11 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 f.Save();
+                // the day's arrivals at the site that it has not sent on (9020000016 has been sent), one scanned twice
+                F<DateEdit>(f, "date_Start").Text = D0;
+                F<DateEdit>(f, "date_End").Text = D1;
                 f.Serach();
+                Assert.Equal(new[] { "9020000011", "9020000011", "9020000018" }, Sorted(Col(F<GridView>(f, "gv_c1"), "BILL_CODE")));
                 int found = F<GridView>(f, "gv_c1").RowCount;
                 Click(f, "button1_Click");
                 GridView made = F<GridView>(f, "gv_cc1");
@@ -466,13 +608,13 @@ namespace TALTARIA.Tests
                 f.Revocation();
                 Assert.Equal(found, made.RowCount);
                 // the same bill twice: the second row is deleted before the save
-                made.FocusedRowHandle = Col(made, "BILL_CODE").ToList().LastIndexOf("9020000002");
+                made.FocusedRowHandle = Col(made, "BILL_CODE").ToList().LastIndexOf("9020000011");
                 Click(f, "button3_Click");
                 Assert.Equal(found - 1, made.RowCount);
                 f.Save();
             });
             Assert.Equal(new[] { "没有修改数据，不需要保存！", "您确定要删除当前记录吗？", "保存成功！" }, TestEnv.Messages);
-            Assert.Equal(new[] { "9020000001", "9020000002", "9020000003" }, Server("TAB_SCAN_SEND", "REMARK", "补录到件").Rows.Cast<DataRow>().Select(r => r["BILL_CODE"].ToString()).OrderBy(b => b));
+            Assert.Equal(new[] { "9020000011", "9020000018" }, Server("TAB_SCAN_SEND", "REMARK", "补录到件").Rows.Cast<DataRow>().Select(r => r["BILL_CODE"].ToString()).OrderBy(b => b));
         }
         // ---------------------------------------------------------------- 无线巴枪扫描上传
 
