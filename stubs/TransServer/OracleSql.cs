@@ -510,7 +510,7 @@ namespace TransServer
             }
         }
 
-        /// <summary>F_GET_NODEINFO(site code, '1'|'2') of a running line's node: '2' its last superior (最终上级网点),
+        /// <summary>F_GET_NODEINFO(site code, '1'|'2') of a running line's node: '2' the last superior its chain reaches (最终上级网点),
         /// '1' its level (网点级别: 1 for a node without superior, 2 under it …)</summary>
         [SqliteFunction(Name = "F_GET_NODEINFO", Arguments = 2, FuncType = FunctionType.Scalar)]
         class NodeInfo : SqliteFunction
@@ -521,9 +521,9 @@ namespace TransServer
                 string code = Str(a[0]), top = null;
                 while (code != null && seen.Add(code))
                 {
-                    Dictionary<string, string> r = Row("SELECT SITE_NAME, SUPER_SITE_CODE FROM TAB_RUNNING_LINE_NODE_INFO WHERE SITE_CODE = @p0", code);
+                    Dictionary<string, string> r = Row("SELECT SITE_NAME, SUPER_SITE, SUPER_SITE_CODE FROM TAB_RUNNING_LINE_NODE_INFO WHERE SITE_CODE = @p0", code);
                     if (r == null) break;
-                    top = r["SITE_NAME"];
+                    top = string.IsNullOrEmpty(r["SUPER_SITE"]) ? r["SITE_NAME"] : r["SUPER_SITE"];
                     code = string.IsNullOrEmpty(r["SUPER_SITE_CODE"]) ? null : r["SUPER_SITE_CODE"];
                 }
                 return Str(a[1]) == "2" ? top : (object)(long)seen.Count;

@@ -72,7 +72,12 @@ namespace TransServer
                 if (seed["__SERIAL__"] is JObject sr) foreach (JProperty p in sr.Properties()) serials[p.Name] = (string)p.Value;
                 if (seed["__DEFAULTS__"] is JObject df) foreach (JProperty p in df.Properties()) defaults[p.Name] = (JObject)p.Value;
                 if (seed["__METHODS__"] is JObject md) foreach (JProperty p in md.Properties()) methods[p.Name] = (JObject)p.Value;
-                if (seed["__FIELDS__"] is JObject fd) foreach (JProperty p in fd.Properties()) fields[p.Name] = (JObject)p.Value;
+                if (seed["__FIELDS__"] is JObject fd)
+                    foreach (JProperty p in fd.Properties())
+                    {
+                        if (!fields.ContainsKey(p.Name)) fields[p.Name] = new JObject();
+                        fields[p.Name].Merge(p.Value);
+                    }
                 if (seed["__GROUPS__"] is JObject gr) foreach (JProperty p in gr.Properties()) groups[p.Name] = p.Value.Select(v => (string)v).ToArray();
             }
             if (Convert.ToInt64(Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type='table'")) == 0)
@@ -251,7 +256,7 @@ namespace TransServer
                 // __FIELDS__: a request field that stands for columns of T (SITE_NAME for a complaint's two sites): a row matches
                 // where one of them holds the value, and with isManyCodes1 "2" (a centre's user) also a site under it; or for a
                 // condition (an Oracle one, whose {0} is the field's value: GOODS_PAYMENT "1" for an amount above 0)
-                foreach (JProperty f in row.Properties().Where(f => fmap[f.Name] != null && Text(Value(f.Value)) != ""))
+                foreach (JProperty f in row.Properties().Where(f => fmap[f.Name] != null && !ignore.Contains(f.Name) && Text(Value(f.Value)) != ""))
                     {
                         if (fmap[f.Name].Type == JTokenType.String)
                         {

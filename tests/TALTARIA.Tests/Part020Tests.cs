@@ -291,8 +291,8 @@ namespace TALTARIA.Tests
             {
                 string[] sites = Search(f, "gv_Info", "SITE_NAME", "date_Start", D0, "date_End", D1, "de_Sign_End", "2024-07-10 00:00:00");
                 GridView info = F<GridView>(f, "gv_Info");
-                Func<GridView, string[]> counts = v => Sorted(Enumerable.Range(0, v.RowCount).Select(i => v.GetDataRow(i)).Select(r => r["SITE_NAME"] + " " + r["SEND_COUNT"] + " " + r["SIGN_COUNT"]));
-                Assert.Equal(new[] { ZJ + " 1 0", PD + " 2 1" }, counts(info));
+                Func<GridView, string[]> counts = v => Sorted(Enumerable.Range(0, v.RowCount).Select(i => v.GetDataRow(i)).Select(r => r["SITE_NAME"] + " " + r["SEND_COUNT"] + " " + r["SIGN_COUNT"] + " " + r["SIGN_RATE"]));
+                Assert.Equal(new[] { ZJ + " 1 0 0%", PD + " 2 1 50%" }, counts(info));
                 info.FocusedRowHandle = Array.IndexOf(sites, PD);
                 Call(f, "gv_Info_RowCellClick", f, new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0), info.FocusedRowHandle, F<GridColumn>(f, "SEND_COUNT"), null));
                 GridView detail = F<GridView>(f, "gv_Detail");
@@ -302,7 +302,7 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "9020000011" }, Col(detail, "BILL_CODE"));
                 F<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex = 1;
                 f.Serach();
-                Assert.Equal(new[] { ZX + " 3 1" }, counts(F<GridView>(f, "gv_InfoCenter")));
+                Assert.Equal(new[] { ZX + " 3 1 33.33%" }, counts(F<GridView>(f, "gv_InfoCenter")));
             });
         }
 
@@ -385,6 +385,7 @@ namespace TALTARIA.Tests
                         TestEnv.Main.OpenForm(t.FullName, t.Assembly.GetName().Name, t.Name);
                         BaseFrm f = (BaseFrm)TestEnv.Main.MdiChildren.First(o => o.GetType() == t);
                         if (t != typeof(FrmScanRecordEditedQuery)) { F<Control>(f, "date_Start").Text = D0; F<Control>(f, "date_End").Text = D1; }
+                        else { F<Control>(f, "date_begin").Text = "2024-06-01 00:00:00"; F<Control>(f, "date_end").Text = "2024-06-03 23:59:59"; }
                         f.Serach();
                         offered = -1;
                         f.Export();
