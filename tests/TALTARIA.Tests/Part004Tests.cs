@@ -699,6 +699,15 @@ namespace TALTARIA.Tests
                 Range(frm, "2024-05-06 00:00:00", "2024-05-06 23:59:59");
                 frm.Serach();
                 Assert.Equal(new[] { "880000000001", "880000000002" }, Col(view, "BILL_CODE").OrderBy(x => x).ToArray());    // not 003 of 上海浦东网点, not 005 sent 04-20
+                // 回单号 (002 has one), 代收货款 (001 has 50), 只显示订单 (001 has an order number), 有运单照片 (002; 001 has a sign photo only)
+                foreach (string[] c in new[] { new[] { "luo_R_BILLCODE", "有回单号", "880000000002" }, new[] { "luo_R_BILLCODE", "无回单号", "880000000001" },
+                    new[] { "luo_GOODS_PAYMENT", "有", "880000000001" }, new[] { "luo_GOODS_PAYMENT", "无", "880000000002" }, new[] { "ck_Ocode", "", "880000000001" }, new[] { "ck_picbill", "", "880000000002" } })
+                {
+                    if (c[1] == "") Field<CheckEdit>(frm, c[0]).Checked = true; else Field<Control>(frm, c[0]).Text = c[1];
+                    frm.Serach();
+                    Assert.Equal(new[] { c[2] }, Col(view, "BILL_CODE").ToArray());
+                    if (c[1] == "") Field<CheckEdit>(frm, c[0]).Checked = false; else Field<Control>(frm, c[0]).Text = "全部";
+                }
                 Field<Control>(frm, "memo_bill").Text = "880000000005\r\n880000000001";
                 frm.Serach();
                 Assert.Equal(new[] { "880000000005", "880000000001" }, Col(view, "BILL_CODE").ToArray());    // in the typed order
@@ -902,6 +911,12 @@ namespace TALTARIA.Tests
                 GridView view = Field<GridView>(frm, "gv_SIGN");
                 Range(frm, "2024-05-05 00:00:00", "2024-05-05 23:59:59");
                 frm.Serach();    // the user's own: not 010 of 总部直营区, not 012 signed 05-03, not 013 of 上海浦东网点
+                Assert.Equal(new[] { "880000000011", "880000000014" }, Col(view, "BILL_CODE").OrderBy(x => x).ToArray());
+                Field<Control>(frm, "cbo_TOPAYMENT").Text = "有";    // 到付款: 014 has 20
+                frm.Serach();
+                Assert.Equal(new[] { "880000000014" }, Col(view, "BILL_CODE").ToArray());
+                Field<Control>(frm, "cbo_TOPAYMENT").Text = "无";
+                frm.Serach();
                 Assert.Equal(new[] { "880000000011" }, Col(view, "BILL_CODE").ToArray());
                 Assert.Equal("手工录入", view.GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "DATA_FROM")));    // the column shows the entry method
                 Field<CheckEdit>(frm, "ck_BILL_CODE").Checked = true;
