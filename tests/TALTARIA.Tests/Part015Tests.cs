@@ -23,6 +23,8 @@ namespace TALTARIA.Tests
         const string ZX = "上海中心", PD = "上海浦东网点", ZJ = "上海张江网点";
         /// <summary>The day of the range screens' seed rows (rows of 2026-12-10 lie outside it).</summary>
         const string D0 = "2026-12-15 00:00:00", D1 = "2026-12-15 23:59:59";
+        /// <summary>The day of the 过滤子单 rows: a main bill and its sub bill ("-1") in TAB_SCAN, TAB_SCAN_SEND and TAB_SCAN_COME.</summary>
+        const string E0 = "2026-12-14 00:00:00", E1 = "2026-12-14 23:59:59";
 
         static T F<T>(object o, string name)
         {
@@ -82,6 +84,26 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>The query with the 过滤子单 box ticked shows the main bill and not its sub bill (the server's main-bill rule); unticked, both.</summary>
+        static void FiltersSubBills(BaseFrm frm, string box, string view, string main)
+        {
+            foreach (bool on in new[] { true, false })
+            {
+                F<CheckEdit>(frm, box).Checked = on;
+                frm.Serach();
+                Assert.Empty(TestEnv.Messages);
+                string[] bills = Col(F<GridView>(frm, view), "BILL_CODE");
+                Assert.Contains(main, bills);
+                Assert.Equal(!on, bills.Contains(main + "-1"));
+            }
+        }
+
+        static void FiltersSubBills<T>(string box, string view, string main, params string[] inputs) where T : BaseFrm
+        {
+            T frm = Open<T>();
+            TestEnv.Ui(() => { SetAll(frm, inputs); FiltersSubBills(frm, box, view, main); });
+        }
+
         [Fact]
         public void Menu_OffersEveryScreenOfThePart()
         {
@@ -118,6 +140,7 @@ namespace TALTARIA.Tests
                 F<CheckEdit>(frm, "ck_All_Select").Checked = false;
                 Assert.All(Col(detail, "STATUS"), s => Assert.Equal("0", s));
             });
+            FiltersSubBills<FrmCenterScanMonitoring>("ck_son", "gv_ScanSum1", "9015000006", "date_Start", E0, "date_End", E1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD);
         }
 
         // These screens send Oracle SQL text (DATABASE_QRY, SIGN_QRY), which the stand-in runs on the seed tables;
@@ -151,26 +174,41 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void MainLineConfirmColander_QueryShowsTheTrunkArrivalsOfTheCentre() =>
+        public void MainLineConfirmColander_QueryShowsTheTrunkArrivalsOfTheCentre()
+        {
             Assert.Equal(new[] { "9015200001", "9015200003" },
                 Query<FrmMainLineConfirmColander>("gv_Line", "date_Start", D0, "date_End", D1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD).OrderBy(c => c));
+            FiltersSubBills<FrmMainLineConfirmColander>("chk_Filtering", "gv_Line", "9015200005", "date_Start", E0, "date_End", E1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD);
+        }
 
         [Fact]
-        public void MainSendConfirmLeak_QueryShowsTheTrunkSendsOfTheCentre() =>
+        public void MainSendConfirmLeak_QueryShowsTheTrunkSendsOfTheCentre()
+        {
             Assert.Equal(new[] { "9015100002" }, Query<FrmMainSendConfirmLeak>("gv_Send", "date_Start", D0, "date_End", D1, "txt_SCAN_SITE", ZX, "txt_PRE_OR_NEXT_STATION", ZJ));
+            FiltersSubBills<FrmMainSendConfirmLeak>("ck_change", "gv_Send", "9015100005", "date_Start", E0, "date_End", E1, "txt_SCAN_SITE", ZX, "txt_PRE_OR_NEXT_STATION", ZJ);
+        }
 
         [Fact]
-        public void NetworkSend_QueryShowsTheCentreScans() =>
+        public void NetworkSend_QueryShowsTheCentreScans()
+        {
             Assert.Contains("9015000002", Query<FrmNetworkSend>("gv_NetworkSend", "date_Start", D0, "date_End", D1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", ZJ));
+            FiltersSubBills<FrmNetworkSend>("ck_son", "gv_NetworkSend", "9015000006", "date_Start", E0, "date_End", E1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", PD);
+        }
 
         [Fact]
-        public void NoSendComeQuery_QueryShowsTheScansOfTheSite() =>
+        public void NoSendComeQuery_QueryShowsTheScansOfTheSite()
+        {
             Assert.Equal(new[] { "9015100001", "9015100003" },
                 Query<FrmNoSendComeQuery>("gv_Scan", "ComeDate_Start", D0, "ComeDate_End", D1, "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", PD).OrderBy(c => c));
+            FiltersSubBills<FrmNoSendComeQuery>("ck_NoSubBill", "gv_Scan", "9015100005", "ComeDate_Start", E0, "ComeDate_End", E1, "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", ZJ);
+        }
 
         [Fact]
-        public void SendNoComeQuery_QueryShowsTheScansOfTheSite() =>
+        public void SendNoComeQuery_QueryShowsTheScansOfTheSite()
+        {
             Assert.Equal(new[] { "9015100002" }, Query<FrmSendNoComeQuery>("gv_Scan", "SendDate_Start", D0, "SendDate_End", D1, "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", ZJ));
+            FiltersSubBills<FrmSendNoComeQuery>("ck_NoSubBill", "gv_Scan", "9015100005", "SendDate_Start", E0, "SendDate_End", E1, "ube_SCAN_SITE", ZX, "ube_PRE_OR_NEXT_STATION", ZJ);
+        }
 
         [Fact]
         public void NodeSend_QueryShowsTheSummaryAndADoubleClickTheDetails()
@@ -185,6 +223,7 @@ namespace TALTARIA.Tests
                 ClickCell(node, F<GridColumn>(frm, "SITEDISPCOUNT"), 0, 2);
                 Assert.Equal(new[] { "9015100002" }, Col(F<GridView>(frm, "gv_CenterStructurc"), "BILL_CODE"));
             });
+            FiltersSubBills<FrmNodeSend>("chk_ChildFiltering", "gv_Node", "9015100005", "dateBegin", E0, "dateEnd", E1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", ZJ);
         }
 
         [Fact]
@@ -200,6 +239,7 @@ namespace TALTARIA.Tests
                 ClickCell(point, F<GridColumn>(frm, "SITECOMECOUNT"), 0, 2);
                 Assert.Equal(new[] { "9015100001", "9015100003" }, Col(F<GridView>(frm, "gv_Structurc3"), "BILL_CODE").OrderBy(c => c));
             });
+            FiltersSubBills<FrmPointSend>("chk_ChildFiltering", "gv_Point", "9015100005", "dateBegin", E0, "dateEnd", E1, "cbe_SCAN_SITE", ZX, "cbe_PRE_OR_NEXT_STATION", ZJ);
         }
 
         [Fact]
@@ -234,6 +274,8 @@ namespace TALTARIA.Tests
                 frm.Serach();
                 Assert.Equal(new[] { "9015000004" }, Mine(Col(F<GridView>(frm, "gv_SendNoCome"), "BILL_CODE")));
                 Assert.Equal(new[] { "9015000001", "9015000003" }, Mine(Col(F<GridView>(frm, "gv_SendCome"), "BILL_CODE")));
+                SetAll(frm, new[] { "date_Begin", E0, "date_End", E1, "date_Begin1", E0, "date_End1", E1 });
+                FiltersSubBills(frm, "ck_isPattern", "gv_SendCome", "9015000006");
             });
         }
 
@@ -315,6 +357,38 @@ namespace TALTARIA.Tests
             Assert.Contains("保存成功！", TestEnv.Messages);
             DataTable saved = Server("TAB_NOBILLFINE", "BILL_CODE", "880155000201");
             Assert.Equal(PD, saved.Rows.Cast<DataRow>().Single()["FINE_SITE"].ToString());
+        }
+
+        /// <summary>全部: the bills of every kind of scan at the centre (收件, 发件, other) that are not on file, each once; a double click
+        /// on a bill shows its scans at the centre in the range, of every kind or of the chosen one; 过滤子单 leaves a sub bill out.</summary>
+        [Fact]
+        public void ScanAndBillInsertCompare_AllKindsListTheBillsAndADoubleClickTheirScans()
+        {
+            var frm = Open<FrmScanAndBillInsertCompare>();
+            TestEnv.Ui(() =>
+            {
+                SetAll(frm, CompareInputs.Take(6).ToArray());
+                frm.Serach();
+                GridView count = F<GridView>(frm, "gv_count");
+                // not 207 scanned by a site, 203 on file, 205 a sub bill on file, 204 of another day
+                Assert.Equal(new[] { "10155001", "880155000201", "880155000202", "880155000206", "880155000208" }, Col(count, "BILL_CODE").OrderBy(c => c));
+                Func<string, string[]> scans = bill =>
+                {
+                    ClickCell(count, F<GridColumn>(frm, "BILL_CODE1"), Array.IndexOf(Col(count, "BILL_CODE"), bill), 2);
+                    return Col(F<GridView>(frm, "gv_Scan"), "SCAN_TYPE").OrderBy(c => c, StringComparer.Ordinal).ToArray();
+                };
+                Assert.Equal(new[] { "到件", "发件" }, scans("880155000201"));    // not its 到件 at 上海浦东网点
+                Set(frm, "cb_ScanType", "发件");
+                Assert.Equal(new[] { "发件" }, scans("880155000201"));
+                Set(frm, "cb_ScanType", "全部");
+                Assert.Equal(new[] { "收件" }, scans("10155001"));
+                Assert.Empty(TestEnv.Messages);
+                F<CheckEdit>(frm, "isFilterSubBill").Checked = true;
+                scans("10155001");
+                Assert.Equal("访问服务器失败！", TestEnv.Messages.Single());    // no scans of a sub bill
+                frm.Serach();
+                Assert.DoesNotContain("10155001", Col(count, "BILL_CODE"));
+            });
         }
 
         [Fact]
