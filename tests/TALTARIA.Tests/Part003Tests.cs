@@ -317,6 +317,21 @@ namespace TALTARIA.Tests
             Assert.Equal("0571-99999999", Server("TAB_SITE", "SITE_NAME", "杭州中心").Rows[0]["FAX"].ToString());
         }
 
+        [Fact]
+        public void SiteManage_JoinUnitsAreTheFinanceCentersEmployeesInTheUsersTree()
+        {
+            var frm = TestEnv.Open<FrmSiteManage>("CW001");
+            TestEnv.Ui(() => Assert.Equal(new[] { "CW001" }, F<CurButtonEdit>(frm, "cur_JOIN_EMPLOYEE_NAME").SourceData.Rows.Cast<DataRow>().Select(r => r["EMPLOYEE_CODE"].ToString())));
+            frm = Open<FrmSiteManage>();
+            TestEnv.Ui(() =>
+            {
+                string[] codes = F<CurButtonEdit>(frm, "cur_JOIN_EMPLOYEE_NAME").SourceData.Rows.Cast<DataRow>().Select(r => r["EMPLOYEE_CODE"].ToString()).ToArray();
+                Assert.Contains("CW001", codes);
+                Assert.Contains("000001002", codes);
+                Assert.DoesNotContain("ZX001", codes);
+            });
+        }
+
         // ------------------------------------------------------------------ 仓库管理
 
         [Fact]
@@ -1008,6 +1023,24 @@ namespace TALTARIA.Tests
             Assert.Equal(1, Server("T_BASE_ROLEREL", "EMPLOYEE_CODE", "000001009", "R_ID", "1").Rows.Count);
         }
 
+        [Fact]
+        public void Employee_QueryFindsTheSitesEmployeesOrAlsoThoseOfItsSubsites()
+        {
+            var frm = Open<FrmEmployeeManage>();
+            GridView gv = F<GridView>(frm, "gv_Employee");
+            TestEnv.Ui(() =>
+            {
+                F<CurButtonEdit>(frm, "cbe_OWNER_SITE1").Text = "上海中心";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "ZX001" }, Col(gv, "EMPLOYEE_CODE"));
+                F<CheckEdit>(frm, "ck_ContainSubsite").Checked = true;
+                Job(frm, f => f.Serach());
+                Assert.Contains("WD002", Col(gv, "EMPLOYEE_CODE"));
+                Assert.Contains("ZX001", Col(gv, "EMPLOYEE_CODE"));
+                Assert.DoesNotContain("CW001", Col(gv, "EMPLOYEE_CODE"));
+            });
+        }
+
         // ------------------------------------------------------------------ 中心区域表维护
 
         [Fact]
@@ -1029,6 +1062,26 @@ namespace TALTARIA.Tests
         }
 
         // ------------------------------------------------------------------ 中心员工及车线查询
+
+        [Fact]
+        public void CenterEmpAndCarLine_EmployeeTabShowsTheCenterAndItsSuperiorsEmployees()
+        {
+            var frm = TestEnv.Open<FrmCenterEmpAndCarLineQuery>("ZX001");
+            TestEnv.Ui(() =>
+            {
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "CW001", "ZX001" }, Col(F<GridView>(frm, "gv_Employee"), "EMPLOYEE_CODE").OrderBy(c => c));
+            });
+            frm = Open<FrmCenterEmpAndCarLineQuery>();
+            TestEnv.Ui(() =>
+            {
+                Job(frm, f => f.Serach());
+                string[] codes = Col(F<GridView>(frm, "gv_Employee"), "EMPLOYEE_CODE");
+                Assert.Contains("300002001", codes);
+                Assert.DoesNotContain("ZB001", codes);
+                Assert.DoesNotContain("WD001", codes);
+            });
+        }
 
         [Fact]
         public void CenterEmpAndCarLine_CarTabQueriesTheCenterTrucks()
@@ -1092,6 +1145,27 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void ErrorBillDelete_QueryFindsTheBillsOfTheDatesOrTheListedCodes()
+        {
+            var frm = Open<FrmErrorBillDelete>();
+            GridView gv = F<GridView>(frm, "gv_bill");
+            TestEnv.Ui(() =>
+            {
+                F<DateEdit>(frm, "date_Start").Text = "2024-06-01 00:00:00";
+                F<DateEdit>(frm, "date_End").Text = "2024-06-30 23:59:59";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "990300000001", "990300000002" }, Col(gv, "BILL_CODE").OrderBy(c => c));
+                F<CurButtonEdit>(frm, "cub_SEND_SITE").Text = "上海中心";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "990300000001" }, Col(gv, "BILL_CODE"));
+                F<CheckEdit>(frm, "ck_BILL_CODE").Checked = true;
+                F<MemoEdit>(frm, "mme_BILL_CODE").Text = "990300000002\r\n990300000003";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "990300000002", "990300000003" }, Col(gv, "BILL_CODE").OrderBy(c => c));
+            });
+        }
+
+        [Fact]
         public void RunningLine_SaveChecksTheCitiesAndSitesOfTheLine()
         {
             var frm = Open<FrmRunningLine>();
@@ -1102,10 +1176,73 @@ namespace TALTARIA.Tests
                 Job(frm, f => f.Save());
                 Assert.Contains("出发地不能为空！", TestEnv.Messages);
                 Assert.False(BaseFrm.Istool);
+                F<Control>(frm, "cur_START_CITY").Text = "上海市";
+                Call(frm, "cur_START_CITY_Validated", null, EventArgs.Empty);
+                F<Control>(frm, "cur_GOAL_CITY").Text = "杭州市";
+                Call(frm, "cur_GOAL_CITY_Validated", null, EventArgs.Empty);
+                F<Control>(frm, "cur_START_SITE").Text = "上海中心";
+                F<Control>(frm, "cur_GOAL_SITE").Text = "杭州中心";
+                Job(frm, f => f.Save());
+                Assert.Contains("上海中心到杭州中心的线路已经存在，不用重复维护！", TestEnv.Messages);
             });
         }
 
         // ------------------------------------------------------------------ 网点考评: the site button
+
+        [Fact]
+        public void SiteEvaluate_QueryShowsTheEvaluations()
+        {
+            var frm = Open<FrmSiteEvaluate>();
+            TestEnv.Ui(() =>
+            {
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "优秀", "合格" }, Col(F<GridView>(frm, "gv_Department"), "EVALUATE"));
+            });
+        }
+
+        // ------------------------------------------------------------------ 网点访问权限设置
+
+        [Fact]
+        public void RunningLineInfo_QueryShowsEachNodesLastSuperiorAndLevel()
+        {
+            var frm = Open<FrmRunningLineInfo>();
+            GridView gv = F<GridView>(frm, "gv_Employee");
+            TestEnv.Ui(() =>
+            {
+                F<Control>(frm, "cur_SUPER_SITE1").Text = "上海浦东网点";
+                Job(frm, f => f.Serach());
+                DataRow row = Rows(gv).Single();
+                Assert.Equal("上海张江网点", row["SITE_NAME"].ToString());
+                Assert.Equal("上海中心", row["LEVEL_SITE"].ToString());
+                Assert.Equal(4, Convert.ToInt32(row["NODEINFO"]));
+            });
+        }
+
+        [Fact]
+        public void RunningLineInfo_SaveRefusesASuperiorThatMakesALoop()
+        {
+            var frm = Open<FrmRunningLineInfo>();
+            TestEnv.Ui(() =>
+            {
+                Job(frm, f => f.Add());
+                Type(F<Control>(frm, "cur_SITE_NAME"), "华东财务中心");
+                Call(frm, "cur_SITE_NAME_Validated", null, EventArgs.Empty);
+                Type(F<Control>(frm, "cur_SUPER_SITE"), "上海张江网点");
+                Call(frm, "cur_VISIT_SITE_NAME_Validated", null, EventArgs.Empty);
+                Job(frm, f => f.Save());
+                Assert.Contains("华东财务中心网点名称与上级网点出现循环，请检查", TestEnv.Messages);
+                Job(frm, f => f.Revocation());
+                Job(frm, f => f.Add());
+                Type(F<Control>(frm, "cur_SITE_NAME"), "上海闵行网点");
+                Call(frm, "cur_SITE_NAME_Validated", null, EventArgs.Empty);
+                Type(F<Control>(frm, "cur_SUPER_SITE"), "上海中心");
+                Call(frm, "cur_VISIT_SITE_NAME_Validated", null, EventArgs.Empty);
+                Job(frm, f => f.Save());
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Empty(Server("TAB_RUNNING_LINE_NODE_INFO2", "SITE_CODE", "100001").Rows);
+            Assert.Equal("300001", Server("TAB_RUNNING_LINE_NODE_INFO", "SITE_NAME", "上海闵行网点").Rows[0]["SUPER_SITE_CODE"].ToString());
+        }
 
         [Fact]
         public void SiteEvaluate_SiteButtonPutsTheTickedSitesIntoTheForm()
