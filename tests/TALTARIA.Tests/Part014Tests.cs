@@ -66,6 +66,13 @@ namespace TALTARIA.Tests
             };
         }
 
+        /// <summary>Sets the screen's date range to June 2024, where the seeded rows lie.</summary>
+        static void June(Form frm, string start, string end)
+        {
+            F<Control>(frm, start).Text = "2024-06-01 00:00:00";
+            F<Control>(frm, end).Text = "2024-06-30 23:59:59";
+        }
+
         // ------------------------------------------------------------------ 站点物料申请
 
         /// <summary>新增 a row, choose a material and a count as the editors do, then 保存.</summary>
@@ -124,13 +131,16 @@ namespace TALTARIA.Tests
             GridView view = F<GridView>(frm, "gv_BillProvide");
             TestEnv.Ui(() =>
             {
+                June(frm, "date_Start", "date_End");
                 frm.Serach();
-                Assert.Contains("1401001", Col(view, "APPLY_SEQ"));
-                Assert.Contains("1401003", Col(view, "APPLY_SEQ"));
-                Assert.All(Col(view, "USER_SITE"), s => Assert.Equal("华东财务中心", s));
+                Assert.Equal(new[] { "1401001", "1401002", "1401003" }, Col(view, "APPLY_SEQ").OrderBy(s => s));
                 F<Control>(frm, "cbe_Site").Text = "上海张江网点";
                 frm.Serach();
                 Assert.Equal(new[] { "1401002" }, Col(view, "APPLY_SEQ"));
+                F<CheckEdit>(frm, "ck_Number").Checked = true;
+                F<MemoEdit>(frm, "mme_Number").Text = "1401001\r\n1401004\r\n1401005";
+                frm.Serach();
+                Assert.Equal(new[] { "1401001", "1401004" }, Col(view, "APPLY_SEQ").OrderBy(s => s));
             });
         }
 
@@ -142,6 +152,7 @@ namespace TALTARIA.Tests
             GridColumn cancel = F<GridColumn>(frm, "BL_CANCEL");
             TestEnv.Ui(() =>
             {
+                June(frm, "date_Start", "date_End");
                 frm.Serach();
                 foreach (string seq in new[] { "1401003", "1401001" })
                 {
@@ -321,6 +332,106 @@ namespace TALTARIA.Tests
         }
 
         // ------------------------------------------------------------------ 总部的入库、出库、库存、发放与申请查询
+
+        [Fact]
+        public void GoodsQryZong_StockOfACenterSumsWhatItGotAndGaveOut()
+        {
+            FrmGoodsQryZong frm = TestEnv.Open<FrmGoodsQryZong>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                F<Control>(frm, "cbe_site").Text = "华东财务中心";
+                frm.Serach();
+                // 出库 300 份到付单 to the centre, of which it gave out 80 (marked)
+                Assert.Equal(220, Convert.ToDouble(Rows(F<GridView>(frm, "gird")).Single()["PAY_FACE"]));
+            });
+        }
+
+        [Fact]
+        public void GoodsOutBill_SaveChecksTheStockAndCarriesTheDaysBalance()
+        {
+            FrmGoodsOutBillRegistration frm = TestEnv.Open<FrmGoodsOutBillRegistration>("ZB001");
+            string water = null;
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                water = F<Control>(frm, "txt_WATER_ID").Text;
+                Type(F<Control>(frm, "cbe_GOODS_NAME"), "主单");
+                Type(F<Control>(frm, "cbe_APPLY_SITE"), "华东财务中心");
+                Type(F<Control>(frm, "txt_QUANITY"), "6000");
+                Type(F<Control>(frm, "txt_MONEY"), "90");
+                Type(F<Control>(frm, "txt_APPLY_MAN"), "财务中心员工");
+                frm.Save();
+                Assert.Contains("库存不够！", TestEnv.Messages);
+                Type(F<Control>(frm, "txt_QUANITY"), "300");
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Server("TAB_BILL_GOOGSINOUT", "WATER_ID", water).Rows[0];
+            Assert.Equal(3700, Convert.ToDouble(saved["TODAYTITY"]));
+        }
+
+        [Fact]
+        public void InventoryRegistration_SaveRefusesASiteWithoutTheMaterial()
+        {
+            FrmInventoryRegistration frm = TestEnv.Open<FrmInventoryRegistration>("ZB001");
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                Type(F<Control>(frm, "cbe_GOODS_NAME"), "主单");
+                Type(F<Control>(frm, "cbe_APPLY_SITE"), "上海中心");
+                Type(F<Control>(frm, "txt_QUANITY"), "100");
+                Type(F<Control>(frm, "txt_MONEY"), "30");
+                Type(F<Control>(frm, "txt_APPLY_MAN"), "总部管理员");
+                frm.Save();
+                Assert.Contains("申请站点不存在当前登记物料！", TestEnv.Messages);
+            });
+        }
+
+        [Fact]
+        public void GoodsInBillEdit_QueryFindsTheStockInsOfTheDatesOrTheListedNumbers()
+        {
+            FrmGoodsInBillEdit frm = TestEnv.Open<FrmGoodsInBillEdit>("ZB001");
+            GridView view = F<GridView>(frm, "gvd");
+            TestEnv.Ui(() =>
+            {
+                June(frm, "date_begin", "end_time");
+                frm.Serach();
+                Assert.Equal(new[] { "14IO0001", "14IO0002" }, Col(view, "WATER_ID").OrderBy(s => s));
+                F<CheckEdit>(frm, "check_ID").Checked = true;
+                F<MemoEdit>(frm, "mec_txt").Text = "14IO0002\r\n14IO0003\r\n14IO0005";
+                frm.Serach();
+                Assert.Equal(new[] { "14IO0002", "14IO0005" }, Col(view, "WATER_ID").OrderBy(s => s));
+            });
+        }
+
+        [Fact]
+        public void MaterialOrderQuery_ShowsTheSitesApplicationsOfTheDates()
+        {
+            FrmMaterialOrderQuery frm = TestEnv.Open<FrmMaterialOrderQuery>("WD001");
+            TestEnv.Ui(() =>
+            {
+                June(frm, "date_Start", "date_End");
+                frm.Serach();
+                Assert.Equal(new[] { "1401001", "1401003" }, Col(F<GridView>(frm, "gv_BillProvide"), "APPLY_SEQ").OrderBy(s => s));
+            });
+        }
+
+        [Fact]
+        public void ProvideQuery_ShowsWhatTheCenterGotAndGaveOrTheBatchOfANumber()
+        {
+            FrmProvideQuery frm = TestEnv.Open<FrmProvideQuery>("CW001");
+            GridView view = F<GridView>(frm, "gv_d");
+            TestEnv.Ui(() =>
+            {
+                June(frm, "date_Time", "end_time");
+                frm.Serach();
+                Assert.Equal(new[] { "14-PR1", "14-PR2", "14-PR3", "14-PR4" }, Col(view, "GUID").OrderBy(s => s));
+                F<CheckEdit>(frm, "cbx_ID").Checked = true;
+                F<MemoEdit>(frm, "medit").Text = "880000000150";
+                frm.Serach();
+                Assert.Equal(new[] { "14-PR1" }, Col(view, "GUID"));
+            });
+        }
 
         [Fact]
         public void HeadquartersScreens_RefuseEmptyInputs()
