@@ -13,8 +13,9 @@ using Xunit;
 namespace TALTARIA.Tests
 {
     /// <summary>
-    /// Part 018 (reports): its 7 report screens opened from the menu as 总部's user ZB001, their queries, exports,
-    /// detail double clicks and mail buttons against the stand-in server (rows of seed.018.json).
+    /// Part 018 (reports): its 7 report screens opened from the menu (as 总部's ZB001, the profit and account reports as
+    /// 华东财务中心's CW001, 华南网点业务量明细 as 上海中心's ZX001), their searches over the seeded dates (2024-04-10),
+    /// footer totals, exports, detail double clicks and mail buttons against the stand-in server (rows of seed.018.json).
     /// </summary>
     public class Part018Tests
     {
@@ -36,6 +37,19 @@ namespace TALTARIA.Tests
         static List<DataRow> Rows(GridView view) => Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).ToList();
 
         static string[] Col(GridView view, string column) => Rows(view).Select(r => r[column].ToString()).ToArray();
+
+        static double Total(GridView view, string column) => TestEnv.Ui(() => Convert.ToDouble(view.Columns[column].SummaryItem.SummaryValue));
+
+        /// <summary>Sets the screen's date range (its date_begin/date_Start … and date_end/date_End boxes).</summary>
+        static void Dates(Form frm, string begin, string end) => TestEnv.Ui(() =>
+        {
+            foreach (string n in new[] { "date_begin", "date_Begin", "date_start", "date_Start" })
+                if (frm.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic) != null) F<DateEdit>(frm, n).Text = begin;
+            foreach (string n in new[] { "date_end", "date_End" })
+                if (frm.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic) != null) F<DateEdit>(frm, n).Text = end;
+        });
+
+        const string Begin = "2024-04-10 08:00:00", End = "2024-04-11 07:59:59";
 
         static void WithDialog(Func<Form, bool> handler, Action action)
         {
@@ -91,6 +105,9 @@ namespace TALTARIA.Tests
             var disp = Open<FrmSiteDispProfitReport>();
             TestEnv.Ui(() => { F<DateEdit>(disp, "date_end").Text = ""; disp.Serach(); });
             Assert.Equal(new[] { "时间不能为空！" }, TestEnv.Messages.ToArray());
+            var send = Open<FrmSiteSendProfitReport>();
+            TestEnv.Ui(() => { Dates(send, "2024-04-11 00:00:00", "2024-04-10 00:00:00"); send.Serach(); });
+            Assert.Equal(new[] { "结束时间不能早于开始时间！" }, TestEnv.Messages.ToArray());
         }
 
         [Fact]
@@ -98,9 +115,12 @@ namespace TALTARIA.Tests
         {
             var frm = Open<FrmIncomeProgressStatistics>();
             GridView view = F<GridView>(frm, "gv_Summary");
+            Dates(frm, Begin, End);
             TestEnv.Ui(() => frm.Serach());
             Assert.Empty(TestEnv.Messages);
+            // the bill of 2024-04-11 09:00 (LR 104) lies after the range
             Assert.Equal(new[] { "101", "102", "103" }, Col(view, "LR").OrderBy(s => s).ToArray());
+            Assert.Equal(306d, Total(view, "LR"));
             TestEnv.Ui(() => { F<CurButtonEdit>(frm, "cbe_SITE_NAME").Text = "上海张江网点"; frm.Serach(); });
             Assert.Equal(new[] { "102" }, Col(view, "LR"));
         }
@@ -115,22 +135,44 @@ namespace TALTARIA.Tests
                 F<ComboBoxEdit>(frm, "cmb_StatisticsCycle").SelectedIndex = 1;
                 F<ComboBoxEdit>(frm, "cmb_StatisticsType").SelectedIndex = 0;
                 F<CurButtonEdit>(frm, "cub_SEND_SITE").Text = "总部";
+                F<DateEdit>(frm, "date_start").Text = "2024-04-10";
+                F<DateEdit>(frm, "date_end").Text = "2024-04-11";
                 frm.Serach();
             });
             Assert.Empty(TestEnv.Messages);
-            Assert.Equal(new[] { "星期一", "星期二", "星期三" }, Col(view, "WEEK").Where(w => w != "").ToArray());
+            // the range ends at 7:59 (its default hour): 星期四's bills were sent at 9:00
+            Assert.Equal(new[] { "星期一", "星期二", "星期三" }, Col(view, "WEEK"));
+            Assert.Equal(36d, Total(view, "BILL_NUMBER"));
         }
 
         [Fact]
-        public void SqlReports_Serach_AnswerWithoutError()
+        public void SendDispAccountSum_Serach_SumsTheBillsOfTheUsersSitesInTheRange()
         {
-            // both screens send raw SQL, which the stand-in does not run: it answers with its rows of the request's table
-            var sum = Open<FrmSendDispAccountSum>();
-            TestEnv.Ui(() => sum.Serach());
+            var frm = TestEnv.Open<FrmSendDispAccountSum>("CW001");
+            GridView view = F<GridView>(frm, "gv_Sum1");
+            Dates(frm, "2024-04-10 00:00:00", "2024-04-10 23:59:59");
+            TestEnv.Ui(() => frm.Serach());
             Assert.Empty(TestEnv.Messages);
-            var hn = Open<FrmSiteBusinessDetaileHN>();
-            TestEnv.Ui(() => hn.Serach());
+            // 杭州中心 lies outside 华东财务中心's tree; 9018200004 was sent on 2024-04-12
+            Assert.Equal(new[] { "上海张江网点", "上海浦东网点", "北京朝阳网点" }.OrderBy(s => s), Col(view, "SITE_NAME").OrderBy(s => s));
+            DataRow pd = Rows(view).Single(r => r["SITE_NAME"].ToString() == "上海浦东网点");
+            Assert.Equal("2|2|0.5", string.Join("|", pd["SENDPIECE"], pd["DISPPIECE"], pd["SEND_CAR_FEE"]));
+            Assert.Equal(new[] { 3d, 4d, 30d, 16d, 14d }, new[] { "SENDPIECE", "DISPPIECE", "SEND_TRANSFER_FEE", "DISP_BL_PAY_DISPATCH_FEE", "SUM_FEE" }.Select(c => Total(view, c)));
+        }
+
+        [Fact]
+        public void SiteBusinessDetaileHN_Serach_CountsTheBillsOfTheCentersSites()
+        {
+            var frm = TestEnv.Open<FrmSiteBusinessDetaileHN>("ZX001");
+            GridView view = F<GridView>(frm, "gv_SummaryNew1");
+            Dates(frm, "2024-04-10 00:00:00", "2024-04-10 23:59:59");
+            TestEnv.Ui(() => frm.Serach());
             Assert.Empty(TestEnv.Messages);
+            // every site under 上海中心 (not 杭州中心), with the bills registered on 2024-04-10
+            Assert.Equal(new[] { "上海中心", "上海浦东网点", "上海张江网点", "上海金桥网点", "上海闵行网点", "北京朝阳网点", "广州天河网点" }.OrderBy(s => s), Col(view, "SITE_NAME").OrderBy(s => s));
+            DataRow pd = Rows(view).Single(r => r["SITE_NAME"].ToString() == "上海浦东网点");
+            Assert.Equal("2|5|2|8|综合部", string.Join("|", pd["SENDCOUNT"], pd["SENDWEIGHT"], pd["DISPCOUNT"], pd["DISPWEIGHT"], pd["DEPT_NAME"]));
+            Assert.Equal(new[] { 3d, 4d, 6d }, new[] { "SENDCOUNT", "DISPCOUNT", "SENDPIECE" }.Select(c => Total(view, c)));
         }
 
         [Fact]
@@ -139,9 +181,12 @@ namespace TALTARIA.Tests
             Action<BaseFrm, string, string> check = (frm, siteColumn, tabs) =>
             {
                 GridView sum = F<GridView>(frm, "gv_Summary2"), detail = F<GridView>(frm, "gv_Detail");
+                Dates(frm, Begin, End);
                 TestEnv.Ui(() => frm.Serach());
                 Assert.Empty(TestEnv.Messages);
-                Assert.Equal(new[] { "上海浦东网点", "上海浦东网点", "上海张江网点" }.OrderBy(s => s), Rows(sum).Where(r => r["SITE_CODE"].ToString() != "").Select(r => r[siteColumn].ToString()).OrderBy(s => s));
+                // 华东财务中心's bills of the range (9018000007 comes on 2024-04-11 09:00)
+                Assert.Equal(new[] { "上海浦东网点", "上海浦东网点", "上海张江网点" }.OrderBy(s => s), Col(sum, siteColumn).OrderBy(s => s));
+                Assert.Equal(51d, Total(sum, "LR"));
                 TestEnv.Ui(() =>
                 {
                     int row = Rows(sum).FindIndex(r => r[siteColumn].ToString() == "上海张江网点");
@@ -153,8 +198,8 @@ namespace TALTARIA.Tests
                 Assert.Equal(1, TestEnv.Ui(() => F<XtraTabControl>(frm, tabs).SelectedTabPageIndex));
                 Assert.Equal(new[] { "9018000005" }, Col(detail, "BILL_CODE"));
             };
-            check(Open<FrmSiteDispProfitReport>(), "DISPATCH_SITE", "xtraTabControl1");
-            check(Open<FrmSiteSendProfitReport>(), "SEND_SITE", "xtraTabControl2");
+            check(TestEnv.Open<FrmSiteDispProfitReport>("CW001"), "DISPATCH_SITE", "xtraTabControl1");
+            check(TestEnv.Open<FrmSiteSendProfitReport>("CW001"), "SEND_SITE", "xtraTabControl2");
         }
 
         [Fact]
@@ -176,17 +221,19 @@ namespace TALTARIA.Tests
             Action<BaseFrm, string> check = (frm, grid) =>
             {
                 offered = -1;
+                Dates(frm, Begin, End);
                 TestEnv.Ui(() => frm.Serach());
                 WithDialog(export, frm.Export);
+                Assert.NotEqual(0, offered);
                 Assert.Equal(TestEnv.Ui(() => F<GridView>(frm, grid).RowCount), offered);
                 DataTable sheets = new DataTable();
                 Assert.Equal(written, ExcelHelper.ImportDataSetFromExcel(file, ref sheets).Tables[0].Rows.Count);
             };
             check(Open<FrmCenterBill>(), "gv_count");
             check(Open<FrmIncomeProgressStatistics>(), "gv_Summary");
-            check(Open<FrmSiteDispProfitReport>(), "gv_Summary2");
-            check(Open<FrmSiteSendProfitReport>(), "gv_Summary2");
-            check(Open<FrmSendDispAccountSum>(), "gv_Sum1");
+            check(TestEnv.Open<FrmSiteDispProfitReport>("CW001"), "gv_Summary2");
+            check(TestEnv.Open<FrmSiteSendProfitReport>("CW001"), "gv_Summary2");
+            check(TestEnv.Open<FrmSendDispAccountSum>("CW001"), "gv_Sum1");
         }
 
         [Fact]
@@ -201,6 +248,7 @@ namespace TALTARIA.Tests
             {
                 string file = Path.Combine(folder, name + ".xlsx");
                 File.Delete(file);
+                Dates(f, Begin, End);
                 TestEnv.Ui(() => { f.Serach(); Click(f, "btn_SendMail_Click"); });
                 Assert.Equal(new[] { "邮件发送失败！请在网点维护页面检查邮箱是否正确！" }, TestEnv.Messages.ToArray());
                 DataTable sheets = new DataTable();
