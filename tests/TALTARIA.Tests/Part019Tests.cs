@@ -13,8 +13,9 @@ using Xunit;
 namespace TALTARIA.Tests
 {
     /// <summary>
-    /// Part 019 (return bills): its 5 screens opened from the menu as 上海浦东网点's user WD001, their scans, edits,
-    /// queries and checks against the stand-in server (rows of seed.019.json).
+    /// Part 019 (return bills): its 5 screens opened from the menu as 上海浦东网点's user WD001 (中心回单查询 as 上海中心's
+    /// ZX001), their scans, edits, queries over the seeded dates (2024-06-05 to 07) and checks against the stand-in server
+    /// (rows of seed.019.json).
     /// </summary>
     public class Part019Tests
     {
@@ -74,9 +75,9 @@ namespace TALTARIA.Tests
 
         // ---------------------------------------------------------------- 回单查询
 
-        static BaseFrm OpenQuery(Type t)
+        static BaseFrm OpenQuery(Type t, string user = "WD001")
         {
-            TestEnv.Login("WD001");
+            TestEnv.Login(user);
             return TestEnv.Ui(() =>
             {
                 foreach (Form o in TestEnv.Main.MdiChildren.Where(o => o.GetType() == t)) o.Close();
@@ -85,20 +86,53 @@ namespace TALTARIA.Tests
             });
         }
 
-        [Theory]
-        [InlineData(typeof(FrmReturnQueryCenter))]
-        [InlineData(typeof(FrmReturnQueryDisp))]
-        [InlineData(typeof(FrmReturnQuerySend))]
-        public void Serach_ShowsTheServersReturnBills(Type screen)
+        /// <summary>Searches the screen over 2024-06-05 to 2024-06-07 and gives the goods codes it shows.</summary>
+        static string[] Search(BaseFrm f, Action criteria = null) => TestEnv.Ui(() =>
         {
-            BaseFrm f = OpenQuery(screen);
-            TestEnv.Messages.Clear();
-            TestEnv.Ui(() =>
+            F<DateEdit>(f, "date_Start").Text = "2024-06-05 00:00:00";
+            F<DateEdit>(f, "date_End").Text = "2024-06-07 23:59:59";
+            criteria?.Invoke();
+            f.Serach();
+            return Col(F<GridView>(f, "gridView1"), "GOODS_CODE").OrderBy(c => c).ToArray();
+        });
+
+        // R9019000005 was sent on 2024-07-20, R9019000006 between 杭州中心's sites
+        [Theory]
+        [InlineData(typeof(FrmReturnQuerySend), "WD001", "R9019000001|R9019000002")]
+        [InlineData(typeof(FrmReturnQueryDisp), "WD001", "R9019000003")]
+        [InlineData(typeof(FrmReturnQueryCenter), "ZX001", "R9019000001|R9019000002|R9019000003")]
+        public void Serach_ShowsTheReturnBillsOfTheUsersSitesInTheRange(Type screen, string user, string codes)
+        {
+            BaseFrm f = OpenQuery(screen, user);
+            Assert.Equal(codes.Split('|'), Search(f));
+            Assert.Empty(TestEnv.Messages);
+        }
+
+        [Fact]
+        public void QuerySend_Serach_ShowsTheLastSendScanAndKeepsTheChosenState()
+        {
+            BaseFrm f = OpenQuery(typeof(FrmReturnQuerySend));
+            Search(f);
+            DataRow r1 = TestEnv.Ui(() => F<GridView>(f, "gridView1").GetDataRow(Col(F<GridView>(f, "gridView1"), "GOODS_CODE").ToList().IndexOf("R9019000001")));
+            Assert.Equal("上海中心|上海张江网点", r1["SCAN_SITE"] + "|" + r1["PRE_OR_NEXT_STATION"]);
+            Assert.Equal(new[] { "R9019000002" }, Search(f, () => F<ComboBoxEdit>(f, "cb_BL_SIGNS_MARKING").Text = "中心已收"));
+        }
+
+        [Fact]
+        public void QueryCenter_Serach_TakesAListOfBillOrGoodsCodesOfTheCentersSites()
+        {
+            BaseFrm f = OpenQuery(typeof(FrmReturnQueryCenter), "ZX001");
+            // the list leaves the dates aside; 9019000006 is 杭州中心's
+            Assert.Equal(new[] { "R9019000001", "R9019000005" }, Search(f, () =>
             {
-                f.Serach();
-                Assert.Contains("R9019000002", Col(F<GridView>(f, "gridView1"), "GOODS_CODE"));
-                f.Close();
-            });
+                F<DateEdit>(f, "date_Start").Text = "";
+                F<MemoEdit>(f, "memo_BL_CODE").Text = "9019000001\r\n9019000005\r\n9019000006";
+            }));
+            Assert.Equal(new[] { "R9019000002" }, Search(f, () =>
+            {
+                F<RadioGroup>(f, "rg_type").SelectedIndex = 1;
+                F<MemoEdit>(f, "memo_BL_CODE").Text = "r9019000002";
+            }));
             Assert.Empty(TestEnv.Messages);
         }
 
@@ -133,10 +167,11 @@ namespace TALTARIA.Tests
             };
             try
             {
+                Search(f);
                 TestEnv.Ui(() =>
                 {
-                    f.Serach();
                     f.Export();
+                    Assert.Equal(1, offered);
                     Assert.Equal(F<GridView>(f, "gridView1").RowCount, offered);
                 });
             }
