@@ -14,8 +14,9 @@ namespace TALTARIA.Tests
 {
     /// <summary>
     /// Part 018 (reports): its 7 report screens opened from the menu (as 总部's ZB001, the profit and account reports as
-    /// 华东财务中心's CW001, 华南网点业务量明细 as 上海中心's ZX001), their searches over the seeded dates (2024-04-10),
-    /// footer totals, exports, detail double clicks and mail buttons against the stand-in server (rows of seed.018.json).
+    /// 华东财务中心's CW001, 华南网点业务量明细 as 上海中心's ZX001), their searches over the seeded dates (2024-04-10; the
+    /// bills of the two SQL reports 2024-04-20), footer totals, exports, detail double clicks and mail buttons against the
+    /// stand-in server (rows of seed.018.json).
     /// </summary>
     public class Part018Tests
     {
@@ -150,10 +151,10 @@ namespace TALTARIA.Tests
         {
             var frm = TestEnv.Open<FrmSendDispAccountSum>("CW001");
             GridView view = F<GridView>(frm, "gv_Sum1");
-            Dates(frm, "2024-04-10 00:00:00", "2024-04-10 23:59:59");
+            Dates(frm, "2024-04-20 00:00:00", "2024-04-20 23:59:59");
             TestEnv.Ui(() => frm.Serach());
             Assert.Empty(TestEnv.Messages);
-            // 杭州中心 lies outside 华东财务中心's tree; 9018200004 was sent on 2024-04-12
+            // 杭州中心 lies outside 华东财务中心's tree; 9018200004 was sent on 2024-04-22
             Assert.Equal(new[] { "上海张江网点", "上海浦东网点", "北京朝阳网点" }.OrderBy(s => s), Col(view, "SITE_NAME").OrderBy(s => s));
             DataRow pd = Rows(view).Single(r => r["SITE_NAME"].ToString() == "上海浦东网点");
             Assert.Equal("2|2|0.5", string.Join("|", pd["SENDPIECE"], pd["DISPPIECE"], pd["SEND_CAR_FEE"]));
@@ -165,10 +166,10 @@ namespace TALTARIA.Tests
         {
             var frm = TestEnv.Open<FrmSiteBusinessDetaileHN>("ZX001");
             GridView view = F<GridView>(frm, "gv_SummaryNew1");
-            Dates(frm, "2024-04-10 00:00:00", "2024-04-10 23:59:59");
+            Dates(frm, "2024-04-20 00:00:00", "2024-04-20 23:59:59");
             TestEnv.Ui(() => frm.Serach());
             Assert.Empty(TestEnv.Messages);
-            // every site under 上海中心 (not 杭州中心), with the bills registered on 2024-04-10
+            // every site under 上海中心 (not 杭州中心), with the bills registered on 2024-04-20
             Assert.Equal(new[] { "上海中心", "上海浦东网点", "上海张江网点", "上海金桥网点", "上海闵行网点", "北京朝阳网点", "广州天河网点" }.OrderBy(s => s), Col(view, "SITE_NAME").OrderBy(s => s));
             DataRow pd = Rows(view).Single(r => r["SITE_NAME"].ToString() == "上海浦东网点");
             Assert.Equal("2|5|2|8|综合部", string.Join("|", pd["SENDCOUNT"], pd["SENDWEIGHT"], pd["DISPCOUNT"], pd["DISPWEIGHT"], pd["DEPT_NAME"]));
@@ -218,10 +219,10 @@ namespace TALTARIA.Tests
                 f.DialogResult = DialogResult.Cancel;
                 return true;
             };
-            Action<BaseFrm, string> check = (frm, grid) =>
+            Action<BaseFrm, string, string> check = (frm, grid, day) =>
             {
                 offered = -1;
-                Dates(frm, Begin, End);
+                Dates(frm, day + " 08:00:00", day + " 23:59:59");
                 TestEnv.Ui(() => frm.Serach());
                 WithDialog(export, frm.Export);
                 Assert.NotEqual(0, offered);
@@ -229,11 +230,11 @@ namespace TALTARIA.Tests
                 DataTable sheets = new DataTable();
                 Assert.Equal(written, ExcelHelper.ImportDataSetFromExcel(file, ref sheets).Tables[0].Rows.Count);
             };
-            check(Open<FrmCenterBill>(), "gv_count");
-            check(Open<FrmIncomeProgressStatistics>(), "gv_Summary");
-            check(TestEnv.Open<FrmSiteDispProfitReport>("CW001"), "gv_Summary2");
-            check(TestEnv.Open<FrmSiteSendProfitReport>("CW001"), "gv_Summary2");
-            check(TestEnv.Open<FrmSendDispAccountSum>("CW001"), "gv_Sum1");
+            check(Open<FrmCenterBill>(), "gv_count", "2024-04-10");
+            check(Open<FrmIncomeProgressStatistics>(), "gv_Summary", "2024-04-10");
+            check(TestEnv.Open<FrmSiteDispProfitReport>("CW001"), "gv_Summary2", "2024-04-10");
+            check(TestEnv.Open<FrmSiteSendProfitReport>("CW001"), "gv_Summary2", "2024-04-10");
+            check(TestEnv.Open<FrmSendDispAccountSum>("CW001"), "gv_Sum1", "2024-04-20");
         }
 
         [Fact]
