@@ -24,6 +24,7 @@ namespace TransServer
         readonly string dbPath, seedPath, filesDir;
         readonly int port;
         readonly Dictionary<string, string[]> keys = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, string[]> altKeys = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
         // __FIXED__: tables that keep the columns the seeds gave them (a save's other fields are dropped, as the real
         // tables have no such columns); __SERIAL__: the column an added row gets numbered in (the largest number + 1)
         // when it brings none, as the real table numbers it; __DEFAULTS__: values an added row gets when it brings none
@@ -72,6 +73,7 @@ namespace TransServer
                 if (seed["__SERIAL__"] is JObject sr) foreach (JProperty p in sr.Properties()) serials[p.Name] = (string)p.Value;
                 if (seed["__DEFAULTS__"] is JObject df) foreach (JProperty p in df.Properties()) defaults[p.Name] = (JObject)p.Value;
                 if (seed["__METHODS__"] is JObject md) foreach (JProperty p in md.Properties()) methods[p.Name] = (JObject)p.Value;
+                if (seed["__ALTKEYS__"] is JObject ak) foreach (JProperty p in ak.Properties()) altKeys[p.Name] = p.Value.Select(v => (string)v).ToArray();
                 if (seed["__FIELDS__"] is JObject fd)
                     foreach (JProperty p in fd.Properties())
                     {
@@ -434,7 +436,10 @@ namespace TransServer
             if (op == "_DEL" && Columns(t).Count > 0) data = data.Where(f => Columns(t).Any(c => c[0].Equals(f.Name, IC))).ToList();
             EnsureTable(t, data);
             var match = new List<KeyValuePair<string, object>>();
-            foreach (string k in KeyColumns(t) ?? data.Select(f => f.Name).ToArray())
+            string[] kc = KeyColumns(t);
+            // __ALTKEYS__: the key of a save that brings none of the table's own key columns (a stock row by its name)
+            if (kc != null && kc.All(k => Field(row, k) == null) && altKeys.TryGetValue(t, out string[] ak) && ak.All(k => Field(row, k) != null)) kc = ak;
+            foreach (string k in kc ?? data.Select(f => f.Name).ToArray())
             {
                 JToken o = op == "_UPT" ? Field(row, k + "_OLD") : null;
                 JToken v = o != null && Text(Value(o)) != "" ? o : Field(row, k);

@@ -1213,7 +1213,7 @@ namespace TALTARIA.Tests
                 Job(frm, f => f.Serach());
                 DataRow row = Rows(gv).Single();
                 Assert.Equal("上海张江网点", row["SITE_NAME"].ToString());
-                Assert.Equal("上海中心", row["LEVEL_SITE"].ToString());
+                Assert.Equal("华东财务中心", row["LEVEL_SITE"].ToString());
                 Assert.Equal(4, Convert.ToInt32(row["NODEINFO"]));
             });
         }
