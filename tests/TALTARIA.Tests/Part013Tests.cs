@@ -48,6 +48,13 @@ namespace TALTARIA.Tests
 
         static T Open<T>() where T : Form => TestEnv.Open<T>("WD001");
 
+        /// <summary>Types June 2024 (the month of the seed's goods payments) into a screen's date range date_Start…/date_End….</summary>
+        static void June(Form f, string range = "")
+        {
+            F<DateEdit>(f, "date_Start" + range).Text = "2024-06-01 00:00:00";
+            F<DateEdit>(f, "date_End" + range).Text = "2024-06-30 23:59:59";
+        }
+
         static List<DataRow> Rows(GridView view) => Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).ToList();
 
         static string[] Col(GridView view, string column) => Rows(view).Select(r => r[column].ToString()).ToArray();
@@ -154,10 +161,10 @@ namespace TALTARIA.Tests
                 Assert.Equal(written, ExcelHelper.ImportDataSetFromExcel(file, ref sheets).Tables[0].Rows.Count);
             };
             var send = Open<FrmSendSiteGoodsPaymentQuery>();
-            TestEnv.Ui(() => send.Serach());
+            TestEnv.Ui(() => { June(send); send.Serach(); });
             check(send.Export, F<GridView>(send, "gv_SendGoods1"));
             var adjust = Open<FrmGoodsPaymentAdjustQuery>();
-            TestEnv.Ui(() => adjust.Serach());
+            TestEnv.Ui(() => { June(adjust); adjust.Serach(); });
             check(adjust.Export, F<GridView>(adjust, "gv_Adjust"));
             var limit = Open<FrmGoodsPaymentLimitSet>();
             TestEnv.Ui(() => { F<CurButtonEdit>(limit, "cur_FinanceCenter").Text = CW; limit.Serach(); });
@@ -166,6 +173,7 @@ namespace TALTARIA.Tests
             var hedge = Open<FrmCenterGoodsPaymentHedge>();
             TestEnv.Ui(() =>
             {
+                June(hedge);
                 hedge.Serach();
                 ClickCell(F<GridView>(hedge, "gv_Hedge"), F<GridColumn>(hedge, "SEND_COUNT"), 0, 2);
                 F<ComboBoxEdit>(hedge, "ddl_Export").SelectedIndex = 1;
@@ -243,9 +251,12 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 Assert.Equal(CW, F<CurButtonEdit>(frm, "cur_FinanceCenter").Text);
+                June(frm);
                 frm.Serach();
                 GridView sum = F<GridView>(frm, "gv_Hedge");
+                // 9013000008 is dispatched in July, 9013000009 belongs to another finance centre
                 Assert.Equal(7, sum.RowCount);
+                Assert.DoesNotContain("9013000008", Col(sum, "BILL_CODE"));
                 ClickCell(sum, F<GridColumn>(frm, "SEND_COUNT"), 0, 2);
                 Assert.Equal(new[] { "9013000001", "9013000002", "9013000003" }, Col(F<GridView>(frm, "gv_SendDetail"), "BILL_CODE"));
                 ClickCell(sum, sum.Columns["DISPATCH_MONEY"], 0, 2);
@@ -348,6 +359,7 @@ namespace TALTARIA.Tests
             GridView view = F<GridView>(frm, "gv_DispGoos1");
             TestEnv.Ui(() =>
             {
+                June(frm);
                 frm.Serach();
                 Assert.Equal(new[] { "9013000004", "9013000005", "9013000006", "90130007" }, Col(view, "BILL_CODE"));
                 ClickCell(view, F<GridColumn>(frm, "BL_QUESTION_ID"), 0, 1);
@@ -382,9 +394,10 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 MemoEdit codes = F<MemoEdit>(frm, "mme_code");
-                codes.Text = "9013000005";
+                // 9013000001 is dispatched by 上海张江网点, not by the user's site
+                codes.Lines = new[] { "9013000008", "9013000001", "9013000005" };
                 frm.Serach();
-                Assert.Equal(new[] { "9013000005" }, Col(F<GridView>(frm, "gv_DispGoos1"), "BILL_CODE"));
+                Assert.Equal(new[] { "9013000008", "9013000005" }, Col(F<GridView>(frm, "gv_DispGoos1"), "BILL_CODE"));
                 Click(frm, "btn_ClearCode_Click");
                 Assert.Equal("", codes.Text);
                 F<DateEdit>(frm, "date_End").Text = "";
@@ -400,12 +413,14 @@ namespace TALTARIA.Tests
             GridView view = F<GridView>(frm, "gv_Adjust");
             TestEnv.Ui(() =>
             {
+                June(frm);
                 frm.Serach();
-                Assert.True(view.RowCount >= 4);
+                // 9013000008 was adjusted in July, 9013000009 at 北京朝阳网点 (outside the user's sites)
+                Assert.Equal(new[] { "9013000001", "9013000004" }, Col(view, "BILL_CODE").Distinct().OrderBy(c => c));
                 F<CurButtonEdit>(frm, "cur_SiteName").Text = ZJ;
                 frm.Serach();
-                Assert.True(Col(view, "SITE_NAME").All(s => s == ZJ) && view.RowCount >= 2);
-                F<MemoEdit>(frm, "mem_Code").Text = "9013000004";
+                Assert.True(Col(view, "SITE_NAME").All(s => s == ZJ) && view.RowCount == 2);
+                F<MemoEdit>(frm, "mem_Code").Lines = new[] { "9013000009", "9013000004" };
                 frm.Serach();
                 Assert.Equal(new[] { ZJ, PD }, Col(view, "SITE_NAME"));
                 Click(frm, "btn_ClearCode_Click");
@@ -425,6 +440,7 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 Assert.False(F<CurButtonEdit>(frm, "cur_SiteName").Enabled);
+                June(frm);
                 frm.Serach();
                 Assert.Equal(new[] { "BD24060001", "BD24060002", "BD24060003", "BD24060004" }, Col(view, "BALANCE_ORDER").Where(o => o.StartsWith("BD")));
                 Assert.True(Col(view, "SITE_NAME").All(s => s == PD));
@@ -465,14 +481,17 @@ namespace TALTARIA.Tests
                 GridView balance = F<GridView>(frm, "gvAcount");
                 Assert.True(balance.RowCount > 0 && Col(balance, "SITE_NAME").All(s => s == PD));
                 tabs.SelectedTabPageIndex = 2;
+                June(frm, "Day");
                 frm.Serach();
                 GridView day = F<GridView>(frm, "gv_DayCount");
                 Assert.True(day.RowCount >= 4 && Col(day, "SITE_NAME").All(s => s == PD));
+                Assert.DoesNotContain("BD24070001", Col(day, "BALANCE_ORDER"));
                 ClickCell(day, F<GridColumn>(frm, "PAYMENT3"), Col(day, "BALANCE_ORDER").ToList().IndexOf("BD24060003"), 2);
                 GridView dayDetail = F<GridView>(frm, "gv_DayDetail");
                 Assert.Contains("BD24060003", Col(dayDetail, "BALANCE_ORDER"));
                 Assert.True(Col(dayDetail, "BALANCE_TYPE").All(t => t == "货款充值"));
                 tabs.SelectedTabPageIndex = 3;
+                June(frm, "Count");
                 frm.Serach();
                 GridView site = F<GridView>(frm, "gv_SiteCount");
                 Assert.True(site.RowCount >= 4 && Col(site, "SITE_NAME").All(s => s == PD));
@@ -535,15 +554,22 @@ namespace TALTARIA.Tests
             var frm = Open<FrmGoodsPaymentCheckQuery>();
             TestEnv.Ui(() =>
             {
+                June(frm);
                 frm.Serach();
                 GridView sum = F<GridView>(frm, "gv_Sum1");
                 Assert.Equal(7, sum.RowCount);
+                Assert.DoesNotContain("9013000008", Col(sum, "BILL_CODE"));
                 int row = Col(sum, "SEND_SITE").ToList().IndexOf(ZJ);
                 sum.FocusedColumn = sum.Columns.Cast<GridColumn>().First(c => c.Name == "CONFIRMCOUNT");
                 ClickCell(sum, sum.FocusedColumn, row, 2);
                 GridView detail = F<GridView>(frm, "gv_Detail1");
                 Assert.Contains("9013000006", Col(detail, "BILL_CODE"));
                 Assert.True(Rows(detail).All(r => r["BL_DISP_CONFIRM"].ToString() == "1" && r["SEND_SITE"].ToString() == ZJ));
+                // bills: those of the user's site, whatever their dates
+                F<MemoEdit>(frm, "txt_BILL_CODE").Lines = new[] { "9013000009", "9013000008" };
+                frm.Serach();
+                Assert.Equal(new[] { "9013000008" }, Col(sum, "BILL_CODE"));
+                F<MemoEdit>(frm, "txt_BILL_CODE").Text = "";
                 F<DateEdit>(frm, "date_Start").Text = "";
                 frm.Serach();
                 Assert.Contains("开始时间不能为空！", TestEnv.Messages);
@@ -679,16 +705,21 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 Assert.Equal(CW, F<CurButtonEdit>(frm, "cur_DispCenter").Text);
+                June(frm);
                 frm.Serach();
                 GridView sum = F<GridView>(frm, "gv_Count");
-                Assert.Equal(7, sum.RowCount);
+                // 现金: not 9013000005 (a cheque), 9013000008 (July) or 9013000009 (another centre)
+                Assert.Equal(6, sum.RowCount);
                 int row = Col(sum, "BILL_CODE").ToList().IndexOf("9013000002");
                 ClickCell(sum, F<GridColumn>(frm, "PROBLEM_VOTES"), row, 2);
                 Assert.Equal(new[] { "9013000002" }, Col(F<GridView>(frm, "gv_Detail"), "BILL_CODE"));
                 Assert.Equal(1, F<DevExpress.XtraTab.XtraTabControl>(frm, "tab_All").SelectedTabPageIndex);
                 F<ComboBoxEdit>(frm, "ddl_GoodsPaymentType").SelectedIndex = 1;
                 frm.Serach();
-                Assert.Equal(0, sum.RowCount);
+                Assert.Equal(new[] { "9013000005" }, Col(sum, "BILL_CODE"));
+                F<DateEdit>(frm, "date_End").Text = "2024-05-31 23:59:59";
+                frm.Serach();
+                Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
             });
         }
 
@@ -737,6 +768,7 @@ namespace TALTARIA.Tests
                 F<MemoEdit>(check, "mme_ScanCode").Text = "9013000005";
                 Enter(check, "mme_ScanCode_KeyDown", F<MemoEdit>(check, "mme_ScanCode"));
                 Assert.Equal(1, F<GridView>(check, "gv_GoodsVerification1").RowCount);
+                June(send);
                 send.Serach();
                 F<GridView>(send, "gv_SendGoods1").SetRowCellValue(0, "SEND_OWNER_RANGE", "浦东承包区乙");
             });
@@ -768,7 +800,9 @@ namespace TALTARIA.Tests
             {
                 frm.Save();
                 Assert.Contains("没有数据改动", TestEnv.Messages);
+                June(frm);
                 frm.Serach();
+                // 9013000008 is sent in July
                 Assert.Equal(new[] { "9013000001", "9013000002", "9013000003" }, Col(view, "BILL_CODE"));
                 view.SetRowCellValue(0, "SEND_OWNER_RANGE", "浦东承包区乙");
                 frm.Revocation();
@@ -780,6 +814,10 @@ namespace TALTARIA.Tests
                 F<MemoEdit>(frm, "mme_code").Text = "9013000003";
                 frm.Serach();
                 Assert.Equal(new[] { "浦东承包区乙" }, Col(view, "SEND_OWNER_RANGE"));
+                F<MemoEdit>(frm, "mme_code").Text = "";
+                F<DateEdit>(frm, "date_Start").Text = "";
+                frm.Serach();
+                Assert.Contains("时间不能为空！", TestEnv.Messages);
             });
             Assert.Equal("浦东承包区甲", Server("TAB_GOODS", "BILL_CODE", "9013000001").Rows[0]["SEND_OWNER_RANGE"].ToString());
             Assert.Equal("", Server("TAB_GOODS", "BILL_CODE", "9013000002").Rows[0]["SEND_OWNER_RANGE"].ToString());
