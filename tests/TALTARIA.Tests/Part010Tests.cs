@@ -3,6 +3,8 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -11,7 +13,8 @@ using Xunit;
 namespace TALTARIA.Tests
 {
     /// <summary>
-    /// Part 010: the home page (tiles open screens by the rights rows) and the notices window (cached 问题件 rows).
+    /// Part 010: the home page (tiles open screens by the rights rows, its charts and shared resources from seed.010.json)
+    /// and the notices window (cached 问题件 rows).
     /// </summary>
     public class Part010Tests
     {
@@ -57,6 +60,43 @@ namespace TALTARIA.Tests
                 link.Tag = tag;
                 Assert.Contains("您没有该页面操作权限", TestEnv.Messages);
                 Assert.Equal(before, TestEnv.Main.MdiChildren.Length);
+            });
+        }
+
+        [Fact]
+        public void ChartsShowTheSevenDaysToTheChosenDayOfTheUsersSites()
+        {
+            TestEnv.Login("WD001");
+            TestEnv.Ui(() =>
+            {
+                // the seed's bills lie from 2024-03-31 to 2024-04-08; 北京朝阳网点 is not under 上海浦东网点
+                Field<DateEdit>(Home(), "dateEdit1").Text = "2024-04-07";
+                ChartControl chart = Field<ChartControl>(Home(), "chartControl1");
+                Assert.Equal(Enumerable.Range(1, 7).Select(d => "2024-04-0" + d), chart.Series[0].Points.Select(p => p.Argument.ToString()));
+                Assert.Equal(new double[] { 4, 0, 1.5, 0, 0, 0, 2 }, chart.Series[0].Points.Select(p => p.Values[0]));
+                Assert.Equal(new double[] { 4, 0, 0, 0, 0, 0, 5 }, chart.Series[1].Points.Select(p => p.Values[0]));
+                // the chosen day: the user's sites' weight and their best rank among all sites
+                Assert.Equal("(2) 第2名 (5) 第1名", string.Join(" ", new[] { "lbl_SendCount", "lbl_S_QPanking", "lbl_DispCount", "lbl_D_QPanking" }
+                    .Select(n => Field<Label>(Home(), n).Text)));
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
+        [Fact]
+        public void ResourcesPageListsTheSharedFilesOfEachCentreAndTheNewestInItsBanner()
+        {
+            TestEnv.Login("WD001");
+            TestEnv.Ui(() =>
+            {
+                BackstageViewButtonItem item = Field<BackstageViewButtonItem>(Home(), "backstageViewButtonItem4");
+                Call(Home(), "backstageViewButtonItem1_ItemClick", item, new BackstageViewItemEventArgs(item));
+                Func<string, string[]> names = grid => ((DataTable)Field<GridControl>(Home(), grid).DataSource).Rows.Cast<DataRow>().Select(r => r["NAME"].ToString()).OrderBy(n => n).ToArray();
+                Assert.Equal(new[] { "代收款结算说明.xls", "操作手册.doc" }.OrderBy(n => n), names("gc6"));
+                Assert.Equal(new[] { "操作手册.doc" }, names("gc3"));
+                Assert.Equal(new[] { "运营周报.doc" }, names("gc8"));
+                // the banner names the two newest uploads
+                string notice = Field<LabelControl>(Home(), "lbl_Notice").Text;
+                Assert.Matches("财务中心员工在2024-04-05,上传了文件:代收款结算说明.xls +总部管理员在2024-04-02,上传了文件: 操作手册.doc$", notice);
             });
         }
 
