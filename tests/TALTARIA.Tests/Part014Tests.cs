@@ -369,7 +369,7 @@ namespace TALTARIA.Tests
             DataRow saved = Server("TAB_BILL_GOOGSINOUT", "WATER_ID", water).Rows[0];
             Assert.Equal(3700, Convert.ToDouble(saved["TODAYTITY"]));
             // the stock of the material goes down by what went out
-            Assert.Equal(3700, Convert.ToDouble(Server("TAB_STOCK_GOODS_NAME", "GOODS_NAME", "主单").Rows[0]["QUANTITY"]));
+            Assert.Equal(5000 - 300, Convert.ToDouble(Server("TAB_STOCK_GOODS_NAME", "GOODS_NAME", "主单").Rows[0]["QUANTITY"]));
         }
 
         [Fact]
