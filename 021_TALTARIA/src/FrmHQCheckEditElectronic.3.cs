@@ -79,7 +79,7 @@ namespace TALTARIA
                             ,T.CHECKALL_DATE
                             ,B.BL_UPSTAIRS_FEE
                             ,T.UPSTAIRS_REC_FEE
-                            ,T.UPSTAIRS_PAY_FEE,T.ELECTRONIC_SUB_FEE 
+                            ,T.UPSTAIRS_PAY_FEE,T.ELECTRONIC_SUB_FEE,T.REMOTE_TYPE_NAME,T.PRODUCT_NAME 
                             FROM TAB_UNIFIED_BILLS T 
                               LEFT JOIN TAB_BILL B ON B.BILL_CODE=T.BILL_CODE
                              WHERE 1 = 1 AND T.BL_CUSTOMS = 1 ");

@@ -82,7 +82,7 @@ namespace TALTARIA
                            
                            B.BL_UPSTAIRS_FEE,
                            T.UPSTAIRS_REC_FEE,T.BL_LOCK,t.JFJF_ZB_S,t.PFJF_ZB_S,T.BL_SIGN,
-                           T.UPSTAIRS_PAY_FEE ,
+                           T.UPSTAIRS_PAY_FEE ,T.TRUNK_LINE_FEE,
 C.SUPERIOR_SITE AS SCAN_SITE_SEND,
 D.SUPERIOR_SITE AS SCAN_SITE_DISP
 

@@ -232,7 +232,7 @@ SELECT A.DESTINATION_CENTER,
   FROM (SELECT A.DESTINATION_CENTER,
                B.SCAN_SITE,
                A.DESTINATION,
-               A.BILL_CODE，
+               A.BILL_CODE,
                A.SEND_SITE,
                A.SEND_DATE,
                B.SCAN_MAN,
