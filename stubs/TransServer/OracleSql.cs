@@ -81,7 +81,11 @@ namespace TransServer
                     else if (char.IsLetter(c) || c == '_')
                         while (i < s.Length && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '$' || s[i] == '#')) i++;
                     else i += new[] { "||", "<=", ">=", "<>", "!=" }.Contains(s.Substring(i, Math.Min(2, s.Length - i))) ? 2 : 1;
-                    list.Add(new Node { Text = s.Substring(b, Math.Min(i, s.Length) - b) });
+                    string text = s.Substring(b, Math.Min(i, s.Length) - b);
+                    Node last = list.LastOrDefault();
+                    // < = and the like, written apart, as Oracle reads them
+                    if (last != null && last.Text != null && new[] { "<=", ">=", "!=", "<>" }.Contains(last.Text + text)) last.Text += text;
+                    else list.Add(new Node { Text = text });
                 }
             }
             return list;

@@ -110,7 +110,7 @@ namespace TALTARIA.Tests
         [InlineData("FrmSiteBalanceCai", "SITE_NAME", "华东财务中心", "CENTER_NAME,ZZF,PJF,CZF", "总部|100|30|40")]
         [InlineData("FrmSiteBalanceFenBo", "DESTINATION", "上海", "DESTINATION_CENTER,SCAN_SITE,YF,WF,ZS,SML", "上海中心|杭州中心|1|0|1|0%")]
         [InlineData("FrmSiteBalanceFenBo", "DESTINATION", "杭州", "DESTINATION_CENTER,SCAN_SITE,YF,WF,ZS,SML", "杭州中心|上海中心|0|1|1|100%")]
-        [InlineData("FrmSiteBalanceQry", "DESTINATION_CENTER", "上海中心", "FENBO,NUMBERS,BILL_COUNT,SETTLEMENT_WEIGHT", "上海中心|6|4|11", Skip = "the stand-in does not yet read the screen's `< =` as <= (syntax error near \"=\")")]
+        [InlineData("FrmSiteBalanceQry", "DESTINATION_CENTER", "上海中心", "FENBO,NUMBERS,BILL_COUNT,SETTLEMENT_WEIGHT", "上海中心|6|4|11")]
         [InlineData("FrmSiteBalanceZidanQry", "SITE_NAME", "上海中心", "FJ,DJ", "1|2")]
         public void BalanceReport_TotalsTheRangeByGroup(string name, string key, string value, string columns, string expected)
         {
@@ -331,7 +331,7 @@ namespace TALTARIA.Tests
         [InlineData("FrmtTopaymentQry", "ZB001", "curDataSource2")]
         [InlineData("FrmSiteBalanceCai", "ZB001", "curDataSource1")]
         [InlineData("FrmSiteBalanceFenBo", "ZB001", "curDataSource1")]
-        [InlineData("FrmSiteBalanceQry", "ZB001", "curDataSource1", Skip = "the stand-in does not yet read the screen's `< =` as <=")]
+        [InlineData("FrmSiteBalanceQry", "ZB001", "curDataSource1")]
         [InlineData("FrmSiteBalanceZidanQry", "ZB001", "curDataSource1")]
         public void Export_WritesTheShownRowsToAFileThatOpens(string name, string user, string source)
         {
