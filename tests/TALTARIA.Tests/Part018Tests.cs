@@ -15,8 +15,8 @@ namespace TALTARIA.Tests
     /// <summary>
     /// Part 018 (reports): its 7 report screens opened from the menu (as 总部's ZB001, the profit and account reports as
     /// 华东财务中心's CW001, 华南网点业务量明细 as 上海中心's ZX001), their searches over the seeded dates (2024-04-10; the
-    /// bills of the two SQL reports 2024-04-20), footer totals, exports, detail double clicks and mail buttons against the
-    /// stand-in server (rows of seed.018.json).
+    /// bills of the two SQL reports 2024-04-16), the sums the server makes of the detail rows in the range, footer totals,
+    /// exports, detail double clicks and mail buttons against the stand-in server (rows of seed.018.json).
     /// </summary>
     public class Part018Tests
     {
@@ -60,20 +60,22 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void CenterBill_Serach_ShowsTheCentersSegmentsWithTotals()
+        public void CenterBill_Serach_SumsTheCentersBillsPerRangeAndWeightSegment()
         {
             var frm = Open<FrmCenterBill>();
             GridView view = F<GridView>(frm, "gv_count");
+            Func<string, string, string> row = (range, segment) => Rows(view).Where(r => r["RANGE_NAME"].ToString() == range && r["WEIGHT_SEGMENT"].ToString() == segment)
+                .Select(r => r["NUMBER_VOTES"] + "|" + r["PIECE_NUMBER"] + "|" + r["WEIGHT"]).SingleOrDefault();
+            Dates(frm, Begin, End);
             TestEnv.Ui(() => frm.Serach());
             Assert.Empty(TestEnv.Messages);
-            string[] ranges = Col(view, "RANGE_NAME");
-            Assert.Equal(2, ranges.Count(r => r == "华东"));
-            Assert.Contains("华北", ranges);
-            DataRow total = Rows(view).Single(r => r["RANGE_NAME"].ToString() == "总计" && r["WEIGHT_SEGMENT"].ToString() == "总合计");
-            Assert.Equal(21d, Convert.ToDouble(total["NUMBER_VOTES"]));
-            Assert.Equal(24d, Convert.ToDouble(total["PIECE_NUMBER"]));
-            DataRow light = Rows(view).Single(r => r["RANGE_NAME"].ToString() == "总计" && r["WEIGHT_SEGMENT"].ToString() == "1公斤以下");
-            Assert.Equal(10d, Convert.ToDouble(light["NUMBER_VOTES"]));
+            // 华东's two bills of 0.5 kg, one of 6 kg and its 合计; 华北's one of 15 kg
+            Assert.Equal(new[] { "2|3|1", "1|3|6", "3|6|7", "1|1|15", "1|1|15" },
+                new[] { row("华东", "1公斤以下"), row("华东", "1-10公斤"), row("华东", "合计"), row("华北", "10-20公斤"), row("华北", "合计") });
+            Assert.Equal(new[] { "2|3|1", "4|7|22" }, new[] { row("总计", "1公斤以下"), row("总计", "总合计") });
+            // the bill registered on 2024-04-11 09:00 joins when the range reaches it
+            TestEnv.Ui(() => { F<DateEdit>(frm, "date_end").Text = "2024-04-11 23:59:59"; frm.Serach(); });
+            Assert.Equal(new[] { "3|4|1.5", "5|8|22.5" }, new[] { row("总计", "1公斤以下"), row("总计", "总合计") });
         }
 
         [Fact]
@@ -112,38 +114,57 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void IncomeProgress_Serach_ShowsTheFinanceCentersIncome()
+        public void IncomeProgress_Serach_SumsTheBalanceDetailsPerRange()
         {
             var frm = Open<FrmIncomeProgressStatistics>();
             GridView view = F<GridView>(frm, "gv_Summary");
+            Func<string> sums = () => string.Join(" ", Rows(view).Select(r => r["RANGE_NAME"] + ":" + r["WGF"] + "|" + r["SMF"] + "|" + r["CXF"]));
             Dates(frm, Begin, End);
             TestEnv.Ui(() => frm.Serach());
             Assert.Empty(TestEnv.Messages);
-            // the bill of 2024-04-11 09:00 (LR 104) lies after the range
-            Assert.Equal(new[] { "101", "102", "103" }, Col(view, "LR").OrderBy(s => s).ToArray());
-            Assert.Equal(306d, Total(view, "LR"));
+            // 网管费 of 上海浦东网点 (10) and 上海张江网点 (20), 扫描费 1; 杭州中心's 车线费 under 杭州区域
+            Assert.Equal("华东:30|1|0 杭州区域:0|0|3", sums());
+            Assert.Equal(30d, Total(view, "WGF"));
+            // 上海浦东网点's 网管费 of 2024-04-11 09:00 lies after the range until the range reaches it
+            TestEnv.Ui(() => { F<DateEdit>(frm, "date_End").Text = "2024-04-11 23:59:59"; frm.Serach(); });
+            Assert.Equal(70d, Total(view, "WGF"));
             TestEnv.Ui(() => { F<CurButtonEdit>(frm, "cbe_SITE_NAME").Text = "上海张江网点"; frm.Serach(); });
-            Assert.Equal(new[] { "102" }, Col(view, "LR"));
+            Assert.Equal("华东:20|0|0", sums());
         }
 
         [Fact]
-        public void QuantityByCycle_Serach_ShowsTheSitesBillsPerWeek()
+        public void QuantityByCycle_Serach_SumsTheSitesBillsPerPeriod()
         {
             var frm = Open<FrmQuantityByCycleStatistics>();
             GridView view = F<GridView>(frm, "gv_Summary1");
-            TestEnv.Ui(() =>
+            Func<string> sums = () => string.Join(" ", Rows(view).Select(r => string.Join("|", r["WEEK"], r["SITE_NAME"], r["BILL_NUMBER"], r["PIECE_NUMBER"],
+                r["TOPAYMENT_NUMBER"], r["TOPAYMENT_MONEY"], r["GOODS_PAYMENT_NUMBER"], r["GOODS_PAYMENT_MONEY"])));
+            Action<int, int, string> search = (cycle, type, end) => TestEnv.Ui(() =>
             {
-                F<ComboBoxEdit>(frm, "cmb_StatisticsCycle").SelectedIndex = 1;
-                F<ComboBoxEdit>(frm, "cmb_StatisticsType").SelectedIndex = 0;
-                F<CurButtonEdit>(frm, "cub_SEND_SITE").Text = "总部";
+                F<ComboBoxEdit>(frm, "cmb_StatisticsCycle").SelectedIndex = cycle;
+                F<ComboBoxEdit>(frm, "cmb_StatisticsType").SelectedIndex = type;
+                F<CurButtonEdit>(frm, "cub_SEND_SITE").Text = "上海浦东网点";
                 F<DateEdit>(frm, "date_start").Text = "2024-04-10";
-                F<DateEdit>(frm, "date_end").Text = "2024-04-11";
+                F<DateEdit>(frm, "date_end").Text = end;
                 frm.Serach();
             });
+            search(0, 0, "2024-04-11");
             Assert.Empty(TestEnv.Messages);
-            // the range ends at 7:59 (its default hour): 星期四's bills were sent at 9:00
-            Assert.Equal(new[] { "星期一", "星期二", "星期三" }, Col(view, "WEEK"));
-            Assert.Equal(36d, Total(view, "BILL_NUMBER"));
+            // the range ends at 7:59 (its default hour): the bill sent on 2024-04-11 09:00 joins the next day's range
+            Assert.Equal("2024-04-10|上海浦东网点|2|3|1|50|1|300 2024-04-11|上海浦东网点|1|1|0|0|0|0", sums());
+            search(0, 0, "2024-04-12");
+            Assert.Equal(2d, Convert.ToDouble(Rows(view).Single(r => r["WEEK"].ToString() == "2024-04-11")["BILL_NUMBER"]));
+            search(0, 1, "2024-04-11");
+            Assert.Equal(new[] { "2024-04-10|上海张江网点", "2024-04-10|北京朝阳网点", "2024-04-11|上海张江网点" }.OrderBy(x => x),
+                Rows(view).Select(r => r["WEEK"] + "|" + r["SITE_NAME"]).OrderBy(x => x));
+            search(2, 0, "2024-04-11");
+            Assert.Equal("2024-04|上海浦东网点|3|4|1|50|1|300", sums());
+            search(3, 0, "2024-04-11");
+            Assert.Equal("2024-2|上海浦东网点|3|4|1|50|1|300", sums());
+            // 寄件区域: the sending site's range
+            TestEnv.Ui(() => F<CurButtonEdit>(frm, "cub_SendRANGENAME").Text = "华北");
+            search(0, 0, "2024-04-11");
+            Assert.Equal(0, TestEnv.Ui(() => view.RowCount));
         }
 
         [Fact]
@@ -151,10 +172,10 @@ namespace TALTARIA.Tests
         {
             var frm = TestEnv.Open<FrmSendDispAccountSum>("CW001");
             GridView view = F<GridView>(frm, "gv_Sum1");
-            Dates(frm, "2024-04-20 00:00:00", "2024-04-20 23:59:59");
+            Dates(frm, "2024-04-16 00:00:00", "2024-04-16 23:59:59");
             TestEnv.Ui(() => frm.Serach());
             Assert.Empty(TestEnv.Messages);
-            // 杭州中心 lies outside 华东财务中心's tree; 9018200004 was sent on 2024-04-22
+            // 杭州中心 lies outside 华东财务中心's tree; 9018200004 was sent on 2024-04-17
             Assert.Equal(new[] { "上海张江网点", "上海浦东网点", "北京朝阳网点" }.OrderBy(s => s), Col(view, "SITE_NAME").OrderBy(s => s));
             DataRow pd = Rows(view).Single(r => r["SITE_NAME"].ToString() == "上海浦东网点");
             Assert.Equal("2|2|0.5", string.Join("|", pd["SENDPIECE"], pd["DISPPIECE"], pd["SEND_CAR_FEE"]));
@@ -166,10 +187,10 @@ namespace TALTARIA.Tests
         {
             var frm = TestEnv.Open<FrmSiteBusinessDetaileHN>("ZX001");
             GridView view = F<GridView>(frm, "gv_SummaryNew1");
-            Dates(frm, "2024-04-20 00:00:00", "2024-04-20 23:59:59");
+            Dates(frm, "2024-04-16 00:00:00", "2024-04-16 23:59:59");
             TestEnv.Ui(() => frm.Serach());
             Assert.Empty(TestEnv.Messages);
-            // every site under 上海中心 (not 杭州中心), with the bills registered on 2024-04-20
+            // every site under 上海中心 (not 杭州中心), with the bills registered on 2024-04-16
             Assert.Equal(new[] { "上海中心", "上海浦东网点", "上海张江网点", "上海金桥网点", "上海闵行网点", "北京朝阳网点", "广州天河网点" }.OrderBy(s => s), Col(view, "SITE_NAME").OrderBy(s => s));
             DataRow pd = Rows(view).Single(r => r["SITE_NAME"].ToString() == "上海浦东网点");
             Assert.Equal("2|5|2|8|综合部", string.Join("|", pd["SENDCOUNT"], pd["SENDWEIGHT"], pd["DISPCOUNT"], pd["DISPWEIGHT"], pd["DEPT_NAME"]));
@@ -177,30 +198,52 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void ProfitReports_Serach_AndDoubleClick_ShowSummaryAndSiteDetail()
+        public void ProfitReports_Serach_AndDoubleClick_SumTheSitesBillsAndShowTheirDetail()
         {
-            Action<BaseFrm, string, string> check = (frm, siteColumn, tabs) =>
+            Action<BaseFrm, string, string, string, string[]> check = (frm, siteColumn, tabs, site, bills) =>
             {
                 GridView sum = F<GridView>(frm, "gv_Summary2"), detail = F<GridView>(frm, "gv_Detail");
                 Dates(frm, Begin, End);
                 TestEnv.Ui(() => frm.Serach());
                 Assert.Empty(TestEnv.Messages);
-                // 华东财务中心's bills of the range (9018000007 comes on 2024-04-11 09:00)
-                Assert.Equal(new[] { "上海浦东网点", "上海浦东网点", "上海张江网点" }.OrderBy(s => s), Col(sum, siteColumn).OrderBy(s => s));
-                Assert.Equal(51d, Total(sum, "LR"));
+                // four of 华东财务中心's bills lie in the range, each with 收入 13 and 成本 5 (9018000007 comes on 2024-04-11 09:00)
+                Assert.Equal(4d, Total(sum, "PS"));
+                Assert.Equal(32d, Total(sum, "LR"));
+                DataRow pd = Rows(sum).Single(r => r[siteColumn].ToString() == site);
+                Assert.Equal("华东|上海中心|2|26|10|16", string.Join("|", pd["RANGE_NAME"], pd["SUPERIOR_SITE"], pd["PS"], pd["SRXJ"], pd["CBXJ"], pd["LR"]));
                 TestEnv.Ui(() =>
                 {
-                    int row = Rows(sum).FindIndex(r => r[siteColumn].ToString() == "上海张江网点");
+                    int row = Rows(sum).FindIndex(r => r[siteColumn].ToString() == site);
                     sum.FocusedRowHandle = row;
                     frm.GetType().GetMethod("gv_Summary_RowClick", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(frm, new object[] { sum, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), row) });
                 });
                 Assert.Empty(TestEnv.Messages);
                 Assert.Equal(1, TestEnv.Ui(() => F<XtraTabControl>(frm, tabs).SelectedTabPageIndex));
-                Assert.Equal(new[] { "9018000005" }, Col(detail, "BILL_CODE"));
+                Assert.Equal(bills, Col(detail, "BILL_CODE").OrderBy(b => b));
+                TestEnv.Ui(() => { F<DateEdit>(frm, "date_end").Text = "2024-04-11 23:59:59"; frm.Serach(); });
+                Assert.Equal(40d, Total(sum, "LR"));
             };
-            check(TestEnv.Open<FrmSiteDispProfitReport>("CW001"), "DISPATCH_SITE", "xtraTabControl1");
-            check(TestEnv.Open<FrmSiteSendProfitReport>("CW001"), "SEND_SITE", "xtraTabControl2");
+            check(TestEnv.Open<FrmSiteSendProfitReport>("CW001"), "SEND_SITE", "xtraTabControl2", "上海浦东网点", new[] { "9018000004", "9018000006" });
+            check(TestEnv.Open<FrmSiteDispProfitReport>("CW001"), "DISPATCH_SITE", "xtraTabControl1", "北京朝阳网点", new[] { "9018000004", "9018000010" });
+        }
+
+        [Fact]
+        public void SiteSendProfit_StatisticsTypeAndBlankSiteFilter_PickTheBills()
+        {
+            var frm = TestEnv.Open<FrmSiteSendProfitReport>("CW001");
+            GridView sum = F<GridView>(frm, "gv_Summary2");
+            Func<string, bool, string> sites = (type, noBlank) =>
+            {
+                TestEnv.Ui(() => { F<ComboBoxEdit>(frm, "cbe_StaType").Text = type; F<CheckEdit>(frm, "ck_SITE_IS_NULL").Checked = noBlank; frm.Serach(); });
+                return string.Join(",", Rows(sum).Select(r => r["SEND_SITE"] + ":" + r["PS"]).OrderBy(x => x));
+            };
+            Dates(frm, Begin, End);
+            Assert.Equal(":1,上海浦东网点:2,广州天河网点:1", sites("全部", false));
+            Assert.Equal("上海浦东网点:2,广州天河网点:1", sites("全部", true));
+            // 发往省内: the dispatching site lies in the province of 华东财务中心 (上海); the others go to 北京
+            Assert.Equal("上海浦东网点:1,广州天河网点:1", sites("发往省内", false));
+            Assert.Equal(":1,上海浦东网点:1", sites("发往省外", false));
         }
 
         [Fact]
@@ -234,7 +277,7 @@ namespace TALTARIA.Tests
             check(Open<FrmIncomeProgressStatistics>(), "gv_Summary", "2024-04-10");
             check(TestEnv.Open<FrmSiteDispProfitReport>("CW001"), "gv_Summary2", "2024-04-10");
             check(TestEnv.Open<FrmSiteSendProfitReport>("CW001"), "gv_Summary2", "2024-04-10");
-            check(TestEnv.Open<FrmSendDispAccountSum>("CW001"), "gv_Sum1", "2024-04-20");
+            check(TestEnv.Open<FrmSendDispAccountSum>("CW001"), "gv_Sum1", "2024-04-16");
         }
 
         [Fact]
