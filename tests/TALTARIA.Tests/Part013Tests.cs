@@ -59,6 +59,9 @@ namespace TALTARIA.Tests
 
         static string[] Col(GridView view, string column) => Rows(view).Select(r => r[column].ToString()).ToArray();
 
+        /// <summary>The grid's rows as "a|b|…" of the given columns (a summary's groups and sums).</summary>
+        static string[] Sums(GridView view, params string[] columns) => Rows(view).Select(r => string.Join("|", columns.Select(c => r[c].ToString()))).ToArray();
+
         /// <summary>A click (clicks 1) or double click (2) on a cell of the grid, as the grid raises it.</summary>
         static void ClickCell(GridView view, GridColumn column, int row, int clicks)
         {
@@ -175,7 +178,8 @@ namespace TALTARIA.Tests
             {
                 June(hedge);
                 hedge.Serach();
-                ClickCell(F<GridView>(hedge, "gv_Hedge"), F<GridColumn>(hedge, "SEND_COUNT"), 0, 2);
+                GridView sum = F<GridView>(hedge, "gv_Hedge");
+                ClickCell(sum, F<GridColumn>(hedge, "SEND_COUNT"), Col(sum, "SITE_NAME").ToList().IndexOf(PD), 2);
                 F<ComboBoxEdit>(hedge, "ddl_Export").SelectedIndex = 1;
             });
             check(() => Click(hedge, "btn_Export_Click"), F<GridView>(hedge, "gv_SendDetail"));
@@ -254,12 +258,13 @@ namespace TALTARIA.Tests
                 June(frm);
                 frm.Serach();
                 GridView sum = F<GridView>(frm, "gv_Hedge");
-                // 9013000008 is dispatched in July, 9013000009 belongs to another finance centre
-                Assert.Equal(7, sum.RowCount);
-                Assert.DoesNotContain("9013000008", Col(sum, "BILL_CODE"));
-                ClickCell(sum, F<GridColumn>(frm, "SEND_COUNT"), 0, 2);
+                // per site: its sent and dispatched bills and their balance; 9013000008 (浦东 both ways, 70) is dispatched
+                // in July, 9013000009 belongs to another finance centre
+                Assert.Equal(new[] { ZJ + "|4|600|3|400|200", PD + "|3|400|4|600|-200" },
+                    Sums(sum, "SITE_NAME", "SEND_COUNT", "SEND_MONEY", "DISPATCH_COUNT", "DISPATCH_MONEY", "HEDGING_MONEY"));
+                ClickCell(sum, F<GridColumn>(frm, "SEND_COUNT"), 1, 2);
                 Assert.Equal(new[] { "9013000001", "9013000002", "9013000003" }, Col(F<GridView>(frm, "gv_SendDetail"), "BILL_CODE"));
-                ClickCell(sum, sum.Columns["DISPATCH_MONEY"], 0, 2);
+                ClickCell(sum, sum.Columns["DISPATCH_MONEY"], 1, 2);
                 Assert.Equal(new[] { "9013000004", "9013000005", "9013000006", "90130007" }, Col(F<GridView>(frm, "gv_DispDetail"), "BILL_CODE"));
                 Assert.Equal(1, F<DevExpress.XtraTab.XtraTabControl>(frm, "tab_Detail").SelectedTabPageIndex);
             });
@@ -484,9 +489,10 @@ namespace TALTARIA.Tests
                 June(frm, "Day");
                 frm.Serach();
                 GridView day = F<GridView>(frm, "gv_DayCount");
-                Assert.True(day.RowCount >= 4 && Col(day, "SITE_NAME").All(s => s == PD));
-                Assert.DoesNotContain("BD24070001", Col(day, "BALANCE_ORDER"));
-                ClickCell(day, F<GridColumn>(frm, "PAYMENT3"), Col(day, "BALANCE_ORDER").ToList().IndexOf("BD24060003"), 2);
+                // the site's sums per day and kind (货款充值 in PAYMENT3, 货款调整 in PAYMENT5); July's recharge stays out
+                Assert.Equal(new[] { "2024-06-03 00:00:00|" + PD + "|120|0|0|0|120", "2024-06-04 00:00:00|" + PD + "|0|-150|1000|0|850", "2024-06-06 00:00:00|" + PD + "|0|0|0|10|10" },
+                    Sums(day, "SETTLE_DATE", "SITE_NAME", "SEND_GOODSPAYMENT", "DISP_GOODSPAYMENT", "PAYMENT3", "PAYMENT5", "TOTAL"));
+                ClickCell(day, F<GridColumn>(frm, "PAYMENT3"), 1, 2);
                 GridView dayDetail = F<GridView>(frm, "gv_DayDetail");
                 Assert.Contains("BD24060003", Col(dayDetail, "BALANCE_ORDER"));
                 Assert.True(Col(dayDetail, "BALANCE_TYPE").All(t => t == "货款充值"));
@@ -494,14 +500,27 @@ namespace TALTARIA.Tests
                 June(frm, "Count");
                 frm.Serach();
                 GridView site = F<GridView>(frm, "gv_SiteCount");
-                Assert.True(site.RowCount >= 4 && Col(site, "SITE_NAME").All(s => s == PD));
-                ClickCell(site, F<GridColumn>(frm, "SEND_GOODSPAYMENT1"), Col(site, "BALANCE_ORDER").ToList().IndexOf("BD24060001"), 2);
+                Assert.Equal(new[] { PD + "|120|-150|1000|10|980" }, Sums(site, "SITE_NAME", "SEND_GOODSPAYMENT", "DISP_GOODSPAYMENT", "PAYMENT3", "PAYMENT5", "TOTAL"));
+                ClickCell(site, F<GridColumn>(frm, "SEND_GOODSPAYMENT1"), 0, 2);
                 GridView siteDetail = F<GridView>(frm, "gv_SiteDetail");
                 Assert.Contains("BD24060001", Col(siteDetail, "BALANCE_ORDER"));
                 Assert.True(Col(siteDetail, "BALANCE_TYPE").All(t => t == "寄件货款"));
                 F<DateEdit>(frm, "date_EndCount").Text = "2000-01-01 00:00:00";
                 frm.Serach();
                 Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
+            });
+            // a centre's user: 分拨中心 keeps the sites whose account lies under it (北京朝阳网点 has no account)
+            var centre = TestEnv.Open<FrmGoodsPaymentAdvanceQuery>("ZX001");
+            TestEnv.Ui(() =>
+            {
+                F<DevExpress.XtraTab.XtraTabControl>(centre, "tab_All").SelectedTabPageIndex = 3;
+                June(centre, "Count");
+                centre.Serach();
+                GridView site = F<GridView>(centre, "gv_SiteCount");
+                Assert.Equal(new[] { ZJ + "|650", PD + "|980", "北京朝阳网点|40" }, Sums(site, "SITE_NAME", "TOTAL"));
+                F<CurButtonEdit>(centre, "cur_FenboCenterCount").Text = "上海中心";
+                centre.Serach();
+                Assert.Equal(new[] { ZJ, PD }, Col(site, "SITE_NAME"));
             });
         }
 
@@ -557,8 +576,11 @@ namespace TALTARIA.Tests
                 June(frm);
                 frm.Serach();
                 GridView sum = F<GridView>(frm, "gv_Sum1");
-                Assert.Equal(7, sum.RowCount);
-                Assert.DoesNotContain("9013000008", Col(sum, "BILL_CODE"));
+                // per sending site: all, checked off and not (张江's 9013000006, and 90130007 once 货款核销 saved it);
+                // 9013000008 (浦东, 70) is sent in July
+                string[] sums = { "SEND_FINANCE_CENTER", "SEND_SITE", "ALLCOUNT", "ALLMONEY", "CONFIRMCOUNT", "CONFIRMMONEY", "NOTCONFIRMCOUNT", "NOTDONFIRMMONEY" };
+                Assert.Equal(CW + "|" + PD + "|3|400|0|0|3|400", Sums(sum, sums)[1]);
+                Assert.Equal(CW + "|" + ZJ + "|4|600", Sums(sum, sums.Take(4).ToArray())[0]);
                 int row = Col(sum, "SEND_SITE").ToList().IndexOf(ZJ);
                 sum.FocusedColumn = sum.Columns.Cast<GridColumn>().First(c => c.Name == "CONFIRMCOUNT");
                 ClickCell(sum, sum.FocusedColumn, row, 2);
@@ -568,7 +590,7 @@ namespace TALTARIA.Tests
                 // bills: those of the user's site, whatever their dates
                 F<MemoEdit>(frm, "txt_BILL_CODE").Lines = new[] { "9013000009", "9013000008" };
                 frm.Serach();
-                Assert.Equal(new[] { "9013000008" }, Col(sum, "BILL_CODE"));
+                Assert.Equal(new[] { CW + "|" + PD + "|1|70|0|0|1|70" }, Sums(sum, sums));
                 F<MemoEdit>(frm, "txt_BILL_CODE").Text = "";
                 F<DateEdit>(frm, "date_Start").Text = "";
                 frm.Serach();
@@ -708,15 +730,15 @@ namespace TALTARIA.Tests
                 June(frm);
                 frm.Serach();
                 GridView sum = F<GridView>(frm, "gv_Count");
-                // 现金: not 9013000005 (a cheque), 9013000008 (July) or 9013000009 (another centre)
-                Assert.Equal(6, sum.RowCount);
-                int row = Col(sum, "BILL_CODE").ToList().IndexOf("9013000002");
-                ClickCell(sum, F<GridColumn>(frm, "PROBLEM_VOTES"), row, 2);
+                // 现金 per dispatching site: not 9013000005 (a cheque), 9013000008 (浦东, 70, July) or 9013000009 (another centre)
+                Assert.Equal(new[] { CW + "|" + ZJ + "|400|3|0|1|80|2|320", CW + "|" + PD + "|540|3|0|0|0|3|540" }, Sums(sum, "CENTER_NAME", "DISPATCH_SITE",
+                    "GOODS_PAYMENT", "VOTES", "OPERATE_FEE", "PROBLEM_VOTES", "PROBLEM_MONEY", "NOTPROBLEM_VOTES", "NOTPROBLEM_MONEY"));
+                ClickCell(sum, F<GridColumn>(frm, "PROBLEM_VOTES"), 0, 2);
                 Assert.Equal(new[] { "9013000002" }, Col(F<GridView>(frm, "gv_Detail"), "BILL_CODE"));
                 Assert.Equal(1, F<DevExpress.XtraTab.XtraTabControl>(frm, "tab_All").SelectedTabPageIndex);
                 F<ComboBoxEdit>(frm, "ddl_GoodsPaymentType").SelectedIndex = 1;
                 frm.Serach();
-                Assert.Equal(new[] { "9013000005" }, Col(sum, "BILL_CODE"));
+                Assert.Equal(new[] { PD + "|60|1" }, Sums(sum, "DISPATCH_SITE", "GOODS_PAYMENT", "VOTES"));
                 F<DateEdit>(frm, "date_End").Text = "2024-05-31 23:59:59";
                 frm.Serach();
                 Assert.Contains("结束时间不能早于开始时间！", TestEnv.Messages);
