@@ -817,6 +817,11 @@ namespace TALTARIA.Tests
                 f.Serach();
                 Assert.Equal(new[] { "E009-0003" }, Values(F<GridView>(f, "bandedGridView2"), "EXCEPTIONID"));
                 Assert.True(F<Control>(f, "gridControl4").Top >= F<Control>(f, "panelControl1").Bottom);   // the list is not under the search panel
+                // 同区件: both sites in one area (总部 has none)
+                F<ComboBoxEdit>(f, "ddlBigType").Text = "";
+                F<ComboBoxEdit>(f, "cboAREA_NAME").Text = "同区件";
+                f.Serach();
+                Assert.Equal(new[] { "E009-0001", "E009-0002", "E009-0003" }, Values(F<GridView>(f, "bandedGridView2"), "EXCEPTIONID"));
             });
         }
 
