@@ -709,6 +709,31 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void NetworkQuery_QueryFindsTheSitesOfTheCodeTheStateAndTheTypes()
+        {
+            var frm = Open<FrmNetworkQuery>();
+            GridView gv = F<GridView>(frm, "gv_Site");
+            TestEnv.Ui(() =>
+            {
+                Assert.Contains("上海张江网点", Col(gv, "SITE_NAME"));
+                Assert.Equal("6222021001400001", Rows(gv).Single(r => r["SITE_NAME"].ToString() == "上海浦东网点")["FINANCIAL_ACCOUNT"].ToString());
+                F<ComboBoxEdit>(frm, "cbx_BL_NOT_INPUT").Text = "未启用";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "杭州西湖网点" }, Col(gv, "SITE_NAME"));
+                F<ComboBoxEdit>(frm, "cbx_BL_NOT_INPUT").Text = "已启用";
+                F<CheckEdit>(frm, "checkEdit3").Checked = false;
+                Job(frm, f => f.Serach());
+                Assert.Contains("上海浦东网点", Col(gv, "SITE_NAME"));
+                Assert.DoesNotContain("杭州西湖网点", Col(gv, "SITE_NAME"));
+                Assert.DoesNotContain("二级网点", Col(gv, "TYPE"));
+                F<TextEdit>(frm, "txt_SITE_CODE").Text = "400001";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "上海浦东网点" }, Col(gv, "SITE_NAME"));
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
+        [Fact]
         public void DestinationQuery_QueryExportAndPrintOfTheTickedRows()
         {
             var frm = Open<FrmDestinationQuery>();
