@@ -473,6 +473,23 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void Customer_QueryFindsTheCustomerOfTheTypedCodeOrName()
+        {
+            var frm = Open<FrmCustomerManage>();
+            GridView gv = F<GridView>(frm, "gv_Customer");
+            TestEnv.Ui(() =>
+            {
+                F<TextEdit>(frm, "txt_CUSTOMER_CODE").Text = "C000002";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "C000002" }, Col(gv, "CUSTOMER_CODE"));
+                F<TextEdit>(frm, "txt_CUSTOMER_CODE").Text = "";
+                F<TextEdit>(frm, "txt_CUSTOMER_NAME").Text = "总部散客";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "C000003" }, Col(gv, "CUSTOMER_CODE"));
+            });
+        }
+
+        [Fact]
         public void Customer_AddSaveStoresTheCustomerAndModifyDeleteFollow()
         {
             var frm = Open<FrmCustomerManage>();
@@ -763,6 +780,21 @@ namespace TALTARIA.Tests
                 Click(frm, "sb_Print_Click");
             });
             Assert.Equal((shown + 2) / 3, printed);
+        }
+
+        [Fact]
+        public void DestinationQuery_EmptyQuoteDistrictKeepsTheDestinationsWithoutOne()
+        {
+            var frm = Open<FrmDestinationQuery>();
+            GridView gv = F<GridView>(frm, "gv_Destination");
+            TestEnv.Ui(() =>
+            {
+                // 上海张江网点's 张江 (seed.003) is quoted in 华东, 上海张江 (seed.004) in no district
+                Type(F<CurButtonEdit>(frm, "cbe_SITE_NAME"), "上海张江网点");
+                F<CheckEdit>(frm, "ck_QUOTE_DISTRICT").Checked = true;
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "上海张江" }, Col(gv, "DESTINATION_NAME"));
+            });
         }
 
 
