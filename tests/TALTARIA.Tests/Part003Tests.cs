@@ -473,6 +473,23 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void Customer_QueryFindsTheCustomerOfTheTypedCodeOrName()
+        {
+            var frm = Open<FrmCustomerManage>();
+            GridView gv = F<GridView>(frm, "gv_Customer");
+            TestEnv.Ui(() =>
+            {
+                F<TextEdit>(frm, "txt_CUSTOMER_CODE").Text = "C000002";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "C000002" }, Col(gv, "CUSTOMER_CODE"));
+                F<TextEdit>(frm, "txt_CUSTOMER_CODE").Text = "";
+                F<TextEdit>(frm, "txt_CUSTOMER_NAME").Text = "总部散客";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "C000003" }, Col(gv, "CUSTOMER_CODE"));
+            });
+        }
+
+        [Fact]
         public void Customer_AddSaveStoresTheCustomerAndModifyDeleteFollow()
         {
             var frm = Open<FrmCustomerManage>();
@@ -709,6 +726,31 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void NetworkQuery_QueryFindsTheSitesOfTheCodeTheStateAndTheTypes()
+        {
+            var frm = Open<FrmNetworkQuery>();
+            GridView gv = F<GridView>(frm, "gv_Site");
+            TestEnv.Ui(() =>
+            {
+                Assert.Contains("上海张江网点", Col(gv, "SITE_NAME"));
+                Assert.Equal("6222021001400001", Rows(gv).Single(r => r["SITE_NAME"].ToString() == "上海浦东网点")["FINANCIAL_ACCOUNT"].ToString());
+                F<ComboBoxEdit>(frm, "cbx_BL_NOT_INPUT").Text = "未启用";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "杭州西湖网点" }, Col(gv, "SITE_NAME"));
+                F<ComboBoxEdit>(frm, "cbx_BL_NOT_INPUT").Text = "已启用";
+                F<CheckEdit>(frm, "checkEdit3").Checked = false;
+                Job(frm, f => f.Serach());
+                Assert.Contains("上海浦东网点", Col(gv, "SITE_NAME"));
+                Assert.DoesNotContain("杭州西湖网点", Col(gv, "SITE_NAME"));
+                Assert.DoesNotContain("二级网点", Col(gv, "TYPE"));
+                F<TextEdit>(frm, "txt_SITE_CODE").Text = "400001";
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "上海浦东网点" }, Col(gv, "SITE_NAME"));
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
+        [Fact]
         public void DestinationQuery_QueryExportAndPrintOfTheTickedRows()
         {
             var frm = Open<FrmDestinationQuery>();
@@ -738,6 +780,21 @@ namespace TALTARIA.Tests
                 Click(frm, "sb_Print_Click");
             });
             Assert.Equal((shown + 2) / 3, printed);
+        }
+
+        [Fact]
+        public void DestinationQuery_EmptyQuoteDistrictKeepsTheDestinationsWithoutOne()
+        {
+            var frm = Open<FrmDestinationQuery>();
+            GridView gv = F<GridView>(frm, "gv_Destination");
+            TestEnv.Ui(() =>
+            {
+                // 上海张江网点's 张江 (seed.003) is quoted in 华东, 上海张江 (seed.004) in no district
+                Type(F<CurButtonEdit>(frm, "cbe_SITE_NAME"), "上海张江网点");
+                F<CheckEdit>(frm, "ck_QUOTE_DISTRICT").Checked = true;
+                Job(frm, f => f.Serach());
+                Assert.Equal(new[] { "上海张江" }, Col(gv, "DESTINATION_NAME"));
+            });
         }
 
 
