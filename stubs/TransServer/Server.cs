@@ -218,12 +218,13 @@ namespace TransServer
                 if (text != "") { AddTable(reply, cols, t, RunSql(text)); continue; }
                 // __METHODS__: a method whose name says which rows it gives: FROM (their table, else the request's),
                 // WHERE (an Oracle condition), IGNORE (request fields that pick no rows there), SQL (an Oracle query over
-                // T_ROWS, the matching rows, that answers instead: a method's totals)
+                // T_ROWS, the matching rows, that answers instead: a method's totals), FIELDS (as __FIELDS__, for it alone)
                 JObject how = methods.TryGetValue(method, out JObject mo) ? mo : new JObject();
                 string src = (string)how["FROM"] ?? t;
                 HashSet<string> names = new HashSet<string>(Columns(src).Select(c => c[0]), StringComparer.OrdinalIgnoreCase);
                 HashSet<string> ignore = new HashSet<string>((how["IGNORE"] ?? new JArray()).Select(x => (string)x), StringComparer.OrdinalIgnoreCase);
-                JObject fmap = fields.TryGetValue(src, out JObject fm) ? fm : new JObject();
+                JObject fmap = fields.TryGetValue(src, out JObject fm) ? (JObject)fm.DeepClone() : new JObject();
+                if (how["FIELDS"] is JObject own) fmap.Merge(own);
                 var where = row.Properties().Where(f => names.Contains(f.Name) && !ignore.Contains(f.Name) && fmap[f.Name] == null && Text(Value(f.Value)) != "")
                     .Select(f => new KeyValuePair<string, object>(f.Name, Value(f.Value))).ToList();
                 // request fields that name no column: timeColumn with beginDate/endDate (a range, both ends kept; a bare end
@@ -262,8 +263,15 @@ namespace TransServer
                     {
                         if (fmap[f.Name].Type == JTokenType.String)
                         {
-                            more.Add("(" + Lit(OracleSql.ToSqlite(((string)fmap[f.Name]).Replace("{0}", "__ARG__"))).Replace("__ARG__", "{" + args.Count + "}") + ")");
-                            args.Add(Text(Value(f.Value)));
+                            // {0} is the field's value, {NAME} another request field's
+                            var used = new List<string>();
+                            string cond = Lit(OracleSql.ToSqlite(Regex.Replace((string)fmap[f.Name], @"\{(\w+)\}", x => { used.Add(x.Groups[1].Value); return "__ARG" + (used.Count - 1) + "__"; })));
+                            for (int i = 0; i < used.Count; i++)
+                            {
+                                cond = cond.Replace("__ARG" + i + "__", "{" + args.Count + "}");
+                                args.Add(used[i] == "0" ? Text(Value(f.Value)) : Text(Value(Field(row, used[i]) ?? JValue.CreateNull())));
+                            }
+                            more.Add("(" + cond + ")");
                             continue;
                         }
                         IEnumerable<string> vals = Text(Value(f.Value)).Split(',').Select(v => v.Trim()).Where(v => v != "");
