@@ -91,7 +91,7 @@ namespace TALTARIA.Tests
                 BackstageViewButtonItem item = Field<BackstageViewButtonItem>(Home(), "backstageViewButtonItem4");
                 Call(Home(), "backstageViewButtonItem1_ItemClick", item, new BackstageViewItemEventArgs(item));
                 Func<string, string[]> names = grid => ((DataTable)Field<GridControl>(Home(), grid).DataSource).Rows.Cast<DataRow>().Select(r => r["NAME"].ToString()).OrderBy(n => n).ToArray();
-                Assert.Equal(new[] { "代收款结算说明.xls", "操作手册.doc" }.OrderBy(n => n), names("gc6"));
+                Assert.Equal(new[] { "代收款结算说明.xls", "操作手册.doc", "财务报销制度" }.OrderBy(n => n), names("gc6"));
                 Assert.Equal(new[] { "操作手册.doc" }, names("gc3"));
                 Assert.Equal(new[] { "运营周报.doc" }, names("gc8"));
                 // the banner names the two newest uploads

@@ -423,7 +423,7 @@ namespace TALTARIA.Tests
                 Assert.Equal(start, row["QE_STARTDATE"]);
                 string id = row["QDA_QDRID"].ToString();
                 frm.Save();
-                Assert.Equal(start, Rows("T_FINANCE_QPRICE", "QDA_QDRID", id).Single()["QE_STARTDATE"]);
+                Assert.Equal(Convert.ToDateTime(start), Convert.ToDateTime(Rows("T_FINANCE_QPRICE", "QDA_QDRID", id).Single()["QE_STARTDATE"]));
             });
         }
 
