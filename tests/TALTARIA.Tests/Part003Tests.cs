@@ -459,14 +459,18 @@ namespace TALTARIA.Tests
         // ------------------------------------------------------------------ 客户管理
 
         [Fact]
-        public void Customer_QueryShowsTheSiteCustomersAndExportWritesThem()
+        public void Customer_QueryShowsTheSiteCustomersOrAlsoThoseOfItsSubsitesAndExportWritesThem()
         {
-            var frm = Open<FrmCustomerManage>();
+            var frm = TestEnv.Open<FrmCustomerManage>("ZX001");
             GridView gv = F<GridView>(frm, "gv_Customer");
             int rows = TestEnv.Ui(() =>
             {
-                Assert.Subset(new HashSet<string>(Col(gv, "CUSTOMER_CODE")), new HashSet<string> { "C000001", "C000002", "C000003" });
-                Assert.All(Col(gv, "CUSTOMER_OWNER_SITE"), x => Assert.Equal("总部", x));
+                Assert.Contains("C300001", Col(gv, "CUSTOMER_CODE"));
+                Assert.All(Col(gv, "CUSTOMER_OWNER_SITE"), x => Assert.Equal("上海中心", x));
+                F<CheckEdit>(frm, "ck_NextSite").Checked = true;
+                Job(frm, f => f.Serach());
+                Assert.Subset(new HashSet<string>(Col(gv, "CUSTOMER_CODE")), new HashSet<string> { "C300001", "C400001", "C500001" });
+                Assert.DoesNotContain("C000001", Col(gv, "CUSTOMER_CODE"));
                 return gv.RowCount;
             });
             Assert.Equal(rows, ExportRows(frm));
@@ -697,18 +701,21 @@ namespace TALTARIA.Tests
         // ------------------------------------------------------------------ 网点资料查询 / 目的地资料查询
 
         [Fact]
-        public void SiteQuery_QueryExportAndBarcodePrintOfTheTickedSites()
+        public void SiteQuery_QueryExportAndBarcodePrintOfTheLoginSiteAndTheSitesUnderIt()
         {
-            var frm = Open<FrmSiteQuery>();
+            var frm = TestEnv.Open<FrmSiteQuery>("ZX001");
             GridView gv = F<GridView>(frm, "gv_Site");
-            TestEnv.Ui(() =>
+            int rows = TestEnv.Ui(() =>
             {
                 Job(frm, f => f.Serach());
-                Assert.Equal(new[] { "总部" }, Col(gv, "SITE_NAME"));
+                Assert.Subset(new HashSet<string>(Col(gv, "SITE_NAME")), new HashSet<string> { "上海中心", "上海浦东网点", "上海张江网点", "上海闵行网点" });
+                Assert.DoesNotContain("杭州中心", Col(gv, "SITE_NAME"));
+                Assert.DoesNotContain("总部", Col(gv, "SITE_NAME"));
                 Click(frm, "sb_Print_Click");
                 Assert.Contains("没有可需要打印的行！", TestEnv.Messages);
+                return gv.RowCount;
             });
-            Assert.Equal(1, ExportRows(frm));
+            Assert.Equal(rows, ExportRows(frm));
             int printed = -1;
             WithDialog(d =>
             {
@@ -722,7 +729,7 @@ namespace TALTARIA.Tests
                 F<CheckEdit>(frm, "ck_AllOrNotAll").Checked = true;
                 Click(frm, "sb_Print_Click");
             });
-            Assert.Equal(1, printed);
+            Assert.Equal((rows + 2) / 3, printed);   // three sites a row
         }
 
         [Fact]
@@ -957,6 +964,23 @@ namespace TALTARIA.Tests
             });
             DataTable notices = Server("TAB_NOTICE", "SPECIFY_PERSON", "总部客服");
             Assert.Equal("下线通知", notices.Rows[0]["NOTICE_NAME"].ToString());
+        }
+
+        [Fact]
+        public void LoginOut_QueryFindsTheSitesEmployeesOrAlsoThoseOfItsSubsites()
+        {
+            var frm = TestEnv.Open<FrmLonginOutManage>("ZX001");
+            GridView gv = F<GridView>(frm, "gv_Employee");
+            TestEnv.Ui(() =>
+            {
+                Assert.Contains("ZX001", Col(gv, "EMPLOYEE_CODE"));
+                Assert.DoesNotContain("WD001", Col(gv, "EMPLOYEE_CODE"));
+                F<CheckEdit>(frm, "ck_ContainSubsite").Checked = true;
+                Job(frm, f => f.Serach());
+                Assert.Subset(new HashSet<string>(Col(gv, "EMPLOYEE_CODE")), new HashSet<string> { "ZX001", "WD001", "WD002" });
+                Assert.DoesNotContain("300002001", Col(gv, "EMPLOYEE_CODE"));
+                Assert.DoesNotContain("ZB001", Col(gv, "EMPLOYEE_CODE"));
+            });
         }
 
 
