@@ -342,10 +342,10 @@ namespace TALTARIA.Tests
             {
                 GridView view = F<GridView>(frm, "gv_Customer");
                 frm.Serach();
-                Assert.Equal(new[] { "C300002", "C300003", "C300004" }, Col(view, "CUSTOMER_CODE"));
+                Assert.Equal(new[] { "C300002", "C300003", "C300004", "C400002" }, Col(view, "CUSTOMER_CODE"));
                 F<ComboBoxEdit>(frm, "cb_BL_AUDIT").Text = "未审核";
                 frm.Serach();
-                Assert.Equal(new[] { "C300002", "C300004" }, Col(view, "CUSTOMER_CODE"));
+                Assert.Equal(new[] { "C300002", "C300004", "C400002" }, Col(view, "CUSTOMER_CODE"));
                 frm.Modify();
                 ClickCell(view, F<GridColumn>(frm, "BL_AUDIT"), 0, 1);
                 frm.Save();
