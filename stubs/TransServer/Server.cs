@@ -235,11 +235,11 @@ namespace TransServer
                 if (how["WHERE"] != null) more.Add("(" + Lit(OracleSql.ToSqlite((string)how["WHERE"])) + ")");
                 foreach (JProperty range in row.Properties().Where(f => f.Name.Equals("timeColumn", IC) && Text(Value(f.Value)) != ""))
                 {
-                    string tc = Text(Value(range.Value)), no = "";
+                    string tc = Text(Value(range.Value));
                     if (!names.Contains(tc)) throw new Exception("ORA-00904: \"" + tc + "\": invalid identifier");
                     foreach (string end in new[] { "beginDate", "endDate" })
                     {
-                        string d = Text(Value(Field(row, end + no) ?? JValue.CreateNull())).Trim();
+                        string d = Text(Value(Field(row, end) ?? JValue.CreateNull())).Trim();
                         if (d == "") continue;
                         if (DateTime.TryParse(d, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v))
                             d = (end == "endDate" && v == v.Date && d.Length <= 10 ? v.AddDays(1).AddSeconds(-1) : v).ToString("yyyy-MM-dd HH:mm:ss");
@@ -260,25 +260,25 @@ namespace TransServer
                 // where one of them holds the value, and with isManyCodes1 "2" (a centre's user) also a site under it; or for a
                 // condition (an Oracle one, whose {0} is the field's value: GOODS_PAYMENT "1" for an amount above 0)
                 foreach (JProperty f in row.Properties().Where(f => fmap[f.Name] != null && !ignore.Contains(f.Name) && Text(Value(f.Value)) != ""))
+                {
+                    if (fmap[f.Name].Type == JTokenType.String)
                     {
-                        if (fmap[f.Name].Type == JTokenType.String)
+                        // {0} is the field's value, {NAME} another request field's
+                        var used = new List<string>();
+                        string cond = Lit(OracleSql.ToSqlite(Regex.Replace((string)fmap[f.Name], @"\{(\w+)\}", x => { used.Add(x.Groups[1].Value); return "__ARG" + (used.Count - 1) + "__"; })));
+                        for (int i = 0; i < used.Count; i++)
                         {
-                            // {0} is the field's value, {NAME} another request field's
-                            var used = new List<string>();
-                            string cond = Lit(OracleSql.ToSqlite(Regex.Replace((string)fmap[f.Name], @"\{(\w+)\}", x => { used.Add(x.Groups[1].Value); return "__ARG" + (used.Count - 1) + "__"; })));
-                            for (int i = 0; i < used.Count; i++)
-                            {
-                                cond = cond.Replace("__ARG" + i + "__", "{" + args.Count + "}");
-                                args.Add(used[i] == "0" ? Text(Value(f.Value)) : Text(Value(Field(row, used[i]) ?? JValue.CreateNull())));
-                            }
-                            more.Add("(" + cond + ")");
-                            continue;
+                            cond = cond.Replace("__ARG" + i + "__", "{" + args.Count + "}");
+                            args.Add(used[i] == "0" ? Text(Value(f.Value)) : Text(Value(Field(row, used[i]) ?? JValue.CreateNull())));
                         }
-                        IEnumerable<string> vals = Text(Value(f.Value)).Split(',').Select(v => v.Trim()).Where(v => v != "");
-                        if (Text(Value(Field(row, "isManyCodes1") ?? JValue.CreateNull())) == "2") vals = SitesUnder(vals);
-                        string list = string.Join(",", vals.Select(v => { args.Add(v); return "{" + (args.Count - 1) + "}"; }));
-                        more.Add("(" + string.Join(" OR ", fmap[f.Name].Select(c => (string)c).Where(names.Contains).Select(c => "CAST(" + Q(c) + " AS TEXT) IN (" + list + ")").DefaultIfEmpty("0")) + ")");
+                        more.Add("(" + cond + ")");
+                        continue;
                     }
+                    IEnumerable<string> vals = Text(Value(f.Value)).Split(',').Select(v => v.Trim()).Where(v => v != "");
+                    if (Text(Value(Field(row, "isManyCodes1") ?? JValue.CreateNull())) == "2") vals = SitesUnder(vals);
+                    string list = string.Join(",", vals.Select(v => { args.Add(v); return "{" + (args.Count - 1) + "}"; }));
+                    more.Add("(" + string.Join(" OR ", fmap[f.Name].Select(c => (string)c).Where(names.Contains).Select(c => "CAST(" + Q(c) + " AS TEXT) IN (" + list + ")").DefaultIfEmpty("0")) + ")");
+                }
                 // qry<T>OfMAX<COL>: one row, column MAX<COL> = the number after the largest COL of the matching rows,
                 // which the callers use as the new key ("0" when there is none)
                 int of = method.IndexOf("OfMAX", StringComparison.Ordinal);
