@@ -132,6 +132,7 @@ namespace TALTARIA
         /// </summary>
         public virtual void Exit()
         {
+            this.Close();
         }
         /// <summary>
         /// 导入
