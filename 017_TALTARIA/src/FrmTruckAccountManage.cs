@@ -130,7 +130,7 @@ namespace TALTARIA
             }
             if (!string.IsNullOrWhiteSpace(txtTruckNum.Text))
             {
-                sb.Append(" and TRUCK_NUM='" + txtTruckNum.Text.Replace("'", "''") + "'");
+                sb.Append(" and TRCUK_NUM='" + txtTruckNum.Text.Replace("'", "''") + "'");
             }
             Dictionary<string, string> dic = new Dictionary<string, string>();
             dic.Add("SQL", sb.ToString().Replace("\r", "").Replace("\t", "").Replace("\n", ""));

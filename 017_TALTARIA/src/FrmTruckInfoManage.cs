@@ -26,7 +26,7 @@ namespace TALTARIA
             BindDate();
             dt_info.Columns.Add("CARD_CODE");
             dt_info.Columns.Add("TRUCK_NAME");
-            dt_info.Columns.Add("TRUCK_NUM");
+            dt_info.Columns.Add("TRCUK_NUM");
         }
 
         #region 工具栏
@@ -282,7 +282,7 @@ namespace TALTARIA
                     DataRow rows = dt_info.NewRow();
                     rows["CARD_CODE"] = row["CARD_CODE"].ToString();
                     rows["TRUCK_NAME"] = row["TRUCK_NAME"].ToString();
-                    rows["TRUCK_NUM"] = row["TRUCK_NUM"].ToString();
+                    rows["TRCUK_NUM"] = row["TRUCK_NUM"].ToString();
                     dt_info.Rows.Add(rows);
                     string josnData = JsonConvertHelper.DicToTableJson(dt_info, "TAB_TRUCK_ACCOUNT_ADD");
                     DataSet ds = HttpHelper.TransData(ServerName.BASE, "saveTAB_TABLES", josnData);

@@ -1083,5 +1083,17 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "输入寄件站点比率格式错误！", "输入寄件站点比率不能小于或等于0！", "输入寄件站点比率不能大于或等于10！" }, TestEnv.Messages.Take(3));
             });
         }
+
+        [Fact]
+        public void RateSet_ClosesOnTheToolbarsClose()
+        {
+            var frm = Open<FrmRateSet>();
+            TestEnv.Ui(() =>
+            {
+                ToolStrip bar = TestEnv.Main.Controls.OfType<ToolStrip>().First(t => !(t is MenuStrip) && !(t is StatusStrip));
+                bar.Items["btnExit"].PerformClick();
+                Assert.True(frm.IsDisposed);
+            });
+        }
     }
 }

@@ -209,7 +209,7 @@ namespace TALTARIA.Tests
                 Click(frm, "simpleButton1_Click");
                 Assert.Equal(new[] { "您确定要生成当前账户信息吗？", "生成成功！" }, TestEnv.Messages);
             });
-            Assert.Equal("沪D90000", Server("TAB_TRUCK_ACCOUNT", "CARD_CODE", "K0900").Rows[0]["TRUCK_NUM"]);
+            Assert.Equal("沪D90000", Server("TAB_TRUCK_ACCOUNT", "CARD_CODE", "K0900").Rows[0]["TRCUK_NUM"]);
         }
 
         [Fact]
@@ -280,8 +280,10 @@ namespace TALTARIA.Tests
             Assert.Equal("账户班车", Server("TAB_TRUCK_ACCOUNT", "CARD_CODE", "K0950").Rows[0]["TRUCK_NAME"]);
             TestEnv.Ui(() =>
             {
+                F<TextEdit>(frm, "txtTruckNum").Text = "沪E95000";
                 frm.Serach();
                 GridView gv = F<GridView>(frm, "gv_info");
+                Assert.Equal(new[] { "K0950" }, Col(gv, "CARD_CODE"));
                 Focus(gv, "CARD_CODE", "K0950");
                 frm.Modify();
                 Type(F<TextEdit>(frm, "txt_TruckName"), "改名班车");
