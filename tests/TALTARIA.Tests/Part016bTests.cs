@@ -48,6 +48,7 @@ namespace TALTARIA.Tests
         public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
         public static IEnumerable<object[]> One => With(new[] { Head });
+        public static IEnumerable<object[]> DispAreaPicked => With(new[] { typeof(FrmHeadPayUpStairsFee) });
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
 
@@ -233,6 +234,29 @@ namespace TALTARIA.Tests
                 Assert.Equal(before - 1, Quotes(frm).RowCount);
                 frm.Save();
                 Assert.Empty(Stored(name));
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(DispAreaPicked))]
+        public void DeletingANewQuoteWithAPickedAreaLeavesTheSeededQuotesArea(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            string name = Unique("上楼报价");
+            TestEnv.Ui(() =>
+            {
+                string area = Quotes(frm).GetFocusedDataRow()["QDA_QDRID"].ToString();
+                AddQuote(frm, name);
+                LookUpEdit disp = Field<LookUpEdit>(frm, "txt_DispArea");
+                Input(disp, ((DataTable)disp.Properties.DataSource).Rows.Cast<DataRow>().First(r => r["QDR_ID"].ToString() == area)["QDR_ID"]);
+                Call(frm, "txt_DispArea_Leave");
+                frm.Save();
+                Focus(frm, r => r["QE_NAME"].ToString() == name);
+                frm.Delete();
+                frm.Save();
+                Assert.Empty(Stored(name));
+                Assert.Contains(Stored("T_FINANCE_DISAREA", "QDA_QDRID", area), r => r["QDA_SITE"].ToString() == "上海");
+                Assert.All(Stored("T_FINANCE_DISPRELATION", "QDR_FEETYPE", Fee(frm)), r => Assert.NotEqual("", r["QDR_RELATIONNAME"].ToString()));
             });
         }
 
