@@ -1408,7 +1408,7 @@ namespace TALTARIA
             QE_USERSITECODE.FieldName = "QE_USERSITECODE";
             QE_USERSITECODE.Name = "QE_USERSITECODE";
             gv_UsingQprice.Columns.Add(QE_USERSITECODE);
-            txt_DispArea.Tag = "QDA_QDRID";
+            // 派件区域 picks an area whose name and sites the quote copies; the quote keeps its own relation (QDA_QDRID)
             txt_DispArea.EditValueChanged += txt_DispArea_EditValueChanged;
             txt_DispArea.Leave += txt_DispArea_Leave;
             // 

@@ -1422,7 +1422,7 @@ namespace TALTARIA
             curDataSource3.CurLockRow = false;
             curDataSource3.CurPanelControl = group_DetailFormulas;
             curDataSource3.FrmFullName = null;
-            txt_DispArea.Tag = "QDA_QDRID";
+            // 派件区域 picks an area whose name and sites the quote copies; the quote keeps its own relation (QDA_QDRID)
             txt_DispArea.EditValueChanged += txt_DispArea_EditValueChanged;
             txt_DispArea.Leave += txt_DispArea_Leave;
             ube_QE_USERSITENAME.Leave += ube_QE_USERSITENAME_Leave;

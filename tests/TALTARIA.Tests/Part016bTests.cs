@@ -48,7 +48,8 @@ namespace TALTARIA.Tests
         public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
         public static IEnumerable<object[]> One => With(new[] { Head });
-        public static IEnumerable<object[]> DispAreaPicked => With(new[] { typeof(FrmHeadPayUpStairsFee) });
+        public static IEnumerable<object[]> DispAreaPicked => With(new[] { typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadRecUpStairsFee), typeof(FrmPayUpStairsFee),
+            typeof(FrmRecUpStairsFee), typeof(FrmSitePayUpStairsFee), typeof(FrmSiteRecUpStairsFee) });
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
 
