@@ -38,6 +38,9 @@ namespace TransServer
         readonly Dictionary<string, JObject> fields = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         // __METHODS__: per query method, the rows its name says it gives (see Query)
         readonly Dictionary<string, JObject> methods = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
+        // __SAVES__: per table and op as a save names them (TAB_PROBLEM_ADD), what the server does with each saved row besides
+        // storing it: Oracle statements run after it, {NAME} bound to the row's field NAME (NULL where it brings none)
+        readonly Dictionary<string, string[]> saves = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
         bool seeding;
         readonly Dictionary<string, List<string[]>> colCache = new Dictionary<string, List<string[]>>(StringComparer.OrdinalIgnoreCase);
         SqliteConnection conn;
@@ -73,6 +76,7 @@ namespace TransServer
                 if (seed["__SERIAL__"] is JObject sr) foreach (JProperty p in sr.Properties()) serials[p.Name] = (string)p.Value;
                 if (seed["__DEFAULTS__"] is JObject df) foreach (JProperty p in df.Properties()) defaults[p.Name] = (JObject)p.Value;
                 if (seed["__METHODS__"] is JObject md) foreach (JProperty p in md.Properties()) methods[p.Name] = (JObject)p.Value;
+                if (seed["__SAVES__"] is JObject sv) foreach (JProperty p in sv.Properties()) saves[p.Name] = p.Value.Select(v => (string)v).ToArray();
                 if (seed["__ALTKEYS__"] is JObject ak) foreach (JProperty p in ak.Properties()) altKeys[p.Name] = p.Value.Select(v => (string)v).ToArray();
                 if (seed["__FIELDS__"] is JObject fd)
                     foreach (JProperty p in fd.Properties())
@@ -331,7 +335,11 @@ namespace TransServer
                         if (group)
                             foreach (List<KeyValuePair<string, object>> m in Rows(p.Value).Select(r => g.Select(c => Pair(c, Value(Field(r, c) ?? JValue.CreateNull()))).ToList()).ToList())
                                 if (m.All(x => Text(x.Value) != "")) Run("DELETE FROM " + Q(t), m);
-                        foreach (JObject row in Rows(p.Value)) Apply(group && op == "_UPT" ? "" : op, t, row);
+                        foreach (JObject row in Rows(p.Value))
+                        {
+                            Apply(group && op == "_UPT" ? "" : op, t, row);
+                            if (saves.TryGetValue(t + op, out string[] then)) foreach (string sql in then) AfterSave(sql, row);
+                        }
                     }
                 Exec("COMMIT");
             }
@@ -346,6 +354,17 @@ namespace TransServer
             // a bulk …ReEData save lists the rows that failed first: none; any other save answers with ErrorList alone
             if (method.EndsWith("ReEData", IC)) AddTable(reply, cols, first, new Tab { Cols = Columns(first) });
             return Finish(reply, cols);
+        }
+
+        /// <summary>__SAVES__: an Oracle statement run after a saved row, its {NAME} bound to the row's field NAME</summary>
+        void AfterSave(string oracle, JObject row)
+        {
+            var ps = new List<object>();
+            string sql = OracleSql.ToSqlite(Regex.Replace(oracle, @"\{(\w+)\}", m => { ps.Add(Value(Field(row, m.Groups[1].Value) ?? JValue.CreateNull())); return "__ARG" + (ps.Count - 1) + "__"; }));
+            sql = Regex.Replace(sql, @"__ARG(\d+)__", "@p$1");
+            Console.WriteLine("SQL " + sql);
+            OracleSql.Conn = conn;
+            Exec(sql, ps.ToArray());
         }
 
         JObject Login(JObject req)
