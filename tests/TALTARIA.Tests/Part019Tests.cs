@@ -292,7 +292,7 @@ namespace TALTARIA.Tests
         // ---------------------------------------------------------------- 回单编辑
 
         [Fact]
-        public void ReturnBillEdit_ChangesTheReturnCodeOfABillAndSaveStoresIt()
+        public void ReturnBillEdit_ChangesTheReturnCodeOfABillAndTheBillThenHasIt()
         {
             var f = Open<FrmReturnBillEdit>();
             TestEnv.Messages.Clear();
@@ -308,9 +308,12 @@ namespace TALTARIA.Tests
                 Assert.Equal("9019000001|R9019000001|R9019000011", string.Join("|", Col(view, "BILL_CODE")[0], Col(view, "R_BILLCODE")[0], Col(view, "R_BILLCODE_NEW")[0]));
                 f.Save();
                 Assert.Equal(0, view.RowCount);
+                // the bill entered again brings its new code
+                bill.Text = "9019000001";
+                Enter(f, "txt_BILL_CODE_KeyDown", bill);
+                Assert.Equal("R9019000011", ret.Text);
             });
             Assert.Equal(new[] { "修改成功！" }, TestEnv.Messages);
-            Assert.Equal("R9019000011", Server("TAB_BILL", "BILL_CODE", "9019000001").Rows[0]["R_BILLCODE_NEW"]);
         }
 
         [Fact]
