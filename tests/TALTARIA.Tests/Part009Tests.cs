@@ -65,7 +65,7 @@ namespace TALTARIA.Tests
         // ---------------------------------------------------------------- 问题件登记
 
         [Fact]
-        public void ProblemRegister_SaveStoresTheNewProblem()
+        public void ProblemRegister_SavedProblemReachesTheNotifiedSite()
         {
             FrmProblemRegister f = TestEnv.Open<FrmProblemRegister>("WD001");
             TestEnv.Ui(() =>
@@ -78,9 +78,15 @@ namespace TALTARIA.Tests
                 f.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
-            DataRow saved = Rows("TAB_PROBLEM", "BILL_CODE", "9000000041").Rows.Cast<DataRow>().Single();
-            Assert.Equal("外箱压坏", saved["PROBLEM_CAUSE"]);
-            Assert.Equal("上海浦东网点", saved["REGISTER_SITE"]);
+            // 上海张江网点's 收到问题件查询 lists it
+            FrmGetProblemQuery q = TestEnv.Open<FrmGetProblemQuery>("WD002");
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(q, "memo_PM_CODE").Text = "9000000041";
+                q.Serach();
+                DataRow shown = F<GridView>(q, "gv_Problem1").GetDataRow(0);
+                Assert.Equal("外箱压坏|上海浦东网点", shown["PROBLEM_CAUSE"] + "|" + shown["REGISTER_SITE"]);
+            });
         }
 
         [Fact]
