@@ -237,6 +237,8 @@ namespace TALTARIA.Tests
                 Assert.Equal("中心员工", view.GetDataRow(0)["CREATE_MAN"].ToString());
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
+                // the query the save runs shows it registered
+                Assert.Equal("1", Rows(view).Single(r => r["BILL_CODE"].ToString() == "9012000011")["BL_BACK"].ToString());
             });
             DataTable saved = Server("TAB_GOODS_CUSTOMER", "BILL_CODE", "9012000011");
             Assert.Equal("1|中心员工|" + ZX, saved.Rows.Cast<DataRow>().Select(r => r["BL_BACK"] + "|" + r["CREATE_MAN"] + "|" + r["CREATE_SITE"]).Single());
