@@ -208,6 +208,16 @@ namespace TALTARIA.Tests
             DataTable saved = Server("TAB_GOODS_ADJUST", "BILL_CODE", "9013000003");
             Assert.Equal(new[] { "15|" + PD + "|寄件/转件网点|浦东承包区甲", "-15|" + ZJ + "|派件网点|张江承包区甲" },
                 saved.Rows.Cast<DataRow>().Select(r => r["MONEY"] + "|" + r["SITE_NAME"] + "|" + r["SITE_TYPE"] + "|" + r["OWNER_RANGE"]).OrderBy(s => s.StartsWith("-")).ToArray());
+            // 代收款调整查询 by 登记时间 (today) finds both rows, stamped
+            var query = Open<FrmGoodsPaymentAdjustQuery>();
+            TestEnv.Ui(() =>
+            {
+                F<ComboBoxEdit>(query, "ddl_SelectDate").SelectedIndex = 1;
+                query.Serach();
+                GridView view = F<GridView>(query, "gv_Adjust");
+                Assert.Equal(new[] { "9013000003", "9013000003" }, Col(view, "BILL_CODE"));
+                Assert.All(Col(view, "REGISTER_DATE"), d => Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), d));
+            });
         }
 
         [Fact]
