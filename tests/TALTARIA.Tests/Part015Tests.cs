@@ -161,16 +161,17 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "880155000101", "880155000102" }, Query<FrmCenterSendSiteNoSign>("gv_count", NoSignInputs).OrderBy(c => c));
 
         [Fact]
-        public void HaveSubBillHaventMainBill_QueryShowsTheSubBillsOfTheCentre()
+        public void HaveSubBillHaventMainBill_QueryShowsTheSubBillsOfTheCentreOfTheScanType()
         {
             var frm = Open<FrmHaveSubBillHaventMainBill>();
-            string[] subs = TestEnv.Ui(() =>
+            Func<string, string[]> subs = type => TestEnv.Ui(() =>
             {
-                SetAll(frm, new[] { "date_Start", D0, "date_End", D1, "cbe_ScanSite", ZX, "cbe_nextSta", ZJ });
+                SetAll(frm, new[] { "date_Start", D0, "date_End", D1, "cbe_ScanSite", ZX, "cbe_nextSta", ZJ, "cb_BL_CONFIRM", type });
                 frm.Serach();
                 return Col(F<GridView>(frm, "gv_FineSta"), "BILL_CODE_SUB");
             });
-            Assert.Equal(new[] { "9015400002-1" }, subs);
+            Assert.Equal(new[] { "9015400005-1" }, subs("到件"));
+            Assert.Equal(new[] { "9015400002-1" }, subs("发件"));
         }
 
         [Fact]
