@@ -3,7 +3,7 @@
 // SQLite's (START WITH … CONNECT BY PRIOR as a recursive query, ROWNUM as LIMIT, date arithmetic, division of numbers,
 // IS NULL that also takes '', SYSDATE, WM_CONCAT) or registered as SQLite functions (NVL, DECODE, TO_DATE, TO_CHAR, TO_NUMBER, TRUNC, ROUND,
 // REGEXP_INSTR and the server's own F_SITE_TYPE, F_SITE_FB_CENTER, F_GET_NODEINFO). Dates are kept as text
-// "yyyy-MM-dd HH:mm:ss", and TO_DATE gives that form, so that they compare.
+// "yyyy-MM-dd HH:mm:ss", and TO_DATE gives that form, so that they compare; numbers kept as text compare as numbers (NUMTEXT).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -461,6 +461,24 @@ namespace TransServer
                 Match m = new Regex(Str(a[1])).Match(s, Math.Min(Math.Max(pos - 1, 0), s.Length));
                 for (int i = 1; i < occ && m.Success; i++) m = m.NextMatch();
                 return m.Success ? m.Index + 1L : 0L;
+            }
+        }
+
+        /// <summary>NUMTEXT, the collation of the stand-in's text columns (but codes, see Server.TypeOf): two numbers compare as
+        /// numbers, as in Oracle's NUMBER columns ('6.0' &lt; '10', '1' = 1.0); '' comes first, other text after the numbers, by its characters</summary>
+        [SqliteFunction(Name = "NUMTEXT", FuncType = FunctionType.Collation)]
+        class NumText : SqliteFunction
+        {
+            public override int Compare(string x, string y)
+            {
+                bool a = Dec(x, out decimal p), b = Dec(y, out decimal q);
+                return a && b ? p.CompareTo(q) : a != b && x != "" && y != "" ? (a ? -1 : 1) : string.CompareOrdinal(x, y);
+            }
+
+            static bool Dec(string s, out decimal d)
+            {
+                d = 0;
+                return Regex.IsMatch(s, "^[+-]?([0-9]+[.]?[0-9]*|[.][0-9]+)$") && decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d);
             }
         }
 

@@ -473,10 +473,10 @@ namespace TransServer
             List<string[]> cols = Columns(t);
             if (data.Count == 0) return;
             if (cols.Count == 0)
-                Exec(string.Format("CREATE TABLE {0} ({1})", Q(t), string.Join(",", data.Select(f => Q(f.Name) + " " + TypeOf(f.Value)))));
+                Exec(string.Format("CREATE TABLE {0} ({1})", Q(t), string.Join(",", data.Select(f => Q(f.Name) + " " + TypeOf(f)))));
             else
                 foreach (JProperty f in data.Where(f => !cols.Any(c => c[0].Equals(f.Name, IC))))
-                    Exec(string.Format("ALTER TABLE {0} ADD COLUMN {1} {2}", Q(t), Q(f.Name), TypeOf(f.Value)));
+                    Exec(string.Format("ALTER TABLE {0} ADD COLUMN {1} {2}", Q(t), Q(f.Name), TypeOf(f)));
             colCache.Remove(t);
         }
 
@@ -555,7 +555,7 @@ namespace TransServer
             Exec(sql, ps.ToArray());
         }
 
-        /// <summary>值按文本比较</summary>
+        /// <summary>值按文本比较（数字列的数字按数值，见 TypeOf）</summary>
         static string Where(List<KeyValuePair<string, object>> where, List<object> ps, bool lists = false)
         {
             if (where == null || where.Count == 0) return "";
@@ -657,7 +657,10 @@ namespace TransServer
             return v is DBNull ? "" : v is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : v.ToString();
         }
 
-        static string TypeOf(JToken v) => v.Type == JTokenType.Integer || v.Type == JTokenType.Float ? "NUMERIC" : "TEXT";
+        /// <summary>a column's type: NUMERIC for a number, else TEXT, whose numbers compare as numbers (OracleSql's NUMTEXT) but in
+        /// a code, id, number (…_NO), phone or account, whose text alone counts ('001' is not '1')</summary>
+        static string TypeOf(JProperty f) => f.Value.Type == JTokenType.Integer || f.Value.Type == JTokenType.Float ? "NUMERIC"
+            : Regex.IsMatch(f.Name, "CODE|ID$|_NO$|PHONE|MOBILE|ACCOUNT", RegexOptions.IgnoreCase) ? "TEXT" : "TEXT COLLATE NUMTEXT";
         static bool IsNumeric(string type) => type.Equals("NUMERIC", IC);
         static JToken Field(JObject row, string name) => row.GetValue(name, IC);
         static KeyValuePair<string, object> Pair(string k, object v) => new KeyValuePair<string, object>(k, v ?? DBNull.Value);

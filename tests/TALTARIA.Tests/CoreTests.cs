@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -129,6 +130,17 @@ namespace TALTARIA.Tests
             DataSet ds = Utility.GetQueryResult("SELECT NO_SUCH_COLUMN FROM TAB_SITE WHERE SITE_NAME = '总部'");
             Assert.False(Utility.IsTranOK(ds));
             Assert.Contains("no such column: NO_SUCH_COLUMN", Utility.GetErrorMsg(ds));
+        }
+
+        [Fact]
+        public void QuerySql_ComparesNumbersKeptAsTextAsNumbersAndCodesAsText()
+        {
+            TestEnv.Start();
+            Func<string, string[]> col = sql => Utility.GetQueryResult(sql).Tables[0].Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+            // a code keeps its leading zeros and is no number: 总部's 000001 is not 1
+            Assert.Equal(new[] { "000001" }, col("SELECT SITE_CODE FROM TAB_SITE WHERE SITE_NAME = '总部' AND SITE_CODE <> '1'"));
+            // a weight kept as text, 6.0 (seed.018), is 6 and lies under 10
+            Assert.Equal(new[] { "9018200003" }, col("SELECT BILL_CODE FROM TAB_BILL WHERE SETTLEMENT_WEIGHT = 6 AND SETTLEMENT_WEIGHT < 10 AND BILL_CODE LIKE '9018%'"));
         }
 
         [Fact]

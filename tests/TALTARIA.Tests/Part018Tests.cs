@@ -183,6 +183,17 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void SendDispAccountSum_Serach_WeightRangeComparesNumbers()
+        {
+            var frm = TestEnv.Open<FrmSendDispAccountSum>("CW001");
+            GridView view = F<GridView>(frm, "gv_Sum1");
+            Dates(frm, "2024-04-16 00:00:00", "2024-04-16 23:59:59");
+            // 重量 5 至 10: the bill of 6.0 kg (9018200003), sent by 上海张江网点 to 上海浦东网点 ('6.0' lies after '10' as text)
+            TestEnv.Ui(() => { F<ComboBoxEdit>(frm, "cmb_SIGNSTATUS").Text = "重量"; F<TextEdit>(frm, "txt_begin").Text = "5"; F<TextEdit>(frm, "txt_end").Text = "10"; frm.Serach(); });
+            Assert.Equal(new[] { "上海张江网点:1|0", "上海浦东网点:0|1" }.OrderBy(s => s), Rows(view).Select(r => r["SITE_NAME"] + ":" + r["SENDPIECE"] + "|" + r["DISPPIECE"]).OrderBy(s => s));
+        }
+
+        [Fact]
         public void SiteBusinessDetaileHN_Serach_CountsTheBillsOfTheCentersSites()
         {
             var frm = TestEnv.Open<FrmSiteBusinessDetaileHN>("ZX001");
