@@ -743,7 +743,9 @@ namespace TALTARIA.Tests
                 Assert.Equal("6222021001400001", Rows(gv).Single(r => r["SITE_NAME"].ToString() == "上海浦东网点")["FINANCIAL_ACCOUNT"].ToString());
                 F<ComboBoxEdit>(frm, "cbx_BL_NOT_INPUT").Text = "未启用";
                 Job(frm, f => f.Serach());
-                Assert.Equal(new[] { "杭州西湖网点" }, Col(gv, "SITE_NAME"));
+                // BL_NOT_INPUT = 1 (a site that 网点管理 adds with 允许不入库, 1.0, is one too)
+                Assert.Contains("杭州西湖网点", Col(gv, "SITE_NAME"));
+                Assert.DoesNotContain("上海浦东网点", Col(gv, "SITE_NAME"));
                 F<ComboBoxEdit>(frm, "cbx_BL_NOT_INPUT").Text = "已启用";
                 F<CheckEdit>(frm, "checkEdit3").Checked = false;
                 Job(frm, f => f.Serach());
