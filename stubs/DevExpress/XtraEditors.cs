@@ -204,6 +204,17 @@ namespace DevExpress.XtraEditors
             PropertyDescriptor p = TypeDescriptor.GetProperties(row).Find(member, true);
             return p?.GetValue(row);
         }
+        /// <summary>Whether a bound control's value stands for its field's value on the row as the binding shows it ("" for null);
+        /// true when either is missing.</summary>
+        public static bool ShowsField(Binding b, object row)
+        {
+            PropertyDescriptor field = TypeDescriptor.GetProperties(row).Find(b.BindingMemberInfo.BindingField, true);
+            PropertyDescriptor shown = TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true);
+            if (field == null || shown == null) return true;
+            object v = field.GetValue(row), s = shown.GetValue(b.Control);
+            if (IsNull(v) || Equals(v, "")) return IsNull(s) || Equals(s, "");
+            return Same(s, v) || s is string t && t == TypeDescriptor.GetConverter(v).ConvertToString(v);
+        }
     }
 
     /// <summary>An editor: holds EditValue and the settings in Properties (where its events live too).</summary>
@@ -235,6 +246,17 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void OnEditValueChanged() => properties.RaiseEditValueChanged(this);
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); properties.RaiseKeyDown(this, e); }
+        /// <summary>As on .NET, validating an editor whose value still stands for its bound field writes nothing back
+        /// (Mono's Binding writes the shown value at each validation, and an equal value marks a DataRow modified).</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            Binding[] held = DataBindings.Cast<Binding>().Where(b => b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.IsBinding
+                && b.BindingManagerBase.Position >= 0 && b.BindingManagerBase.Position < b.BindingManagerBase.Count
+                && EditValues.ShowsField(b, b.BindingManagerBase.Current)).ToArray();
+            foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            try { base.OnValidating(e); }
+            finally { foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
+        }
 
         public bool EnterMoveNextControl { get; set; }
         public event EventHandler EditValueChanged { add => properties.EditValueChanged += value; remove => properties.EditValueChanged -= value; }

@@ -482,21 +482,10 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = position?.Current;
             if (row != null)
                 foreach (Binding b in position.CurrencyManager.Bindings)
-                {
-                    PropertyDescriptor field = TypeDescriptor.GetProperties(row).Find(b.BindingMemberInfo.BindingField, true);
-                    PropertyDescriptor shown = TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true);
-                    if (field != null && shown != null && !SameField(shown.GetValue(b.Control), field.GetValue(row)))
+                    if (!XtraEditors.EditValues.ShowsField(b, row))
                         try { b.WriteValue(); } catch (ArgumentException) { }
-                }
             if (GetFocusedRow() is IEditableObject e) e.EndEdit();
             return true;
-        }
-
-        /// <summary>Whether an editor's value stands for a field's value as the binding shows it ("" for null).</summary>
-        static bool SameField(object shown, object value)
-        {
-            if (XtraEditors.EditValues.IsNull(value) || Equals(value, "")) return XtraEditors.EditValues.IsNull(shown) || Equals(shown, "");
-            return XtraEditors.EditValues.Same(shown, value) || shown is string s && s == TypeDescriptor.GetConverter(value).ConvertToString(value);
         }
 
         public void CancelUpdateCurrentRow()

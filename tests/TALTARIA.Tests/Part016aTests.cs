@@ -244,6 +244,24 @@ namespace TALTARIA.Tests
             finally { TestEnv.Answer = DialogResult.OK; }
         }
 
+        /// <summary>中心付派费 right after opening: its quotes count as unchanged, so a formula can be added and 关闭 asks nothing.</summary>
+        [Fact]
+        public void DispatchFeeRightAfterOpeningAddsAFormulaAndClosesWithoutAsking()
+        {
+            BaseFrm frm = Open(typeof(FrmCenterDispFee));
+            TestEnv.Ui(() =>
+            {
+                GridView formulas = Field<GridView>(frm, "gv_Formulas");
+                int before = formulas.RowCount;
+                Click(frm, "btn_AddFormulas");
+                Assert.Equal(before + 1, formulas.RowCount);
+                Click(frm, "btn_Cancel");
+                frm.Exit();
+                Assert.True(frm.IsDisposed);
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
         [Theory]
         [MemberData(nameof(Saving))]
         public void SaveRefusesAQuoteWithoutNameOrEndingBeforeItStarts(Type screen)

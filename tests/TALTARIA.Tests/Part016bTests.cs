@@ -64,20 +64,8 @@ namespace TALTARIA.Tests
                 List<Form> old = TestEnv.Main.MdiChildren.Where(f => Screens.Contains(f.GetType())).ToList();
                 foreach (Form f in old) f.Close();
                 TestEnv.Main.OpenForm(t.FullName, t.Assembly.GetName().Name, t.Name);
-                BaseFrm frm = (BaseFrm)TestEnv.Main.MdiChildren.Single(f => f.GetType() == t && !old.Contains(f));
-                UndoSameValueWrites(frm);
-                return frm;
+                return (BaseFrm)TestEnv.Main.MdiChildren.Single(f => f.GetType() == t && !old.Contains(f));
             });
-        }
-
-        /// <summary>When the focus leaves a quote editor (the screen activating, a button focusing another editor), Mono's
-        /// binding writes the editor's unchanged value back into the quote row, which marks it changed (.NET does not;
-        /// reported). Such rows are reset, as they would not be changed under .NET.</summary>
-        static void UndoSameValueWrites(BaseFrm frm)
-        {
-            foreach (DataTable dt in new[] { Field<DataTable>(frm, "dt_usingResult"), Field<DataTable>(frm, "dt_overResult") })
-                foreach (DataRow r in dt.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Modified).ToList())
-                    if (dt.Columns.Cast<DataColumn>().All(c => Equals(r[c, DataRowVersion.Original], r[c]))) r.AcceptChanges();
         }
 
         static GridView Quotes(BaseFrm frm) => Field<GridView>(frm, "gv_UsingQprice");
@@ -107,12 +95,8 @@ namespace TALTARIA.Tests
             foreach (Binding b in editor.DataBindings) b.WriteValue();
         }
 
-        /// <summary>Focuses a quote row as a click does (the editors' same-value writes undone, see above).</summary>
-        static void FocusRow(BaseFrm frm, int handle)
-        {
-            Quotes(frm).FocusedRowHandle = handle;
-            UndoSameValueWrites(frm);
-        }
+        /// <summary>Focuses a quote row as a click does.</summary>
+        static void FocusRow(BaseFrm frm, int handle) => Quotes(frm).FocusedRowHandle = handle;
 
         /// <summary>Focuses the quote row that matches.</summary>
         static void Focus(BaseFrm frm, Func<DataRow, bool> match)
@@ -251,6 +235,19 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>总部付上楼费 right after opening: its quotes count as unchanged, so 关闭 asks nothing.</summary>
+        [Fact]
+        public void UpStairsFeeRightAfterOpeningClosesWithoutAsking()
+        {
+            BaseFrm frm = Open(typeof(FrmHeadPayUpStairsFee));
+            TestEnv.Ui(() =>
+            {
+                frm.Exit();
+                Assert.True(frm.IsDisposed);
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
         [Theory]
         [MemberData(nameof(Saving))]
         public void ExitAsksBeforeClosingAnUnsavedQuote(Type screen)
@@ -335,7 +332,6 @@ namespace TALTARIA.Tests
                 Assert.Equal("5<w≤", range.Text);
                 Input(range, "5<w≤10");
                 Input(Field<TextEdit>(frm, "txt_FM_TEXT"), "w*1+6");
-                UndoSameValueWrites(frm);
                 Call(frm, "btn_SaveFormulas_Click");
                 Assert.Equal(new[] { "保存成功" }, TestEnv.Messages);
                 Assert.Contains(Stored("T_FINANCE_FORMULAS", "FM_QEID", qe), r => r["FM_EXPRESSION"].ToString() == "5<w≤10" && r["FM_ENDWEIGHT"].ToString() == "10");
@@ -364,7 +360,6 @@ namespace TALTARIA.Tests
                 {
                     TestEnv.Messages.Clear();
                     Input(range, input.Range);
-                    UndoSameValueWrites(frm);
                     Call(frm, "btn_SaveFormulas_Click");
                     Assert.Equal(new[] { input.Message }, TestEnv.Messages);
                 }

@@ -916,8 +916,8 @@ namespace TALTARIA.Tests
             Assert.Equal("GatheringReceipt", receipt);
         }
 
-        /// <summary>The query shows the locks on file; a new lock row without a finance centre is refused, with one it is
-        /// saved.</summary>
+        /// <summary>The screen opens with the locks on file; right away a new lock row without a finance centre is refused,
+        /// with one it is saved (the lock shown, untouched, is no change that the save sends instead).</summary>
         [Fact]
         public void AccountLocking_AddSavesTheLockAndRefusesAnEmptyCentre()
         {
@@ -925,7 +925,6 @@ namespace TALTARIA.Tests
             GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
             TestEnv.Ui(() =>
             {
-                frm.Serach();
                 Assert.Equal(new[] { "华南财务中心" }, Rows(view).Select(r => r["SCAN_SITE"].ToString()).ToArray());
                 frm.Add();
                 frm.Save();
