@@ -227,6 +227,12 @@ namespace DevExpress.XtraEditors
             properties = CreateProperties();
             properties.OwnerEdit = this;
             SetStyle(ControlStyles.Selectable, false);
+            // a binding taken off the editor stays hooked to its Validating under Mono; as on .NET, it writes nothing more
+            DataBindings.CollectionChanging += (s, e) =>
+            {
+                foreach (Binding b in e.Action == CollectionChangeAction.Refresh ? DataBindings.Cast<Binding>().ToArray() : new[] { e.Element as Binding })
+                    if (b != null && e.Action != CollectionChangeAction.Add) b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            };
         }
         internal virtual RepositoryItem CreateProperties() => new RepositoryItem();
         internal virtual void OnPropertiesChanged() { }

@@ -917,7 +917,8 @@ namespace TALTARIA.Tests
         }
 
         /// <summary>The screen opens with the locks on file; right away a new lock row without a finance centre is refused,
-        /// with one it is saved (the lock shown, untouched, is no change that the save sends instead).</summary>
+        /// with one it is saved (the lock shown, untouched, is no change that the save sends instead); moving between the
+        /// editors of the locks shown anew changes none, so 关闭 then asks nothing.</summary>
         [Fact]
         public void AccountLocking_AddSavesTheLockAndRefusesAnEmptyCentre()
         {
@@ -934,6 +935,11 @@ namespace TALTARIA.Tests
                 view.GetFocusedDataRow()["REMARK"] = "月末锁账";
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
+                frm.ActiveControl = F<CheckEdit>(frm, "ck_BL_OPEN");
+                frm.ActiveControl = F<CurButtonEdit>(frm, "cur_SCAN_SITE");
+                frm.Exit();
+                Assert.True(frm.IsDisposed);
+                Assert.DoesNotContain("有数据未保存，确定关闭吗？", TestEnv.Messages);
             });
             DataRow saved = Server("TAB_ACCOUNT_CONTROL", "SCAN_SITE", "华东财务中心").Rows.Cast<DataRow>().Single();
             Assert.Equal("月末锁账|华东财务中心", saved["REMARK"] + "|" + saved["REGISTER_SITE"]);
