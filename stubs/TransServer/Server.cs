@@ -232,7 +232,10 @@ namespace TransServer
                 // and their 回单 kinds, or any other)
                 List<string> more = new List<string>();
                 List<object> args = new List<object>();
-                if (how["WHERE"] != null) more.Add("(" + Lit(OracleSql.ToSqlite((string)how["WHERE"])) + ")");
+                // a WHERE's {NAME} is the login user's field (the request's BaseInfo: {OWNER_SITE}, the login site)
+                JObject user = Rows(p.Parent["BaseInfo"]).FirstOrDefault() ?? new JObject();
+                if (how["WHERE"] != null) more.Add("(" + Regex.Replace(Lit(OracleSql.ToSqlite(Regex.Replace((string)how["WHERE"], @"\{(\w+)\}", "__USER_$1__"))),
+                    @"__USER_(\w+?)__", u => { args.Add(Text(Value(Field(user, u.Groups[1].Value) ?? JValue.CreateNull()))); return "{" + (args.Count - 1) + "}"; }) + ")");
                 foreach (JProperty range in row.Properties().Where(f => f.Name.Equals("timeColumn", IC) && Text(Value(f.Value)) != ""))
                 {
                     string tc = Text(Value(range.Value));

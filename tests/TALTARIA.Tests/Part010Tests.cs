@@ -124,6 +124,15 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void CacheDownloadHoldsOnlyTheNoticesAddressedToTheLoginSite()
+        {
+            TestEnv.Login("WD002");
+            string[] recipients = new SQLiteBusiness().GetSqliteData("TAB_NOTICE").Rows.Cast<DataRow>().Select(r => r["REC_SITE"].ToString()).ToArray();
+            Assert.DoesNotContain(";上海浦东网点;", recipients);
+            Assert.Contains("全体", recipients);
+        }
+
+        [Fact]
         public void ProblemReplyNoticeOpensTheRegisteredProblemQuery()
         {
             TestEnv.Login("WD001");
