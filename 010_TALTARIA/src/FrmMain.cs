@@ -45,12 +45,27 @@ namespace TALTARIA
             LoadMenu();
             ShowChild(new FrmOperationGuide(), "首页");
             SetToolStatus(null);
+            //急件消息：本地有急件时弹出；同在右下角的问题件消息也弹出时，在其关闭后弹出
+            FrmEmergencyBillMsg frmEmergency = null;
+            if (Utility.GetRowCount(sqlite.GetSqliteData("TAB_EMERGENCY_BILL_TRACK")) > 0)
+            {
+                frmEmergency = new FrmEmergencyBillMsg();
+                frmEmergency.Owner = this;
+            }
             DataTable dtNotice = sqlite.GetSqliteData("TAB_NOTICE", " and NOTICE_NAME = '问题件'");
             if (Utility.GetRowCount(dtNotice) > 0)
             {
                 FrmMessageBox frmMessage = new FrmMessageBox();
                 frmMessage.Owner = this;
+                if (frmEmergency != null)
+                {
+                    frmMessage.FormClosed += delegate { new RightBottomTip().Show(new RightBottomTipParameter(frmEmergency)); };
+                }
                 new RightBottomTip().Show(new RightBottomTipParameter(frmMessage));
+            }
+            else if (frmEmergency != null)
+            {
+                new RightBottomTip().Show(new RightBottomTipParameter(frmEmergency));
             }
         }
 

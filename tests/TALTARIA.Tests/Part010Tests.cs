@@ -123,6 +123,39 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>Runs the action on the UI thread, then lets the popups it shows finish opening (their threads
+        /// must not outlive the forms).</summary>
+        static void UiThenWait(Action action)
+        {
+            TestEnv.Ui(action);
+            System.Threading.Thread.Sleep(1000);
+        }
+
+        /// <summary>The main window as the program creates it after the login; its Load shows the popups (left open:
+        /// they close themselves).</summary>
+        static FrmMain StartMain()
+        {
+            FrmMain main = null;
+            UiThenWait(() => { main = new FrmMain(); main.Show(); });
+            return main;
+        }
+
+        [Fact]
+        public void EmergencyBillsPopUpAtLoginAfterTheProblemNotices()
+        {
+            TestEnv.Login("WD001");
+            FrmMain main = StartMain();
+            UiThenWait(() =>
+            {
+                Assert.Empty(Application.OpenForms.OfType<FrmEmergencyBillMsg>().Where(f => f.Owner == main));
+                Application.OpenForms.OfType<FrmMessageBox>().Single(f => f.Owner == main).Close();
+                FrmEmergencyBillMsg msg = Application.OpenForms.OfType<FrmEmergencyBillMsg>().Single(f => f.Owner == main);
+                GridView view = Field<GridView>(msg, "gv_EmergencyBill");
+                Assert.Equal(new[] { "9000000011", "9000000012", "9000000013", "9000000014" },
+                    Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["BILL_CODE"].ToString()).OrderBy(c => c));
+            });
+        }
+
         [Fact]
         public void CacheDownloadHoldsOnlyTheNoticesAddressedToTheLoginSite()
         {
