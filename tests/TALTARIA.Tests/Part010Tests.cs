@@ -141,6 +141,24 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void LoginPopupOpensTheProblemQueryOfTheDoubleClickedNotice()
+        {
+            TestEnv.Login("WD001");
+            FrmMain main = StartMain();
+            UiThenWait(() =>
+            {
+                FrmMessageBox box = Application.OpenForms.OfType<FrmMessageBox>().Single(f => f.Owner == main);
+                GridView view = Field<GridView>(box, "gridView5");
+                int row = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["TITLE"].ToString().StartsWith("问题件：9000000001"));
+                view.FocusedRowHandle = row;
+                Call(box, "gvProblem_RowClick", view, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), row));
+                FrmGetProblemQuery query = main.MdiChildren.OfType<FrmGetProblemQuery>().Single();
+                DataTable shown = (DataTable)Field<CurDataSource>(query, "curDataSource1").DataSource;
+                Assert.Equal(new[] { "9000000001" }, shown.Rows.Cast<DataRow>().Select(r => r["BILL_CODE"].ToString()).ToArray());
+            });
+        }
+
+        [Fact]
         public void EmergencyBillsPopUpAtLoginAfterTheProblemNotices()
         {
             TestEnv.Login("WD001");
