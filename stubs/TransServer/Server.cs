@@ -238,8 +238,7 @@ namespace TransServer
                 List<object> args = new List<object>();
                 // a WHERE's {NAME} is the login user's field (the request's BaseInfo: {OWNER_SITE}, the login site)
                 JObject user = Rows(p.Parent["BaseInfo"]).FirstOrDefault() ?? new JObject();
-                if (how["WHERE"] != null) more.Add("(" + Regex.Replace(Lit(OracleSql.ToSqlite(Regex.Replace((string)how["WHERE"], @"\{(\w+)\}", "__USER_$1__"))),
-                    @"__USER_(\w+?)__", u => { args.Add(Text(Value(Field(user, u.Groups[1].Value) ?? JValue.CreateNull()))); return "{" + (args.Count - 1) + "}"; }) + ")");
+                if (how["WHERE"] != null) more.Add("(" + Bind((string)how["WHERE"], n => Text(Value(Field(user, n) ?? JValue.CreateNull())), args) + ")");
                 foreach (JProperty range in row.Properties().Where(f => f.Name.Equals("timeColumn", IC) && Text(Value(f.Value)) != ""))
                 {
                     string tc = Text(Value(range.Value));
@@ -271,14 +270,7 @@ namespace TransServer
                     if (fmap[f.Name].Type == JTokenType.String)
                     {
                         // {0} is the field's value, {NAME} another request field's
-                        var used = new List<string>();
-                        string cond = Lit(OracleSql.ToSqlite(Regex.Replace((string)fmap[f.Name], @"\{(\w+)\}", x => { used.Add(x.Groups[1].Value); return "__ARG" + (used.Count - 1) + "__"; })));
-                        for (int i = 0; i < used.Count; i++)
-                        {
-                            cond = cond.Replace("__ARG" + i + "__", "{" + args.Count + "}");
-                            args.Add(used[i] == "0" ? Text(Value(f.Value)) : Text(Value(Field(row, used[i]) ?? JValue.CreateNull())));
-                        }
-                        more.Add("(" + cond + ")");
+                        more.Add("(" + Bind((string)fmap[f.Name], n => n == "0" ? Text(Value(f.Value)) : Text(Value(Field(row, n) ?? JValue.CreateNull())), args) + ")");
                         continue;
                     }
                     IEnumerable<string> vals = Text(Value(f.Value)).Split(',').Select(v => v.Trim()).Where(v => v != "");
@@ -363,8 +355,7 @@ namespace TransServer
         void AfterSave(string oracle, JObject row)
         {
             var ps = new List<object>();
-            string sql = OracleSql.ToSqlite(Regex.Replace(oracle, @"\{(\w+)\}", m => { ps.Add(Value(Field(row, m.Groups[1].Value) ?? JValue.CreateNull())); return "__ARG" + (ps.Count - 1) + "__"; }));
-            sql = Regex.Replace(sql, @"__ARG(\d+)__", "@p$1");
+            string sql = string.Format(Bind(oracle, n => Value(Field(row, n) ?? JValue.CreateNull()), ps), ps.Select((a, i) => (object)("@p" + i)).ToArray());
             Console.WriteLine("SQL " + sql);
             OracleSql.Conn = conn;
             Exec(sql, ps.ToArray());
@@ -686,6 +677,13 @@ namespace TransServer
         static bool IsNumeric(string type) => type.Equals("NUMERIC", IC);
         static JToken Field(JObject row, string name) => row.GetValue(name, IC);
         static KeyValuePair<string, object> Pair(string k, object v) => new KeyValuePair<string, object>(k, v ?? DBNull.Value);
+        /// <summary>Oracle text whose {NAME}s are bound: SQLite text as a string.Format pattern, each {n} the index in args of value(NAME)</summary>
+        static string Bind(string oracle, Func<string, object> value, List<object> args)
+        {
+            var used = new List<string>();
+            string sql = Lit(OracleSql.ToSqlite(Regex.Replace(oracle, @"\{(\w+)\}", x => { used.Add(x.Groups[1].Value); return "__ARG" + (used.Count - 1) + "__"; })));
+            return Regex.Replace(sql, @"__ARG(\d+)__", x => { args.Add(value(used[int.Parse(x.Groups[1].Value)])); return "{" + (args.Count - 1) + "}"; });
+        }
         /// <summary>SQL text inside a string.Format pattern</summary>
         static string Lit(string sql) => sql.Replace("{", "{{").Replace("}", "}}");
         static string Q(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
