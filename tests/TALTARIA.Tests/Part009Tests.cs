@@ -187,6 +187,27 @@ namespace TALTARIA.Tests
             });
         }
 
+        [Fact]
+        public void GetProblemQuery_SavedReplyShowsWhenQueriedAgain()
+        {
+            FrmGetProblemQuery f = TestEnv.Open<FrmGetProblemQuery>("WD001");
+            TestEnv.Ui(() =>
+            {
+                GridView view = F<GridView>(f, "gv_Problem1");
+                Func<int> at = () => Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["BILL_CODE"].ToString() == "9000000002");
+                Range(f, "2024-03-01 00:00:00", "2024-03-06 23:59:59");
+                f.Serach();
+                view.FocusedRowHandle = at();
+                F<MemoEdit>(f, "txt_PM_REVERSION").Text = "已联系收件人补发";
+                F<CheckEdit>(f, "ck_PM_CHECKOK").Checked = true;
+                Call(f, "btn_Save_Click", f, EventArgs.Empty);
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                f.Serach();
+                DataRow row = view.GetDataRow(at());
+                Assert.Equal("已联系收件人补发|1|1|1", row["REVERSION"] + "|" + row["BL_CHECKOK"] + "|" + row["BL_SEE"] + "|" + row["BL_REVERSION"]);
+            });
+        }
+
         // ---------------------------------------------------------------- 急件追踪维护
 
         [Fact]

@@ -202,6 +202,48 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>The 问题件 list of the popup that the main window shows after the user's login.</summary>
+        static GridView PopupAfterLogin(string user, out FrmMain main)
+        {
+            TestEnv.Login(user);
+            FrmMain m = main = StartMain();
+            return TestEnv.Ui(() => Field<GridView>(Application.OpenForms.OfType<FrmMessageBox>().Single(f => f.Owner == m), "gridView5"));
+        }
+
+        [Fact]
+        public void RegisteredProblemAndItsReplyReachTheLoginPopups()
+        {
+            FrmProblemRegister reg = TestEnv.Open<FrmProblemRegister>("ZX001");
+            TestEnv.Ui(() =>
+            {
+                reg.Add();
+                foreach (var v in new[] { new[] { "txt_PM_CODE", "9000000006" }, new[] { "ube_PM_TYPE", "破损" }, new[] { "ube_PM_SENDSITE", "上海张江网点" }, new[] { "txt_PM_CAUSE", "外箱压坏" } })
+                {
+                    Control c = Field<Control>(reg, v[0]);
+                    c.Text = v[1];
+                    foreach (Binding b in c.DataBindings) b.WriteValue();
+                }
+                reg.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            GridView view = PopupAfterLogin("WD002", out FrmMain main);
+            UiThenWait(() =>
+            {
+                int row = Enumerable.Range(0, view.RowCount).Single(i => view.GetDataRow(i)["TITLE"].ToString() == "问题件：9000000006:外箱压坏");
+                view.FocusedRowHandle = row;
+                Call(view.GridControl.FindForm(), "gvProblem_RowClick", view, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), row));
+                FrmGetProblemQuery query = main.MdiChildren.OfType<FrmGetProblemQuery>().Single();
+                GridView problems = Field<GridView>(query, "gv_Problem1");
+                problems.FocusedRowHandle = Enumerable.Range(0, problems.RowCount).Single(i => problems.GetDataRow(i)["BILL_CODE"].ToString() == "9000000006");
+                Field<MemoEdit>(query, "txt_PM_REVERSION").Text = "已联系收件人补发";
+                Field<CheckEdit>(query, "ck_PM_CHECKOK").Checked = true;
+                Call(query, "btn_Save_Click", query, EventArgs.Empty);
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            view = PopupAfterLogin("ZX001", out main);
+            Assert.Contains("问题件回复：9000000006:已联系收件人补发", TestEnv.Ui(() => Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["TITLE"].ToString()).ToArray()));
+        }
+
         [Fact]
         public void NoticeOnTheHomePageOpensTheMessageProcessAndIsMarkedSeen()
         {
