@@ -125,6 +125,33 @@ namespace TALTARIA.Tests
             Assert.Equal("收件|" + PD + "|WD001|一级网点员工|电脑", string.Join("|", saved["SCAN_TYPE"], saved["SCAN_SITE"], saved["SCAN_MAN_CODE"], saved["DISPATCH_OR_SEND_MAN"], saved["DATA_FROM"]));
             Assert.Equal(0, Local("TAB_SCAN_REC", " and BILL_CODE like '902000010%'").Rows.Count);
         }
+
+        /// <summary>An uploaded scan also lands in TAB_SCAN, which 合同客户 → 扫描记录查询 reads, with the time the server took it (issue 41.1).</summary>
+        [Fact]
+        public void WiredScan_UploadedScanIsListedByTheScanRecordQuery()
+        {
+            var f = Open<FrmWiredSpearScanOperation>();
+            TestEnv.Ui(() =>
+            {
+                Tab(f, "收件扫描");
+                F<CurButtonEdit>(f, "ube_REC_DISPATCH_OR_SEND_MAN").Text = "一级网点员工";
+                TextEdit code = F<TextEdit>(f, "txt_REC_BILLCODE");
+                code.Text = "9020000111";
+                Enter(f, "txt_REC_BILLCODE_KeyDown", code);
+                f.Save();
+                Assert.Contains("成功上传1条数据,失败0条数据！", TestEnv.Messages);
+            });
+            var q = Open<FrmScanRecordQueryContract>();
+            TestEnv.Ui(() =>
+            {
+                F<CheckEdit>(q, "ck_BILL_CODE").Checked = true;
+                F<Control>(q, "memo_BILL_CODE").Text = "9020000111";
+                q.Serach();
+                DataRow r = F<GridView>(q, "gv_ScanRecordQuery").GetDataRow(0);
+                Assert.Equal("9020000111|收件|" + PD + "|一级网点员工", string.Join("|", r["BILL_CODE"], r["SCAN_TYPE"], r["SCAN_SITE"], r["DISPATCH_OR_SEND_MAN"]));
+                Assert.True(DateTime.Now - Convert.ToDateTime(r["REGISTER_DATE"]) < TimeSpan.FromMinutes(5));
+            });
+        }
         // ---------------------------------------------------------------- 查询界面
 
         /// <summary>The day of the search screens' seed rows (rows of 2024-07-03 lie outside it).</summary>
