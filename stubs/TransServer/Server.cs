@@ -39,7 +39,7 @@ namespace TransServer
         // __METHODS__: per query method, the rows its name says it gives (see Query)
         readonly Dictionary<string, JObject> methods = new Dictionary<string, JObject>(StringComparer.OrdinalIgnoreCase);
         // __SAVES__: per table and op as a save names them (TAB_PROBLEM_ADD), what the server does with each saved row besides
-        // storing it: Oracle statements run after it, {NAME} bound to the row's field NAME (NULL where it brings none)
+        // storing it: Oracle statements run after it, {NAME} bound to the row's field NAME, else the login user's (BaseInfo), else NULL
         readonly Dictionary<string, string[]> saves = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
         bool seeding;
         readonly Dictionary<string, List<string[]>> colCache = new Dictionary<string, List<string[]>>(StringComparer.OrdinalIgnoreCase);
@@ -203,7 +203,7 @@ namespace TransServer
                 List<JProperty> tables = req.Properties().Where(p => p.Name != "BaseInfo").ToList();
                 if (method == "Get_Login") return Login(req);
                 bool save = method.StartsWith("save", IC) || tables.Any(p => Op(p.Name) != "" && Op(p.Name) != "_QRY");
-                return save ? Save(method, tables) : Query(method, tables);
+                return save ? Save(method, tables, Rows(req["BaseInfo"]).FirstOrDefault() ?? new JObject()) : Query(method, tables);
             }
             catch (DuplicateKeyException) { return Error("00001", "主键重复"); }
             catch (Exception ex) { return Error("500", ex.Message); }
@@ -316,7 +316,7 @@ namespace TransServer
             return Finish(reply, cols);
         }
 
-        JObject Save(string method, List<JProperty> tables)
+        JObject Save(string method, List<JProperty> tables, JObject user)
         {
             Exec("BEGIN");
             try
@@ -333,7 +333,7 @@ namespace TransServer
                         foreach (JObject row in Rows(p.Value))
                         {
                             Apply(group && op == "_UPT" ? "" : op, t, row);
-                            if (saves.TryGetValue(t + op, out string[] then)) foreach (string sql in then) AfterSave(sql, row);
+                            if (saves.TryGetValue(t + op, out string[] then)) foreach (string sql in then) AfterSave(sql, row, user);
                         }
                     }
                 Exec("COMMIT");
@@ -351,11 +351,11 @@ namespace TransServer
             return Finish(reply, cols);
         }
 
-        /// <summary>__SAVES__: an Oracle statement run after a saved row, its {NAME} bound to the row's field NAME</summary>
-        void AfterSave(string oracle, JObject row)
+        /// <summary>__SAVES__: an Oracle statement run after a saved row, its {NAME} bound to the row's field NAME, else the login user's (BaseInfo)</summary>
+        void AfterSave(string oracle, JObject row, JObject user)
         {
             var ps = new List<object>();
-            string sql = string.Format(Bind(oracle, n => Value(Field(row, n) ?? JValue.CreateNull()), ps), ps.Select((a, i) => (object)("@p" + i)).ToArray());
+            string sql = string.Format(Bind(oracle, n => Value(Field(row, n) ?? Field(user, n) ?? JValue.CreateNull()), ps), ps.Select((a, i) => (object)("@p" + i)).ToArray());
             Console.WriteLine("SQL " + sql);
             OracleSql.Conn = conn;
             Exec(sql, ps.ToArray());

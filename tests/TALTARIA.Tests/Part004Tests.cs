@@ -787,6 +787,32 @@ namespace TALTARIA.Tests
             Assert.Equal("总部直营区", Server("TAB_SCAN", "BILL_CODE = '880000000001' AND SCAN_TYPE = '收件'").Rows[0]["DISPATCH_OR_SEND_MAN"]);
         }
 
+        /// <summary>An edit leaves a TAB_MODIFY row that 扫描修改记录查询 shows: the scan before and after, by whom and where (issue 41.2).</summary>
+        [Fact]
+        public void ScanRecordEditIsListedByTheScanRecordEditedQuery()
+        {
+            FrmScanRecordEditContract frm = TestEnv.Open<FrmScanRecordEditContract>();
+            TestEnv.Ui(() =>
+            {
+                Field<CheckEdit>(frm, "ck_BILL_CODE").Checked = true;
+                Field<Control>(frm, "memo_BILL_CODE").Text = "880000000005";
+                Field<Control>(frm, "cbo_SCAN_TYPE").Text = "收件";
+                frm.Serach();
+                Field<GridView>(frm, "gv_ScanRecordEdit").SetRowCellValue(0, "PRE_OR_NEXT_STATION", "广州天河网点");
+                frm.Save();
+                Assert.Contains("修改成功！", TestEnv.Messages);
+            });
+            FrmScanRecordEditedQuery query = TestEnv.Open<FrmScanRecordEditedQuery>();
+            TestEnv.Ui(() =>
+            {
+                query.Serach();    // today's edits
+                DataRow r = Field<GridView>(query, "gv_ScanEdit").GetDataRow(0);
+                Assert.Equal("880000000005|总部管理员|总部", string.Join("|", r["BILL_CODE"], r["MODIFIER"], r["MODIFY_SITE"]));
+                Assert.Equal("扫描网点:总部,扫描时间:2024-05-20 10:00:00", r["MODIFY_PRE_VALUE"]);
+                Assert.StartsWith("扫描网点:总部,扫描时间:2024-05-20 10:00:00,上/下一网点:广州天河网点,", r["MODIFY_BACK_VALUE"].ToString());
+            });
+        }
+
         // ------------------------------------------------------------------ contract scans (收件 / 派件扫描)
 
         [Fact]
