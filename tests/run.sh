@@ -3,7 +3,8 @@
 # Each test class runs in its own process, so each gets a fresh server database and local cache. Mono's
 # libgdiplus may abort natively when a font is finalized while another thread draws ("double free or
 # corruption" in GdipDeleteFont); a class whose process died that way runs up to twice more (no-gdb-backtrace lets such a
-# process end at once). A class gets 1200 s.
+# process end at once). A class gets 1800 s. The classes are independent (own temp dir, free port, own display), so
+# TEST_JOBS of them (default: the number of processors, at most 4) run at once, the largest first; each class's output is printed when it ends.
 # Optional argument: the names of the test classes to run (default: every class in tests/TALTARIA.Tests).
 set -e
 cd "$(dirname "$0")/.."
@@ -11,21 +12,34 @@ dotnet build TALTARIA.sln -nologo -v q -clp:ErrorsOnly
 export MONO_IOMAP=all MONO_DEBUG=no-gdb-backtrace
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 classes="$*"
-[ -n "$classes" ] || classes=$(sed -n 's/^ *public class \(\w*Tests\)\b.*/\1/p' tests/TALTARIA.Tests/*.cs)
-rc=0
-for c in $classes; do
+[ -n "$classes" ] || classes=$(ls -S tests/TALTARIA.Tests/*.cs | xargs sed -n 's/^ *public class \(\w*Tests\)\b.*/\1/p')
+out="${TMPDIR:-/tmp}"
+
+run_class() { # $1 the class, $2 its display number
+  local c=$1 log="$out/taltaria-test-$1.log" code
   for try in 1 2 3; do
-    set +e
-    timeout -k 10 1200 xvfb-run -a -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
-      -class "TALTARIA.Tests.$c" -parallel none -noshadow > "${TMPDIR:-/tmp}/taltaria-test-$c.log" 2>&1
+    timeout -k 10 1800 xvfb-run -n "$2" -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
+      -class "TALTARIA.Tests.$c" -parallel none -noshadow > "$log" 2>&1
     code=$?
-    set -e
-    grep -q 'Total: ' "${TMPDIR:-/tmp}/taltaria-test-$c.log" && break
-    echo "$c: the test process ended with code $code before its totals (try $try)"
-    tail -5 "${TMPDIR:-/tmp}/taltaria-test-$c.log"
-    [ $code -ne 124 ] && [ $code -ne 137 ] || grep -q 'Native Crash' "${TMPDIR:-/tmp}/taltaria-test-$c.log" || break
+    grep -q 'Total: ' "$log" && break
+    echo "$c: the test process ended with code $code before its totals (try $try)" >> "$log.head"
+    tail -5 "$log" >> "$log.head"
+    [ $code -ne 124 ] && [ $code -ne 137 ] || grep -q 'Native Crash' "$log" || break
   done
-  grep -vE '^[0-9]{2}:[0-9]{2}:[0-9]{2} ' "${TMPDIR:-/tmp}/taltaria-test-$c.log" || true
-  [ $code -eq 0 ] || rc=1
+  { cat "$log.head" 2>/dev/null; grep -vE '^[0-9]{2}:[0-9]{2}:[0-9]{2} ' "$log"; } | flock "$out/taltaria-test.lock" cat
+  rm -f "$log.head"
+  return $code
+}
+
+set +e
+max=${TEST_JOBS:-$(nproc)}
+[ -n "${TEST_JOBS:-}" ] || [ "$max" -le 4 ] || max=4
+rc=0 n=0
+for c in $classes; do
+  while [ "$(jobs -rp | wc -l)" -ge "$max" ]; do wait -n; done
+  n=$((n + 1)); while [ -e "/tmp/.X$((600 + n))-lock" ]; do n=$((n + 1)); done
+  (run_class "$c" $((600 + n)); echo $? > "$out/taltaria-test-$c.rc") &
 done
+wait
+for c in $classes; do [ "$(cat "$out/taltaria-test-$c.rc")" = 0 ] || rc=1; done
 exit $rc

@@ -7,9 +7,27 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
+
+[assembly: TestCaseOrderer("TALTARIA.Tests.ByUserOrderer", "TALTARIA.Tests")]
 
 namespace TALTARIA.Tests
 {
+    /// <summary>Runs a class's cases that name the same user one after another (in xunit's own order otherwise), so that
+    /// TestEnv.Login logs in once per user rather than once per case.</summary>
+    public class ByUserOrderer : ITestCaseOrderer
+    {
+        static readonly string[] users = { "ZB001", "CW001", "SQ001", "ZX001", "WD001", "WD002" };
+
+        public IEnumerable<T> OrderTestCases<T>(IEnumerable<T> testCases) where T : ITestCase
+        {
+            return testCases.OrderBy(t => (t.TestMethodArguments ?? new object[0]).OfType<string>().FirstOrDefault(users.Contains) ?? "", StringComparer.Ordinal)
+                .ThenBy(t => t.UniqueID, StringComparer.Ordinal);
+        }
+    }
+
     /// <summary>
     /// Shared test environment: the stand-in server in-process (temp db from the seeds), a temp local cache
     /// (Utility.dataPath), one UI thread for every form, and answers to the message boxes and dialogs the
