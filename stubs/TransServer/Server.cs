@@ -444,6 +444,9 @@ namespace TransServer
             if (op == "_ADD" && defaults.TryGetValue(t, out JObject dflt))
                 foreach (JProperty d in dflt.Properties())
                     if (Text(Value(Field(row, d.Name) ?? JValue.CreateNull())) == "") row[d.Name] = d.Value;
+            // an added row that brings its key GUID empty (服务器生成) gets a new one, as the server makes it
+            if (op == "_ADD" && Field(row, "GUID") is JToken g && Text(Value(g)) == "" && (KeyColumns(t) ?? new[] { "GUID" }).Contains("GUID", StringComparer.OrdinalIgnoreCase))
+                g.Replace(Guid.NewGuid().ToString("N").ToUpperInvariant());
             if (op == "_ADD" && serials.TryGetValue(t, out string sc) && Columns(t).Count > 0 && Text(Value(Field(row, sc) ?? JValue.CreateNull())) == "")
                 row[sc] = Convert.ToInt64(Scalar("SELECT IFNULL(MAX(CAST(" + Q(sc) + " AS INTEGER)), 0) + 1 FROM " + Q(t)));
             // a date as the client's culture writes it (12/19/2026 11:02:44) is kept as the stand-in keeps dates, as a DATE column would

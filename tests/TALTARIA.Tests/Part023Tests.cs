@@ -363,6 +363,40 @@ namespace TALTARIA.Tests
             Assert.Single(TestEnv.Ui(() => ServerRows("TAB_CFT_PLFK", "ACCOUNT", "6222000000000002")));
         }
 
+        /// <summary>Issue 41.5: a batch of two rows registers, and a second batch too (the server gives each row its GUID);
+        /// 批量付款（到银行卡）审核 lists both batches of today with their rows.</summary>
+        [Fact]
+        public void BatchPayRegister_TwoRowBatchesRegisterAndTheAuditListsThem()
+        {
+            FrmBatchPayToBankCardRegister frm = TestEnv.Open<FrmBatchPayToBankCardRegister>("CW001");
+            GridView view = Field<GridView>(frm, "gv_Plfk");
+            foreach (int money in new[] { 410, 420 })
+                TestEnv.Ui(() =>
+                {
+                    foreach (string[] payee in new[] { new[] { "上海中心", "中国工商银行", "6222000000000001", "张三" }, new[] { "上海浦东网点", "中国建设银行", "6222000000000002", "李四" } })
+                    {
+                        frm.Add();
+                        DataRow row = view.GetFocusedDataRow();
+                        row["SITE_NAME"] = payee[0]; row["BANK"] = payee[1]; row["ACCOUNT"] = payee[2]; row["HOLDER"] = payee[3];
+                        row["BALANCE_MONEY"] = money;
+                    }
+                    frm.Save();
+                    Assert.Equal(new[] { "保存成功！" }, TestEnv.Messages.ToArray());
+                    Assert.Equal(0, view.RowCount);
+                });
+            FrmBatchPayToBankCardAudit audit = TestEnv.Open<FrmBatchPayToBankCardAudit>("CW001");
+            GridView batches = Field<GridView>(audit, "gv_Balance");
+            TestEnv.Ui(() =>
+            {
+                audit.Serach();
+                foreach (decimal total in new[] { 820m, 840m })
+                {
+                    batches.FocusedRowHandle = Enumerable.Range(0, batches.RowCount).Single(i => Convert.ToDecimal(batches.GetDataRow(i)["BALANCE_MONEY"]) == total);
+                    Assert.Equal(2, Field<GridView>(audit, "gv_BalanceDetail").RowCount);
+                }
+            });
+        }
+
         [Fact]
         public void BatchPayRegister_RefusesAZeroAmountAndASiteWithoutAPayingAccount()
         {
