@@ -513,6 +513,20 @@ namespace TALTARIA.Tests
             Assert.Equal(0, Server("TAB_CUSTOMER", "CUSTOMER_NAME", "新增测试客户").Rows.Count);
         }
 
+        /// <summary>Issue 41.6: a site's new customer takes the code after the site's highest one, so two new customers in a
+        /// row get different codes and both save.</summary>
+        [Fact]
+        public void Customer_TwoNewCustomersOfASiteGetTheirOwnCodes()
+        {
+            var frm = TestEnv.Open<FrmCustomerManage>("WD001");
+            GridView gv = F<GridView>(frm, "gv_Customer");
+            foreach (string name in new[] { "流程C客户甲", "流程C客户乙" })
+                TestEnv.Ui(() => Assert.Contains("保存成功！", AddSave(frm, gv, "txt_CUSTOMER_NAME1", name, "cbe_CUSTOMER_BALANCE_MODE1", "现付")));
+            string[] codes = new[] { "流程C客户甲", "流程C客户乙" }.Select(n => Server("TAB_CUSTOMER", "CUSTOMER_NAME", n).Rows.Cast<DataRow>().Single()["CUSTOMER_CODE"].ToString()).ToArray();
+            Assert.Matches("^400001[0-9]{4}$", codes[0]);
+            Assert.Equal(long.Parse(codes[0]) + 1, long.Parse(codes[1]));
+        }
+
         [Fact]
         public void Customer_SaveRefusingAnEmptySettlementTypeKeepsTheEditOpen()
         {
