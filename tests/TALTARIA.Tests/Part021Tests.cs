@@ -544,6 +544,41 @@ namespace TALTARIA.Tests
             Assert.Equal(site, saved["SITE_NAME"].ToString());
             Assert.Equal("300", saved["BALANCE_CONFIRM_MONEY"].ToString());
         }
+
+        /// <summary>Issue 41.4: 预付款收支登记 of 1000 in and 500 out (a negative amount) moves 上海中心's balance from 5000 to
+        /// 5500, each entry keeping the balance before and after it; 开通预付款 and ZX001's 预付款退款申请(财务) show 5500.</summary>
+        [Fact]
+        public void PrepaymentEntry_MovesTheSiteBalanceThatTheAccountAndRefundScreensShow()
+        {
+            BaseFrm frm = Open("FrmPrepaymentDetailReg", "CW001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                foreach (int money in new[] { 1000, -500 })
+                {
+                    if (money < 0) frm.Add();
+                    DataRow row = view.GetFocusedDataRow();
+                    row["SITE_NAME"] = "上海中心";
+                    row["BALANCE_TYPE"] = "预付款";
+                    row["BALANCE_CUR_MONEY"] = money;
+                    row["REMARK"] = "收支" + money;
+                }
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Func<string, string> entry = remark => Server("TAB_BALANCE_DETAIL", "REMARK", remark).Rows.Cast<DataRow>()
+                .Select(r => string.Join("|", new[] { "BALANCE_PRE_CUR_MONEY", "BALANCE_PRE_CONFIRM_MONEY", "BALANCE_BACK_CUR_MONEY", "BALANCE_BACK_CONFIRM_MONEY" }.Select(c => Convert.ToDecimal(r[c]).ToString("0.##")))).Single();
+            Assert.Equal("5000|5000|6000|6000", entry("收支1000"));
+            Assert.Equal("6000|6000|5500|5500", entry("收支-500"));
+            frm = Open("FrmAccountManage", "ZB001");
+            view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() => frm.Serach());
+            Assert.Equal("5500|5500", TestEnv.Ui(() => Rows(view).Where(r => r["SITE_NAME"].ToString() == "上海中心").Select(r => r["CUR_MONEY"] + "|" + r["CONFIRM_MONEY"]).Single()));
+            frm = Open("FrmPrepaymentDrawbackApply", "ZX001");
+            view = F<CurDataSource>(frm, "DS_BalanceApply").CurGridView;
+            TestEnv.Ui(() => frm.Add());
+            Assert.Equal("5500", TestEnv.Ui(() => view.GetFocusedDataRow()["APPLY_IMPREST"].ToString()));
+        }
     
 
         /// <summary>The refund application shows the site's advance payment, refuses an empty or too large amount and
