@@ -152,6 +152,21 @@ namespace TALTARIA.Tests
             });
             Assert.Equal("王五|一级网点员工|" + PD + "|一级网点员工", Server("TAB_SIGN", "BILL_CODE", "9022000001").Rows.Cast<DataRow>()
                 .Select(r => r["SIGN_MAN"] + "|" + r["DISPATCH_NAME"] + "|" + r["SIGN_SITE"] + "|" + r["RECORD_MAN"]).Single());
+            // the saved sign marks its bill signed (已录派件单; a second sign of it is refused), and 派件单查询 and 有签收无账单对比
+            // show it by their default (today's) range
+            TestEnv.Ui(() =>
+            {
+                EnterBill(frm, "9022000001");
+                Assert.Equal("已录派件单", F<TextEdit>(frm, "txt_DISP_STATUS").Text);
+                frm.Save();
+                Assert.Contains(TestEnv.Messages, m => m.StartsWith("保存失败！") && m.Contains("主键重复"));
+            });
+            var query = Open<FrmSignQuerySignContract>();
+            TestEnv.Ui(() => query.Serach());
+            Assert.Equal("9022000001|王五|" + PD + "|系统手工录入", Rows(F<GridView>(query, "gv_SIGN")).Select(r => r["BILL_CODE"] + "|" + r["SIGN_MAN"] + "|" + r["DISPATCH_SITE"] + "|" + r["DATA_FROM"]).Single());
+            var compare = Open<FrmCheckAndBillSignCompare>();
+            TestEnv.Ui(() => compare.Serach());
+            Assert.Equal("9022000001|上海张江网点|" + PD + "|一级网点员工", Rows(F<CurDataSource>(compare, "curDataSource1").CurGridView).Select(r => r["BILL_CODE"] + "|" + r["SEND_SITE"] + "|" + r["RECORD_SITE"] + "|" + r["RECORD_MAN"]).Single());
         }
 
         [Fact]
@@ -189,7 +204,7 @@ namespace TALTARIA.Tests
             var frm = OpenSign();
             TestEnv.Ui(() =>
             {
-                EnterBill(frm, "9022000001", "门卫");
+                EnterBill(frm, "9022000002", "门卫");
                 Assert.Contains("签收人受到限制！", TestEnv.Messages);
                 Assert.Equal(0, F<GridView>(frm, "gv_Sign").RowCount);
             });
