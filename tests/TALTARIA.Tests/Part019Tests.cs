@@ -299,21 +299,50 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 TextEdit bill = F<TextEdit>(f, "txt_BILL_CODE"), ret = F<TextEdit>(f, "txt_ReturnBill");
-                bill.Text = "9019000001";
+                bill.Text = "9019000008";
                 Enter(f, "txt_BILL_CODE_KeyDown", bill);
-                Assert.Equal("R9019000001", ret.Text);
-                ret.Text = "R9019000011";
+                Assert.Equal("R9019000008", ret.Text);
+                ret.Text = "R9019000018";
                 Enter(f, "txt_BILL_CODE_KeyDown", bill);
                 GridView view = F<GridView>(f, "gv_ReturnBillEdit");
-                Assert.Equal("9019000001|R9019000001|R9019000011", string.Join("|", Col(view, "BILL_CODE")[0], Col(view, "R_BILLCODE")[0], Col(view, "R_BILLCODE_NEW")[0]));
+                Assert.Equal("9019000008|R9019000008|R9019000018", string.Join("|", Col(view, "BILL_CODE")[0], Col(view, "R_BILLCODE")[0], Col(view, "R_BILLCODE_NEW")[0]));
                 f.Save();
                 Assert.Equal(0, view.RowCount);
                 // the bill entered again brings its new code
-                bill.Text = "9019000001";
+                bill.Text = "9019000008";
                 Enter(f, "txt_BILL_CODE_KeyDown", bill);
-                Assert.Equal("R9019000011", ret.Text);
+                Assert.Equal("R9019000018", ret.Text);
             });
             Assert.Equal(new[] { "修改成功！" }, TestEnv.Messages);
+        }
+
+        /// <summary>回单编辑 renames the bill's return-bill record too: 中心回单查询 finds the bill under its new return code,
+        /// and that code is then refused for another bill.</summary>
+        [Fact]
+        public void ReturnBillEdit_RenamesTheReturnBillThatTheCenterQueryShows()
+        {
+            var f = TestEnv.Open<FrmReturnBillEdit>("ZX001");
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                TextEdit bill = F<TextEdit>(f, "txt_BILL_CODE"), ret = F<TextEdit>(f, "txt_ReturnBill");
+                bill.Text = "9019000007";
+                Enter(f, "txt_BILL_CODE_KeyDown", bill);
+                ret.Text = "R9019000097";
+                Enter(f, "txt_BILL_CODE_KeyDown", bill);
+                f.Save();
+                bill.Text = "9019000004";
+                Enter(f, "txt_BILL_CODE_KeyDown", bill);
+                ret.Text = "R9019000097";
+                Call(f, "txt_ReturnBill_Validating", ret, new CancelEventArgs());
+            });
+            Assert.Equal(new[] { "修改成功！", "货单编号已存在数据库，请重新输入！" }, TestEnv.Messages);
+            BaseFrm center = OpenQuery(typeof(FrmReturnQueryCenter), "ZX001");
+            Assert.Equal(new[] { "R9019000097" }, Search(center, () =>
+            {
+                F<DateEdit>(center, "date_Start").Text = "";
+                F<MemoEdit>(center, "memo_BL_CODE").Text = "9019000007";
+            }));
         }
 
         [Fact]
