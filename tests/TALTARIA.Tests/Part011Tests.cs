@@ -372,6 +372,33 @@ namespace TALTARIA.Tests
             Assert.Equal("1|" + ME, Fine("9011000003")["BL_AUDITED"] + "|" + Fine("9011000003")["AUDIT_MAN"]);
         }
 
+        /// <summary>A fine registered today is open (BL_APPROVE and BL_AUDITED '0'): 部门主管审核's default 未通过 shows
+        /// it, 通过 passes it, and 奖罚财务审核's default 未扣款 then shows it.</summary>
+        [Fact]
+        public void Register_ANewFineReachesTheManagerCheckAndThenTheFinanceCheck()
+        {
+            var edit = Open<FrmFineEdit>();
+            WithDialog(Dialog<FrmFineRegister>(f =>
+            {
+                Fill(f, ZJ, "35", "延误派送", "延误两天", "9011000013");
+                Click(f, "btnSave_Click");
+            }), () => edit.Add());
+            var manager = Open<FrmFineManagerCheck>();
+            TestEnv.Ui(() =>
+            {
+                manager.Serach();
+                Assert.Equal("0", Row(View(manager), "9011000013")["BL_APPROVE"].ToString());
+                ClickCell(View(manager), "9011000013", "BL_APPROVE");
+                manager.Save();
+            });
+            var finance = Open<FrmFineFinanceCheck>();
+            TestEnv.Ui(() =>
+            {
+                finance.Serach();
+                Assert.Equal("1|0", Row(View(finance), "9011000013")["BL_APPROVE"] + "|" + Row(View(finance), "9011000013")["BL_AUDITED"]);
+            });
+        }
+
         [Fact]
         public void FinanceCheck_RefusesAnAuditedFineAndAuditAllMarksOnlyTheOpenOnes()
         {
