@@ -945,6 +945,25 @@ namespace TALTARIA.Tests
             Assert.Equal("月末锁账|华东财务中心", saved["REMARK"] + "|" + saved["REGISTER_SITE"]);
         }
 
+        /// <summary>修改 on the seeded 华南财务中心 lock keeps its centre (a 财务中心 of the site table, which the box
+        /// offers), so 保存 stores the change.</summary>
+        [Fact]
+        public void AccountLocking_ModifyOfTheSeededLockIsSaved()
+        {
+            BaseFrm frm = Open("FrmAccountLocking", "CW001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                view.FocusedRowHandle = Rows(view).FindIndex(r => r["SCAN_SITE"].ToString() == "华南财务中心");
+                frm.Modify();
+                view.GetFocusedDataRow()["REMARK"] = "华南锁账";
+                frm.Save();
+            });
+            Assert.Equal(new[] { "保存成功！" }, TestEnv.Messages);
+            Assert.Equal("华南锁账", Server("TAB_ACCOUNT_CONTROL", "SCAN_SITE", "华南财务中心").Rows[0]["REMARK"]);
+        }
+
         /// <summary>The fixed fee screen queries the fees of the centre's sites with an account and refuses a save without
         /// edits.</summary>
         [Fact]
