@@ -16,9 +16,10 @@ classes="$*"
 out="${TMPDIR:-/tmp}"
 
 run_class() { # $1 the class, $2 its display number
-  local c=$1 log="$out/taltaria-test-$1.log" code
+  local c=$1 log="$out/taltaria-test-$1.log" code d=$2
   for try in 1 2 3; do
-    timeout -k 10 1800 xvfb-run -n "$2" -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
+    while [ -e "/tmp/.X$d-lock" ]; do d=$((d + 50)); done # a crashed try's display may still stand
+    timeout -k 10 1800 xvfb-run -n "$d" -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
       -class "TALTARIA.Tests.$c" -parallel none -noshadow > "$log" 2>&1
     code=$?
     grep -q 'Total: ' "$log" && break
