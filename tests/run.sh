@@ -38,7 +38,7 @@ max=${TEST_JOBS:-$(nproc)}
 rc=0 n=0
 for c in $classes; do
   while [ "$(jobs -rp | wc -l)" -ge "$max" ]; do wait -n; done
-  n=$((n + 1)); while [ -e "/tmp/.X$((600 + n))-lock" ]; do n=$((n + 1)); done
+  n=$((n + 1))
   (run_class "$c" $((600 + n)); echo $? > "$out/taltaria-test-$c.rc") &
 done
 wait
