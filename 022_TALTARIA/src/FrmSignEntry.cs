@@ -204,7 +204,7 @@ namespace TALTARIA
                         return;
                     }
                 }
-                if (!"1".Equals(rowBillInfo["BL_SIGNS_MARKING"].ToString()) || isRBillCode(rowBillInfo["BILL_CODE"].ToString()))
+                if (!"1".Equals(rowBillInfo["BL_SIGNS_MARKING"].ToString()) || (code.Equals(rowBillInfo["R_BILLCODE"].ToString()) && isRBillCode(rowBillInfo["BILL_CODE"].ToString())))
                 {
                     AddRow(code);
                 }

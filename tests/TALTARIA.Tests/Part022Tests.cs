@@ -158,8 +158,8 @@ namespace TALTARIA.Tests
             {
                 EnterBill(frm, "9022000001");
                 Assert.Equal("已录派件单", F<TextEdit>(frm, "txt_DISP_STATUS").Text);
-                frm.Save();
-                Assert.Contains(TestEnv.Messages, m => m.StartsWith("保存失败！") && m.Contains("主键重复"));
+                Assert.Contains("该运单已签收！", TestEnv.Messages);
+                Assert.Equal(0, F<GridView>(frm, "gv_Sign").RowCount);
             });
             var query = Open<FrmSignQuerySignContract>();
             TestEnv.Ui(() => query.Serach());
