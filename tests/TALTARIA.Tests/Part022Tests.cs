@@ -167,6 +167,23 @@ namespace TALTARIA.Tests
             var compare = Open<FrmCheckAndBillSignCompare>();
             TestEnv.Ui(() => compare.Serach());
             Assert.Equal("9022000001|上海张江网点|" + PD + "|一级网点员工", Rows(F<CurDataSource>(compare, "curDataSource1").CurGridView).Select(r => r["BILL_CODE"] + "|" + r["SEND_SITE"] + "|" + r["RECORD_SITE"] + "|" + r["RECORD_MAN"]).Single());
+            // 签收率对比 (分拨中心) counts the sign of a centre's send to the site by the sign's INSERT_DATE
+            using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(TestEnv.Dir, "TransServer.db")))
+            {
+                cn.Open();
+                new Mono.Data.Sqlite.SqliteCommand("INSERT INTO TAB_SCAN_SEND (BILL_CODE, SCAN_TYPE, SCAN_SITE, SCAN_DATE, REGISTER_DATE, PRE_OR_NEXT_STATION) VALUES ('9022000001', '发件', '上海中心', '2026-12-11 10:00:00', '2026-12-11 10:00:00', '" + PD + "')", cn).ExecuteNonQuery();
+            }
+            var rate = Open<FrmSignRateContrast>();
+            TestEnv.Ui(() =>
+            {
+                F<DateEdit>(rate, "date_Start").Text = "2026-12-11 00:00:00";
+                F<DateEdit>(rate, "date_End").Text = "2026-12-11 23:59:59";
+                F<DateEdit>(rate, "de_Sign_End").Text = "2099-01-01 00:00:00";
+                F<DevExpress.XtraTab.XtraTabControl>(rate, "xtraTabControl1").SelectedTabPageIndex = 1;
+                rate.Serach();
+            });
+            DataRow centre = Rows(F<GridView>(rate, "gv_InfoCenter")).Single();
+            Assert.Equal("上海中心 1 1", centre["SITE_NAME"] + " " + centre["SEND_COUNT"] + " " + centre["SIGN_COUNT"]);
         }
 
         [Fact]
