@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.Mask (DevExpress is served by no registry): mask settings of an editor,
-// written from the TALTARIA callers. The stand-in keeps them only; it does not enforce a mask.
+// written from the TALTARIA callers. A text editor keeps typed text a number under a Numeric mask; other masks are kept only.
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, Numeric, RegEx, DateTime }

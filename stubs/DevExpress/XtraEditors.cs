@@ -8,11 +8,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -291,7 +293,7 @@ namespace DevExpress.XtraEditors
             box.TextChanged += (s, e) => OnBoxTextChanged(e);
             box.KeyDown += (s, e) => { OnKeyDown(e); if (!MoveNextOnEnter(e, box)) OnBoxKeyDown(e); };
             box.KeyUp += (s, e) => OnKeyUp(e);
-            box.KeyPress += (s, e) => OnKeyPress(e);
+            box.KeyPress += (s, e) => { OnKeyPress(e); NumericMaskKeyPress(e); };
             box.Click += (s, e) => OnClick(e);
             box.DoubleClick += (s, e) => OnDoubleClick(e);
             box.MouseDown += (s, e) => OnMouseDown(e);
@@ -307,6 +309,19 @@ namespace DevExpress.XtraEditors
         /// <summary>The text shown for the current EditValue.</summary>
         internal virtual string DisplayText(object value) => EditValues.IsNull(value) ? "" : Properties.GetDisplayText(this, value);
         internal virtual void OnBoxKeyDown(KeyEventArgs e) { }
+        /// <summary>A Numeric mask keeps the typed text a number: digits, a minus that turns the sign, and one decimal
+        /// point unless the mask is "d"; other keys are refused. Text set by code is not masked.</summary>
+        void NumericMaskKeyPress(KeyPressEventArgs e)
+        {
+            if (e.Handled || char.IsControl(e.KeyChar) || box.ReadOnly || Properties.Mask.MaskType != MaskType.Numeric) return;
+            e.Handled = true;
+            string s = box.Text, tail = s.Substring(box.SelectionStart + box.SelectionLength);
+            string t = e.KeyChar != '-' ? s.Substring(0, box.SelectionStart) + e.KeyChar + tail : s.StartsWith("-") ? s.Substring(1) : "-" + s;
+            t = Regex.Replace(Regex.Replace(t, "^(-?)0*(?=[0-9])", "$1"), @"^(-?)(?=\.|$)", "${1}0");
+            if (t.Length > box.MaxLength || !Regex.IsMatch(t, Properties.Mask.EditMask.StartsWith("d") ? "^-?[0-9]+$" : @"^-?[0-9]+(\.[0-9]*)?$")) return;
+            box.Text = t;
+            box.SelectionStart = t.Length - tail.Length;
+        }
 
         void OnBoxTextChanged(EventArgs e)
         {

@@ -221,6 +221,25 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void AdjustRegister_MinusEightTypedKeyByKeyGivesTheDispatchSiteEightAndALetterIsRefused()
+        {
+            var frm = Open<FrmCenterGoodsPaymentAdjustRegister>();
+            TestEnv.Ui(() =>
+            {
+                TextEdit bill = F<TextEdit>(frm, "txt_BillCode"), money = F<TextEdit>(frm, "txt_SendSiteMoney");
+                bill.Text = "9013000003";
+                Enter(frm, "txt_BillCode_KeyDown", bill);
+                money.Focus();
+                // each key reaches the editor's box as the keyboard's character message (WM_CHAR)
+                foreach (char c in "-8a")
+                    typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(money.MaskBox, new object[] { Message.Create(money.MaskBox.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+                Assert.Equal("-8", money.Text);
+                Assert.Equal("8", F<TextEdit>(frm, "txt_DispSiteMoney").Text);
+            });
+        }
+
+        [Fact]
         public void AdjustRegister_RefusesAMissingOrWrongInputAndAsksBeforeASecondAdjustment()
         {
             var frm = Open<FrmCenterGoodsPaymentAdjustRegister>();
