@@ -310,13 +310,16 @@ namespace DevExpress.XtraEditors
         internal virtual string DisplayText(object value) => EditValues.IsNull(value) ? "" : Properties.GetDisplayText(this, value);
         internal virtual void OnBoxKeyDown(KeyEventArgs e) { }
         /// <summary>A Numeric mask keeps the typed text a number: digits, a minus that turns the sign, and one decimal
-        /// point unless the mask is "d"; other keys are refused. Text set by code is not masked.</summary>
+        /// point unless the mask is "d"; a Backspace that leaves only the sign leaves -0; other keys are refused. Text set
+        /// by code is not masked.</summary>
         void NumericMaskKeyPress(KeyPressEventArgs e)
         {
-            if (e.Handled || char.IsControl(e.KeyChar) || box.ReadOnly || Properties.Mask.MaskType != MaskType.Numeric) return;
+            if (e.Handled || (char.IsControl(e.KeyChar) && e.KeyChar != '\b') || box.ReadOnly || Properties.Mask.MaskType != MaskType.Numeric) return;
+            string s = box.Text, head = s.Substring(0, box.SelectionStart), tail = s.Substring(box.SelectionStart + box.SelectionLength);
+            string t = e.KeyChar == '\b' ? (box.SelectionLength > 0 || head == "" ? head : head.Substring(0, head.Length - 1)) + tail
+                : e.KeyChar != '-' ? head + e.KeyChar + tail : s.StartsWith("-") ? s.Substring(1) : "-" + s;
+            if (t == "") return;
             e.Handled = true;
-            string s = box.Text, tail = s.Substring(box.SelectionStart + box.SelectionLength);
-            string t = e.KeyChar != '-' ? s.Substring(0, box.SelectionStart) + e.KeyChar + tail : s.StartsWith("-") ? s.Substring(1) : "-" + s;
             t = Regex.Replace(Regex.Replace(t, "^(-?)0*(?=[0-9])", "$1"), @"^(-?)(?=\.|$)", "${1}0");
             if (t.Length > box.MaxLength || !Regex.IsMatch(t, Properties.Mask.EditMask.StartsWith("d") ? "^-?[0-9]+$" : @"^-?[0-9]+(\.[0-9]*)?$")) return;
             box.Text = t;

@@ -236,6 +236,11 @@ namespace TALTARIA.Tests
                         .Invoke(money.MaskBox, new object[] { Message.Create(money.MaskBox.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
                 Assert.Equal("-8", money.Text);
                 Assert.Equal("8", F<TextEdit>(frm, "txt_DispSiteMoney").Text);
+                // a Backspace that would leave only the minus leaves -0
+                typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(money.MaskBox, new object[] { Message.Create(money.MaskBox.Handle, 0x102, (IntPtr)'\b', IntPtr.Zero) });
+                Assert.Equal("-0", money.Text);
+                Assert.Equal("0", F<TextEdit>(frm, "txt_DispSiteMoney").Text);
             });
         }
 
