@@ -38,6 +38,8 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Leave;
         public event KeyEventHandler KeyDown;
         internal void RaiseKeyDown(object sender, KeyEventArgs e) => KeyDown?.Invoke(sender, e);
+        internal void RaiseValidating(object sender, CancelEventArgs e) => Validating?.Invoke(sender, e);
+        internal void RaiseLeave(object sender) => Leave?.Invoke(sender, EventArgs.Empty);
         internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
         internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) => EditValueChanging?.Invoke(sender, e);
 

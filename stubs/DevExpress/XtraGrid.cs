@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraGrid (DevExpress is served by no registry): only the members the TALTARIA parts
 // call, written from those callers. GridControl shows its DataSource through its MainView in a hosted
 // DataGridView (virtual mode: cells are read from and written to the view); the view answers from that data.
+// A cell edited in place raises its column editor's KeyDown, Validating and Leave with an editor of that kind as sender.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -33,12 +34,20 @@ namespace DevExpress.XtraGrid
         string dataMember = "";
         BaseView mainView;
         int initCount, gridEvent;
-        bool syncing;
+        bool syncing, edited;
+
+        /// <summary>The hosted grid: Enter, Tab and Escape in a cell's editor go to the column editor's KeyDown first.</summary>
+        sealed class HostGrid : DataGridView
+        {
+            internal Func<Keys, bool> EditorKey;
+            protected override bool ProcessDialogKey(Keys keyData) => EditorKey(keyData) || base.ProcessDialogKey(keyData);
+        }
 
         public GridControl()
         {
-            Grid = new DataGridView
+            Grid = new HostGrid
             {
+                EditorKey = OnEditorDialogKey,
                 Dock = DockStyle.Fill,
                 VirtualMode = true,
                 AllowUserToAddRows = false,
@@ -53,6 +62,8 @@ namespace DevExpress.XtraGrid
             Grid.CellValuePushed += OnCellValuePushed;
             Grid.CellFormatting += OnCellFormatting;
             Grid.CellBeginEdit += OnCellBeginEdit;
+            Grid.CellValidating += OnCellValidating;
+            Grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= OnEditorKeyDown; e.Control.KeyDown += OnEditorKeyDown; };
             Grid.CellMouseDown += OnCellMouseDown;
             Grid.CellMouseClick += OnCellMouseClick;
             Grid.CellPainting += OnCellPainting;
@@ -330,6 +341,8 @@ namespace DevExpress.XtraGrid
             GridColumn c = ColumnAt(e.ColumnIndex);
             if (v == null || c == null) return;
             object value = e.Value;
+            // the text a Validating handler left (Mono's grid parsed the edit text before it ran)
+            if (edited) { edited = false; value = Grid.EditingControl?.Text ?? value; }
             if (IsCheck(c))
             {
                 var edit = (RepositoryItemCheckEdit)c.ColumnEdit;
@@ -368,6 +381,63 @@ namespace DevExpress.XtraGrid
         }
 
         void OnCellMouseDown(object sender, DataGridViewCellMouseEventArgs e) { UpdateReadOnly(e.ColumnIndex); }
+
+        /// <summary>An editor of the column editor's kind (the real grid's in-place editor), the sender of its handlers.</summary>
+        static DevExpress.XtraEditors.TextEdit EditorFor(RepositoryItem p) =>
+            p is RepositoryItemDateEdit ? new DevExpress.XtraEditors.DateEdit() : p is RepositoryItemSpinEdit ? new DevExpress.XtraEditors.SpinEdit()
+            : p is RepositoryItemComboBox ? new DevExpress.XtraEditors.ComboBoxEdit() : p is RepositoryItemButtonEdit ? new DevExpress.XtraEditors.ButtonEdit()
+            : p is RepositoryItemTextEdit ? new DevExpress.XtraEditors.TextEdit() : null;
+
+        /// <summary>Raises the edited cell's column editor event with such an editor holding the edit text: the text a handler
+        /// writes into it, or a value it writes into the cell's row, becomes the edit text. False when none was raised.</summary>
+        bool RaiseCellEditor(Action<RepositoryItem, DevExpress.XtraEditors.TextEdit> raise, out bool changed)
+        {
+            ColumnView v = View;
+            DataGridViewCell cell = Grid.CurrentCell;
+            GridColumn c = cell == null ? null : ColumnAt(cell.ColumnIndex);
+            Control box = Grid.IsCurrentCellInEditMode ? Grid.EditingControl : null;
+            changed = false;
+            using (DevExpress.XtraEditors.TextEdit ed = v == null || c == null || box == null ? null : EditorFor(c.ColumnEdit))
+            {
+                if (ed == null) return false;
+                string text = ed.Text = box.Text;
+                bool written = false;
+                CellValueChangedEventHandler w = (s, a) => written |= a.RowHandle == cell.RowIndex && a.Column == c;
+                v.CellValueChanged += w;
+                gridEvent++;
+                try { raise(c.ColumnEdit, ed); }
+                finally { gridEvent--; v.CellValueChanged -= w; }
+                string now = written ? v.GetRowCellDisplayText(cell.RowIndex, c) : ed.Text;
+                changed = now != text;
+                if (changed) box.Text = now;
+                return true;
+            }
+        }
+
+        void OnEditorKeyDown(object sender, KeyEventArgs e) => RaiseCellEditor((p, ed) => p.RaiseKeyDown(ed, e), out _);
+
+        /// <summary>Enter, Tab or Escape in a cell's editor: a key its KeyDown handles, or whose handler moves the focus, goes
+        /// no further; Enter then only ends the edit, as in the real grid (the focus the handler set follows).</summary>
+        bool OnEditorDialogKey(Keys keyData)
+        {
+            ColumnView v = View;
+            if (v == null || (keyData != Keys.Enter && keyData != Keys.Escape && (keyData & Keys.KeyCode) != Keys.Tab)) return false;
+            int row = v.FocusedRowHandle;
+            GridColumn col = v.FocusedColumn;
+            KeyEventArgs e = new KeyEventArgs(keyData);
+            if (!RaiseCellEditor((p, ed) => p.RaiseKeyDown(ed, e), out _)) return false;
+            if (e.Handled) return true;
+            if (keyData != Keys.Enter && row == v.FocusedRowHandle && col == v.FocusedColumn) return false;
+            Grid.EndEdit();
+            return true;
+        }
+
+        /// <summary>The column editor's Validating (a cancel keeps the cell in edit), then its Leave.</summary>
+        void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            RaiseCellEditor((p, ed) => { p.RaiseValidating(ed, e); if (!e.Cancel) p.RaiseLeave(ed); }, out edited);
+            if (e.Cancel) edited = false;
+        }
 
         /// <summary>A check box toggles without BeginEdit, so the column's ReadOnly follows the view's options.</summary>
         void UpdateReadOnly(int columnIndex)

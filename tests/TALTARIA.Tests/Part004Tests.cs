@@ -787,6 +787,28 @@ namespace TALTARIA.Tests
             Assert.Equal("总部直营区", Server("TAB_SCAN", "BILL_CODE = '880000000001' AND SCAN_TYPE = '收件'").Rows[0]["DISPATCH_OR_SEND_MAN"]);
         }
 
+        /// <summary>Issue 45.2: an emptied 扫描网点 cell, edited in the grid as a user does, is refused and keeps its site.</summary>
+        [Fact]
+        public void ScanRecordEditRefusesAnEmptiedSiteCell()
+        {
+            FrmScanRecordEditContract frm = TestEnv.Open<FrmScanRecordEditContract>();
+            TestEnv.Ui(() =>
+            {
+                Field<CheckEdit>(frm, "ck_BILL_CODE").Checked = true;
+                Field<Control>(frm, "memo_BILL_CODE").Text = "880000000005";
+                Field<Control>(frm, "cbo_SCAN_TYPE").Text = "收件";
+                frm.Serach();
+                GridView view = Field<GridView>(frm, "gv_ScanRecordEdit");
+                DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().First();
+                grid.CurrentCell = grid.Rows[0].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == view.Columns["SCAN_SITE"]).Index];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "";
+                grid.EndEdit();
+                Assert.Contains("扫描网点不能为空！", TestEnv.Messages);
+                Assert.Equal("总部", view.GetRowCellValue(0, "SCAN_SITE"));
+            });
+        }
+
         /// <summary>An edit leaves a TAB_MODIFY row that 扫描修改记录查询 shows: the scan before and after, by whom and where (issue 41.2).</summary>
         [Fact]
         public void ScanRecordEditIsListedByTheScanRecordEditedQuery()
