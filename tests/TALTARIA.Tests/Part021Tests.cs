@@ -545,6 +545,27 @@ namespace TALTARIA.Tests
             Assert.Equal("300", saved["BALANCE_CONFIRM_MONEY"].ToString());
         }
 
+        /// <summary>Issue 45.2: a site code typed into a row's 网点名称 cell becomes the site's name; an unknown one is cleared.</summary>
+        [Fact]
+        public void PrepaymentEntry_ASiteCodeTypedInTheGridBecomesTheSite()
+        {
+            BaseFrm frm = Open("FrmPrepaymentDetailReg", "CW001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().First();
+                grid.Focus();    // the user's click on the cell leaves the edit panel first
+                grid.CurrentCell = grid.Rows[view.FocusedRowHandle].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == view.Columns["SITE_NAME"]).Index];
+                foreach (string typed in new[] { "400001", "无此网点" })
+                {
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed;
+                    grid.EndEdit();
+                    Assert.Equal(typed == "400001" ? "上海浦东网点" : "", view.GetFocusedRowCellValue("SITE_NAME").ToString());
+                }
+            });
+        }
+
         /// <summary>Issue 41.4: 预付款收支登记 of 1000 in and 500 out (a negative amount) moves 上海中心's balance from 5000 to
         /// 5500, each entry keeping the balance before and after it; 开通预付款 and ZX001's 预付款退款申请(财务) show 5500.</summary>
         [Fact]
