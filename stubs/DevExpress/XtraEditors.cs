@@ -42,6 +42,11 @@ namespace DevExpress.XtraEditors
             if (opener != null && base.Owner != opener) base.Owner = opener;
             base.OnLoad(e);
         }
+
+        // Mono's main window validates an MDI child's focused control again whenever it selects that child (the child's
+        // Select(), the main window's activation as a message box closes), so a check that shows a message showed it
+        // without end; as on Windows, selecting the child that holds the focus leaves the focus where it is
+        public override bool Focused => base.Focused || IsMdiChild && ContainsFocus;
     }
     public partial class XtraUserControl : UserControl { }
     public partial class BaseControl : Control { }

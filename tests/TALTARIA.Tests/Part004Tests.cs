@@ -577,6 +577,27 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void WayBillWeightOfNoughtIsRefusedOnceAndKeepsTheField()
+        {
+            FrmContractWayBillEntry frm = TestEnv.Open<FrmContractWayBillEntry>();
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                SpinEdit weight = Field<SpinEdit>(frm, "txt_SETTLEMENT_WEIGHT");
+                Timer guard = new Timer { Interval = 100 };    // a refusal without end stops once the field no longer validates
+                guard.Tick += (s, e) => { if (TestEnv.Messages.Count > 2) weight.CausesValidation = false; };
+                guard.Start();
+                weight.Focus();
+                weight.Text = "0";
+                frm.SelectNextControl(weight.MaskBox, true, true, true, true);    // Tab
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                guard.Dispose();
+                Assert.Equal(new[] { "结算重量输入格式错误！" }, TestEnv.Messages);
+                Assert.True(weight.ContainsFocus);
+            });
+        }
+
+        [Fact]
         public void WayBillOfASiteInArrearsStaysLocalAndCanBeDeleted()
         {
             FrmContractWayBillEntry frm = TestEnv.Open<FrmContractWayBillEntry>("WD002");
