@@ -389,8 +389,9 @@ namespace DevExpress.XtraGrid
             : p is RepositoryItemTextEdit ? new DevExpress.XtraEditors.TextEdit() : null;
 
         /// <summary>Raises the edited cell's column editor event with such an editor holding the edit text: the text a handler
-        /// writes into it, or a value it writes into the cell's row, becomes the edit text. False when none was raised.</summary>
-        bool RaiseCellEditor(Action<RepositoryItem, DevExpress.XtraEditors.TextEdit> raise, out bool changed)
+        /// writes into it, or a value it writes into the cell's row, becomes the edit text; the editor's own form of the text
+        /// (a SpinEdit's empty text is 0) only when the edit ends. False when none was raised.</summary>
+        bool RaiseCellEditor(Action<RepositoryItem, DevExpress.XtraEditors.TextEdit> raise, out bool changed, bool ending = false)
         {
             ColumnView v = View;
             DataGridViewCell cell = Grid.CurrentCell;
@@ -400,7 +401,7 @@ namespace DevExpress.XtraGrid
             using (DevExpress.XtraEditors.TextEdit ed = v == null || c == null || box == null ? null : EditorFor(c.ColumnEdit))
             {
                 if (ed == null) return false;
-                string text = ed.Text = box.Text;
+                string text = ed.Text = box.Text, own = ending ? text : ed.Text;
                 bool written = false;
                 CellValueChangedEventHandler w = (s, a) => written |= a.RowHandle == cell.RowIndex && a.Column == c;
                 v.CellValueChanged += w;
@@ -408,7 +409,7 @@ namespace DevExpress.XtraGrid
                 try { raise(c.ColumnEdit, ed); }
                 finally { gridEvent--; v.CellValueChanged -= w; }
                 string now = written ? v.GetRowCellDisplayText(cell.RowIndex, c) : ed.Text;
-                changed = now != text;
+                changed = now != own;
                 if (changed) box.Text = now;
                 return true;
             }
@@ -435,7 +436,7 @@ namespace DevExpress.XtraGrid
         /// <summary>The column editor's Validating (a cancel keeps the cell in edit), then its Leave.</summary>
         void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            RaiseCellEditor((p, ed) => { p.RaiseValidating(ed, e); if (!e.Cancel) p.RaiseLeave(ed); }, out edited);
+            RaiseCellEditor((p, ed) => { p.RaiseValidating(ed, e); if (!e.Cancel) p.RaiseLeave(ed); }, out edited, true);
             if (e.Cancel) edited = false;
         }
 

@@ -632,6 +632,29 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>Issue 45.2: 7 typed, a key at a time, into an emptied 实际转银行 cell is 7 (the editor's 0 for an empty text
+        /// is not put into the cell while keys are typed).</summary>
+        [Fact]
+        public void FinancePayConfirm_AnAmountTypedIntoTheEmptiedCellStays()
+        {
+            var frm = Open<FrmGoodsPaymentFinancePayConfirm>();
+            GridView view = F<GridView>(frm, "gv_Info1");
+            TestEnv.Ui(() =>
+            {
+                F<DateEdit>(frm, "date_Hedge").Text = "2024-06-10";
+                frm.Serach();
+                DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().First();
+                grid.CurrentCell = grid.Rows[0].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == F<GridColumn>(frm, "CUR_CONFIRM_MONEY")).Index];
+                grid.BeginEdit(true);
+                var box = (TextBox)grid.EditingControl;
+                box.Text = "";
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.D7) });
+                box.SelectedText = "7";
+                grid.EndEdit();
+                Assert.Equal("7", view.GetRowCellValue(0, "CUR_CONFIRM_MONEY").ToString());
+            });
+        }
+
         [Fact]
         public void FinancePayConfirm_AuditedTransfersArePaidAndLeaveTheList()
         {
