@@ -320,7 +320,10 @@ namespace DevExpress.XtraGrid
             GridColumn c = ColumnAt(e.ColumnIndex);
             if (v == null || c == null) return;
             object value = v.GetRowCellValue(e.RowIndex, c);
-            e.Value = IsCheck(c) ? (object)IsChecked(value, (RepositoryItemCheckEdit)c.ColumnEdit) : value;
+            // a cell in edit with a column editor gives its value as text: Mono's grid parses the edit text with the converter
+            // of the cell's value before CellValidating, so the editor's Validating would not see a text that is no number (an emptied one)
+            bool edit = c.ColumnEdit is RepositoryItemTextEdit && Grid.IsCurrentCellInEditMode && Grid.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex);
+            e.Value = IsCheck(c) ? (object)IsChecked(value, (RepositoryItemCheckEdit)c.ColumnEdit) : edit ? Convert.ToString(value) : value;
         }
 
         /// <summary>Whether a cell value shows checked: ValueChecked/ValueUnchecked, else (boolean check values) true, non-zero or "1".</summary>

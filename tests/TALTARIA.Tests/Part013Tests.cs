@@ -633,9 +633,9 @@ namespace TALTARIA.Tests
         }
 
         /// <summary>Issue 45.2: 7 typed, a key at a time, into an emptied 实际转银行 cell is 7 (the editor's 0 for an empty text
-        /// is not put into the cell while keys are typed).</summary>
+        /// is not put into the cell while keys are typed); a cell left empty is 0, as its editor's Validating leaves it.</summary>
         [Fact]
-        public void FinancePayConfirm_AnAmountTypedIntoTheEmptiedCellStays()
+        public void FinancePayConfirm_AnAmountTypedIntoTheEmptiedCellStaysAndAnEmptyOneIs0()
         {
             var frm = Open<FrmGoodsPaymentFinancePayConfirm>();
             GridView view = F<GridView>(frm, "gv_Info1");
@@ -652,6 +652,10 @@ namespace TALTARIA.Tests
                 box.SelectedText = "7";
                 grid.EndEdit();
                 Assert.Equal("7", view.GetRowCellValue(0, "CUR_CONFIRM_MONEY").ToString());
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "";
+                grid.EndEdit();
+                Assert.Equal("0", view.GetRowCellValue(0, "CUR_CONFIRM_MONEY").ToString());
             });
         }
 
