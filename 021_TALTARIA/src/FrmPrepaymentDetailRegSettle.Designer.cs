@@ -391,6 +391,8 @@ namespace TALTARIA
             this.rep_siteName.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.rep_siteName.Name = "rep_siteName";
+            this.rep_siteName.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.rep_siteName_ButtonClick);
+            this.rep_siteName.Validating += new System.ComponentModel.CancelEventHandler(this.rep_siteName_Validating);
             // 
             // CENTER_NAME
             // 

@@ -546,10 +546,12 @@ namespace TALTARIA.Tests
         }
 
         /// <summary>Issue 45.2: a site code typed into a row's 网点名称 cell becomes the site's name; an unknown one is cleared.</summary>
-        [Fact]
-        public void PrepaymentEntry_ASiteCodeTypedInTheGridBecomesTheSite()
+        [Theory]
+        [InlineData("FrmPrepaymentDetailReg")]
+        [InlineData("FrmPrepaymentDetailRegSettle")]
+        public void PrepaymentEntry_ASiteCodeTypedInTheGridBecomesTheSite(string form)
         {
-            BaseFrm frm = Open("FrmPrepaymentDetailReg", "CW001");
+            BaseFrm frm = Open(form, "CW001");
             GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
             TestEnv.Ui(() =>
             {
