@@ -36,6 +36,14 @@ namespace DevExpress.XtraGrid
         int initCount, gridEvent;
         bool syncing, edited;
 
+        // Mono's form goes on into the grid after a Leave or Validating handler has put the focus back into the field being
+        // left, so that field is left and validated again; as on Windows, the focus stays where the handler put it
+        protected override void Select(bool directed, bool forward)
+        {
+            base.Select(false, forward);
+            if (directed && (Parent?.GetContainerControl() as ContainerControl)?.ActiveControl == this) SelectNextControl(null, forward, true, true, false);
+        }
+
         /// <summary>The hosted grid: Enter, Tab and Escape in a cell's editor go to the column editor's KeyDown first.</summary>
         sealed class HostGrid : DataGridView
         {

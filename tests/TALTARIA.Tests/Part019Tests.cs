@@ -369,6 +369,27 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void ReturnBillEdit_UsedCodeLeftByTabIsRefusedOnceAndKeepsTheField()
+        {
+            var f = Open<FrmReturnBillEdit>();
+            TestEnv.Ui(() =>
+            {
+                TextEdit bill = F<TextEdit>(f, "txt_BILL_CODE"), ret = F<TextEdit>(f, "txt_ReturnBill");
+                bill.Text = "9019000001";
+                Enter(f, "txt_BILL_CODE_KeyDown", bill);
+                Timer guard = new Timer { Interval = 100 };    // a refusal without end stops once the field no longer validates
+                guard.Tick += (s, e) => { if (TestEnv.Messages.Count > 2) ret.CausesValidation = false; };
+                guard.Start();
+                ret.Text = "R9019000002";
+                f.SelectNextControl(ret.MaskBox, true, true, true, true);    // Tab
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+                guard.Dispose();
+                Assert.Equal(new[] { "货单编号已存在数据库，请重新输入！" }, TestEnv.Messages);
+                Assert.Same(ret.MaskBox, f.ActiveControl);
+            });
+        }
+
+        [Fact]
         public void ReturnBillEdit_DeleteDropsAnEnteredChange()
         {
             var f = Open<FrmReturnBillEdit>();
