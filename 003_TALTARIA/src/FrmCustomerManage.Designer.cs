@@ -143,6 +143,8 @@ namespace TALTARIA
             this.REMARK = new DevExpress.XtraGrid.Columns.GridColumn();
             this.CUSTOMER_OWNER_SITECODE = new DevExpress.XtraGrid.Columns.GridColumn();
             this.BL_NOCHECK = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.LOW_MONEY = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.GOODS_RATE = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemButtonEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.repositoryItemSpinEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
             this.tmTypenameIBE = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
@@ -1260,7 +1262,9 @@ namespace TALTARIA
             this.REMARK,
             this.IsOk,
             this.CUSTOMER_OWNER_SITECODE,
-            this.BL_NOCHECK});
+            this.BL_NOCHECK,
+            this.LOW_MONEY,
+            this.GOODS_RATE});
             styleFormatCondition1.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 128, 128);
             styleFormatCondition1.Appearance.Options.UseBackColor = true;
             styleFormatCondition1.ApplyToRow = true;
@@ -1786,6 +1790,18 @@ namespace TALTARIA
             this.BL_NOCHECK.Caption = "BL_NOCHECK";
             this.BL_NOCHECK.FieldName = "BL_NOCHECK";
             this.BL_NOCHECK.Name = "BL_NOCHECK";
+            //
+            // LOW_MONEY
+            //
+            this.LOW_MONEY.Caption = "最低手续费";
+            this.LOW_MONEY.FieldName = "LOW_MONEY";
+            this.LOW_MONEY.Name = "LOW_MONEY";
+            //
+            // GOODS_RATE
+            //
+            this.GOODS_RATE.Caption = "代收货款手续费率";
+            this.GOODS_RATE.FieldName = "GOODS_RATE";
+            this.GOODS_RATE.Name = "GOODS_RATE";
             //
             // repositoryItemButtonEdit1
             //

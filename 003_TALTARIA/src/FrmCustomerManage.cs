@@ -161,6 +161,8 @@ namespace TALTARIA
         private SQLiteBusiness sqlitehelper = new SQLiteBusiness();
         private DevExpress.XtraGrid.Columns.GridColumn CUSTOMER_OWNER_SITECODE;
         private DevExpress.XtraGrid.Columns.GridColumn BL_NOCHECK;
+        private DevExpress.XtraGrid.Columns.GridColumn LOW_MONEY;
+        private DevExpress.XtraGrid.Columns.GridColumn GOODS_RATE;
         private int flag = 0;//0表示没有通过窗体操作数据，1表示通过窗体新增数据，2表示通过窗体修改数据
         private int isImport = 0;
         private DataTable dt_Customer = new DataTable();

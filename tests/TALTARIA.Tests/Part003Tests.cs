@@ -527,6 +527,25 @@ namespace TALTARIA.Tests
             Assert.Equal(long.Parse(codes[0]) + 1, long.Parse(codes[1]));
         }
 
+        /// <summary>Issue 49.3: 最低手续费 and 代收货款手续费率 show the customer's values and a new customer keeps them.</summary>
+        [Fact]
+        public void Customer_LowestFeeAndCodRateShowInThePanelAndAreKept()
+        {
+            var frm = Open<FrmCustomerManage>();
+            GridView gv = F<GridView>(frm, "gv_Customer");
+            TestEnv.Ui(() =>
+            {
+                Pick(gv, "CUSTOMER_CODE", "C000002");
+                Assert.Equal("100", F<TextEdit>(frm, "txt_LOW_MONEY").Text);
+                Assert.Equal("0.01", F<TextEdit>(frm, "txt_GOODS_RATE").Text);
+                Assert.Contains("保存成功！", AddSave(frm, gv, "txt_CUSTOMER_NAME1", "手续费客户", "cbe_CUSTOMER_BALANCE_MODE1", "现付", "txt_LOW_MONEY", "125"));
+                Job(frm, f => f.Serach());
+                Pick(gv, "CUSTOMER_NAME", "手续费客户");
+                Assert.Equal("125", F<TextEdit>(frm, "txt_LOW_MONEY").Text);
+            });
+            Assert.Equal("125", Server("TAB_CUSTOMER", "CUSTOMER_NAME", "手续费客户").Rows[0]["LOW_MONEY"].ToString());
+        }
+
         [Fact]
         public void Customer_SaveRefusingAnEmptySettlementTypeKeepsTheEditOpen()
         {
