@@ -729,6 +729,34 @@ namespace TALTARIA.Tests
             Assert.Equal("上海中心", saved["REGISTER_SITE"]);
         }
 
+        [Fact]
+        public void CenterProblemRegister_SavedProblemReachesTheChosenReceivingSite()
+        {
+            FrmCenterProblemRegister f = TestEnv.Open<FrmCenterProblemRegister>("ZX001");
+            TestEnv.Ui(() =>
+            {
+                Set(F<TextEdit>(f, "txt_BILL_CODE"), "9006000001");
+                Leave(F<Control>(f, "txt_BILL_CODE"));
+                Assert.Equal("上海浦东网点", F<TextEdit>(f, "ube_SEND_SITE").Text);
+                Set(F<TextEdit>(f, "ube_REC_SITE"), "上海张江网点");
+                Set(F<TextEdit>(f, "txt_PROBLEM_TITLE"), "中心错分");
+                Set(F<TextEdit>(f, "txt_PROBLEM_CAUSE"), "分拨时错分张江");
+                f.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            // 上海张江网点's 收到问题件查询 lists it, 上海浦东网点's does not
+            foreach (string user in new[] { "WD002", "WD001" })
+            {
+                FrmGetProblemQuery q = TestEnv.Open<FrmGetProblemQuery>(user);
+                TestEnv.Ui(() =>
+                {
+                    F<MemoEdit>(q, "memo_PM_CODE").Text = "9006000001";
+                    q.Serach();
+                    Assert.Equal(user == "WD002" ? new[] { "分拨时错分张江" } : new string[0], Values(F<GridView>(q, "gv_Problem1"), "PROBLEM_CAUSE"));
+                });
+            }
+        }
+
         // ---------------------------------------------------------------- 导出
 
         [Fact]
