@@ -604,6 +604,36 @@ namespace TALTARIA.Tests
         }
     
 
+        /// <summary>Issue 49.1: 承包区预付款收支登记 of 100 for 浦东承包甲 moves the balance that 承包区预付款开通 shows by 100,
+        /// the entry keeping the balance before and after it.</summary>
+        [Fact]
+        public void AdvanceRegister_MovesTheContractAreaBalanceThatTheOpenScreenShows()
+        {
+            Func<decimal> balance = () =>
+            {
+                BaseFrm open = Open("FrmAdvancePaymentOpen", "WD001");
+                GridView grid = F<CurDataSource>(open, "curDataSource1").CurGridView;
+                return TestEnv.Ui(() => Rows(grid).Where(r => r["SITE_NAME"].ToString() == "浦东承包甲").Select(r => Convert.ToDecimal(r["CUR_MONEY"])).Single());
+            };
+            decimal before = balance();
+            BaseFrm frm = Open("FrmAdvancePaymentRegister", "WD001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                DataRow row = view.GetFocusedDataRow();
+                row["SITE_NAME"] = "浦东承包甲";
+                row["BALANCE_TYPE"] = "预付款充值";
+                row["BALANCE_CUR_MONEY"] = 100;
+                row["REMARK"] = "承包区收支49";
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Equal(before + 100, balance());
+            DataRow saved = Server("TAB_BALANCE_DETAIL_EMP", "REMARK", "承包区收支49").Rows.Cast<DataRow>().Single();
+            Assert.Equal(before.ToString("0.##") + "|" + (before + 100).ToString("0.##"), Convert.ToDecimal(saved["BALANCE_PRE_CUR_MONEY"]).ToString("0.##") + "|" + Convert.ToDecimal(saved["BALANCE_BACK_CUR_MONEY"]).ToString("0.##"));
+        }
+
         /// <summary>The refund application shows the site's advance payment, refuses an empty or too large amount and
         /// saves an allowed one.</summary>
         [Fact]
