@@ -520,7 +520,8 @@ namespace DevExpress.XtraGrid
         void OnSelectionChanged(object sender, EventArgs e)
         {
             ColumnView v = View;
-            if (syncing || v == null) return;
+            // not while a row change the view refused (BeforeLeaveRow) leaves the grid's current cell on another row
+            if (syncing || v == null || Grid.CurrentCell != null && Grid.CurrentCell.RowIndex != v.FocusedRowHandle) return;
             v.SetSelectionFromGrid(Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
                 .Concat(Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct());
         }

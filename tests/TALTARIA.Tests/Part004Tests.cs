@@ -708,6 +708,42 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>Issue 48.1: a click on the kept bill's row, refused by the new row's check, leaves the new row focused and
+        /// selected, so that 删除 removes it and keeps the bill.</summary>
+        [Fact]
+        public void BatchEntryARefusedClickOnTheKeptBillKeepsItFromDelete()
+        {
+            FrmContractWayBillBatchEntry frm = TestEnv.Open<FrmContractWayBillBatchEntry>();
+            GridView view = TestEnv.Ui(() => Field<GridView>(frm, "gv_BillBatch"));
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().First();
+            Func<string, int> col = name => grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == view.Columns[name]).Index;
+            TestEnv.Ui(() =>
+            {
+                foreach (string[] cell in new[] { new[] { "BILL_CODE", "882000000121" }, new[] { "DESTINATION", "北京朝阳" }, new[] { "SETTLEMENT_WEIGHT", "3" }, new[] { "FREIGHT", "10" } })
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells[col(cell[0])];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = cell[1];
+                    grid.EndEdit();
+                }
+                grid.CurrentCell = grid.Rows[0].Cells[col("REMARK")];
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(2, view.RowCount);
+                System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(col("SETTLEMENT_WEIGHT"), 0, false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0);
+                foreach (string m in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(DataGridView).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+                Assert.Contains("结算重量必须大于0！", TestEnv.Messages);
+            });
+            TestEnv.Ui(() =>
+            {
+                frm.Delete();
+                Assert.Equal(new[] { "882000000121" }, Col(view, "BILL_CODE"));
+                view.FocusedRowHandle = 0;
+                frm.Delete();    // the screen keeps its rows for the next batch
+            });
+        }
+
         // ------------------------------------------------------------------ queries of bills and scans
 
         [Fact]
