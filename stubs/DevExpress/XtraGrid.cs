@@ -44,7 +44,8 @@ namespace DevExpress.XtraGrid
             if (directed && (Parent?.GetContainerControl() as ContainerControl)?.ActiveControl == this) SelectNextControl(null, forward, true, true, false);
         }
 
-        /// <summary>The hosted grid: Enter, Tab and Escape in a cell's editor go to the column editor's KeyDown first.</summary>
+        /// <summary>The hosted grid: Enter, Tab and Escape in a cell's editor go to the column editor's KeyDown first (Tab out
+        /// of an editor to the view's KeyDown).</summary>
         sealed class HostGrid : DataGridView
         {
             internal Func<Keys, bool> EditorKey;
@@ -429,7 +430,8 @@ namespace DevExpress.XtraGrid
         void OnEditorKeyDown(object sender, KeyEventArgs e) => RaiseCellEditor((p, ed) => p.RaiseKeyDown(ed, e), out _);
 
         /// <summary>Enter, Tab or Escape in a cell's editor: a key its KeyDown handles, or whose handler moves the focus, goes
-        /// no further; Enter then only ends the edit, as in the real grid (the focus the handler set follows).</summary>
+        /// no further; Enter then only ends the edit, as in the real grid (the focus the handler set follows). Tab out of an
+        /// editor goes to the view's KeyDown first in the same way (Enter comes there from the grid's KeyDown).</summary>
         bool OnEditorDialogKey(Keys keyData)
         {
             ColumnView v = View;
@@ -437,7 +439,12 @@ namespace DevExpress.XtraGrid
             int row = v.FocusedRowHandle;
             GridColumn col = v.FocusedColumn;
             KeyEventArgs e = new KeyEventArgs(keyData);
-            if (!RaiseCellEditor((p, ed) => p.RaiseKeyDown(ed, e), out _)) return false;
+            if (!RaiseCellEditor((p, ed) => p.RaiseKeyDown(ed, e), out _))
+            {
+                if ((keyData & Keys.KeyCode) != Keys.Tab) return false;
+                v.RaiseKeyDown(e);
+                return e.Handled || row != v.FocusedRowHandle || col != v.FocusedColumn;
+            }
             if (e.Handled) return true;
             if (keyData != Keys.Enter && row == v.FocusedRowHandle && col == v.FocusedColumn) return false;
             Grid.EndEdit();

@@ -1284,6 +1284,33 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>Issue 48.2: Tab on the last column of the node grid adds a node, as Enter does.</summary>
+        [Fact]
+        public void RunningLine_TabOnTheLastColumnOfTheNodesAddsANode()
+        {
+            var frm = Open<FrmRunningLine>();
+            TestEnv.Ui(() =>
+            {
+                Job(frm, f => f.Add());
+                foreach (string[] city in new[] { new[] { "cur_START_CITY", "上海市" }, new[] { "cur_GOAL_CITY", "杭州市" } })
+                {
+                    F<Control>(frm, city[0]).Text = city[1];
+                    Call(frm, city[0] + "_Validated", null, EventArgs.Empty);
+                }
+                F<Control>(frm, "cur_START_SITE").Text = "上海浦东网点";
+                F<Control>(frm, "cur_GOAL_SITE").Text = "杭州西湖网点";
+                Click(frm, "Btn_Add_Click");
+                GridView gv = F<GridView>(frm, "gv_Employee");
+                gv.SetRowCellValue(0, "GOAL_SITE", "上海中心");
+                gv.SetRowCellValue(0, "GOAL_SITE_CODE", "300001");
+                DataGridView grid = gv.GridControl.Controls.OfType<DataGridView>().First();
+                grid.CurrentCell = grid.Rows[0].Cells[grid.Columns.Count - 1];
+                Message tab = Message.Create(grid.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);    // WM_KEYDOWN
+                grid.PreProcessMessage(ref tab);
+                Assert.Equal(new[] { "上海浦东网点", "上海中心" }, Col(gv, "START_SITE"));
+            });
+        }
+
         // ------------------------------------------------------------------ 网点考评: the site button
 
         [Fact]
