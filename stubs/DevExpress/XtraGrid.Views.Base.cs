@@ -236,7 +236,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object current = position.Position >= 0 && position.Position < position.Count ? position[position.Position] : null;
             int h = current == null ? -1 : rows.FindIndex(r => Equals(Key(r), Key(current)));
-            if (h >= 0 && h != focused) FocusedRowHandle = h;
+            // a move the view refuses (BeforeLeaveRow) puts the BindingSource back on the row being left
+            if (h >= 0 && h != focused && !SetFocusedRow(h, true) && IsValidRowHandle(focused)) position.Position = position.IndexOf(rows[focused]);
         }
 
         static object Key(object item) { return item is DataRowView v ? v.Row : item; }

@@ -545,6 +545,22 @@ namespace TALTARIA.Tests
             Assert.Equal("300", saved["BALANCE_CONFIRM_MONEY"].ToString());
         }
 
+        /// <summary>Issue 48.1: 新增 on a row without a site is refused; the edit panel stays on that row and 删除 removes it.</summary>
+        [Fact]
+        public void PrepaymentEntry_ARefusedAddKeepsThePanelOnTheRowBeingLeft()
+        {
+            BaseFrm frm = Open("FrmPrepaymentDetailReg", "CW001");
+            CurDataSource source = F<CurDataSource>(frm, "curDataSource1");
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                Assert.Contains("网点名称不能为空！", TestEnv.Messages);
+                Assert.Same(source.CurGridView.GetFocusedDataRow(), ((DataRowView)source.Current).Row);
+                frm.Delete();
+                Assert.Equal(1, source.CurGridView.RowCount);
+            });
+        }
+
         /// <summary>Issue 45.2: a site code typed into a row's 网点名称 cell becomes the site's name; an unknown one is cleared.</summary>
         [Theory]
         [InlineData("FrmPrepaymentDetailReg")]
