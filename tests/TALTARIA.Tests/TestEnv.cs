@@ -84,7 +84,15 @@ namespace TALTARIA.Tests
             ready.WaitOne();
             AppDomain.CurrentDomain.DomainUnload += (s, e) =>
             {
-                try { uiForm.Invoke(new MethodInvoker(Application.ExitThread)); Server.Stop(); } catch (Exception) { }
+                try
+                {
+                    // the main windows' popups (消息通知, 急件) close themselves; their RightBottomTip threads throw if the
+                    // end of the run destroys the forms first, and the test process then hangs
+                    for (int i = 0; i < 150 && Ui(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible && (f is FrmMessageBox || f is FrmEmergencyBillMsg))); i++)
+                        Thread.Sleep(100);
+                    uiForm.Invoke(new MethodInvoker(Application.ExitThread)); Server.Stop();
+                }
+                catch (Exception) { }
             };
         }
 
@@ -127,7 +135,11 @@ namespace TALTARIA.Tests
                 // the seeded upload/download addresses name the stand-in's usual port; here it runs on Port
                 sqlite.sh.ExecuteSql("update TAB_SHARE_SET set SHARE_VALUE = replace(SHARE_VALUE, '127.0.0.1:8350', '127.0.0.1:" + Port + "')");
                 sqlite.sh.ExecuteSql("update T_BASE_SYSPARAM set SM_VALUE = replace(SM_VALUE, '127.0.0.1:8350', '127.0.0.1:" + Port + "')");
-                if (Main != null) Main.Dispose();
+                if (Main != null)
+                {
+                    foreach (Form f in Main.OwnedForms) f.Owner = null;    // its popups live on and close themselves
+                    Main.Dispose();
+                }
                 Main = new FrmMain();
                 Main.Show();
             });
