@@ -50,6 +50,11 @@ namespace DevExpress.XtraGrid
         {
             internal Func<Keys, bool> EditorKey;
             protected override bool ProcessDialogKey(Keys keyData) => EditorKey(keyData) || base.ProcessDialogKey(keyData);
+            // the focus moved from an open cell's editor to another control stays there: the editor ended on Leave
+            // doesn't make Mono's GridControl (whose active control it was) select the grid again
+            bool leaving;
+            protected override void OnLeave(EventArgs e) { leaving = true; try { base.OnLeave(e); } finally { leaving = false; } }
+            protected override void Select(bool directed, bool forward) { if (!leaving) base.Select(directed, forward); }
         }
 
         public GridControl()

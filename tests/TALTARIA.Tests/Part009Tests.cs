@@ -738,6 +738,9 @@ namespace TALTARIA.Tests
                 Set(F<TextEdit>(f, "txt_BILL_CODE"), "9006000001");
                 Leave(F<Control>(f, "txt_BILL_CODE"));
                 Assert.Equal("上海浦东网点", F<TextEdit>(f, "ube_SEND_SITE").Text);
+                // 保存 with a cell's editor open: the focus Save() puts on 运单编号 stays there, its Leave comes after the send
+                F<Control>(f, "gc_Recharge").Focus();
+                F<GridView>(f, "gv_Recharge").ShowEditor();
                 Set(F<TextEdit>(f, "ube_REC_SITE"), "上海张江网点");
                 Set(F<TextEdit>(f, "txt_PROBLEM_TITLE"), "中心错分");
                 Set(F<TextEdit>(f, "txt_PROBLEM_CAUSE"), "分拨时错分张江");
