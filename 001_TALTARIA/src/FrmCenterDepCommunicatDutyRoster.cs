@@ -148,6 +148,7 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dtbase.Rows)
                 {
+                    if (dr.RowState != DataRowState.Added) continue;
                     dr["CENTER_NAME"] = BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER;
 
                     dr["CREATE_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");

@@ -734,6 +734,8 @@ namespace TALTARIA.Tests
                 frm.Serach();
                 Click(frm, "brn_excel_Click");
                 Assert.Contains("吴一", Col(view, "DUTY_MAN"));
+                // the rows shown before keep their creation date and are not changed
+                Assert.Equal(DataRowState.Unchanged, Rows(view).First(r => r["DUTY_MAN"].ToString() == "陈静").RowState);
                 Assert.Equal("总部", Rows(view).First(r => r["DUTY_MAN"].ToString() == "郑二")["CENTER_NAME"].ToString());
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
