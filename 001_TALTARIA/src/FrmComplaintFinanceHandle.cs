@@ -216,11 +216,13 @@ namespace TALTARIA
         private DataTable SortTable(DataTable dt, string[] pids)
         {
             DataTable dt_Result = dt.Clone();
+            HashSet<string> seen = new HashSet<string>();
             for (int i = 0; i < pids.Length; i++)
             {
-                if (pids[i] != string.Empty)
+                string pid = pids[i].ToUpper().Trim();
+                if (pid != string.Empty && seen.Add(pid))
                 {
-                    DataRow[] temps = dt.Select("bill_code='" + pids[i].Replace("'", "''") + "'");
+                    DataRow[] temps = dt.Select("bill_code='" + pid.Replace("'", "''") + "'");
                     if (temps.Length > 0)
                     {
                         foreach (DataRow res in temps)
@@ -453,6 +455,7 @@ namespace TALTARIA
                         gv_EXCEPTION.SetRowCellValue(i, CENTER_CHECK_SITE, BaseInfoCommon.CurrentUser.OWNER_SITE);
                         gv_EXCEPTION.SetRowCellValue(i, CENTER_CHECK_MAN, BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
                         gv_EXCEPTION.SetRowCellValue(i, CENTER_CHECK_DATE, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                        gv_EXCEPTION.SetRowCellValue(i, STATUS, "4");
                     }
                 }
             }

@@ -574,6 +574,7 @@ namespace TALTARIA.Tests
                 all.Checked = true;
                 Assert.All(Rows(view), r => Assert.Equal("1", r["BL_CENTERCHECK"].ToString()));
                 Assert.All(Rows(view), r => Assert.Equal("总部管理员", r["CENTER_CHECK_MAN"].ToString()));
+                Assert.All(Rows(view), r => Assert.Equal("4", r["STATUS"].ToString()));
                 all.Checked = false;
                 Assert.All(Rows(view), r => Assert.Equal("0", r["BL_CENTERCHECK"].ToString()));
             });
