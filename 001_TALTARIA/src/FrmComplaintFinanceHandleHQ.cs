@@ -208,12 +208,13 @@ namespace TALTARIA
         private DataTable SortTable(DataTable dt, string[] pids)
         {
             DataTable dtNew = dt.Clone();
-
+            HashSet<string> seen = new HashSet<string>();
             for (int i = 0; i < pids.Length; i++)
             {
-                if (pids[i] == string.Empty) continue;
+                string pid = pids[i].ToUpper().Trim();
+                if (pid == string.Empty || !seen.Add(pid)) continue;
 
-                DataRow[] rows = dt.Select("bill_code='" + pids[i].Replace("'", "''") + "'");
+                DataRow[] rows = dt.Select("bill_code='" + pid.Replace("'", "''") + "'");
                 if (rows.Length > 0)
                 {
                     foreach (DataRow row in rows)
@@ -241,6 +242,7 @@ namespace TALTARIA
                     return;
                 }
 
+                dt_data.Clear();
                 foreach (DataRow row in dt_Saves.Rows)
                 {
                     DataRow newrow = dt_data.NewRow();
@@ -421,6 +423,7 @@ namespace TALTARIA
                         gv_EXCEPTION.SetRowCellValue(i, this.CENTER_CHECK_SITE1, BaseInfoCommon.CurrentUser.OWNER_SITE);
                         gv_EXCEPTION.SetRowCellValue(i, this.CENTER_CHECK_MAN1, BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
                         gv_EXCEPTION.SetRowCellValue(i, this.CENTER_CHECK_DATE1, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                        gv_EXCEPTION.SetRowCellValue(i, this.STATUS, "4");
                     }
                 }
             }
