@@ -346,9 +346,16 @@ namespace TALTARIA
                 }
 
                 this.ShowWait();
-                string reqJson = JsonConvertHelper.DicToTableJson(dt, "TAB_EXCEPTION_UPT");
-                DataSet dsData = HttpHelper.TransData(ServerName.Send, MethodName.saveTAB_EXCEPTION, reqJson);
-                this.CloseWait();
+                DataSet dsData;
+                try
+                {
+                    string reqJson = JsonConvertHelper.DicToTableJson(dt, "TAB_EXCEPTION_UPT");
+                    dsData = HttpHelper.TransData(ServerName.Send, MethodName.saveTAB_EXCEPTION, reqJson);
+                }
+                finally
+                {
+                    this.CloseWait();
+                }
                 if (Utility.IsTranOK(dsData))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("保存成功！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
