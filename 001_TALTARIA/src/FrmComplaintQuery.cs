@@ -463,11 +463,13 @@ namespace TALTARIA
 		private DataTable SortTable(DataTable dt, string[] pids)
 		{
 			DataTable newDt = dt.Clone();
+			HashSet<string> seen = new HashSet<string>();
 			for (int i = 0; i < pids.Length; i++)
 			{
-				if (pids[i] != string.Empty)
+				string pid = pids[i].ToUpper().Trim();
+				if (pid != string.Empty && seen.Add(pid))
 				{
-					DataRow[] rowList = dt.Select("bill_code='" + pids[i].Replace("'", "''") + "'");
+					DataRow[] rowList = dt.Select("bill_code='" + pid.Replace("'", "''") + "'");
 					if (rowList.Length > 0)
 					{
 						foreach (DataRow dr in rowList)

@@ -273,11 +273,13 @@ namespace TALTARIA
         private DataTable SortTable(DataTable dt, string[] pids)
         {
             DataTable dtNew = dt.Clone();
+            HashSet<string> seen = new HashSet<string>();
             for (int i = 0; i < pids.Length; i++)
             {
-                if (pids[i] != string.Empty)
+                string pid = pids[i].ToUpper().Trim();
+                if (pid != string.Empty && seen.Add(pid))
                 {
-                    DataRow[] drArr = dt.Select("bill_code='" + EscapeFilterValue(pids[i]) + "'");
+                    DataRow[] drArr = dt.Select("bill_code='" + EscapeFilterValue(pid) + "'");
                     if (drArr.Length > 0)
                     {
                         foreach (DataRow dr in drArr)
