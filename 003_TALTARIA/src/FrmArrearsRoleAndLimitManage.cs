@@ -347,6 +347,10 @@ namespace TALTARIA
                     p.Add("R_ID", gridRow["R_ID"].ToString());
                     string jsonValues = JsonConvertHelper.DicToTableJson(p, "T_BASE_AUTHORITYREL_QRY");
                     DataSet ds = HttpHelper.TransData(ServerName.QRYSERVER, MethodName.qryT_BASE_AUTHORITYREL, jsonValues);
+                    if (Utility.IsTranOK(ds))
+                    {
+                        UncheckNodes(tl_ROLE_AUTHORITY.Nodes);
+                    }
                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                     {
                         if (ds.Tables.Contains("T_BASE_AUTHORITYREL"))
@@ -421,6 +425,14 @@ namespace TALTARIA
             {
                 LogHelper.Error("查询角色权限报错：", ex);
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        private void UncheckNodes(TreeListNodes nodes)
+        {
+            foreach (TreeListNode n in nodes)
+            {
+                n.CheckState = CheckState.Unchecked;
+                UncheckNodes(n.Nodes);
             }
         }
         public override void Exit()
