@@ -211,7 +211,7 @@ namespace TALTARIA
                 if (Ofd.ShowDialog() == DialogResult.OK)
                 {
                     string wjmc = Ofd.SafeFileName;
-                    txtA_ICO.Text = wjmc;
+                    txtA_IMG.Text = wjmc;
                 }
             }
             catch (Exception ex)
