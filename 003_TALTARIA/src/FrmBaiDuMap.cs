@@ -41,6 +41,7 @@ namespace TALTARIA
             p.StartInfo.FileName = "explorer.exe";
             p.StartInfo.Arguments = url_express.ToString();
             p.Start();
+            p.Dispose();
         }
     }
 }
