@@ -284,7 +284,7 @@ namespace TALTARIA
             this.CITY_NAME.FieldName = "CITY_NAME";
             this.CITY_NAME.Name = "CITY_NAME";
             this.CITY_NAME.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "CIY_NAME", "总行数:{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "CITY_NAME", "总行数:{0}")});
             this.CITY_NAME.Visible = true;
             this.CITY_NAME.VisibleIndex = 0;
             this.CITY_NAME.Width = 131;
@@ -462,7 +462,7 @@ namespace TALTARIA
             this.TOWN_NAME.FieldName = "TOWN_NAME";
             this.TOWN_NAME.Name = "TOWN_NAME";
             this.TOWN_NAME.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "TN_NAME", "总行数:{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "TOWN_NAME", "总行数:{0}")});
             this.TOWN_NAME.Visible = true;
             this.TOWN_NAME.VisibleIndex = 0;
             this.TOWN_NAME.Width = 142;

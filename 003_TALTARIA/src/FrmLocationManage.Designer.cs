@@ -1085,7 +1085,7 @@ namespace TALTARIA
             this.TOWN_NAME.FieldName = "TOWN_NAME";
             this.TOWN_NAME.Name = "TOWN_NAME";
             this.TOWN_NAME.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "TN_NAME", "总行数:{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "TOWN_NAME", "总行数:{0}")});
             this.TOWN_NAME.Visible = true;
             this.TOWN_NAME.VisibleIndex = 0;
             this.TOWN_NAME.Width = 142;
