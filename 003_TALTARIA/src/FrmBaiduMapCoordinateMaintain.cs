@@ -77,11 +77,15 @@ namespace TALTARIA
                 //打包JSON数据
                 string json = JsonConvertHelper.DicToTableJson(dicPar, "DATABASE_QRY");
                 DataSet ds = HttpHelper.TransData(ServerName.BaiDuMapServer, MethodName.qryDATABASE_INTERFACE, json);
-                // With no rows returned, dt_info stays as it was: the empty seven-column table on
-                // the first load, or the previously fetched rows on a later search.
+                // With no rows returned, dt_info keeps its columns but its rows are cleared, so the
+                // grid shows an empty table rather than earlier results.
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     dt_info = ds.Tables[0];
+                }
+                else
+                {
+                    dt_info.Rows.Clear();
                 }
                 this.curDataSource1.RemoveFilter();
                 this.curDataSource1.DataSource = dt_info;
