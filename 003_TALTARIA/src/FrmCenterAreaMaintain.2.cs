@@ -262,7 +262,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    if (Utility.GetRowCount(ds) > 0 && ds.Tables["ErrorList"].Rows[0]["ErrorCode"].ToString() == "00001")
+                    if (xt_all.SelectedTabPage.Name == "tab_Range" && Utility.GetRowCount(ds) > 0 && ds.Tables["ErrorList"].Rows[0]["ErrorCode"].ToString() == "00001")
                     {
                         XtraMessageBox.Show("城市名称重复！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         txt_CITY_NAME.Focus();
@@ -324,7 +324,7 @@ namespace TALTARIA
                 foreach (DataRow province in dtProvince.Rows)
                 {
                     DevExpress.XtraTreeList.Nodes.TreeListNode nodeYS = tree_Site.AppendNode(new object[] { "0", province["PROVINCE"].ToString(), "0" }, rootNode);
-                    DataView dv = dt_siteDeticl.DefaultView;
+                    DataView dv = new DataView(dt_siteDeticl);
                     if (dv.Count > 0)
                     {
                         dv.RowFilter = " PROVINCE='" + province["PROVINCE"].ToString().Replace("'", "''") + "'";
