@@ -72,6 +72,15 @@ namespace TALTARIA
                         mme_SPECIAL_DISPATCH_RANGE0.Properties.ReadOnly = false;
 
                     }
+                    else
+                    {
+                        mme_DISPATCH_RANGE0.Text = "";
+                        mme_NOT_DISPATCH_RANGE0.Text = "";
+                        mme_SPECIAL_DISPATCH_RANGE0.Text = "";
+                        mme_DISPATCH_RANGE0.Properties.ReadOnly = true;
+                        mme_NOT_DISPATCH_RANGE0.Properties.ReadOnly = true;
+                        mme_SPECIAL_DISPATCH_RANGE0.Properties.ReadOnly = true;
+                    }
 
                     insert_json2 = JsonConvertHelper.DicToTableJson(Dic_insert, "TAB_GOODS_LIMIT_QRY");
                     ds1 = HttpHelper.TransData(ServerName.BASICINFO, MethodName.qryTAB_GOODS_LIMIT, insert_json2);
@@ -197,7 +206,7 @@ namespace TALTARIA
             {
                 return;
             }
-            DataRow[] dr = dt_rangeManage.Select(" CITY_NAME = '" + ciy + "' and RANGE_NAME = '" + RANGE_NAME + "' and PROVINCE = '" + pro + "'");
+            DataRow[] dr = dt_rangeManage.Select(" CITY_NAME = '" + ciy.Replace("'", "''") + "' and RANGE_NAME = '" + RANGE_NAME.Replace("'", "''") + "' and PROVINCE = '" + pro.Replace("'", "''") + "'");
             if (dr.Length > 0)
             {
                 this.ciy = dr[0]["CITY_NAME"].ToString();

@@ -1175,6 +1175,18 @@ namespace TALTARIA.Tests
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
             Assert.Equal("总部负责人", Server("TAB_SITE", "SITE_NAME", "总部").Rows[0]["PRINCIPAL"].ToString());
+            // issue 55: a city whose name holds an apostrophe shows when picked in the city tree
+            TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "saveTAB_CITY", JsonConvertHelper.DicToTableJson(
+                new Dictionary<string, string> { { "CITY_NAME", "Xi'an" }, { "RANGE_NAME", "西北区域" }, { "PROVINCE", "陕西片区" } }, "TAB_CITY_ADD")));
+            TestEnv.Ui(() =>
+            {
+                F<DevExpress.XtraTab.XtraTabControl>(frm, "xt_all").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(frm, "tab_Range");
+                var tree = F<DevExpress.XtraTreeList.TreeList>(frm, "tree_Site1");
+                foreach (DevExpress.XtraTreeList.Nodes.TreeListNode p in tree.Nodes)
+                    foreach (DevExpress.XtraTreeList.Nodes.TreeListNode c in p.Nodes)
+                        if (c.GetValue(1).ToString() == "Xi'an") tree.FocusedNode = c;
+                Assert.Equal("Xi'an", F<TextEdit>(frm, "txt_CITY_NAME").Text);
+            });
         }
 
         // ------------------------------------------------------------------ 中心员工及车线查询
