@@ -1962,6 +1962,7 @@ namespace TALTARIA
             this.FINANCIAL_ACCOUNT.AppearanceHeader.Options.UseTextOptions = true;
             this.FINANCIAL_ACCOUNT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.FINANCIAL_ACCOUNT.Caption = "财务账号";
+            this.FINANCIAL_ACCOUNT.FieldName = "FINANCIAL_ACCOUNT";
             this.FINANCIAL_ACCOUNT.Name = "FINANCIAL_ACCOUNT";
             this.FINANCIAL_ACCOUNT.Visible = true;
             this.FINANCIAL_ACCOUNT.VisibleIndex = 28;
