@@ -450,6 +450,11 @@ namespace TALTARIA
                     Utility.BindControl(dt_siteDeticl, dt_siteDeticl.Rows[0], gc_all.Controls);
                     SetDate(dt_siteDeticl.Rows[0]);
                 }
+                else
+                {
+                    EditRow = null;
+                    Utility.ClearForm(gc_all.Controls);
+                }
             }
             catch (Exception ex)
             {
@@ -478,6 +483,11 @@ namespace TALTARIA
                     {
                         dt_destination = ds.Tables[0];
                         isTure = true;
+                    }
+                    else
+                    {
+                        dt_destination.Rows.Clear();
+                        isTure = false;
                     }
                 }
                 else
