@@ -242,6 +242,7 @@ namespace TALTARIA
                 frm.View = gv_Customer;
                 frm.Gdt = ipdt;
                 frm.ShowDialog();
+                frm.Dispose();
                 CUSTOMER_CODE.Visible = true;
                 int rowNum = 0;
 
@@ -412,7 +413,7 @@ namespace TALTARIA
                 if (proList != null)
                 {
                     cbox_CITY.Text = string.Empty;
-                    gv_Customer.SetFocusedRowCellValue(PROV, string.Empty);
+                    gv_Customer.SetFocusedRowCellValue(CITY, string.Empty);
                     cbox_CITY.Properties.Items.AddRange(proList);
                     rbox_CITY.Items.AddRange(proList);
                 }
@@ -444,7 +445,7 @@ namespace TALTARIA
                     if (proList != null)
                     {
                         cbox_CITY.Text = string.Empty;
-                        gv_Customer.SetFocusedRowCellValue(PROV, string.Empty);
+                        gv_Customer.SetFocusedRowCellValue(CITY, string.Empty);
                         cbox_CITY.Properties.Items.AddRange(proList);
                         rbox_CITY.Items.AddRange(proList);
                     }

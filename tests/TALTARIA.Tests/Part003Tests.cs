@@ -509,6 +509,9 @@ namespace TALTARIA.Tests
             Assert.Matches("^000001[0-9]{4}$", added["CUSTOMER_CODE"].ToString());
             TestEnv.Ui(() => Assert.Contains("保存成功！", ModifySave(frm, gv, "CUSTOMER_CODE", "C000003", "txt_CUSTOMER_LINKMAN", "吴先生")));
             Assert.Equal("吴先生", Server("TAB_CUSTOMER", "CUSTOMER_CODE", "C000003").Rows[0]["CUSTOMER_LINKMAN"].ToString());
+            // issue 55: a province chosen in the form's box is saved (leaving the box resets the city, not the province)
+            TestEnv.Ui(() => Assert.Contains("保存成功！", ModifySave(frm, gv, "CUSTOMER_CODE", "C000003", "cbe_PROV", "浙江")));
+            Assert.Equal("浙江", Server("TAB_CUSTOMER", "CUSTOMER_CODE", "C000003").Rows[0]["PROV"].ToString());
             TestEnv.Ui(() => Assert.Contains("保存成功！", DeleteSave(frm, gv, "CUSTOMER_NAME", "新增测试客户")));
             Assert.Equal(0, Server("TAB_CUSTOMER", "CUSTOMER_NAME", "新增测试客户").Rows.Count);
         }
