@@ -270,11 +270,13 @@ namespace TALTARIA
                 int level = e.Node.Level;
                 gv_Destination.MoveNext();gv_Destination.MovePrev();
                 string selectName=e.Node.GetValue(0).ToString();
-                for (int i = 0; i < dt_destination.Rows.Count; i++)
+                for (int i = 0; i < gv_Destination.RowCount; i++)
                 {
+                    DataRow dr = gv_Destination.GetDataRow(i);
+                    if (dr == null) continue;
                     if (level == 2)
                     {
-                        if (selectName == dt_destination.Rows[i]["DESTINATION_NAME"].ToString())
+                        if (selectName == dr["DESTINATION_NAME"].ToString())
                         {
                             gv_Destination.FocusedRowHandle = i;
                             gv_Destination.SelectRow(i);
@@ -283,7 +285,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        if (selectName== dt_destination.Rows[i]["SITE_CODE"].ToString())
+                        if (selectName== dr["SITE_CODE"].ToString())
                         {
                             gv_Destination.FocusedRowHandle = i;
                             gv_Destination.SelectRow(i);

@@ -595,6 +595,12 @@ namespace TALTARIA.Tests
             {
                 Assert.True(gv.RowCount >= 3);
                 Assert.True(F<DevExpress.XtraTreeList.TreeList>(frm, "tree_Site").Nodes.Count > 0);
+                // issue 55: with the grid sorted, a destination picked in the tree focuses its own row
+                var tree = F<DevExpress.XtraTreeList.TreeList>(frm, "tree_Site");
+                gv.Columns["DESTINATION_CODE"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                tree.FocusedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                Assert.Equal(tree.FocusedNode.GetValue(0).ToString(), gv.GetFocusedDataRow()["DESTINATION_NAME"].ToString());
+                gv.ClearSorting();
                 Assert.Contains("保存成功！", AddSave(frm, gv, "txt_DESTINATION_CODE1", "02104", "txt_DESTINATION_NAME1", "松江", "cbe_SITE_NAME1", "上海闵行网点", "cbe_QUOTE_DISTRICT", "华东"));
             });
             Assert.Equal("上海闵行网点", Server("TAB_DESTINATION", "DESTINATION_CODE", "02104").Rows[0]["SITE_NAME"].ToString());
