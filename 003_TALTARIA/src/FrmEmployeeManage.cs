@@ -202,7 +202,7 @@ namespace TALTARIA
                 Dictionary<string, string> htmptable = new Dictionary<string, string>();
                 string json = JsonConvertHelper.DicToTableJson(htmptable, "T_FINANCE_BOOKS_QRY");
                 DataSet ds = HttpHelper.TransData(ServerName.BASEINFO, MethodName.qryT_FINANCE_BOOKS, json);
-                if (Utility.IsTranOK(ds1) && Utility.GetRowCount(ds) > 0)
+                if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                 {
                     dt_books = ds.Tables[0];
                 }
