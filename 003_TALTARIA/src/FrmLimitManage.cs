@@ -307,7 +307,7 @@ namespace TALTARIA
                 }
                 else if (tl_AUTHORITY.FocusedNode.ParentNode != null)
                 {
-                    tl_AUTHORITY.FocusedNode.ParentNode.CheckState = CheckState.Checked;
+                    tl_AUTHORITY.FocusedNode = tl_AUTHORITY.FocusedNode.ParentNode;
                 }
 
             }

@@ -446,7 +446,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    this.tree_Site.FocusedNode.ParentNode.CheckState = System.Windows.Forms.CheckState.Checked;
+                    this.tree_Site.FocusedNode = this.tree_Site.FocusedNode.ParentNode;
                 }
             }
             else if (e.KeyData == System.Windows.Forms.Keys.Right)
