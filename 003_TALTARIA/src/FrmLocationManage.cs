@@ -477,6 +477,7 @@ namespace TALTARIA
                 }
                 else
                 {
+                    base.CloseWait();
                     XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     Istool = false;
                     return;
@@ -489,8 +490,10 @@ namespace TALTARIA
             {
                 Istool = false;
                 LogHelper.Error("片区查询报错：", ex);
+                base.CloseWait();
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            base.CloseWait();
         }
         //绑定省份方法
         public void BindProvince()

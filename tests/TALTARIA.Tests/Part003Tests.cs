@@ -631,6 +631,7 @@ namespace TALTARIA.Tests
                 Job(frm, f => f.Serach());
                 Assert.Contains("西湖区", Col(F<GridView>(frm, "gv_Town"), "TOWN_NAME"));
                 tab.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(frm, "Area_Manage");
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is WaitForm1);
             });
             Assert.Equal(1, Server("TAB_AREA", "AREA_NAME", "湖北").Rows.Count);
             TestEnv.Ui(() => Assert.Contains("保存成功！", DeleteSave(frm, gv, "AREA_NAME", "湖北")));
