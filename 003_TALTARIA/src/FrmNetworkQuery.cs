@@ -400,11 +400,11 @@ namespace TALTARIA
                             continue;
                         }
                         var node1 = tl1.AppendNode(new object[] { root[0]["SITE_CODE"].ToString(), y1[i]["SITE_NAME"].ToString(), root[0]["SITE_CODE"].ToString() }, rnode);
-                        var y2 = OrgTree.Select(" SUPERIOR_SITE='" + y1[i]["SITE_NAME"].ToString() + "'");
+                        var y2 = OrgTree.Select(" SUPERIOR_SITE='" + y1[i]["SITE_NAME"].ToString().Replace("'", "''") + "'");
                         for (int j = 0; j < y2.Length; j++)
                         {
                             var node2 = tl1.AppendNode(new object[] { root[0]["SITE_CODE"].ToString(), y2[j]["SITE_NAME"].ToString(), root[0]["SITE_CODE"].ToString() }, node1);
-                            var y3 = OrgTree.Select(" SUPERIOR_SITE='" + y2[j]["SITE_NAME"].ToString() + "'");
+                            var y3 = OrgTree.Select(" SUPERIOR_SITE='" + y2[j]["SITE_NAME"].ToString().Replace("'", "''") + "'");
                             for (int k = 0; k < y3.Length; k++)
                             {
                                 var node3 = tl1.AppendNode(new object[] { root[0]["SITE_CODE"].ToString(), y3[k]["SITE_NAME"].ToString(), root[0]["SITE_CODE"].ToString() }, node2);
@@ -428,8 +428,9 @@ namespace TALTARIA
                     if (sid == dt_Site.Rows[i]["SITE_NAME"].ToString())
                     {
                         //站点Grid定位
-                        this.gv_Site.FocusedRowHandle = i;
-                        this.gv_Site.SelectRow(i);
+                        int rowHandle = this.gv_Site.GetRowHandle(i);
+                        this.gv_Site.FocusedRowHandle = rowHandle;
+                        this.gv_Site.SelectRow(rowHandle);
                         break;
                     }
                 }
@@ -438,13 +439,14 @@ namespace TALTARIA
 
         private void tree_Site_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
+            if (tree_Site.FocusedNode == null) return;
             if (e.KeyData == System.Windows.Forms.Keys.Left)
             {
                 if (tree_Site.FocusedNode.Nodes.Count > 0)
                 {
                     tree_Site.FocusedNode.Expanded = false;
                 }
-                else
+                else if (this.tree_Site.FocusedNode.ParentNode != null)
                 {
                     this.tree_Site.FocusedNode = this.tree_Site.FocusedNode.ParentNode;
                 }

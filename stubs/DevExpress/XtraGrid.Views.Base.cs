@@ -383,6 +383,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(focused); }
 
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            for (int i = 0; i < rows.Count; i++) if (GetDataSourceRowIndex(i) == dataSourceIndex) return i;
+            return InvalidRowHandle;
+        }
+
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             return column == null ? null : GetRowCellValue(rowHandle, column.FieldName);

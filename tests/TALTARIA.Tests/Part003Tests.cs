@@ -798,6 +798,7 @@ namespace TALTARIA.Tests
                 F<TextEdit>(frm, "txt_SITE_CODE").Text = "400001";
                 Job(frm, f => f.Serach());
                 Assert.Equal(new[] { "上海浦东网点" }, Col(gv, "SITE_NAME"));
+                Call(frm, "tree_Site_KeyUp", null, new KeyEventArgs(Keys.Left));    // no 总部 found: the tree is empty
                 Assert.Empty(TestEnv.Messages);
             });
         }
