@@ -544,7 +544,7 @@ namespace TALTARIA
 				this.TYPE_CODE4.Name = "TYPE_CODE4";
 				this.TYPE_CODE4.Summary.AddRange(new GridSummaryItem[]
 				{
-					new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "FTT_CODE", "总行数:{0}")
+					new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "TYPE_CODE", "总行数:{0}")
 				});
 				this.TYPE_CODE4.Visible = true;
 				this.TYPE_CODE4.VisibleIndex = 0;
@@ -649,7 +649,7 @@ namespace TALTARIA
 				this.GOODS_CODE1.Name = "GOODS_CODE1";
 				this.GOODS_CODE1.Summary.AddRange(new GridSummaryItem[]
 				{
-					new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "GTT_CODE", "总行数:{0}")
+					new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "GOODS_CODE", "总行数:{0}")
 				});
 				this.GOODS_CODE1.Visible = true;
 				this.GOODS_CODE1.VisibleIndex = 0;
@@ -754,7 +754,7 @@ namespace TALTARIA
 				this.DISPATCH_CODE.Name = "DISPATCH_CODE";
 				this.DISPATCH_CODE.Summary.AddRange(new GridSummaryItem[]
 				{
-					new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "STT_CODE", "总行数:{0}")
+					new GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "DISPATCH_CODE", "总行数:{0}")
 				});
 				this.DISPATCH_CODE.Visible = true;
 				this.DISPATCH_CODE.VisibleIndex = 0;

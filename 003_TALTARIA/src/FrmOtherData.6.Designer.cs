@@ -748,7 +748,7 @@ namespace TALTARIA
             this.TYPE_BIG.FieldName = "TYPE_BIG";
             this.TYPE_BIG.Name = "TYPE_BIG";
             this.TYPE_BIG.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "EXPRESS_CODE", "记录数：{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "TYPE_BIG", "记录数：{0}")});
             this.TYPE_BIG.Visible = true;
             this.TYPE_BIG.VisibleIndex = 0;
             this.TYPE_BIG.Width = 120;
