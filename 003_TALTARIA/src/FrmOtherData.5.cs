@@ -525,7 +525,7 @@ namespace TALTARIA
         /// </summary>
         public void SaveAmercetype()
         {
-            txt_TYPE_CODE5.Focus();
+            gv_AMERCE_TYPE.Focus();
             gv_AMERCE_TYPE.UpdateCurrentRow();
 
             try
