@@ -667,10 +667,9 @@ namespace TALTARIA
                 case "罚款类型":
                     flag22 = 1;
                     Dictionary<string, string> dictAmerce = new Dictionary<string, string>();
-                    // The format "ddHHmmssff" gives ten digits: day, hour, minute, second and
-                    // hundredths, with no year, month or separators. For example, day 7 at
-                    // 14:05:09.42 gives 0714050942.
-                    dictAmerce.Add("CREATE_DATE", DateTime.Now.ToString("ddHHmmssff"));
+                    // The creation time is stored as text in local time, 24-hour clock, in the
+                    // "yyyy-MM-dd HH:mm:ss" format that Modify uses for MODIFY_DATE.
+                    dictAmerce.Add("CREATE_DATE", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     // The creating employee's name and owning site come from
                     // BaseInfoCommon.CurrentUser at the moment Add is pressed.
                     dictAmerce.Add("CREATE_MAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
@@ -831,8 +830,8 @@ namespace TALTARIA
                     if (amercedr != null)
                     {
                         amercedr["MODIFY_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
-                        // MODIFY_DATE uses the full "yyyy-MM-dd HH:mm:ss" format, while
-                        // CREATE_DATE in Add uses the shorter "ddHHmmssff" form.
+                        // MODIFY_DATE uses the full "yyyy-MM-dd HH:mm:ss" format, the same
+                        // format CREATE_DATE uses in Add.
                         amercedr["MODIFY_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         amercedr["MODIFY_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
                     }

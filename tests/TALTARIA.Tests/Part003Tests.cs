@@ -662,6 +662,12 @@ namespace TALTARIA.Tests
             });
             Assert.Equal("午班", Server("TAB_CLASS1", "CLASS_CODE", "02").Rows[0]["CLASS_NAME"].ToString());
             Assert.Equal(0, Server("TAB_CLASS1", "CLASS_CODE", "09").Rows.Count);
+            TestEnv.Ui(() =>
+            {
+                tab.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(frm, "罚款类型");
+                Assert.Contains("保存成功！", AddSave(frm, F<GridView>(frm, "gv_AMERCE_TYPE"), "txt_TYPE_CODE5", "09", "txt_TYPE_NAME5", "丢件罚款", "cbe_CENTER_NAME5", "上海中心"));
+            });
+            DateTime.ParseExact(Server("TAB_AMERCE_TYPE", "TYPE_CODE", "09").Rows[0]["CREATE_DATE"].ToString(), "yyyy-MM-dd HH:mm:ss", null);
         }
 
         [Fact]
