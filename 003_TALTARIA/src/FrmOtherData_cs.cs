@@ -597,7 +597,7 @@ namespace TALTARIA
             this.CODE.Caption = "留仓件编号";
             this.CODE.FieldName = "CODE";
             this.CODE.Name = "CODE";
-            this.CODE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] { new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "TYPE_CODE", "总行数:{0}") });
+            this.CODE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] { new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "CODE", "总行数:{0}") });
             this.CODE.Visible = true;
             this.CODE.VisibleIndex = 0;
             this.CODE.Width = 0x70;
