@@ -596,7 +596,7 @@ namespace TALTARIA
 
             dt.Rows.Add(dr);
 
-            DataRow dr_org = gv_Employee.GetFocusedDataRow();
+            DataRow dr_org = dtInfo_Node.Rows.Count > 0 ? dtInfo_Node.Rows[dtInfo_Node.Rows.Count - 1] : null;
             if (dr_org != null)
             {
                 if (String.IsNullOrWhiteSpace(dr_org["GOAL_SITE"].ToString().Trim()) || String.IsNullOrWhiteSpace(dr_org["GOAL_SITE_CODE"].ToString().Trim()))

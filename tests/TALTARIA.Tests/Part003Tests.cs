@@ -1356,6 +1356,13 @@ namespace TALTARIA.Tests
                 Message tab = Message.Create(grid.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);    // WM_KEYDOWN
                 grid.PreProcessMessage(ref tab);
                 Assert.Equal(new[] { "上海浦东网点", "上海中心" }, Col(gv, "START_SITE"));
+                gv.SetRowCellValue(1, "GOAL_SITE", "杭州西湖网点");
+                gv.SetRowCellValue(1, "GOAL_SITE_CODE", "400003");
+                F<CurComBoxGrid>(frm, "cur_START_SITE").SetTextValue("上海浦东网点");    // a site picked from the list
+                F<CurComBoxGrid>(frm, "cur_GOAL_SITE").SetTextValue("杭州西湖网点");
+                gv.FocusedRowHandle = 0;    // the line's last node ends at its goal site
+                Job(frm, f => f.Save());
+                Assert.Contains("保存成功！", TestEnv.Messages);
             });
         }
 
