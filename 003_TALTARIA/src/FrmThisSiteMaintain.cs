@@ -193,6 +193,7 @@ namespace TALTARIA
                     XtraMessageBox.Show("站点名称已存在！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     txt_SITE_NAME.Focus();
                     Istool = false;
+                    return;
                 }
                 else
                 {
@@ -219,11 +220,13 @@ namespace TALTARIA
         private void btn_EditPass_Click(object sender, EventArgs e)
         {
             string strPass = txt_JY_PWD.Text.Trim();
-            FrmPasswordEdit frmPassword = new FrmPasswordEdit();
-            frmPassword.pwd = strPass;
-            frmPassword.seName = this.seName;
-            frmPassword.ShowDialog();
-            txt_JY_PWD.Text = frmPassword.pwd;
+            using (FrmPasswordEdit frmPassword = new FrmPasswordEdit())
+            {
+                frmPassword.pwd = strPass;
+                frmPassword.seName = this.seName;
+                frmPassword.ShowDialog();
+                txt_JY_PWD.Text = frmPassword.pwd;
+            }
         }
 
 
