@@ -129,6 +129,16 @@ namespace TALTARIA
                                 {
                                     DevExpress.XtraEditors.XtraMessageBox.Show(dr["FILE_PATH"].ToString() + "成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 }
+                                else
+                                {
+                                    LogHelper.Error("保存更新记录失败：" + dr["FILE_PATH"].ToString());
+                                    DevExpress.XtraEditors.XtraMessageBox.Show(dr["FILE_PATH"].ToString() + "保存失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                }
+                            }
+                            else
+                            {
+                                LogHelper.Error("上传压缩包失败：" + dr["FILE_PATH"].ToString());
+                                DevExpress.XtraEditors.XtraMessageBox.Show(dr["FILE_PATH"].ToString() + "上传失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
                     }
@@ -179,7 +189,7 @@ namespace TALTARIA
                             DataRow[] dr = dt_update.Select("FILE_PATH = '" + Path.GetFileName(filepath).Replace(".zip",".dll").Replace("'", "''")+ "'");
                             if (dr.Length > 0)
                             {
-                                string newfileload = filepath.Replace(".zip", "-" + DatatimeString + ".zip");
+                                string newfileload = Path.Combine(Path.GetDirectoryName(filepath), Path.GetFileNameWithoutExtension(filepath) + "-" + DatatimeString + ".zip");
                                 Directory.Move(filepath, newfileload);//按照时间修改压缩文件名称
                                 dr[0]["PATH"] = newfileload;
                             }
@@ -207,6 +217,7 @@ namespace TALTARIA
                 string flag = string.Empty;
                 if (!string.IsNullOrEmpty(path) && Directory.Exists(path))
                 {
+                    dt_update.Rows.Clear();
                     string[] sSourceFolder = Directory.GetFiles(path, "*.dll", SearchOption.TopDirectoryOnly);
                     if (sSourceFolder.Length > 0)
                     {
