@@ -35,11 +35,13 @@ namespace TALTARIA
             {
                 string strFileName = string.Empty;
                 string strFilePath = string.Empty;
-                FolderBrowserDialog filedialog = new FolderBrowserDialog();
-                filedialog.ShowNewFolderButton = false;
-                if (filedialog.ShowDialog() == DialogResult.OK)
+                using (FolderBrowserDialog filedialog = new FolderBrowserDialog())
                 {
-                    strFilePath = filedialog.SelectedPath;
+                    filedialog.ShowNewFolderButton = false;
+                    if (filedialog.ShowDialog() == DialogResult.OK)
+                    {
+                        strFilePath = filedialog.SelectedPath;
+                    }
                 }
                 this.ubtn_PicturePath_Send.Text = strFilePath;
             }
@@ -54,11 +56,13 @@ namespace TALTARIA
             try
             {
                 string strFilePath = string.Empty;
-                FolderBrowserDialog filedialog = new FolderBrowserDialog();
-                filedialog.ShowNewFolderButton = false;
-                if (filedialog.ShowDialog() == DialogResult.OK)
+                using (FolderBrowserDialog filedialog = new FolderBrowserDialog())
                 {
-                    strFilePath = filedialog.SelectedPath;
+                    filedialog.ShowNewFolderButton = false;
+                    if (filedialog.ShowDialog() == DialogResult.OK)
+                    {
+                        strFilePath = filedialog.SelectedPath;
+                    }
                 }
                 this.ubtn_PicturePath_Faction.Text = strFilePath;
                 string aa = ubtn_PicturePath_Faction.Text.Trim();

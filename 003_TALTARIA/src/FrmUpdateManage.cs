@@ -317,12 +317,14 @@ namespace TALTARIA
         /// <param name="e"></param>
         private void btn_AddDll_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog();
-            openFileDialog.Filter = "压缩包文件|*.rar;*.zip";
-            openFileDialog.RestoreDirectory = true;
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
-                btn_AddDll.Text = openFileDialog.FileName;
+                openFileDialog.Filter = "压缩包文件|*.rar;*.zip";
+                openFileDialog.RestoreDirectory = true;
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    btn_AddDll.Text = openFileDialog.FileName;
+                }
             }
         }
 
@@ -333,13 +335,15 @@ namespace TALTARIA
         /// <param name="e"></param>
         private void btn_CHECK_ID_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog();
-            openFileDialog.Filter = "dll文件|*.dll";
-            openFileDialog.RestoreDirectory = true;
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
-                txt_FILE_PATH.Text = openFileDialog.SafeFileName;
-                btn_CHECK_ID.Text = ZTDMD5.MDFile(openFileDialog.FileName);
+                openFileDialog.Filter = "dll文件|*.dll";
+                openFileDialog.RestoreDirectory = true;
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    txt_FILE_PATH.Text = openFileDialog.SafeFileName;
+                    btn_CHECK_ID.Text = ZTDMD5.MDFile(openFileDialog.FileName);
+                }
             }
         }
 
