@@ -32,6 +32,7 @@ namespace TALTARIA
         {
             if (!ValdateSendSite())
             {
+                e.Cancel = true;
                 txtSendSite.Focus();
             }
         }
@@ -99,7 +100,7 @@ namespace TALTARIA
 
                         if ("disp".Equals(this.strType))
                         {
-                            DataRow[] drw = dt_dispSite.Select(" DESTINATION_NAME='" + filterName + "'");
+                            DataRow[] drw = dt_dispSite.Columns.Contains("DESTINATION_NAME") ? dt_dispSite.Select(" DESTINATION_NAME='" + filterName + "'") : null;
                             if (drw != null && drw.Length > 0)
                             {
                                 if (strSite.Contains(siteName))
@@ -133,11 +134,11 @@ namespace TALTARIA
         {
             if ("send".Equals(this.strType))
             {
-                dt_siteAll.Clear();
+                if (dtSend != null) { dtSend.Clear(); }
             }
             else
             {
-                dt_dispSite.Clear();
+                if (dtDisp != null) { dtDisp.Clear(); }
             }
             this.Close();
         }
