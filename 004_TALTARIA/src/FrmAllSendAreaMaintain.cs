@@ -591,7 +591,6 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show("数据保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 dt_Copy.Clear();
-                dt_Del.Clear();
             }
             #endregion
         }
@@ -763,7 +762,12 @@ namespace TALTARIA
                                 }
                                 strSetValue = strSetValue + r["QSA_SITE"].ToString();
                             }
+                            bool isUnchanged = dr.RowState == DataRowState.Unchanged;
                             dr["SENDSITENAME"] = strSetValue;
+                            if (isUnchanged)
+                            {
+                                dr.AcceptChanges();
+                            }
 
                             if (frmHB.isCheck == 1)
                             {
@@ -857,7 +861,7 @@ namespace TALTARIA
                             DataTable dt = retDS.Tables[0];
                             foreach (DataRow r in dt.Rows)
                             {
-                                if (!string.IsNullOrWhiteSpace(strSetValue))
+                                if (!string.IsNullOrWhiteSpace(strSetValue1))
                                 {
                                     strSetValue1 = strSetValue1 + ";";
                                 }
