@@ -44,6 +44,8 @@ namespace TALTARIA
                     }
                     else
                     {
+                        gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
+                        gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
                         Istool = false;
                         return;
                     }
@@ -181,6 +183,8 @@ namespace TALTARIA
                                 {
                                     if (!ValitDataBox())
                                     {
+                                        gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                                        gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
                                         Istool = false;
                                         return;
                                     }
@@ -191,6 +195,8 @@ namespace TALTARIA
                         {
                             if (!ValitDataBox())
                             {
+                                gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                                gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
                                 Istool = false;
                                 return;
                             }
@@ -209,6 +215,8 @@ namespace TALTARIA
                                 {
                                     if (!ValitDataBox())
                                     {
+                                        gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                                        gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
                                         Istool = false;
                                         return;
                                     }
@@ -219,6 +227,8 @@ namespace TALTARIA
                         {
                             if (!ValitDataBox())
                             {
+                                gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                                gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
                                 Istool = false;
                                 return;
                             }
@@ -230,7 +240,7 @@ namespace TALTARIA
                 DataTable dtuslngAdd = dt_usingResult.GetChanges();
                 DataTable dtoverAdd = dt_overResult.GetChanges();
                 //表示没有数据被修改,不执行保存操作
-                if (Utility.GetRowCount(dtuslngAdd) > 0 || Utility.GetRowCount(dtoverAdd) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp) > 0 || Utility.GetRowCount(dt_Formulas) > 0)
+                if (Utility.GetRowCount(dtuslngAdd) > 0 || Utility.GetRowCount(dtoverAdd) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp.GetChanges()) > 0 || Utility.GetRowCount(dt_Formulas.GetChanges()) > 0)
                 {
                     //定义报价表要新增的表
                     DataTable dtqpriceAdd = dt_usingResult.Clone();
@@ -332,6 +342,7 @@ namespace TALTARIA
                                 newRow["QDR_RELATIONID"] = "1";
                                 newRow["QDR_RELATIONNAME"] = item["QDR_RELATIONNAME"];
                                 newRow["DISPSITENAME"] = item["QDR_RELATIONSITE"];
+                                dt_Disp.Rows.Add(newRow);
                                 item["QDA_QDRID"] = maxid;
                             }
                             else
