@@ -328,12 +328,14 @@ namespace TALTARIA
                 if (Utility.GetRowCount(this.dt_usingResult) <= 0)
                 {
                     XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.gv_Formulas.BeforeLeaveRow += new RowAllowEventHandler(this.gv_Formulas_BeforeLeaveRow);
                     return;
                 }
                 else if ((Utility.GetRowCount(this.dt_usingResult.GetChanges()) > 0) || (Utility.GetRowCount(this.dt_Del) > 0)
                     || (Utility.GetRowCount(this.dt_overResult.GetChanges()) > 0) || flag != 0)
                 {
                     XtraMessageBox.Show("详细：请先保存左边的数据！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.gv_Formulas.BeforeLeaveRow += new RowAllowEventHandler(this.gv_Formulas_BeforeLeaveRow);
                     return;
                 }
                 else
@@ -347,6 +349,7 @@ namespace TALTARIA
                             {
                                 if (!this.ValidData())
                                 {
+                                    this.gv_Formulas.BeforeLeaveRow += new RowAllowEventHandler(this.gv_Formulas_BeforeLeaveRow);
                                     return;
                                 }
                                 this.SaveFormulas();
@@ -561,7 +564,7 @@ namespace TALTARIA
 
                     if ((decimal.TryParse(drow["FM_BEGINWEIGHT"].ToString(), out tempsw)) && (decimal.TryParse(drow["FM_ENDWEIGHT"].ToString(), out tempEw)))
                     {
-                        if ((startWeight < tempEw))
+                        if ((startWeight < tempEw) && (endWeight > tempsw))
                         {
                             if (flagFormulas == 1)
                             {
