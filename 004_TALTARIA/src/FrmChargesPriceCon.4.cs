@@ -89,6 +89,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                 }
                 flagFormulas = 0;
                 BindFormulas();
@@ -371,7 +372,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btn = sender as SimpleButton;
-            int curIndex = this.txt_FM_EXPRESSION.SelectionStart;
+            int curIndex = Math.Max(0, Math.Min(this.txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), this.txt_FM_EXPRESSION.Text.Trim().Length));
             int a = this.txt_FM_EXPRESSION.Text.Trim().Length;
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, curIndex) + btn.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(curIndex, a - curIndex);
             this.txt_FM_EXPRESSION.Focus();
@@ -384,7 +385,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton btn = sender as SimpleButton;
-            int curIndex = this.txt_FM_TEXT.SelectionStart;
+            int curIndex = Math.Max(0, Math.Min(this.txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), this.txt_FM_TEXT.Text.Trim().Length));
             int a = this.txt_FM_TEXT.Text.Trim().Length;
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, curIndex) + btn.Text + this.txt_FM_TEXT.Text.Trim().Substring(curIndex, a - curIndex);
             this.txt_FM_TEXT.Focus();
@@ -512,7 +513,7 @@ namespace TALTARIA
             indexCpoy += 1;
             if (TabName.Equals("使用中报价"))
             {
-                DataRow[] rs = dt_usingResult.Select("QE_NAME='" + strName + "'");
+                DataRow[] rs = dt_usingResult.Select("QE_NAME='" + strName.Replace("'", "''") + "'");
                 if (null != rs && rs.Length > 0)
                 {
                     strqeName = strName.Substring(0, i) + "副本" + indexCpoy;
@@ -522,7 +523,7 @@ namespace TALTARIA
             }
             if (TabName.Equals("已过时报价"))
             {
-                DataRow[] rs = dt_overResult.Select("QE_NAME='" + strName + "'");
+                DataRow[] rs = dt_overResult.Select("QE_NAME='" + strName.Replace("'", "''") + "'");
                 if (null != rs && rs.Length > 0)
                 {
                     strqeName = strName.Substring(0, i) + "副本" + indexCpoy;
@@ -542,6 +543,7 @@ namespace TALTARIA
             {
                 return;
             }
+            int oldFlag = flag;
             flag = 1;
             this.CloseSort();
             TabName = this.tabInfo.SelectedTabPage.Name;
@@ -583,6 +585,8 @@ namespace TALTARIA
                     if (strName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        indexCpoy = 0;
+                        flag = oldFlag;
                         return;
                     }
                     dtClone.Rows[0]["QE_NAME"] = strName;
@@ -639,6 +643,8 @@ namespace TALTARIA
                     if (strName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        indexCpoy = 0;
+                        flag = oldFlag;
                         return;
                     }
                     dtClone.Rows[0]["QE_NAME"] = strName;
