@@ -108,6 +108,8 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -320,6 +322,11 @@ namespace TALTARIA
                         dr["QE_NAME"] = newName;
                         indexCpoy = 0;
                         DataRow[] drSele = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
+                        if (string.IsNullOrEmpty(QDR_ID))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
                         dr["QDA_QDRID"] = QDR_ID;
                         drNew["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
                         dr["QE_OLD_ID"] = dr["QE_ID"].ToString();
@@ -382,6 +389,11 @@ namespace TALTARIA
                         dr["QE_NAME"] = newName;
                         indexCpoy = 0;
                         DataRow[] drSele = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
+                        if (string.IsNullOrEmpty(QDR_ID))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
                         dr["QDA_QDRID"] = QDR_ID;
                         if (drSele != null && drSele.Length > 0)
                         {
@@ -528,6 +540,7 @@ namespace TALTARIA
             if (tabInfo.SelectedTabPageIndex == 0)
             {
                 dr = gv_UsingQprice.GetFocusedDataRow();
+                if (dr == null || ube_QE_USERSITENAME.Result == null) return;
                 dr["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 dr["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 dr["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();
@@ -535,6 +548,7 @@ namespace TALTARIA
             else
             {
                 dr = gv_OverDueQprice.GetFocusedDataRow();
+                if (dr == null || ube_QE_USERSITENAME.Result == null) return;
                 dr["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 dr["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 dr["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();

@@ -283,6 +283,11 @@ namespace TALTARIA
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
+                        if (string.IsNullOrEmpty(sequenceValue))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
 
                         drNew["QDR_ID"] = sequenceValue;
                         drNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -340,6 +345,11 @@ namespace TALTARIA
                             }
                         }
                         catch (Exception)
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
+                        if (string.IsNullOrEmpty(sequenceValue))
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
@@ -544,6 +554,7 @@ namespace TALTARIA
             if (tabInfo.SelectedTabPageIndex == 0)
             {
                 dr = gv_UsingQprice.GetFocusedDataRow();
+                if (dr == null || ube_QE_USERSITENAME.Result == null) return;
                 dr["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 dr["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 dr["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();
@@ -551,6 +562,7 @@ namespace TALTARIA
             else
             {
                 dr = gv_OverDueQprice.GetFocusedDataRow();
+                if (dr == null || ube_QE_USERSITENAME.Result == null) return;
                 dr["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 dr["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 dr["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();

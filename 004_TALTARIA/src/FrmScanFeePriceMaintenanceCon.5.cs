@@ -312,6 +312,11 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrEmpty(new_relation))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                return;
+                            }
 
                             dr_disp["QDR_ID"] = new_relation;
                             dr_disp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -368,6 +373,11 @@ namespace TALTARIA
                                 }
                             }
                             catch (Exception)
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                return;
+                            }
+                            if (string.IsNullOrEmpty(new_relation))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;

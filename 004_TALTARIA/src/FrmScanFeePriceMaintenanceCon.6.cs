@@ -38,6 +38,7 @@ namespace TALTARIA
             if (tabInfo.SelectedTabPageIndex == 0)
             {
                 workRow = gv_UsingQprice.GetFocusedDataRow();
+                if (workRow == null || ube_QE_USERSITENAME.Result == null) return;
                 workRow["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 workRow["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 workRow["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();
@@ -45,6 +46,7 @@ namespace TALTARIA
             else
             {
                 workRow = gv_OverDueQprice.GetFocusedDataRow();
+                if (workRow == null || ube_QE_USERSITENAME.Result == null) return;
                 workRow["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 workRow["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 workRow["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();
