@@ -334,11 +334,11 @@ namespace TALTARIA
                 dicSelect.Add("QDR_USESITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
                 string strPars = JsonConvertHelper.DicToTableJson(dicSelect, "T_FINANCE_DISPRELATION_QRY");
                 DataSet ds = HttpHelper.TransData(ServerName.DIC, MethodName.qryT_FINANCE_DISPRELATION, strPars);
-                if (Utility.IsTranOK(ds))
+                bool isTranOK = Utility.IsTranOK(ds) && ds.Tables.Contains("T_FINANCE_DISPRELATION");
+                if (isTranOK || dt_Disp.Columns.Count <= 0)
                 {
-                    if (ds.Tables.Contains("T_FINANCE_DISPRELATION"))
+                    dt_Disp = isTranOK ? ds.Tables["T_FINANCE_DISPRELATION"] : new DataTable();
                     {
-                        dt_Disp = ds.Tables["T_FINANCE_DISPRELATION"];
                         
                         
                         if (dt_Disp.Columns.Count <= 0)
@@ -400,6 +400,12 @@ namespace TALTARIA
             catch (Exception)
             {
                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (string.IsNullOrEmpty(strqm))
+            {
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Istool = false;
                 return;
             }
             newDr["QDR_ID"] = strqm;
@@ -482,11 +488,11 @@ namespace TALTARIA
         //给一个后台不排序的gridview
         private void CloseSort()
         {
-            for (int i = 0; i < gv_UsingQprice.SortedColumns.Count; i++)
+            for (int i = gv_UsingQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 gv_UsingQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
-            for (int i = 0; i < gv_OverDueQprice.SortedColumns.Count; i++)
+            for (int i = gv_OverDueQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 gv_OverDueQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
