@@ -41,6 +41,8 @@ namespace TALTARIA
                     else
                     {
                         BaseFrm.Istool = false;
+                        gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
+                        gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
                         return;
                     }
                 }
@@ -159,6 +161,8 @@ namespace TALTARIA
                                 if (!ValitDataBox())
                                 {
                                     BaseFrm.Istool = false;
+                                    gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                                    gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                                     return;
                                 }
                             }
@@ -168,6 +172,8 @@ namespace TALTARIA
                             if (!ValitDataBox())
                             {
                                 BaseFrm.Istool = false;
+                                gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                                gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                                 return;
                             }
                         }
@@ -185,6 +191,8 @@ namespace TALTARIA
                                 if (!ValitDataBox())
                                 {
                                     BaseFrm.Istool = false;
+                                    gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                                    gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                                     return;
                                 }
                             }
@@ -194,6 +202,8 @@ namespace TALTARIA
                             if (!ValitDataBox())
                             {
                                 BaseFrm.Istool = false;
+                                gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                                gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                                 return;
                             }
                         }
@@ -294,6 +304,7 @@ namespace TALTARIA
                                 dispaddrow["QDR_RELATIONID"] = "1";
                                 dispaddrow["QDR_RELATIONNAME"] = row["QDR_RELATIONNAME"];
                                 dispaddrow["DISPSITENAME"] = row["QDR_RELATIONSITE"];
+                                dt_Disp.Rows.Add(dispaddrow);
                                 row["QDA_QDRID"] = sequence;
                             }
                             else
