@@ -107,6 +107,7 @@ namespace TALTARIA
                     frm.dt_result = dt;
                     frm.ShowDialog();
                     dt = frm.dt_result;
+                    frm.Dispose();
                     strDesSite = DataSiteToString(dt);
                     me_SiteText.Text = strDesSite;
                 }

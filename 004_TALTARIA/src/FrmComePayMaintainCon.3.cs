@@ -113,6 +113,7 @@ namespace TALTARIA
                     frm.dt_result = dt;
                     frm.ShowDialog();
                     dt = frm.dt_result;
+                    frm.Dispose();
                     deliveryText = DataSiteToString(dt);//数据集合转换为字符串
                     me_SiteText.Text = deliveryText;//报价文本信息
                 }
@@ -346,12 +347,14 @@ namespace TALTARIA
             if (!(Utility.GetRowCount(dt_usingResult) > 0))
             {
                 XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
                 return;
             }
             //左边存在未保存的数据则不允许新增
             if (Utility.GetRowCount(dt_usingResult.GetChanges()) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_overResult.GetChanges()) > 0 || flag != 0)
             {
                 XtraMessageBox.Show("详细：请先保存左边的数据！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
                 return;
             }
             if (dt_Formulas.Rows.Count > 0)//子表有数据
@@ -363,6 +366,7 @@ namespace TALTARIA
                     {
                         if (!ValidData())
                         {
+                            gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
                             return;
                         }
                         else
@@ -609,7 +613,7 @@ namespace TALTARIA
                         decimal rowEndWeight = 0;
                         if (decimal.TryParse(drFormulas["FM_BEGINWEIGHT"].ToString(), out beginWeight) && decimal.TryParse(drFormulas["FM_ENDWEIGHT"].ToString(), out rowEndWeight))
                         {
-                            if (startWeight < rowEndWeight)
+                            if (startWeight < rowEndWeight && endWeight > beginWeight)
                             {
                                 if (flagFormulas == 1)
                                 {

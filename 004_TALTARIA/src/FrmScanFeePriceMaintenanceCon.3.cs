@@ -111,6 +111,7 @@ namespace TALTARIA
                     frm.dt_result = dt;
                     frm.ShowDialog();
                     dt = frm.dt_result;
+                    frm.Dispose();
 
                     selectRows = DataSiteToString(dt);
                     me_SiteText.Text = selectRows;
