@@ -504,6 +504,7 @@ namespace TALTARIA
                     }
                     ShowDetail();
                 }
+                dlg.Dispose();
             }
         }
         #endregion
@@ -572,6 +573,12 @@ namespace TALTARIA
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
+                    if (string.IsNullOrEmpty(strID))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flag = oldFlag;
+                        return;
+                    }
                     newRow["QDR_ID"] = strID;
                     newRow["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
                     newRow["QDR_USESITECODE"] = this.ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -628,6 +635,12 @@ namespace TALTARIA
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(strID))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flag = oldFlag;
                         return;
                     }
                     newRow["QDR_ID"] = strID;

@@ -255,6 +255,7 @@ namespace TALTARIA
                     }
                     ShowDetail();
                 }
+                frm.Dispose();
             }
         }
 

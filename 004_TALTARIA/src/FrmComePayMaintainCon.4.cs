@@ -98,6 +98,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                 }
                 flagFormulas = 0;
                 BindFormulas();
@@ -401,8 +402,8 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton sb = sender as SimpleButton;
-            int index = txt_FM_EXPRESSION.SelectionStart;
             int len = this.txt_FM_EXPRESSION.Text.Trim().Length;
+            int index = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), len));
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, index) + sb.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(index, len - index);
             this.txt_FM_EXPRESSION.Focus();
             txt_FM_EXPRESSION.SelectionStart = index + 1;
@@ -416,8 +417,8 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton sb = sender as SimpleButton;
-            int index = txt_FM_TEXT.SelectionStart;
             int len = this.txt_FM_TEXT.Text.Trim().Length;
+            int index = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), len));
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, index) + sb.Text + this.txt_FM_TEXT.Text.Trim().Substring(index, len - index);
             this.txt_FM_TEXT.Focus();
             txt_FM_TEXT.SelectionStart = index + 1;
@@ -527,6 +528,7 @@ namespace TALTARIA
                     }
                     ShowDetail();
                 }
+                pform.Dispose();
             }
         }
         #region 获取复制名称
@@ -561,6 +563,7 @@ namespace TALTARIA
             {
                 return;
             }
+            int oldFlag = flag;
             flag = 1;
             CloseSort();
             this.TabName = ((Control)this.tabInfo.SelectedTabPage).Name;
@@ -590,6 +593,12 @@ namespace TALTARIA
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
+                    if (string.IsNullOrEmpty(strId))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flag = oldFlag;
+                        return;
+                    }
 
                     dr_Disp["QDR_ID"] = strId;
                     dr_Disp["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
@@ -604,6 +613,8 @@ namespace TALTARIA
                     if (strName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        indexCpoy = 0;
+                        flag = oldFlag;
                         return;
                     }
                     dt.Rows[0]["QE_NAME"] = strName;
@@ -649,6 +660,12 @@ namespace TALTARIA
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
+                    if (string.IsNullOrEmpty(strId))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flag = oldFlag;
+                        return;
+                    }
                     dr_Disp["QDR_ID"] = strId;
                     dr_Disp["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
                     dr_Disp["QDR_USESITECODE"] = this.ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -662,6 +679,8 @@ namespace TALTARIA
                     if (strName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        indexCpoy = 0;
+                        flag = oldFlag;
                         return;
                     }
                     dt.Rows[0]["QE_NAME"] = strName;

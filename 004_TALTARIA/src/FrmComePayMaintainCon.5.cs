@@ -241,6 +241,7 @@ namespace TALTARIA
                     }
                     ShowDetail();
                 }
+                frmDisp.Dispose();
             }
         }
         private void simpleButton12_Click(object sender, EventArgs e)

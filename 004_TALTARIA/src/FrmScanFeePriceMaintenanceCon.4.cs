@@ -534,6 +534,7 @@ namespace TALTARIA
                     }
                     ShowDetail();
                 }
+                frm.Dispose();
             }
         }
         #endregion
@@ -613,6 +614,12 @@ namespace TALTARIA
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
+                    if (string.IsNullOrEmpty(qdrID))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flag = oldFlag;
+                        return;
+                    }
                     drDisp["QDR_ID"] = qdrID;
                     drDisp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                     drDisp["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -674,6 +681,12 @@ namespace TALTARIA
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(qdrID))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flag = oldFlag;
                         return;
                     }
                     drDisp["QDR_ID"] = qdrID;

@@ -262,6 +262,7 @@ namespace TALTARIA
                     }
                     ShowDetail();
                 }
+                frmDisp.Dispose();
             }
         }
 

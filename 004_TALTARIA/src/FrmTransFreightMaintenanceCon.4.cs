@@ -384,6 +384,7 @@ namespace TALTARIA
 
                     ShowDetail();
                 }
+                frm.Dispose();
             }
         }
 
@@ -421,6 +422,12 @@ namespace TALTARIA
                         catch (Exception ex)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                        if (string.IsNullOrEmpty(strSequence))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            flag = oldFlag;
                             return;
                         }
                         dr["QDR_ID"] = strSequence;
@@ -479,6 +486,12 @@ namespace TALTARIA
                         catch (Exception ex)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                        if (string.IsNullOrEmpty(strSequence))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            flag = oldFlag;
                             return;
                         }
                         dr["QDR_ID"] = strSequence;

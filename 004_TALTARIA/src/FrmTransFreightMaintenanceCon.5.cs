@@ -278,6 +278,7 @@ namespace TALTARIA
                 }
             }
             ShowDetail();
+            frm.Dispose();
         }
 
         private void sb_AllCopy_Click(object sender, EventArgs e)
