@@ -329,7 +329,11 @@ namespace TALTARIA
                             return;
                         }
                         dr["QDA_QDRID"] = QDR_ID;
-                        drNew["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                        if (drSele != null && drSele.Length > 0)
+                        {
+                            dr["QDR_RELATIONSITE"] = drSele[0]["DISPSITENAME"];
+                            drNew["DISPSITENAME"] = drSele[0]["DISPSITENAME"];
+                        }
                         dr["QE_OLD_ID"] = dr["QE_ID"].ToString();
                         dr["QE_COPY_INDEX"] = "1";
                         dt_Disp.Rows.Add(drNew);

@@ -78,13 +78,13 @@ namespace TALTARIA
                         if (rows.Length > 0)
                         {
                             strMsg.Append("详细：报价数据重复.\n");
-                            strMsg.Append("报价名称：" + dt_overResult.Rows[0]["QE_NAME"].ToString() + "\n");
-                            strMsg.Append("寄件区域：" + dt_overResult.Rows[0]["QSA_QSRNAME"].ToString() + "\n");
-                            strMsg.Append("寄件网点：" + dt_overResult.Rows[0]["QSA_SITE"].ToString() + "\n");
-                            strMsg.Append("派件网点：" + dt_overResult.Rows[0]["QDA_SITE"].ToString() + "\n");
-                            strMsg.Append("运输方式：" + dt_overResult.Rows[0]["QE_CLASS"].ToString() + "\n");
-                            strMsg.Append("项目客户：" + dt_overResult.Rows[0]["UPDATEMAN"].ToString() + "\n");
-                            strMsg.Append("使用网点：" + dt_overResult.Rows[0]["QE_USERSITENAME"].ToString() + "\n");
+                            strMsg.Append("报价名称：" + rows[0]["QE_NAME"].ToString() + "\n");
+                            strMsg.Append("寄件区域：" + rows[0]["QSA_QSRNAME"].ToString() + "\n");
+                            strMsg.Append("寄件网点：" + rows[0]["QSA_SITE"].ToString() + "\n");
+                            strMsg.Append("派件网点：" + rows[0]["QDA_SITE"].ToString() + "\n");
+                            strMsg.Append("运输方式：" + rows[0]["QE_CLASS"].ToString() + "\n");
+                            strMsg.Append("项目客户：" + rows[0]["UPDATEMAN"].ToString() + "\n");
+                            strMsg.Append("使用网点：" + rows[0]["QE_USERSITENAME"].ToString() + "\n");
                             XtraMessageBox.Show(strMsg.ToString(), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             dt_overResult.Rows.Remove(rows[0]);
                         }
@@ -98,12 +98,15 @@ namespace TALTARIA
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
-                gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
-                gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
             }
             catch (Exception ex)
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
             }
         }
         private void simpleButton10_Click(object sender, EventArgs e)
@@ -307,7 +310,11 @@ namespace TALTARIA
                         indexCpoy = 0;
                         DataRow[] drAloneDisp = dt_Disp.Select(" QDR_ID='" + row["QDA_QDRID"].ToString() + "'");
                         row["QDA_QDRID"] = sequenceValue;
-                        drNew["DISPSITENAME"] = row["QDR_RELATIONSITE"];
+                        if (drAloneDisp != null && drAloneDisp.Length > 0)
+                        {
+                            row["QDR_RELATIONSITE"] = drAloneDisp[0]["DISPSITENAME"];
+                            drNew["DISPSITENAME"] = drAloneDisp[0]["DISPSITENAME"];
+                        }
 
                         row["QE_OLD_ID"] = row["QE_ID"].ToString();
                         row["QE_COPY_INDEX"] = "1";

@@ -336,7 +336,11 @@ namespace TALTARIA
                             indexCpoy = 0;
                             DataRow[] cdr = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
                             dr["QDA_QDRID"] = new_relation;
-                            dr_disp["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            if (null != cdr && cdr.Length > 0)
+                            {
+                                dr["QDR_RELATIONSITE"] = cdr[0]["DISPSITENAME"];
+                                dr_disp["DISPSITENAME"] = cdr[0]["DISPSITENAME"];
+                            }
                             dr["QE_OLD_ID"] = dr["QE_ID"].ToString();
                             dr["QE_COPY_INDEX"] = "1";
                             dt_Disp.Rows.Add(dr_disp);

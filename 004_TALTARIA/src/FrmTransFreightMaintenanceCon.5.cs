@@ -354,7 +354,11 @@ namespace TALTARIA
                         indexCpoy = 0;
                         DataRow[] dataRows = dt_Disp.Select(" QDR_ID='" + drow["QDA_QDRID"].ToString() + "'");
                         drow["QDA_QDRID"] = id;
-                        drDisp["DISPSITENAME"] = drow["QDR_RELATIONSITE"];
+                        if (dataRows != null && dataRows.Length > 0)
+                        {
+                            drow["QDR_RELATIONSITE"] = dataRows[0]["DISPSITENAME"];
+                            drDisp["DISPSITENAME"] = dataRows[0]["DISPSITENAME"];
+                        }
                         drow["QE_OLD_ID"] = drow["QE_ID"].ToString();
                         drow["QE_COPY_INDEX"] = "1";
                         dt_Disp.Rows.Add(drDisp);
