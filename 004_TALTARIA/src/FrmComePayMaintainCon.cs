@@ -322,7 +322,16 @@ namespace TALTARIA {
             }
         }
 
+        private void EnsureDispColumns() {
+            if (dt_Disp.Columns.Count > 0) return;
+            foreach (string col in new[] { "QDR_ID", "QDR_QEID", "QDR_RELATIONID", "QDR_RELATIONNAME", "QDR_USESITE", "QDR_FEETYPE", "QDR_USESITEID", "QDR_USESITECODE", "QDR_NEW_USESITE", "QDR_NEW_USESITECODE", "QDR_NEW_USESITEID", "DISPSITENAME" }) {
+                dt_Disp.Columns.Add(col);
+            }
+            dt_Disp.AcceptChanges();
+        }
+
         public override void Add() {
+            EnsureDispColumns();
             DataRow dr = dt_Disp.NewRow();
             string strID = string.Empty;
 
@@ -344,6 +353,11 @@ namespace TALTARIA {
                 }
             } catch (Exception) {
                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            if (string.IsNullOrEmpty(strID)) {
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                Istool = false;
                 return;
             }
             #endregion
@@ -428,10 +442,10 @@ namespace TALTARIA {
 
         #region 取消列头排序 20160114
         private void CloseSort() {
-            for (int i = 0; i < this.gv_UsingQprice.SortedColumns.Count; i++) {
+            for (int i = this.gv_UsingQprice.SortedColumns.Count - 1; i >= 0; i--) {
                 this.gv_UsingQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
-            for (int i = 0; i < this.gv_OverDueQprice.SortedColumns.Count; i++) {
+            for (int i = this.gv_OverDueQprice.SortedColumns.Count - 1; i >= 0; i--) {
                 this.gv_OverDueQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
             this.gv_UsingQprice.OptionsCustomization.AllowSort = false;
