@@ -357,6 +357,7 @@ namespace TALTARIA
             catch (Exception ex)
             {
                 LogHelper.Error("查询报错！", ex);
+                XtraMessageBox.Show("查询报错！", "系统提示", MessageBoxButtons.OK);
                 return;
             }
         }
