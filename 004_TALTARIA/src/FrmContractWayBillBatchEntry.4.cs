@@ -478,7 +478,7 @@ namespace TALTARIA
                             if (e.PrevFocusedColumn.Name == "TOPAYMENT")
                             {
                                 //到付时自动更新运费和支付方式
-                                if (gv_BillBatch.GetRowCellValue(curRowHandle, TOPAYMENT) != null)
+                                if (gv_BillBatch.GetRowCellValue(curRowHandle, TOPAYMENT) != null && gv_BillBatch.GetRowCellValue(curRowHandle, TOPAYMENT) != DBNull.Value)
                                 {
                                     double tmpTopayment = Convert.ToDouble(gv_BillBatch.GetRowCellValue(curRowHandle, TOPAYMENT));
                                     if (tmpTopayment > 0)
@@ -507,7 +507,8 @@ namespace TALTARIA
                             //点击件数弹出小件面子号输入页面
                             if (e.PrevFocusedColumn.Name == "PIECE_NUMBER")
                             {
-                                int num = Int32.Parse(gv_BillBatch.GetFocusedRowCellValue(PIECE_NUMBER).ToString());
+                                int num;
+                                Int32.TryParse(Convert.ToString(gv_BillBatch.GetFocusedRowCellValue(PIECE_NUMBER)), out num);
                                 if (num >= 2)
                                 {
                                     string[] arrSub = new string[] { };
@@ -571,7 +572,7 @@ namespace TALTARIA
                     if (!string.IsNullOrWhiteSpace(y))
                     {
                         flg = 0;
-                        gv_BillBatch.MoveBy(index);
+                        gv_BillBatch.FocusedRowHandle = index;
                         XtraMessageBox.Show(y, "系统提示", MessageBoxButtons.OK);
                         return false;
                     }
