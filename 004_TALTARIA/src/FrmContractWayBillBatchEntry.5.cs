@@ -111,7 +111,7 @@ namespace TALTARIA
                 case "R_BILLCODE":
                     if (!string.IsNullOrWhiteSpace(val))
                     {
-                        DataRow[] dtr = BillGridDt.Select("R_BILLCODE='" + val + "'");
+                        DataRow[] dtr = BillGridDt.Select("R_BILLCODE='" + val.Replace("'", "''") + "'");
                         if (dtr.Length > 1)
                         {
                             gv_BillBatch.FocusedColumn = R_BILLCODE;
@@ -162,7 +162,7 @@ namespace TALTARIA
                     if (!string.IsNullOrWhiteSpace(val))
                     {
                         //验证目的地,目的地城市暂时到目的地验证
-                        DataRow[] rs = dt_Destination.Select("DESTINATION_NAME='" + val + "'");
+                        DataRow[] rs = dt_Destination.Select("DESTINATION_NAME='" + val.Replace("'", "''") + "'");
                         if (rs.Length < 1)
                         {
                             gv_BillBatch.SetRowCellValue(index, DESTINATION, "");
