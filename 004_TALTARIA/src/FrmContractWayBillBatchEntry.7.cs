@@ -99,7 +99,7 @@ namespace TALTARIA
                 {
                     if (gv_BillBatch.GetSelectedRows().Length > 0)
                     {
-                        int rowIndex = gv_BillBatch.GetFocusedDataSourceRowIndex();
+                        int rowIndex = gv_BillBatch.FocusedRowHandle;
                         string edit = string.Empty;
                         if (gv_BillBatch.GetRowCellValue(rowIndex, EDIT) == null)
                         {
@@ -130,7 +130,7 @@ namespace TALTARIA
                             {
                                 e.Allow = false;
                                 flg = 0;
-                                gv_BillBatch.MoveBy(rowIndex);
+                                gv_BillBatch.FocusedRowHandle = rowIndex;
                                 XtraMessageBox.Show(str, "系统提示", MessageBoxButtons.OK);
                             }
                         }
