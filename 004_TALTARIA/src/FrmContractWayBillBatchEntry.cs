@@ -386,7 +386,11 @@ namespace TALTARIA
                             else
                             {
                                 XtraMessageBox.Show("上传失败", "系统提示", MessageBoxButtons.OK);
-                                return;
+                                for (int index = 500 * page; index < dtWinIndo.Rows.Count; index++)
+                                {
+                                    dtErrorIndo.ImportRow(dtWinIndo.Rows[index]);
+                                }
+                                break;
                             }
                         }
                         sqlitehelper.AddNewTable(dtErrorIndo, "T_CONTRACT_BATCHBILL");
@@ -461,6 +465,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                base.CloseWait();
                 LogHelper.Error("新增运单出错：", ex);
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK);
             }
