@@ -546,6 +546,14 @@ namespace TALTARIA
 				{
 					dataRow["VOLUME_WEIGHT"] = "0";
 				}
+				if (((Control)txt_FEE_WEIGHT).Enabled)
+				{
+					dataRow["FEE_WEIGHT"] = "1";
+				}
+				else
+				{
+					dataRow["FEE_WEIGHT"] = "0";
+				}
 				if (((Control)ube_MARKET_MAN).Enabled)
 				{
 					dataRow["MARKET_MAN"] = "1";
