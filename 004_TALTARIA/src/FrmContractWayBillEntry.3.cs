@@ -191,6 +191,10 @@ namespace TALTARIA
                             dtRow1["USE_SITE"] = ube_BL_SENDSITENAME.Text;
 
                             dt_DisCus.Rows.Add(dtRow);
+                            foreach (DataRow oldRow in dtSystemDiap.Select("ACCEPT_MAN_PHONE='" + txt_ACCEPT_MAN_PHONE.Text.Replace("'", "''") + "'"))
+                            {
+                                dtSystemDiap.Rows.Remove(oldRow);
+                            }
                             dtSystemDiap.Rows.Add(dtRow1);
 
                             int m = sqlitehelper.DeleteData(txt_ACCEPT_MAN_PHONE.Text, "BASE_CUSTOMER_DISP", "ACCEPT_MAN_PHONE");//收件方电话号码
