@@ -117,7 +117,7 @@ namespace TALTARIA
                                         decimal.TryParse(ds.Tables[0].Rows[0]["CUR_MONEY"].ToString(), out money);
                                         if (c_m >= money && ds.Tables[0].Rows[0]["BL_LOCK"].ToString() == "1")
                                         {
-                                            strResult += "网点【" + BaseInfoCommon.CurrentUser.OWNER_SITE + "】处于欠费状态，如想上传数据，请先充值！\n";
+                                            strResult += "网点【" + site + "】处于欠费状态，如想上传数据，请先充值！\n";
                                             errlist.Add(site);
                                             row.Delete();
                                         }
@@ -168,6 +168,8 @@ namespace TALTARIA
                             {
                                 foreach (DataRow row in ds_first.Tables[0].Rows)
                                 {
+                                    if (row.RowState == DataRowState.Deleted)
+                                        continue;
                                     string employee = row["SEND_MAN"].ToString();
                                     string site = row["SEND_SITE"].ToString();
                                     if (!ucl.Contains(employee))
@@ -186,7 +188,7 @@ namespace TALTARIA
                                             decimal.TryParse(ds.Tables[0].Rows[0]["CUR_MONEY"].ToString(), out money);
                                             if (c_m >= money && ds.Tables[0].Rows[0]["BL_LOCK"].ToString() == "1")
                                             {
-                                                strResult += "承包区【" + BaseInfoCommon.CurrentUser.EMPLOYEE_NAME + "】处于欠费状态，如想上传数据，请先充值！\n";
+                                                strResult += "承包区【" + employee + "】处于欠费状态，如想上传数据，请先充值！\n";
                                                 errlist.Add(employee);
                                                 row.Delete();
                                             }
@@ -233,6 +235,8 @@ namespace TALTARIA
                         {
                             foreach (DataRow row in ds_first.Tables[0].Rows)
                             {
+                                if (row.RowState == DataRowState.Deleted)
+                                    continue;
                                 string site = row["SEND_SITE"].ToString();
                                 string finance = row["SEND_FINANCE_CENTER"].ToString();
                                 if (!ucl.Contains(site))
@@ -251,7 +255,7 @@ namespace TALTARIA
                                         decimal.TryParse(ds.Tables[0].Rows[0]["CONFIRM_MONEY"].ToString(), out money);
                                         if (c_m > money && ds.Tables[0].Rows[0]["BL_LOCK"].ToString() == "1")
                                         {
-                                            strResult += "网点【" + BaseInfoCommon.CurrentUser.OWNER_SITE + "】的代收货款处于欠费状态，如想上传数据，请先充值！\n";
+                                            strResult += "网点【" + site + "】的代收货款处于欠费状态，如想上传数据，请先充值！\n";
                                             errlist.Add(site);
                                             row.Delete();
                                         }
