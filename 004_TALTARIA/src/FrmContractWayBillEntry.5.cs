@@ -286,7 +286,13 @@ namespace TALTARIA
             string[] strval = this.memo_BL_BILLCODESUB.Lines;
             int alllen = strval.Length;
 
-            int intpiecenum = int.Parse(txt_PIECE_NUMBER.Text);
+            if (piecenum != decimal.Truncate(piecenum))
+            {
+                XtraMessageBox.Show("件数必须为整数，请重新输入！", "系统提示", MessageBoxButtons.OK);
+                this.txt_PIECE_NUMBER.Focus();
+                return false;
+            }
+            int intpiecenum = (int)piecenum;
             int thanpiecenum = intpiecenum - 1;
 
             if (intpiecenum > 1)
@@ -316,10 +322,14 @@ namespace TALTARIA
                 if (sendTime > chaotimes)
                 {
                     XtraMessageBox.Show("不能录大于今天的单！", "系统提示", MessageBoxButtons.OK);
+                    this.date_BL_SENDDATE.Focus();
+                    return false;
                 }
                 if (sendTime < mintimes)
                 {
                     XtraMessageBox.Show("不能录一个月前的单", "系统提示", MessageBoxButtons.OK);
+                    this.date_BL_SENDDATE.Focus();
+                    return false;
                 }
             }
             else
@@ -337,7 +347,7 @@ namespace TALTARIA
                     return false;
                 }
             }
-            if ((Convert.ToDouble(this.txt_REAL_VALUE.Text) > 0))
+            if (!string.IsNullOrWhiteSpace(this.txt_REAL_VALUE.Text) && (Convert.ToDouble(this.txt_REAL_VALUE.Text) > 0))
             {
                 if ((decimal.Parse(this.txt_REAL_VALUE.Text) < 1000))
                 {
