@@ -166,7 +166,7 @@ namespace TALTARIA
                 //判断网点发出的空白运单是否使用了
                 if (Utility.GetRowCount(ds_siteall) > 0)
                 {
-                    DataRow[] row = ds_siteall.Tables[0].Select("SITE_NAME='" + ube_BL_SENDSITENAME.Text + "'");
+                    DataRow[] row = ds_siteall.Tables[0].Select("SITE_NAME='" + ube_BL_SENDSITENAME.Text.Replace("'", "''") + "'");
                     if (row.Length > 0)
                     {
                         string str = row[0]["BL_PROVIDE"].ToString();
@@ -435,7 +435,7 @@ namespace TALTARIA
                                     string destsiteteam = string.Empty;
                                     if (Utility.GetRowCount(ds_siteall) > 0)
                                     {
-                                        DataRow[] rowss = ds_siteall.Tables[0].Select("SITE_NAME='" + ube_BL_SENDSITENAME.Text + "'");
+                                        DataRow[] rowss = ds_siteall.Tables[0].Select("SITE_NAME='" + ube_BL_SENDSITENAME.Text.Replace("'", "''") + "'");
                                         if (rowss.Length > 0)
                                         {
                                             thissiteteam = rowss[0]["SUPERIOR_FINANCE_CENTER"].ToString();

@@ -195,7 +195,7 @@ namespace TALTARIA
             {
                 if (Utility.GetRowCount(ds_destination) > 0)
                 {
-                    DataRow[] drs = ds_destination.Tables[0].Select("DESTINATION_NAME='" + ube_BL_DESTINATION.Text + "'");
+                    DataRow[] drs = ds_destination.Tables[0].Select("DESTINATION_NAME='" + ube_BL_DESTINATION.Text.Replace("'", "''") + "'");
                     if (drs.Length > 0)
                     {
                         if (Utility.GetRowCount(ds_siteall) > 0)
@@ -338,7 +338,7 @@ namespace TALTARIA
                     }
                     if (Utility.GetRowCount(ds_siteall) > 0)
                     {
-                        DataRow[] drs = ds_siteall.Tables[0].Select("SITE_NAME='" + ube_BL_SENDSITENAME.Text + "'");
+                        DataRow[] drs = ds_siteall.Tables[0].Select("SITE_NAME='" + ube_BL_SENDSITENAME.Text.Replace("'", "''") + "'");
                         if (drs.Length > 0)
                         {
                             if (drs[0]["BL_PROVIDE"].ToString() == "1")
@@ -527,7 +527,7 @@ namespace TALTARIA
             ACCEPTTEL_where = string.Empty;
             if (dv_recInfo != null)
             {
-                ACCEPTTEL_where = "ACCEPT_MAN_PHONE like '%" + txt_ACCEPT_MAN_PHONE.Text + "%'";
+                ACCEPTTEL_where = "ACCEPT_MAN_PHONE like '%" + Regex.Replace(txt_ACCEPT_MAN_PHONE.Text, @"[\[\]\*%]", "[$0]").Replace("'", "''") + "%'";
                 dv_recInfo.RowFilter = ACCEPTTEL_where;
                 gv_recInfo.SelectRow(0);
             }
