@@ -194,7 +194,7 @@ namespace TALTARIA
                     dt = fs.dt_result;
                     targStr = this.DataSiteToString(dt);
                 }
-                DataRow[] drs = dt_sendArea.Select(" QDR_RELATIONNAME='" + txt_QSR_RELATIONNAME.Text.Trim() + "'");
+                DataRow[] drs = dt_sendArea.Select(" QDR_RELATIONNAME='" + txt_QSR_RELATIONNAME.Text.Trim().Replace("'", "''") + "'");
                 if (drs != null && drs.Length > 0)
                 {
                     drs[0]["DISPSITENAME"] = targStr;
@@ -252,7 +252,7 @@ namespace TALTARIA
             {
                 foreach (DataRow dr_QR in dtt_QR.Rows)
                 {
-                    DataRow[] drs_QR = dt_sendArea.Select(" QDR_RELATIONNAME='" + dr_QR["QDR_RELATIONNAME"].ToString() + "'");
+                    DataRow[] drs_QR = dt_sendArea.Select(" QDR_RELATIONNAME='" + dr_QR["QDR_RELATIONNAME"].ToString().Replace("'", "''") + "'");
                     if (drs_QR != null && drs_QR.Length > 1)
                     {
                         XtraMessageBox.Show("存在重复的寄件网点编号", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -389,7 +389,6 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show("数据保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 dt_Copy.Clear();
-                dt_Del.Clear();
             }
         }
 
@@ -510,7 +509,7 @@ namespace TALTARIA
 
         private void btn_Close_Click(object sender, EventArgs e)
         {
-            DataRow[] drs = dt_sendArea.Select(" QDR_RELATIONNAME='" + txt_QSR_RELATIONNAME.Text.Trim() + "'");
+            DataRow[] drs = dt_sendArea.Select(" QDR_RELATIONNAME='" + txt_QSR_RELATIONNAME.Text.Trim().Replace("'", "''") + "'");
             if (drs != null && drs.Length > 0)
             {
                 rowSel = drs[0];
@@ -520,7 +519,7 @@ namespace TALTARIA
 
         private void FrmSendOfferAreaMaintain_FormClosed(object sender, FormClosedEventArgs e)
         {
-            DataRow[] drs = dt_sendArea.Select(" QDR_RELATIONNAME='" + txt_QSR_RELATIONNAME.Text.Trim() + "'");
+            DataRow[] drs = dt_sendArea.Select(" QDR_RELATIONNAME='" + txt_QSR_RELATIONNAME.Text.Trim().Replace("'", "''") + "'");
             if (drs != null && drs.Length > 0)
             {
                 rowSel = drs[0];
@@ -691,13 +690,13 @@ namespace TALTARIA
                 foreach (DataRow drMain in dt_sendArea.Rows)
                 {
                     //到达网点
-                    if (string.IsNullOrWhiteSpace(drMain["SENDSITENAME"].ToString()) && drMain.RowState != DataRowState.Added)
+                    if (string.IsNullOrWhiteSpace(drMain["DISPSITENAME"].ToString()) && drMain.RowState != DataRowState.Added)
                     {
                         Dictionary<string, string> dicQry = new Dictionary<string, string>();
-                        dicQry.Add("QSA_QSRID", drMain["QSR_ID"].ToString());
+                        dicQry.Add("QDA_QDRID", drMain["QDR_ID"].ToString());
                         dicQry.Add("UPDATESTATUS", "1");
-                        string jsonQry = JsonConvertHelper.DicToTableJson(dicQry, "T_FINANCE_SENDAREA_QRY");
-                        DataSet dsQry = HttpHelper.TransData(ServerName.BASESERVICE, MethodName.qryT_FINANCE_SENDAREA, jsonQry);
+                        string jsonQry = JsonConvertHelper.DicToTableJson(dicQry, "T_FINANCE_DISAREA_QRY");
+                        DataSet dsQry = HttpHelper.TransData(ServerName.BASESERVICE, MethodName.qryT_FINANCE_DISAREA, jsonQry);
                         if (Utility.IsTranOK(dsQry) && Utility.GetRowCount(dsQry) > 0)
                         {
                             this.dtSendStruck = dsQry.Tables[0].Clone();
@@ -710,18 +709,18 @@ namespace TALTARIA
                                 {
                                     strTemp += ";";
                                 }
-                                strTemp += dr["QSA_SITE"].ToString();
+                                strTemp += dr["QDA_SITE"].ToString();
                             }
-                            drMain["SENDSITENAME"] = strTemp + str;
+                            drMain["DISPSITENAME"] = strTemp + str;
                         }
                         else
                         {
-                            drMain["SENDSITENAME"] = str;
+                            drMain["DISPSITENAME"] = str;
                         }
                     }
                     else
                     {
-                        drMain["SENDSITENAME"] = drMain["SENDSITENAME"].ToString().TrimEnd(';') + str;
+                        drMain["DISPSITENAME"] = drMain["DISPSITENAME"].ToString().TrimEnd(';') + str;
                     }
                 }
                 BindTextData();
