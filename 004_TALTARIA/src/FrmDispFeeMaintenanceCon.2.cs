@@ -15,11 +15,11 @@ namespace TALTARIA
         /// </summary>
         private void CloseSort()
         {
-            for (int i = 0; i < gv_UsingQprice.SortedColumns.Count; i++)
+            for (int i = gv_UsingQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 gv_UsingQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
-            for (int i = 0; i < gv_OverDueQprice.SortedColumns.Count; i++)
+            for (int i = gv_OverDueQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 gv_OverDueQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
@@ -60,6 +60,8 @@ namespace TALTARIA
                     else
                     {
                         Istool = false;
+                        this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
+                        this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
                         return;
                     }
                 }
@@ -211,6 +213,8 @@ namespace TALTARIA
                                 if (!ValitDataBox())
                                 {
                                     Istool = false;
+                                    this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                                    this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                                     return;
                                 }
                             }
@@ -220,6 +224,8 @@ namespace TALTARIA
                             if (!ValitDataBox())
                             {
                                 Istool = false;
+                                this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                                this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                                 return;
                             }
                         }
@@ -237,6 +243,8 @@ namespace TALTARIA
                                 if (!ValitDataBox())
                                 {
                                     Istool = false;
+                                    this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                                    this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                                     return;
                                 }
                             }
@@ -246,6 +254,8 @@ namespace TALTARIA
                             if (!ValitDataBox())
                             {
                                 Istool = false;
+                                this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                                this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                                 return;
                             }
                         }
@@ -261,7 +271,7 @@ namespace TALTARIA
                 DataTable dtOver = dt_overResult.GetChanges();   //获取增加和修改后的所有列
                 
                 
-                if (Utility.GetRowCount(dtAddAll) > 0 || Utility.GetRowCount(dtOver) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp) > 0 || Utility. GetRowCount(dt_Formulas) > 0)
+                if (Utility.GetRowCount(dtAddAll) > 0 || Utility.GetRowCount(dtOver) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp.GetChanges()) > 0 || Utility. GetRowCount(dt_Formulas.GetChanges()) > 0)
                 {   //获取增加的列      
                     DataTable dtAddNew = dt_usingResult.Clone();    
                     DataTable dtAddUpdate = dt_usingResult.Clone(); 
@@ -384,6 +394,11 @@ namespace TALTARIA
                                     DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     return;
                                 }
+                                if (string.IsNullOrEmpty(strMaxID_FWDisCenter))
+                                {
+                                    DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
+                                }
                                 dr1["QDR_ID"] = strMaxID_FWDisCenter;
                                 dr1["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                                 dr1["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -391,6 +406,7 @@ namespace TALTARIA
                                 dr1["QDR_RELATIONID"] = "1";
                                 dr1["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                                 dr1["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                                dt_Disp.Rows.Add(dr1);
                                 dr["QDA_QDRID"] = strMaxID_FWDisCenter;
                                 Dictionary<string, string> qdic = new Dictionary<string, string>();
                                 qdic.Add("QSA_QSRID", dr["QSA_QSRID"].ToString());
