@@ -410,6 +410,7 @@ namespace TALTARIA
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", ShowMessage.SystemTips,
                      MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                this.gv_Formulas.BeforeLeaveRow += new DevExpress.XtraGrid.Views.Base.RowAllowEventHandler(this.gv_Formulas_BeforeLeaveRow);
                 return;
             }
 
@@ -418,6 +419,7 @@ namespace TALTARIA
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("详细：请先保存左边的数据！！！", ShowMessage.SystemTips,
                      MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                this.gv_Formulas.BeforeLeaveRow += new DevExpress.XtraGrid.Views.Base.RowAllowEventHandler(this.gv_Formulas_BeforeLeaveRow);
                 return;
             }
             if (this.dt_Formulas.Rows.Count > 0)
@@ -429,6 +431,7 @@ namespace TALTARIA
                     {
                         if (!this.ValidData())
                         {
+                            this.gv_Formulas.BeforeLeaveRow += new DevExpress.XtraGrid.Views.Base.RowAllowEventHandler(this.gv_Formulas_BeforeLeaveRow);
                             return;
                         }
 
