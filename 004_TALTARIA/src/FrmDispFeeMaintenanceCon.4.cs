@@ -332,6 +332,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                 }
                 this.flagFormulas = 0;
                 BindFormulas();
@@ -646,7 +647,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btn_This = sender as SimpleButton;
-            int iIndex = txt_FM_EXPRESSION.SelectionStart;
+            int iIndex = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
             int num = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, iIndex)
                                      + btn_This.Text + txt_FM_EXPRESSION.Text.Trim().Substring(iIndex, num - iIndex);
@@ -658,7 +659,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton btn_This = sender as SimpleButton;
-            int iIndex = txt_FM_TEXT.SelectionStart;
+            int iIndex = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
             int num = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, iIndex)
                                      + btn_This.Text + txt_FM_TEXT.Text.Trim().Substring(iIndex, num - iIndex);
