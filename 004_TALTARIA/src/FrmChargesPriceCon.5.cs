@@ -223,6 +223,7 @@ namespace TALTARIA
                                 catch (System.Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    break;
                                 }
                             }
                             else

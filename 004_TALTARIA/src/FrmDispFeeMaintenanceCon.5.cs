@@ -117,6 +117,7 @@ namespace TALTARIA {
                 return;
             }
 
+            int oldFlag = flag;
             flag = 1;
             this.CloseSort();
             TabName = tabInfo.SelectedTabPage.Name;
@@ -147,6 +148,11 @@ namespace TALTARIA {
                     drDisp["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
                     drDisp["QDR_FEETYPE"] = FeeType;
                     drDisp["QDR_RELATIONID"] = "1";
+                    if (string.IsNullOrEmpty(QDR_ID)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flag = oldFlag;
+                        return;
+                    }
                     CopyRow.ImportRow(drusing);
                     DataRow[] arrRow = dt_Disp.Select(" QDR_ID='" + CopyRow.Rows[0]["QDA_QDRID"].ToString() + "'");
 
@@ -157,6 +163,8 @@ namespace TALTARIA {
                     if (strqeName.Length > 25) {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK,
                             MessageBoxIcon.Asterisk);
+                        flag = oldFlag;
+                        indexCpoy = 0;
                         return;
                     }
                     CopyRow.Rows[0]["QE_NAME"] = strqeName;
@@ -175,6 +183,8 @@ namespace TALTARIA {
                 //报价公式
                 if (Utility.GetRowCount(dt_Formulas) > 0) {
                     dt_clone = dt_Formulas.Copy();
+                } else {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                 }
                 #endregion
             } else if (TabName.Equals("已过时报价")) {
@@ -204,6 +214,11 @@ namespace TALTARIA {
                     drDisp["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
                     drDisp["QDR_FEETYPE"] = FeeType;
                     drDisp["QDR_RELATIONID"] = "1";
+                    if (string.IsNullOrEmpty(QDR_ID)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flag = oldFlag;
+                        return;
+                    }
                     CopyRow.ImportRow(drover);
                     DataRow[] arrRow = dt_Disp.Select(" QDR_ID='" + CopyRow.Rows[0]["QDA_QDRID"].ToString() + "'");
 
@@ -214,6 +229,8 @@ namespace TALTARIA {
                     if (strqeName.Length > 25) {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK,
                             MessageBoxIcon.Asterisk);
+                        flag = oldFlag;
+                        indexCpoy = 0;
                         return;
                     }
                     CopyRow.Rows[0]["QE_NAME"] = strqeName;
@@ -232,6 +249,8 @@ namespace TALTARIA {
                 //报价公式
                 if (Utility.GetRowCount(dt_Formulas) > 0) {
                     dt_clone = dt_Formulas.Copy();
+                } else {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                 }
                 #endregion
             }
@@ -354,6 +373,10 @@ namespace TALTARIA {
                 gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
                 gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
             } catch (Exception ex) {
+                gv_OverDueQprice.FocusedRowChanged -= gv_OverDueQprice_FocusedRowChanged;
+                gv_UsingQprice.FocusedRowChanged -= gv_UsingQprice_FocusedRowChanged;
+                gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
 
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -387,6 +410,7 @@ namespace TALTARIA {
                 frm.ShowDialog();
                 dt_usingResult = frm.dt_price;
                 dicSelect = frm.dicSelect;
+                frm.Dispose();
                 gc_UsingQprice.DataSource = dt_usingResult;
                 gv_UsingQprice.MoveFirst();
                 this.ShowDetail();
@@ -396,6 +420,7 @@ namespace TALTARIA {
                 frm.ShowDialog();
                 dt_overResult = frm.dt_price;
                 dicSelect = frm.dicSelect;
+                frm.Dispose();
                 gc_OverDueQprice.DataSource = dt_overResult;
                 gv_OverDueQprice.MoveFirst();
                 this.ShowDetail();
@@ -451,6 +476,7 @@ namespace TALTARIA {
                                     }
                                 } catch (Exception) {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    break;
                                 }
                             } else {
                                 string SiteName = string.Empty;
@@ -477,6 +503,7 @@ namespace TALTARIA {
                     }
                     this.ShowDetail();
                 }
+                form.Dispose();
             }
         }
     }
