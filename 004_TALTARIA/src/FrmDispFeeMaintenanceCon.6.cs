@@ -59,6 +59,11 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrEmpty(rand))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                             drDisp["QDR_ID"] = rand;
                             drDisp["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
                             drDisp["QDR_USESITECODE"] = this.ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -71,7 +76,8 @@ namespace TALTARIA
                             if (str.Length > 25)
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                return;
+                                indexCpoy = 0;
+                                break;
                             }
                             dr["QE_NAME"] = str;
                             indexCpoy = 0;
@@ -87,6 +93,10 @@ namespace TALTARIA
                         if (Utility.GetRowCount(dt_Formulas) > 0)
                         {
                             dt_clone = dt_Formulas.Copy();
+                        }
+                        else
+                        {
+                            dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                         }
 
                         gv_UsingQprice.MoveLast();
@@ -122,6 +132,11 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrEmpty(rand))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                             drDisp["QDR_ID"] = rand;
                             drDisp["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
                             drDisp["QDR_USESITECODE"] = this.ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -134,7 +149,8 @@ namespace TALTARIA
                             if (str.Length > 25)
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                return;
+                                indexCpoy = 0;
+                                break;
                             }
                             dr["QE_NAME"] = str;
                             indexCpoy = 0;
@@ -155,6 +171,10 @@ namespace TALTARIA
                         if (Utility.GetRowCount(dt_Formulas) > 0)
                         {
                             dt_clone = dt_Formulas.Copy();
+                        }
+                        else
+                        {
+                            dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                         }
                         gv_OverDueQprice.MoveLast();
                     }
@@ -454,6 +474,7 @@ namespace TALTARIA
             if (tabInfo.SelectedTabPageIndex == 0)
             {
                 dr = gv_UsingQprice.GetFocusedDataRow();
+                if (dr == null || this.ube_QE_USERSITENAME.Result == null) return;
                 dr["QE_USERSITENAME"] = this.ube_QE_USERSITENAME.Text;
                 dr["QE_USERSITECODE"] = this.ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 dr["QE_USERSITEID"] = this.ube_QE_USERSITENAME.Result["SE_ID"].ToString();
@@ -461,6 +482,7 @@ namespace TALTARIA
             else
             {
                 dr = gv_OverDueQprice.GetFocusedDataRow();
+                if (dr == null || this.ube_QE_USERSITENAME.Result == null) return;
                 dr["QE_USERSITENAME"] = this.ube_QE_USERSITENAME.Text;
                 dr["QE_USERSITECODE"] = this.ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 dr["QE_USERSITEID"] = this.ube_QE_USERSITENAME.Result["SE_ID"].ToString();
