@@ -413,6 +413,12 @@ namespace TALTARIA
         /// </summary>
         public override void Add()
         {
+            if (dt_Disp.Columns.Count == 0)
+            {
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Istool = false;
+                return;
+            }
             DataRow drDisp = dt_Disp.NewRow();
             string number = string.Empty;
             try
@@ -441,6 +447,12 @@ namespace TALTARIA
             catch (Exception)
             {
                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (string.IsNullOrEmpty(number))
+            {
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Istool = false;
                 return;
             }
             drDisp["QDR_ID"] = number;
