@@ -50,6 +50,8 @@ namespace TALTARIA
                     else
                     {
                         Istool = false;
+                        this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_UsingQprice_FocusedRowChanged);
+                        this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_OverDueQprice_FocusedRowChanged);
                         return;
                     }
                 }
@@ -175,6 +177,8 @@ namespace TALTARIA
                                 if (!ValitDataBox())
                                 {
                                     Istool = false;
+                                    this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_OverDueQprice_FocusedRowChanged);
+                                    this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_UsingQprice_FocusedRowChanged);
                                     return;
                                 }
                             }
@@ -184,6 +188,8 @@ namespace TALTARIA
                             if (!ValitDataBox())
                             {
                                 Istool = false;
+                                this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_OverDueQprice_FocusedRowChanged);
+                                this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_UsingQprice_FocusedRowChanged);
                                 return;
                             }
                         }
@@ -202,6 +208,8 @@ namespace TALTARIA
                                 if (!ValitDataBox())
                                 {
                                     Istool = false;
+                                    this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_OverDueQprice_FocusedRowChanged);
+                                    this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_UsingQprice_FocusedRowChanged);
                                     return;
                                 }
                             }
@@ -211,6 +219,8 @@ namespace TALTARIA
                             if (!ValitDataBox())
                             {
                                 Istool = false;
+                                this.gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_OverDueQprice_FocusedRowChanged);
+                                this.gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_UsingQprice_FocusedRowChanged);
                                 return;
                             }
                         }
@@ -223,7 +233,7 @@ namespace TALTARIA
                 #region 保存
                 DataTable dtusingchage = dt_usingResult.GetChanges() == null ? new DataTable() : dt_usingResult.GetChanges();
                 DataTable dtoverchage = dt_overResult.GetChanges() == null ? new DataTable() : dt_overResult.GetChanges();
-                if (Utility.GetRowCount(dtusingchage) > 0 || Utility.GetRowCount(dtoverchage) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp) > 0 || Utility.GetRowCount(dt_Formulas) > 0)
+                if (Utility.GetRowCount(dtusingchage) > 0 || Utility.GetRowCount(dtoverchage) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp.GetChanges()) > 0 || Utility.GetRowCount(dt_Formulas.GetChanges()) > 0)
                 {
                     #region 报价
                     DataTable dt_Add = dt_usingResult.Clone();
@@ -304,6 +314,11 @@ namespace TALTARIA
                                         seqValue = dsSeq.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
                                 catch (Exception)
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    return;
+                                }
+                                if (string.IsNullOrEmpty(seqValue))
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     return;
