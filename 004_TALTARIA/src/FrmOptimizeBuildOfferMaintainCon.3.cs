@@ -355,10 +355,12 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_usingResult) <= 0)
                 {
                     XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
                 }
                 else if (Utility.GetRowCount(dt_usingResult.GetChanges()) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_overResult.GetChanges()) > 0 || flag != 0)
                 {
                     XtraMessageBox.Show("详细：请先保存左边的数据！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
                     return;
                 }
                 else
@@ -372,6 +374,7 @@ namespace TALTARIA
                             {
                                 if (!ValidData())
                                 {
+                                    gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
                                     return;
                                 }
                                 this.SaveFormulas();
@@ -612,7 +615,7 @@ namespace TALTARIA
                     decimal decend = 0;
                     if (decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out decbegin) && decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out decend))
                     {
-                        if (startWeight < decend)
+                        if (startWeight < decend && endWeight > decbegin)
                         {
                             if (flagFormulas == 1)
                             {
