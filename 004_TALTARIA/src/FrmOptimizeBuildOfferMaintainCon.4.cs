@@ -102,6 +102,7 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK,
                         MessageBoxIcon.Asterisk);
+                    return;
                 }
                 flagFormulas = 0;
                 BindFormulas();
@@ -407,6 +408,8 @@ namespace TALTARIA
             SimpleButton sbutton = sender as SimpleButton;
             int index = txt_FM_EXPRESSION.SelectionStart; //获取光标位置
             int len = txt_FM_EXPRESSION.Text.Trim().Length;//表达式的长度
+            index -= txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length;
+            index = Math.Max(0, Math.Min(index, len));
             string str = sbutton.Text;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, index) + str + txt_FM_EXPRESSION.Text.Trim().Substring(index, len - index);
             txt_FM_EXPRESSION.Focus();
@@ -419,6 +422,8 @@ namespace TALTARIA
             SimpleButton sbutton = sender as SimpleButton;
             int index = txt_FM_TEXT.SelectionStart; //获取光标位置
             int len = txt_FM_TEXT.Text.Trim().Length;//表达式的长度
+            index -= txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length;
+            index = Math.Max(0, Math.Min(index, len));
             string str = sbutton.Text;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, index) + str + txt_FM_TEXT.Text.Trim().Substring(index, len - index);
             txt_FM_TEXT.Focus();
@@ -577,6 +582,7 @@ namespace TALTARIA
             {
                 return;
             }
+            int oldFlag = flag;
             flag = 1;
             CloseSort();
             TabName = tabInfo.SelectedTabPage.Name;
@@ -622,6 +628,15 @@ namespace TALTARIA
                     if (strQeName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        indexCpoy = 0;
+                        flag = oldFlag;
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(e_Sequence))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        indexCpoy = 0;
+                        flag = oldFlag;
                         return;
                     }
                     dt_newCopy.Rows[0]["QE_NAME"] = strQeName;
@@ -637,6 +652,10 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_Formulas) > 0)
                 {
                     dt_clone = dt_Formulas.Copy();
+                }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                 }
             }
             else if (TabName.Equals("已过时报价"))
@@ -677,6 +696,15 @@ namespace TALTARIA
                     if (strQeName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        indexCpoy = 0;
+                        flag = oldFlag;
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(e_Sequence))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        indexCpoy = 0;
+                        flag = oldFlag;
                         return;
                     }
                     dt_newCopy.Rows[0]["QE_NAME"] = strQeName;
@@ -692,6 +720,10 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_Formulas) > 0)
                 {
                     dt_clone = dt_Formulas.Copy();
+                }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                 }
             }
             gc_Formulas.DataSource = dt_clone;
