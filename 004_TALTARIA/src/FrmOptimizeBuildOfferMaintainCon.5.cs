@@ -115,6 +115,8 @@ namespace TALTARIA
             catch (Exception ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gv_OverDueQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                gv_UsingQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
             }
         }
 
@@ -151,6 +153,7 @@ namespace TALTARIA
                
                     dt_usingResult = frmSelect.dt_price;
                     dicSelect = frmSelect.dicSelect;
+                    frmSelect.Dispose();
                     gc_UsingQprice.DataSource = dt_usingResult;
                     gv_UsingQprice.MoveFirst();
                     ShowDetail();
@@ -162,6 +165,7 @@ namespace TALTARIA
                 frmSelect.ShowDialog();
                     dt_overResult = frmSelect.dt_price;
                     dicSelect = frmSelect.dicSelect;
+                    frmSelect.Dispose();
                     gc_OverDueQprice.DataSource = dt_overResult;
                     gv_OverDueQprice.MoveFirst();
                     ShowDetail();
@@ -235,6 +239,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    break;
                                 }
                             }
                             else
@@ -268,6 +273,7 @@ namespace TALTARIA
                     }
                     ShowDetail();
                 }
+                frmSend.Dispose();
             }
         }
 
@@ -328,6 +334,11 @@ namespace TALTARIA
                         }
 
 
+                        if (string.IsNullOrEmpty(sequence))
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
                         rowQuote["QDR_ID"] = sequence;
                         rowQuote["QDR_USESITE"] = ube_QE_USERSITENAME.Text;//使用网点
                         rowQuote["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();//使用网点Code
@@ -340,6 +351,7 @@ namespace TALTARIA
                         if (rename.Length > 25)
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            indexCpoy = 0;
                             return;
                         }
                         rowResult["QE_NAME"] = rename;
@@ -355,6 +367,10 @@ namespace TALTARIA
                     if (Utility.GetRowCount(dt_Formulas) > 0)
                     {
                         dt_clone = dt_Formulas.Copy();
+                    }
+                    else
+                    {
+                        dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                     }
                     gv_UsingQprice.MoveLast();
                 }
@@ -395,6 +411,11 @@ namespace TALTARIA
                         }
 
 
+                        if (string.IsNullOrEmpty(sequence))
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
                         rowQuote["QDR_ID"] = sequence;
                         rowQuote["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                         rowQuote["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -407,6 +428,7 @@ namespace TALTARIA
                         if (rename.Length > 25)
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            indexCpoy = 0;
                             return;
                         }
                         rowResult["QE_NAME"] = rename;
@@ -426,6 +448,10 @@ namespace TALTARIA
                     if (Utility.GetRowCount(dt_Formulas) > 0)
                     {
                         dt_clone = dt_Formulas.Copy();
+                    }
+                    else
+                    {
+                        dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                     }
                     gv_OverDueQprice.MoveLast();
                 }
@@ -608,6 +634,7 @@ namespace TALTARIA
             if (tabInfo.SelectedTabPageIndex == 0)
             {
                 row = gv_UsingQprice.GetFocusedDataRow();
+                if (row == null || ube_QE_USERSITENAME.Result == null) { return; }
                 row["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 row["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 row["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();
@@ -615,6 +642,7 @@ namespace TALTARIA
             else
             {
                 row = gv_OverDueQprice.GetFocusedDataRow();
+                if (row == null || ube_QE_USERSITENAME.Result == null) { return; }
                 row["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 row["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 row["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();
