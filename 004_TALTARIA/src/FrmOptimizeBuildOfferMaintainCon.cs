@@ -401,6 +401,12 @@ namespace TALTARIA
         public override void Add()
         {
             //声明新建数据集
+            if (dt_Disp.Columns.Count == 0)
+            {
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Istool = false;
+                return;
+            }
             DataRow dr_disparea = dt_Disp.NewRow();
             string strid = string.Empty;
             try
@@ -431,6 +437,12 @@ namespace TALTARIA
                 return;
             }
             
+            if (string.IsNullOrEmpty(strid))
+            {
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Istool = false;
+                return;
+            }
             dr_disparea["QDR_ID"] = strid;
             dr_disparea["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
             dr_disparea["QDR_USESITECODE"] =ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -534,13 +546,13 @@ namespace TALTARIA
         /// </summary>
         private void CloseSort()
         {
-            for (int k = 0; k < gv_UsingQprice.SortedColumns.Count; k++)
+            for (int k = gv_UsingQprice.SortedColumns.Count - 1; k >= 0; k--)
             {
                 //清空排序列列标识
                 gv_UsingQprice.SortedColumns[k].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
 
-            for (int k = 0; k < gv_OverDueQprice.SortedColumns.Count; k++)
+            for (int k = gv_OverDueQprice.SortedColumns.Count - 1; k >= 0; k--)
             {
                 //清空排序列列标识
                 gv_OverDueQprice.SortedColumns[k].SortOrder = DevExpress.Data.ColumnSortOrder.None;
