@@ -73,7 +73,7 @@ namespace TALTARIA
                 Directory.CreateDirectory( Application.StartupPath + "\\Scan\\Back" );
             }
             string fileName = string.Format( "{0}BussInfo.db" , Utility.dataPath );
-            File.Copy(fileName, Application.StartupPath + "\\Scan\\Back\\" + System.DateTime.Now.ToString("yyyyMMddhhmmss")+".db");
+            File.Copy(fileName, Application.StartupPath + "\\Scan\\Back\\" + System.DateTime.Now.ToString("yyyyMMddHHmmss")+".db", true);
             UploadScan( MethodName.saveTAB_SCAN_DISP , "TAB_SCAN_DISP_ADD" , "TAB_SCAN_DISP" );
         }
         /// <summary>
@@ -143,7 +143,7 @@ namespace TALTARIA
                         list.Add(code);
                     }
                     sqlitebs.DeleteData(list, TableName, DISP_BILL_CODE.FieldName);
-                    ds_first = sqlitebs.GetSqliteDataSet(TableName, null);
+                    ds_first = sqlitebs.GetSqliteDataSet(TableName, string.Format(" and SCAN_MAN_CODE='{0}' order by SCAN_DATE DESC ", BaseInfoCommon.CurrentUser.EMPLOYEE_CODE.ToString().Replace("'", "''")));
                     if (ds_first != null)
                     {
                         cds_disp.DataSource = ds_first.Tables[0];
