@@ -86,7 +86,7 @@ namespace TALTARIA
                         list.Add(value);
                     }
                     this.sqlitebs.DeleteData(list, this.TableName, "BILL_CODE");
-                    this.ds_first = this.sqlitebs.GetSqliteDataSet(this.TableName, null);
+                    this.ds_first = this.sqlitebs.GetSqliteDataSet(this.TableName, string.Format(" and SCAN_MAN_CODE='{0}' order by SCAN_DATE DESC ", BaseInfoCommon.CurrentUser.EMPLOYEE_CODE.ToString().Replace("'", "''")));
                     if (this.ds_first != null)
                     {
                         this.cds_rec.DataSource = this.ds_first.Tables[0];
@@ -293,7 +293,7 @@ namespace TALTARIA
             //复制本地数据库
             string sourcePath = string.Format("{0}BussInfo.db", Utility.dataPath);
 
-            File.Copy(sourcePath, Application.StartupPath + @"\Scan\Back\" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".db");
+            File.Copy(sourcePath, Application.StartupPath + @"\Scan\Back\" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".db", true);
             UploadScan(MethodName.saveTAB_SCAN_REC, "TAB_SCAN_REC_ADD", "TAB_SCAN_REC");
         }
         /// <summary>

@@ -914,6 +914,7 @@ namespace TALTARIA.Tests
                 frm.Add();
                 Assert.Contains("该单号已存在！", TestEnv.Messages);
                 Assert.Equal(3, view.RowCount);
+                new SQLiteBusiness(true).GetSqlExec("insert into TAB_SCAN_REC_Contract (BILL_CODE, SCAN_MAN_CODE) values ('884000000009', 'X9')");    // another employee's scan
                 view.FocusedRowHandle = Col(view, "BILL_CODE").IndexOf("884000000001");
                 frm.Delete();
                 Assert.Equal(new[] { "884000000002", "884000000003" }, Col(view, "BILL_CODE").OrderBy(x => x).ToArray());
