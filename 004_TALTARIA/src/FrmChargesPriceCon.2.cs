@@ -335,6 +335,11 @@ namespace TALTARIA
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     return;
                                 }
+                                if (string.IsNullOrEmpty(maxid))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
+                                }
                                 newRow["QDR_ID"] = maxid;
                                 newRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                                 newRow["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();

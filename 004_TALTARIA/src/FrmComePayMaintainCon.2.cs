@@ -213,7 +213,7 @@ namespace TALTARIA
                 gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);       
                 DataTable usingchanges = dt_usingResult.GetChanges();
                 DataTable overchanges = dt_overResult.GetChanges();
-                if (Utility.GetRowCount(usingchanges) > 0 || Utility.GetRowCount(overchanges) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp) > 0 || Utility.GetRowCount(dt_Formulas) > 0)
+                if (Utility.GetRowCount(usingchanges) > 0 || Utility.GetRowCount(overchanges) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp.GetChanges()) > 0 || Utility.GetRowCount(dt_Formulas.GetChanges()) > 0)
                 {
                     DataTable dt_add = dt_usingResult.Clone();
                     DataTable dt_change = dt_usingResult.Clone();
@@ -293,6 +293,11 @@ namespace TALTARIA
                                     }
                                 }
                                 catch (Exception)
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
+                                }
+                                if (string.IsNullOrEmpty(sequence))
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     return;

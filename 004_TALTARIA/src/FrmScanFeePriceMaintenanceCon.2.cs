@@ -52,6 +52,8 @@ namespace TALTARIA
                     else
                     {
                         BaseFrm.Istool = false;
+                        gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
+                        gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
                         return;
                     }
                 }
@@ -241,7 +243,7 @@ namespace TALTARIA
                 DataTable dtUsingResult = dt_usingResult.GetChanges(); //使用中本次修改的数据
                 DataTable dtOverResult = dt_overResult.GetChanges();   //已过时本次修改的数据
                 if (Utility.GetRowCount(dtUsingResult) > 0 || Utility.GetRowCount(dtOverResult) > 0 || Utility.GetRowCount(dt_Del) > 0
-                   || Utility.GetRowCount(dt_Disp) > 0 || Utility.GetRowCount(dt_Formulas) > 0)
+                   || Utility.GetRowCount(dt_Disp.GetChanges()) > 0 || Utility.GetRowCount(dt_Formulas.GetChanges()) > 0)
                 {
                     DataTable dtAdd = dt_usingResult.Clone();
                     DataTable dtUpt = dt_usingResult.Clone();
@@ -322,6 +324,11 @@ namespace TALTARIA
                                     {
                                         str_QDR_ID = dsSeq.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                     }
+                                    else
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                 }
                                 catch (Exception)
                                 {
@@ -335,6 +342,7 @@ namespace TALTARIA
                                 drAdd["QDR_RELATIONID"] = "1";
                                 drAdd["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                                 drAdd["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                                dt_Disp.Rows.Add(drAdd);
                                 dr["QDA_QDRID"] = str_QDR_ID;
                             }
                             else
@@ -528,6 +536,13 @@ namespace TALTARIA
             catch (Exception ex)
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                gv_OverDueQprice.FocusedRowChanged -= gv_OverDueQprice_FocusedRowChanged;
+                gv_UsingQprice.FocusedRowChanged -= gv_UsingQprice_FocusedRowChanged;
+                gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
             }
         }
         /// <summary>

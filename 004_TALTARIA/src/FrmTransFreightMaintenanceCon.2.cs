@@ -242,7 +242,7 @@ namespace TALTARIA
                 DataTable dt_dateeffective = dt_usingResult.GetChanges();
                 DataTable dt_datepast = dt_overResult.GetChanges();
 
-                if (Utility.GetRowCount(dt_dateeffective) > 0 || Utility.GetRowCount(dt_datepast) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp) > 0 || Utility.GetRowCount(dt_Formulas) > 0)
+                if (Utility.GetRowCount(dt_dateeffective) > 0 || Utility.GetRowCount(dt_datepast) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp.GetChanges()) > 0 || Utility.GetRowCount(dt_Formulas.GetChanges()) > 0)
                 {
                     #region 报价
 

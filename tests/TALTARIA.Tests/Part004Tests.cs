@@ -157,6 +157,30 @@ namespace TALTARIA.Tests
             Assert.Equal(fee, Server("T_FINANCE_QPRICE", "QE_NAME = '" + name + "改'").Rows[0]["QE_FEETYPE"]);
         }
 
+        [Theory]
+        [InlineData(typeof(FrmScanFeePriceMaintenanceCon))]
+        [InlineData(typeof(FrmChargesPriceCon))]
+        [InlineData(typeof(FrmComePayMaintainCon))]
+        public void QuoteModifySaveOfAQuoteWithoutDispatchRelationStoresANewOne(Type type)
+        {
+            BaseFrm frm = OpenQuote(type);
+            string name = "无区报价" + type.Name.Substring(3, 6);
+            TestEnv.Ui(() =>
+            {
+                NewQuote(frm, name);
+                DataRow row = Field<GridView>(frm, "gv_UsingQprice").GetFocusedDataRow();
+                row["QDA_QDRID"] = "";   // a stored quote without dispatch relation
+                row.AcceptChanges();
+                frm.Modify();
+                Type(frm, "txt_QE_NAME", name + "改");
+                frm.Save();
+                Assert.Contains("保存成功", TestEnv.Messages);
+            });
+            string qdr = Server("T_FINANCE_QPRICE", "QE_NAME = '" + name + "改'").Rows[0]["QDA_QDRID"].ToString();
+            Assert.NotEqual("", qdr);
+            Assert.Equal(1, Server("T_FINANCE_DISPRELATION", "QDR_ID = '" + qdr + "'").Rows.Count);
+        }
+
         [Theory, MemberData(nameof(Quotes))]
         public void QuoteDeleteSaveRemovesIt(Type type, string fee)
         {
