@@ -370,8 +370,6 @@ namespace TALTARIA
             {
                 return;
             }
-            gv_Formulas.BeforeLeaveRow -= gv_Formulas_BeforeLeaveRow;
-
             gv_UsingQprice.UpdateCurrentRow();
             gv_OverDueQprice.UpdateCurrentRow();
 
@@ -406,6 +404,7 @@ namespace TALTARIA
                     }
                 }
             }
+            gv_Formulas.BeforeLeaveRow -= gv_Formulas_BeforeLeaveRow;
             AddFormulasNewRow();
             gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
 
@@ -645,7 +644,7 @@ namespace TALTARIA
                     if (decimal.TryParse(item["FM_BEGINWEIGHT"].ToString(), out itemBeginWeights)
                         && decimal.TryParse(item["FM_ENDWEIGHT"].ToString(), out itemEndWeights))
                     {
-                        if (startWeight < itemEndWeights)
+                        if (startWeight < itemEndWeights && endWeight > itemBeginWeights)
                         {
                             if (this.flagFormulas == 1)
                             {
@@ -696,7 +695,7 @@ namespace TALTARIA
             express = express.Replace("w", "1.4");
             try
             {
-                Regex rex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace);
+                Regex rex = new Regex(@"^\s*[-+]?(([0-9](\,?\.?[0-9])*\,?\.?)(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(([0-9](\,?\.?[0-9])*\,?\.?)\s*([-+*/]+?|[<>!=]+)\s*)*)+([0-9](\,?\.?[0-9])*\,?\.?)(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*([0-9](\,?\.?[0-9])*\,?\.?))*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace);
                 if (!rex.IsMatch(express))
                 {
                     XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
