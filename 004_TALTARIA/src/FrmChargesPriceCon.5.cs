@@ -319,6 +319,7 @@ namespace TALTARIA
                         if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            indexCpoy = 0;
                             return;
                         }
                         dr["QE_NAME"] = newName;
@@ -390,6 +391,7 @@ namespace TALTARIA
                         if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            indexCpoy = 0;
                             return;
                         }
                         dr["QE_NAME"] = newName;

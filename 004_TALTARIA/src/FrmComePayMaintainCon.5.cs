@@ -305,6 +305,7 @@ namespace TALTARIA
                         if (getStr.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            indexCpoy = 0;
                             return;
                         }
                         row["QE_NAME"] = getStr;
@@ -376,6 +377,7 @@ namespace TALTARIA
                         if (getStr.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            indexCpoy = 0;
                             return;
                         }
                         row["QE_NAME"] = getStr;

@@ -87,6 +87,7 @@ namespace TALTARIA
                                     else
                                     {
                                         XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
                                     }
                                     flagFormulas = 0;
                                     BindFormulas();
@@ -407,7 +408,8 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btn = sender as SimpleButton;
-            int selectIndex = txt_FM_EXPRESSION.SelectionStart;
+            string txtExp = txt_FM_EXPRESSION.Text;
+            int selectIndex = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txtExp.Length - txtExp.TrimStart().Length), txtExp.Trim().Length));
             int ltxt = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, selectIndex) + btn.Text + txt_FM_EXPRESSION.Text.Trim().Substring(selectIndex, ltxt - selectIndex);
             txt_FM_EXPRESSION.Focus();
@@ -422,7 +424,8 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton btn = sender as SimpleButton;
-            int selectIndex = txt_FM_TEXT.SelectionStart;
+            string txtText = txt_FM_TEXT.Text;
+            int selectIndex = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txtText.Length - txtText.TrimStart().Length), txtText.Trim().Length));
             int ltxt = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, selectIndex) + btn.Text + txt_FM_TEXT.Text.Trim().Substring(selectIndex, ltxt - selectIndex);
             txt_FM_TEXT.Focus();
@@ -583,6 +586,7 @@ namespace TALTARIA
         {
             if (!ValitDataBox())
                 return;
+            int oldFlag = flag;
             flag = 1;
             CloseSort();
             TabName = tabInfo.SelectedTabPage.Name;
@@ -636,6 +640,8 @@ namespace TALTARIA
                     if (strCopyName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        indexCpoy = 0;
+                        flag = oldFlag;
                         return;
                     }
                     else
@@ -706,6 +712,8 @@ namespace TALTARIA
                     if (strCopyName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        indexCpoy = 0;
+                        flag = oldFlag;
                         return;
                     }
                     else

@@ -331,6 +331,7 @@ namespace TALTARIA
                             if (_return.Length > 25)
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                indexCpoy = 0;
                                 return;
                             }
                             dr["QE_NAME"] = _return;
@@ -400,6 +401,7 @@ namespace TALTARIA
                             if (_return.Length > 25)
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                indexCpoy = 0;
                                 return;
                             }
                             dr["QE_NAME"] = _return;

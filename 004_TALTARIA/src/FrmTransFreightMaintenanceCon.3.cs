@@ -656,6 +656,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                 }
                 flagFormulas = 0;
                 BindFormulas();

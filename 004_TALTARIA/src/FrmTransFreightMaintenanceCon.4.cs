@@ -395,6 +395,7 @@ namespace TALTARIA
             }
             else
             {
+                int oldFlag = flag;
                 flag = 1;
                 CloseSort();
                 TabName = tabInfo.SelectedTabPage.Name;
@@ -444,6 +445,8 @@ namespace TALTARIA
                         if (strNa.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            indexCpoy = 0;
+                            flag = oldFlag;
                             return;
                         }
                         dtb.Rows[0]["QE_NAME"] = strNa;
@@ -508,6 +511,8 @@ namespace TALTARIA
                         if (strNa.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            indexCpoy = 0;
+                            flag = oldFlag;
                             return;
                         }
                         dtb.Rows[0]["QE_NAME"] = strNa;

@@ -347,6 +347,7 @@ namespace TALTARIA
                         if (AddName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            indexCpoy = 0;
                             return;
                         }
 
@@ -422,6 +423,7 @@ namespace TALTARIA
                         if (AddName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            indexCpoy = 0;
                             return;
                         }
 
