@@ -104,12 +104,15 @@ namespace TALTARIA
                             XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                     }
-                    gv_OverDueQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
-                    gv_UsingQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                 }
                 catch (Exception ex)
                 {
                     XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally
+                {
+                    gv_OverDueQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                    gv_UsingQprice.FocusedRowChanged += new FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
                 }
             }
         }
@@ -408,9 +411,9 @@ namespace TALTARIA
                             indexCpoy = 0;
                             DataRow[] cdr = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
                             dr["QDA_QDRID"] = new_relation;
-                            dr["QDR_RELATIONSITE"] = cdr[0]["DISPSITENAME"];
                             if (null != cdr && cdr.Length > 0)
                             {
+                                dr["QDR_RELATIONSITE"] = cdr[0]["DISPSITENAME"];
                                 dr_disp["DISPSITENAME"] = cdr[0]["DISPSITENAME"];
                             }
                             dr["QE_OLD_ID"] = dr["QE_ID"].ToString();
