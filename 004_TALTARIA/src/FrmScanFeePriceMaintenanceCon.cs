@@ -442,6 +442,13 @@ namespace TALTARIA
 
         public override void Add()
         {
+            if (dt_Disp.Columns.Count == 0)
+            {
+                foreach (string col in new string[] { "QDR_ID", "QDR_QEID", "QDR_RELATIONID", "QDR_RELATIONNAME", "QDR_USESITE", "QDR_FEETYPE", "QDR_USESITEID", "QDR_USESITECODE", "QDR_NEW_USESITE", "QDR_NEW_USESITECODE", "QDR_NEW_USESITEID", "DISPSITENAME" })
+                {
+                    dt_Disp.Columns.Add(col);
+                }
+            }
             DataRow dr = dt_Disp.NewRow();
             string str = string.Empty;
             try
@@ -468,6 +475,12 @@ namespace TALTARIA
             catch (Exception)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (string.IsNullOrEmpty(str))
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                BaseFrm.Istool = false;
                 return;
             }
             dr["QDR_ID"] = str;
@@ -546,11 +559,11 @@ namespace TALTARIA
         /// </summary>
         private void CloseSort()
         {
-            for (int i = 0; i < this.gv_UsingQprice.SortedColumns.Count; i++)
+            for (int i = this.gv_UsingQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 this.gv_UsingQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
-            for (int i = 0; i < this.gv_OverDueQprice.SortedColumns.Count; i++)
+            for (int i = this.gv_OverDueQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 this.gv_OverDueQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
