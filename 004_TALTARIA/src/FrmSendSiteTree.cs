@@ -100,6 +100,10 @@ namespace TALTARIA
                                                 {
                                                     node3.Checked = true;
                                                 }
+                                                else
+                                                {
+                                                    SetCheckedByName(node3.Nodes, dr["SITE_NAME"].ToString());
+                                                }
                                             }
                                         }
                                     }
@@ -107,6 +111,21 @@ namespace TALTARIA
                             }
                         }
                     }
+                }
+            }
+        }
+
+        private void SetCheckedByName(TreeListNodes nodes, string name)
+        {
+            foreach (TreeListNode node in nodes)
+            {
+                if (node.GetValue(0) != null && node.GetValue(0).ToString() == name)
+                {
+                    node.Checked = true;
+                }
+                else
+                {
+                    SetCheckedByName(node.Nodes, name);
                 }
             }
         }
