@@ -226,7 +226,8 @@ namespace TALTARIA
             catch (Exception ex)
             {
                 LogHelper.Error("运单是否已做派件单查询报错：", ex);
-                return false;
+                XtraMessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return true;
             }
         }
 
@@ -685,7 +686,7 @@ namespace TALTARIA
                 string strcode = gv_disp.GetRowCellValue(e.RowHandle, BILL_CODE).ToString();
                 this.txt_BILL_CODE.Text = strcode;
                 txt_BILL_CODE_Leave(null, null);
-                AddRow(strcode);
+                txt_BILL_CODE_KeyDown(txt_BILL_CODE, new KeyEventArgs(Keys.Enter));
             }
         }      
 
