@@ -48,6 +48,8 @@ namespace TALTARIA
                     else
                     {
                         Istool = false;
+                        gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
+                        gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
                         return;
                     }
                 }
@@ -197,6 +199,8 @@ namespace TALTARIA
                                 if (!ValitDataBox())
                                 {
                                     Istool = false;
+                                    gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                                    gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
                                     return;
                                 }
                             }
@@ -206,6 +210,8 @@ namespace TALTARIA
                             if (!ValitDataBox())
                             {
                                 Istool = false;
+                                gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                                gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
                                 return;
                             }
                         }
@@ -223,6 +229,8 @@ namespace TALTARIA
                                 if (!ValitDataBox())
                                 {
                                     Istool = false;
+                                    gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                                    gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
                                     return;
                                 }
                             }
@@ -232,6 +240,8 @@ namespace TALTARIA
                             if (!ValitDataBox())
                             {
                                 Istool = false;
+                                gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;
+                                gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;
                                 return;
                             }
                         }

@@ -197,6 +197,26 @@ namespace TALTARIA.Tests
             Assert.Equal(0, Server("T_FINANCE_QPRICE", "QE_NAME = '" + name + "'").Rows.Count);
         }
 
+        [Theory]
+        [InlineData(typeof(FrmTransFreightMaintenanceCon))]
+        [InlineData(typeof(FrmScanFeePriceMaintenanceCon))]
+        [InlineData(typeof(FrmChargesPriceCon))]
+        [InlineData(typeof(FrmComePayMaintainCon))]
+        public void QuoteDeleteCancelledLeavesTheDetailFollowingTheGrid(Type type)
+        {
+            BaseFrm frm = OpenQuote(type);
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                List<string> names = Names(Field<GridView>(frm, "gv_UsingQprice"));
+                Focus(frm, names[0]);
+                TestEnv.Answer = DialogResult.Cancel;
+                try { frm.Delete(); } finally { TestEnv.Answer = DialogResult.OK; }
+                Focus(frm, names[1]);
+                Assert.Equal(names[1], Field<Control>(frm, "txt_QE_NAME").Text);
+            });
+        }
+
         [Theory, MemberData(nameof(Quotes))]
         public void QuoteRevocationDropsTheUnsavedQuoteAndAnEmptyNameIsRefused(Type type, string fee)
         {
