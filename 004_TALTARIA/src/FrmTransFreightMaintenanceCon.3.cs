@@ -261,11 +261,13 @@ namespace TALTARIA
             if (!(Utility.GetRowCount(dt_usingResult) > 0))
             {
                 XtraMessageBox.Show("详细：请先维护报价，再维护对应的报价表达式！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
                 return;
             }
             if (Utility.GetRowCount(dt_usingResult.GetChanges()) > 0 || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_overResult.GetChanges()) > 0 || flag != 0)
             {
                 XtraMessageBox.Show("详细：请先保存左边的数据！！！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
                 return;
             }
  
@@ -278,6 +280,7 @@ namespace TALTARIA
                     {
                         if (!ValidData())
                         {
+                            gv_Formulas.BeforeLeaveRow += gv_Formulas_BeforeLeaveRow;
                             return;
                         }
                         else
@@ -518,7 +521,7 @@ namespace TALTARIA
                     decimal ew = 0.0M;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out bw) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out ew))
                     {
-                        if (startWeight < ew)
+                        if (startWeight < ew && endWeight > bw)
                         {
                             if (flagFormulas == 1)
                             {
