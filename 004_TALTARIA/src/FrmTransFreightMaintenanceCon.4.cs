@@ -296,8 +296,8 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton sb = sender as SimpleButton;
-            int tempStart = this.txt_FM_EXPRESSION.SelectionStart;
             int tempLength = this.txt_FM_EXPRESSION.Text.Trim().Length;
+            int tempStart = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, tempLength);
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, tempStart) + sb.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(tempStart, tempLength - tempStart);
             this.txt_FM_EXPRESSION.Focus();
             this.txt_FM_EXPRESSION.SelectionStart = tempStart + 1;
@@ -307,8 +307,8 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton sb = sender as SimpleButton;
-            int tempStart = this.txt_FM_TEXT.SelectionStart;
             int tempLength = this.txt_FM_TEXT.Text.Trim().Length;
+            int tempStart = Math.Min(this.txt_FM_TEXT.SelectionStart, tempLength);
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, tempStart) + sb.Text + this.txt_FM_TEXT.Text.Trim().Substring(tempStart, tempLength - tempStart);
             this.txt_FM_TEXT.Focus();
             this.txt_FM_TEXT.SelectionStart = tempStart + 1;
@@ -544,7 +544,7 @@ namespace TALTARIA
             indexCpoy++;
             if (TabName.Equals("使用中报价"))
             {
-                DataRow[] drQE = dt_usingResult.Select("QE_NAME='" + strName + "'");
+                DataRow[] drQE = dt_usingResult.Select("QE_NAME='" + strName.Replace("'", "''") + "'");
                 if (drQE != null && drQE.Length > 0)
                 {
                     strqeName = strName.Substring(0, i) + "副本" + indexCpoy;
@@ -553,7 +553,7 @@ namespace TALTARIA
             }
             if (TabName.Equals("已过时报价"))
             {
-                DataRow[] drQE = dt_overResult.Select("QE_NAME='" + strName + "'");
+                DataRow[] drQE = dt_overResult.Select("QE_NAME='" + strName.Replace("'", "''") + "'");
                 if (drQE != null && drQE.Length > 0)
                 {
                     strqeName = strName.Substring(0, i) + "副本" + indexCpoy;
