@@ -496,11 +496,11 @@ namespace TALTARIA
 
         private void CloseSort()
         {
-            for (int i = 0; i < this.gv_UsingQprice.SortedColumns.Count; i++)
+            for (int i = this.gv_UsingQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 this.gv_UsingQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
-            for (int i = 0; i < this.gv_OverDueQprice.SortedColumns.Count; i++)
+            for (int i = this.gv_OverDueQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 this.gv_OverDueQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
