@@ -125,7 +125,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    sum = 0;
+                    sum = dt_add.Rows.Count;
                     if ((!String.IsNullOrEmpty(this.txt_Code.Text.Trim())))
                     {
                         string resultMag = string.Empty;
@@ -151,7 +151,13 @@ namespace TALTARIA
                                     {
                                         aa = str;
                                     }
-                                    decimal i = decimal.Parse(aa);
+                                    decimal i;
+                                    if (!decimal.TryParse(aa, out i))
+                                    {
+                                        MessageBox.Show("单号规则错误！");
+                                        this.txt_Code.Focus();
+                                        return;
+                                    }
                                     i--;
                                     for (int a = 1; a <= length; a++)
                                     {
@@ -213,7 +219,13 @@ namespace TALTARIA
                                     resultMag = this.txt_Code.Text.Trim();
                                     string ccc = resultMag.Replace("Z", "");
                                     ccc = ccc.Replace("z", "");
-                                    decimal i = decimal.Parse(ccc);
+                                    decimal i;
+                                    if (!decimal.TryParse(ccc, out i))
+                                    {
+                                        MessageBox.Show("单号规则错误！");
+                                        this.txt_Code.Focus();
+                                        return;
+                                    }
                                     i--;
                                     for (int a = 1; a <= length; a++)
                                     {
@@ -549,7 +561,7 @@ namespace TALTARIA
                         MessageBox.Show("起始单号不能为空！");
                         return ;
                     }
-                    sum = 0;
+                    sum = dt_add.Rows.Count;
                     if ((!String.IsNullOrEmpty(this.txt_Code.Text.Trim())))
                     {
                         string resultMag = string.Empty;
@@ -711,6 +723,13 @@ namespace TALTARIA
                             s=s.Replace("z","Z");
                             if (this.cb_SonLogo.Text == "无")
                             {
+                                string rule = Utility.GetSubBillRules();
+                                if (!Regex.IsMatch(s, rule))
+                                {
+                                    MessageBox.Show("单号规则错误！");
+                                    this.txt_Code.Focus();
+                                    return;
+                                }
                                 Dictionary<string, string> dicParam = new Dictionary<string, string>();
                                 dicParam.Add("BILL_CODE_SUB", s);
                                 string strInfo = JsonConvertHelper.DicToTableJson(dicParam, "TAB_BILL_SUB_QRY");
@@ -751,6 +770,13 @@ namespace TALTARIA
                             else
                             {
                                 s = s.Replace("Z", "");
+                                string rule = Utility.GetSubBillRules();
+                                if (!Regex.IsMatch(this.cb_SonLogo.Text + s, rule))
+                                {
+                                    MessageBox.Show("单号规则错误！");
+                                    this.txt_Code.Focus();
+                                    return;
+                                }
                                 Dictionary<string, string> dicParam = new Dictionary<string, string>();
                                 dicParam.Add("BILL_CODE_SUB", this.cb_SonLogo.Text + s);
                                 string strInfo = JsonConvertHelper.DicToTableJson(dicParam, "TAB_BILL_SUB_QRY");
