@@ -44,6 +44,8 @@ namespace TALTARIA
                     else
                     {
                         Istool = false;
+                        gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
+                        gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
                         return;
                     }
 
@@ -162,6 +164,8 @@ namespace TALTARIA
                 //更新ShowDetail方法中赋值的数据
                 gv_UsingQprice.UpdateCurrentRow();
                 gv_OverDueQprice.UpdateCurrentRow();
+                gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
+                gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
 
                 //校验数据
                 if (tabInfo.SelectedTabPageIndex == 0)
@@ -219,15 +223,12 @@ namespace TALTARIA
                     }
 
                 }
-                gv_OverDueQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_OverDueQprice_FocusedRowChanged);
-                gv_UsingQprice.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gv_UsingQprice_FocusedRowChanged);
-
                 DataTable tb_T_FINANCE_QPRICE = dt_usingResult.GetChanges();
                 DataTable tb_T_FINANCE_QPRICE1 = dt_overResult.GetChanges();
 
                 if (Utility.GetRowCount(tb_T_FINANCE_QPRICE) > 0 || Utility.GetRowCount(tb_T_FINANCE_QPRICE1) > 0
-                    || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp) > 0
-                    || Utility.GetRowCount(dt_Formulas) > 0)
+                    || Utility.GetRowCount(dt_Del) > 0 || Utility.GetRowCount(dt_Disp.GetChanges()) > 0
+                    || Utility.GetRowCount(dt_Formulas.GetChanges()) > 0)
                 {
                     //T_FINANC_QPRICE
                     DataTable dtadd_qprice = dt_usingResult.Clone();
@@ -326,6 +327,11 @@ namespace TALTARIA
                                     return;
                                 }
 
+                                if (string.IsNullOrEmpty(newsequenceId))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
+                                }
                                 indexDr["QDR_ID"] = newsequenceId;
                                 indexDr["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                                 indexDr["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -334,6 +340,7 @@ namespace TALTARIA
                                 indexDr["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                                 indexDr["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
                                 dr["QDA_QDRID"] = newsequenceId;
+                                dt_Disp.Rows.Add(indexDr);
 
                                 #endregion
                             }
