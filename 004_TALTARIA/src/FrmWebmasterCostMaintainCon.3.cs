@@ -392,6 +392,7 @@ namespace TALTARIA
                         {
                             if (!ValidData())
                             {
+                                this.gv_Formulas.BeforeLeaveRow += new DevExpress.XtraGrid.Views.Base.RowAllowEventHandler(this.gv_Formulas_BeforeLeaveRow);
                                 return;
                             }
 
@@ -401,9 +402,9 @@ namespace TALTARIA
                 }
 
                 AddFormulasNewRow();
-
-                this.gv_Formulas.BeforeLeaveRow += new DevExpress.XtraGrid.Views.Base.RowAllowEventHandler(this.gv_Formulas_BeforeLeaveRow);
             }
+
+            this.gv_Formulas.BeforeLeaveRow += new DevExpress.XtraGrid.Views.Base.RowAllowEventHandler(this.gv_Formulas_BeforeLeaveRow);
         }
 
         /// <summary>
