@@ -610,6 +610,10 @@ namespace TALTARIA
                 {
                     dt_clone = dt_Formulas.Copy();
                 }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
+                }
             }
             else if (TabName.Equals("已过时报价"))
             {
@@ -673,6 +677,10 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_Formulas) > 0)
                 {
                     dt_clone = dt_Formulas.Copy();
+                }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                 }
             }
             this.gc_Formulas.DataSource = dt_clone;

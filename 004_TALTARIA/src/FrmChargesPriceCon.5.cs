@@ -346,6 +346,10 @@ namespace TALTARIA
                     {
                         dt_clone = dt_Formulas.Copy();
                     }
+                    else
+                    {
+                        dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
+                    }
                     gv_UsingQprice.MoveLast();
                 }
                 else if (TabName.Equals("已过时报价"))
@@ -417,6 +421,10 @@ namespace TALTARIA
                     if (Utility.GetRowCount(dt_Formulas) > 0)
                     {
                         dt_clone = dt_Formulas.Copy();
+                    }
+                    else
+                    {
+                        dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                     }
                     gv_OverDueQprice.MoveLast();
                 }

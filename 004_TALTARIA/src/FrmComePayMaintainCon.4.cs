@@ -632,6 +632,10 @@ namespace TALTARIA
                 {
                     dt_clone = dt_Formulas.Copy();
                 }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
+                }
             }
             else if (TabName.Equals("已过时报价"))
             {
@@ -696,6 +700,10 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_Formulas) > 0)
                 {
                     dt_clone = dt_Formulas.Copy();
+                }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                 }
             }
             gc_Formulas.DataSource = dt_clone;

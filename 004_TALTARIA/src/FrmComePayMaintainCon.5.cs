@@ -327,6 +327,10 @@ namespace TALTARIA
                     {
                         this.dt_clone = dt_Formulas.Copy();
                     }
+                    else
+                    {
+                        this.dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
+                    }
                     gv_UsingQprice.MoveLast();
                 }
                 else if (TabName.Equals("已过时报价"))
@@ -398,6 +402,10 @@ namespace TALTARIA
                     if (Utility.GetRowCount(this.dt_Formulas) > 0)
                     {
                         this.dt_clone = dt_Formulas.Copy();
+                    }
+                    else
+                    {
+                        this.dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                     }
                     gv_OverDueQprice.MoveLast();
                 }

@@ -661,6 +661,10 @@ namespace TALTARIA
                 {
                     dt_clone = dt_Formulas.Copy();
                 }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
+                }
                 #endregion
             }
             else if (TabName.Equals("已过时报价"))
@@ -732,6 +736,10 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_Formulas) > 0)
                 {
                     dt_clone = dt_Formulas.Copy();
+                }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                 }
                 #endregion
             }

@@ -355,6 +355,10 @@ namespace TALTARIA
                         {
                             dt_clone = dt_Formulas.Copy();
                         }
+                        else
+                        {
+                            dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
+                        }
                         gv_UsingQprice.MoveLast();
                     }
                     else if (TabName.Equals("已过时报价"))
@@ -424,6 +428,10 @@ namespace TALTARIA
                         if (Utility.GetRowCount(dt_Formulas) > 0)
                         {
                             dt_clone = dt_Formulas.Copy();
+                        }
+                        else
+                        {
+                            dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                         }
                         gv_OverDueQprice.MoveLast();
                     }

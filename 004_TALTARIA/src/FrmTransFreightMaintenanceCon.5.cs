@@ -370,6 +370,10 @@ namespace TALTARIA
                     {
                         dt_clone = dt_Formulas.Copy();
                     }
+                    else
+                    {
+                        dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
+                    }
                     this.gv_UsingQprice.MoveLast();
                 }
                 else if (TabName.Equals("已过时报价"))
@@ -446,6 +450,10 @@ namespace TALTARIA
                     if (Utility.GetRowCount(dt_Formulas) > 0)
                     {
                         dt_clone = dt_Formulas.Copy();
+                    }
+                    else
+                    {
+                        dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                     }
                     this.gv_OverDueQprice.MoveLast();
                 }

@@ -89,6 +89,7 @@ namespace TALTARIA
                     else
                     {
                         XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        return;
                     }
                     flagFormulas = 0;//保存之后，重置标示为0
                     BindFormulas();
@@ -398,6 +399,8 @@ namespace TALTARIA
             SimpleButton button = sender as SimpleButton;
             int selectionStart = txt_FM_EXPRESSION.SelectionStart;
             int length = txt_FM_EXPRESSION.Text.Trim().Length;
+            selectionStart -= txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length;
+            selectionStart = Math.Max(0, Math.Min(selectionStart, length));
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, selectionStart) +
             button.Text + txt_FM_EXPRESSION.Text.Trim().Substring(selectionStart, length - selectionStart);
             txt_FM_EXPRESSION.Focus();
@@ -412,6 +415,8 @@ namespace TALTARIA
             SimpleButton button = sender as SimpleButton;
             int selectionStart = txt_FM_TEXT.SelectionStart;
             int length = txt_FM_TEXT.Text.Trim().Length;
+            selectionStart -= txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length;
+            selectionStart = Math.Max(0, Math.Min(selectionStart, length));
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, selectionStart) +
             button.Text + txt_FM_TEXT.Text.Trim().Substring(selectionStart, length - selectionStart);
             txt_FM_TEXT.Focus();
@@ -539,6 +544,7 @@ namespace TALTARIA
             {
                 return;
             }
+            var prevFlag = flag;
             flag = 1;
             CloseSort();
             TabName = tabInfo.SelectedTabPage.Name;//tab选中页的Name
@@ -568,6 +574,12 @@ namespace TALTARIA
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
+                    if (string.IsNullOrEmpty(seqValue))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        flag = prevFlag;
+                        return;
+                    }
                     drRelation["QDR_ID"] = seqValue;
                     drRelation["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                     drRelation["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -581,6 +593,8 @@ namespace TALTARIA
                     if (mrystr.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        flag = prevFlag;
+                        indexCpoy = 0;
                         return;
                     }
                     dtQuoteUsing.Rows[0]["QE_NAME"] = mrystr;
@@ -596,6 +610,10 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_Formulas) > 0)
                 {
                     dt_clone = dt_Formulas.Copy();
+                }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                 }
             }
             else if (TabName.Equals("已过时报价"))
@@ -624,6 +642,12 @@ namespace TALTARIA
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
+                    if (string.IsNullOrEmpty(seqValue))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        flag = prevFlag;
+                        return;
+                    }
                     drRelation["QDR_ID"] = seqValue;
                     drRelation["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                     drRelation["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -637,6 +661,8 @@ namespace TALTARIA
                     if (mrystr.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        flag = prevFlag;
+                        indexCpoy = 0;
                         return;
                     }
                     dtQuoteOver.Rows[0]["QE_NAME"] = mrystr;
@@ -652,6 +678,10 @@ namespace TALTARIA
                 if (Utility.GetRowCount(dt_Formulas) > 0)
                 {
                     dt_clone = dt_Formulas.Copy();
+                }
+                else
+                {
+                    dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                 }
             }
             gc_Formulas.DataSource = dt_clone;
