@@ -110,6 +110,8 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                gv_OverDueQprice.FocusedRowChanged += gv_OverDueQprice_FocusedRowChanged;//注册事件
+                gv_UsingQprice.FocusedRowChanged += gv_UsingQprice_FocusedRowChanged;//注册事件
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -146,6 +148,7 @@ namespace TALTARIA
                 frmSelectprice.ShowDialog();
                 dt_usingResult = frmSelectprice.dt_price;
                 dicSelect = frmSelectprice.dicSelect;
+                frmSelectprice.Dispose();
                 gc_UsingQprice.DataSource = dt_usingResult;
                 gv_UsingQprice.MoveFirst();
                 ShowDetail();//显示详细
@@ -157,6 +160,7 @@ namespace TALTARIA
                 frmSelectprice.ShowDialog();
                 dt_overResult = frmSelectprice.dt_price;
                 dicSelect = frmSelectprice.dicSelect;
+                frmSelectprice.Dispose();
                 gc_OverDueQprice.DataSource = dt_overResult;
                 gv_OverDueQprice.MoveFirst();
                 ShowDetail();//显示详细
@@ -226,6 +230,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    break;
                                 }
                             }
                             else
@@ -260,6 +265,7 @@ namespace TALTARIA
 
                     ShowDetail();//显示详细
                 }
+                frmAdd.Dispose();
             }
         }
 
@@ -310,6 +316,11 @@ namespace TALTARIA
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
+                        if (string.IsNullOrEmpty(str))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            return;
+                        }
                         drInfo["QDR_ID"] = str;
                         drInfo["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                         drInfo["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -322,6 +333,7 @@ namespace TALTARIA
                         if (strR.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            indexCpoy = 0;
                             return;
                         }
                         dr["QE_NAME"] = strR;//赋值
@@ -339,6 +351,10 @@ namespace TALTARIA
                     if (Utility.GetRowCount(dt_Formulas) > 0)//为0供添加的时候用
                     {
                         dt_clone = dt_Formulas.Copy();
+                    }
+                    else
+                    {
+                        dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
                     }
                     gv_UsingQprice.MoveLast();
                 }
@@ -375,6 +391,11 @@ namespace TALTARIA
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
+                        if (string.IsNullOrEmpty(str))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            return;
+                        }
                         drInfo["QDR_ID"] = str;
                         drInfo["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                         drInfo["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -387,6 +408,7 @@ namespace TALTARIA
                         if (strR.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            indexCpoy = 0;
                             return;
                         }
                         dr["QE_NAME"] = strR;//赋值
@@ -409,6 +431,10 @@ namespace TALTARIA
                     {
                         dt_clone = dt_Formulas.Copy();
                     }
+                    else
+                    {
+                        dt_clone = dt_Formulas == null ? null : dt_Formulas.Copy();
+                    }
                     gv_OverDueQprice.MoveLast();
                 }
 
@@ -422,6 +448,12 @@ namespace TALTARIA
             if (XtraMessageBox.Show("是否进行批量修改选中报价的启用、截止时间", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
                 bool falg = false;
+                DateTime dtCheck;
+                if ((ck_Enable.Checked && !DateTime.TryParse(date_Start.Text.Trim(), out dtCheck)) || (ck_End.Checked && !DateTime.TryParse(date_End.Text.Trim(), out dtCheck)))
+                {
+                    XtraMessageBox.Show("日期格式不正确", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 int[] iSelect = null;
                 TabName = tabInfo.SelectedTabPage.Name;//获取标签名
                 if (ck_Enable.Checked)//更改启用
