@@ -156,6 +156,7 @@ namespace TALTARIA
             if (tabInfo.SelectedTabPageIndex == 0)
             {
                 row = gv_UsingQprice.GetFocusedDataRow();
+                if (row == null || ube_QE_USERSITENAME.Result == null) return;
                 row["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 row["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 row["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();
@@ -163,6 +164,7 @@ namespace TALTARIA
             else
             {
                 row = gv_OverDueQprice.GetFocusedDataRow();
+                if (row == null || ube_QE_USERSITENAME.Result == null) return;
                 row["QE_USERSITENAME"] = ube_QE_USERSITENAME.Text;
                 row["QE_USERSITECODE"] = ube_QE_USERSITENAME.Result["SE_CODE"].ToString();
                 row["QE_USERSITEID"] = ube_QE_USERSITENAME.Result["SE_ID"].ToString();

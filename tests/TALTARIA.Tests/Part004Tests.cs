@@ -263,6 +263,29 @@ namespace TALTARIA.Tests
             Assert.Equal(0, Server("T_FINANCE_FORMULAS", "FM_QEID = '" + qe + "'").Rows.Count);
         }
 
+        [Theory]
+        [InlineData(typeof(FrmDispFeeMaintenanceCon))]
+        [InlineData(typeof(FrmWebmasterCostMaintainCon))]
+        [InlineData(typeof(FrmOptimizeBuildOfferMaintainCon))]
+        [InlineData(typeof(FrmScanFeePriceMaintenanceCon))]
+        [InlineData(typeof(FrmChargesPriceCon))]
+        [InlineData(typeof(FrmComePayMaintainCon))]
+        public void QuoteFormulaSymbolAfterATrailingBlankAndAnUnknownUseSiteAreTaken(Type type)
+        {
+            BaseFrm frm = OpenQuote(type);
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                TextEdit text = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
+                text.Text = "0<w ";
+                text.SelectionStart = text.Text.Length;
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<SimpleButton>(frm, "btn_LessThanOrEqual"), new object[] { EventArgs.Empty });
+                Assert.Equal("0<w≤", text.Text);
+                Type(frm, "ube_QE_USERSITENAME", "无此网点");
+                Assert.Equal("", Field<Control>(frm, "ube_QE_USERSITENAME").Text);
+            });
+        }
+
         /// <summary>Answers the next dialog of type T with the action (then the dialog is taken as handled).</summary>
         static void OnDialog<T>(Action<T> act) where T : Form
         {
