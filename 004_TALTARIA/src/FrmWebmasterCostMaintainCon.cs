@@ -399,6 +399,12 @@ namespace TALTARIA
         /// </summary>
         public override void Add()
         {
+            if (dt_Disp.Columns.Count == 0)
+            {
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                BaseFrm.Istool = false;
+                return;
+            }
             DataRow dr_new = dt_Disp.NewRow();
             string strIDs = string.Empty;
             try
@@ -427,6 +433,12 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
+                return;
+            }
+            if (string.IsNullOrEmpty(strIDs))
+            {
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                BaseFrm.Istool = false;
                 return;
             }
             dr_new["QDR_ID"] = strIDs;
@@ -507,11 +519,11 @@ namespace TALTARIA
         }
         private void CloseSort()
         {
-            for (int i = 0; i < gv_UsingQprice.SortedColumns.Count; i++)
+            for (int i = gv_UsingQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 gv_UsingQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
-            for (int i = 0; i < gv_OverDueQprice.SortedColumns.Count; i++)
+            for (int i = gv_OverDueQprice.SortedColumns.Count - 1; i >= 0; i--)
             {
                 gv_OverDueQprice.SortedColumns[i].SortOrder = DevExpress.Data.ColumnSortOrder.None;
             }
