@@ -182,6 +182,10 @@ namespace TALTARIA
             //表格控件
             try
             {
+                if (null != this.Grid_Info)
+                {
+                    this.Grid_Info.Dispose();
+                }
                 this.Grid_Info = new DevExpress.XtraGrid.GridControl();
                 this.Grid_View = new DevExpress.XtraGrid.Views.Grid.GridView();
                 //表格横轴
@@ -361,17 +365,18 @@ namespace TALTARIA
                             if (null != dr)
                             {
                                 this.ResultRow = dr;
-                                this.saveTxt = dr[txtName].ToString();
+                                this.saveTxt = string.IsNullOrWhiteSpace(txtName) ? dr[0].ToString() : dr[txtName].ToString();
                             }
                             else
                             {
                                 // With no focused row the typed text must equal the display column
                                 // exactly; the first match is taken when there are duplicates.
-                                DataRow[] drs = dt.Select(txtName + "='" + this.Text.Replace("'", "''") + "'");
+                                string col = (string.IsNullOrWhiteSpace(txtName) && null != dt && dt.Columns.Count > 0) ? dt.Columns[0].ColumnName : txtName;
+                                DataRow[] drs = null == dt ? new DataRow[0] : dt.Select(col + "='" + this.Text.Replace("'", "''") + "'");
                                 if (drs.Length > 0)
                                 {
                                     this.ResultRow = drs[0];
-                                    this.saveTxt = drs[0][txtName].ToString();
+                                    this.saveTxt = drs[0][col].ToString();
                                 }
                                 else
                                 {
@@ -478,8 +483,8 @@ namespace TALTARIA
                     return true;
                 }
             }
-            // Returning false lets every other key go on to normal handling.
-            return false;
+            // Every other key goes on to normal handling.
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>
@@ -514,11 +519,13 @@ namespace TALTARIA
                             // typing "12" matches only a value of exactly 12, not 120.
                             if (dt.Columns[column[1].Replace("*", "")].DataType.Name == "Double")
                             {
-                                filterStr += " or " + column[1].Replace("*", "") + " = '" + txt + "'";
+                                double num;
+                                if (double.TryParse(txt, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out num))
+                                    filterStr += " or " + column[1].Replace("*", "") + " = '" + txt + "'";
                             }
                             else
                             {
-                                filterStr += " or " + column[1].Replace("*", "") + " like '%" + txt + "%'";
+                                filterStr += " or " + column[1].Replace("*", "") + " like '%" + EscapeLikeValue(txt) + "%'";
                             }
                         }
                         // Condition is appended after the closing bracket, so it must begin with
@@ -580,6 +587,19 @@ namespace TALTARIA
             }
             if (_IsEnterMoveNextControl)
                 SendKeys.Send("{Tab}");
+        }
+
+        private static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>

@@ -471,6 +471,8 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "按单号查询不能超过1000个！" }, TestEnv.Messages);
                 Click(frm, "simpleButton1_Click");
                 Assert.Equal("", codes.Text);
+                // a typed "*" or "[" is looked for as it is in the site picker, not read as a pattern
+                F<CurComBoxGrid>(frm, "cur_send_site").Text = "上海*[浦东";
             });
         }
 
