@@ -432,10 +432,10 @@ namespace TALTARIA
         public System.Data.DataSet CommitData(string tableName,string methodName)
         {
             //编辑状态标记为修改
-            this.CancelEdit();
+            this.EndEdit();
           
-            // CancelEdit runs first so a row still being typed into is discarded rather than
-            // half-committed; when nothing has changed, null is returned and no request is sent to
+            // EndEdit runs first so a row still being typed into is committed and counted as a
+            // change; when nothing has changed, null is returned and no request is sent to
             // the server.
             if (Utility.GetRowCount(((DataTable)this.DataSource).GetChanges()) < 1)
             {
@@ -499,7 +499,7 @@ namespace TALTARIA
         public System.Data.DataSet CommitData(string tableName, string methodName,string clnName)
         {
             //编辑状态标记为修改
-            this.CancelEdit();
+            this.EndEdit();
             // This overload keeps the same empty-change rule as the two-argument version: no
             // pending change means null and no server call.
             if (Utility.GetRowCount(((DataTable)this.DataSource).GetChanges()) < 1)
@@ -600,7 +600,7 @@ namespace TALTARIA
         public List<DataTable> GetChangeData()
         {
             //编辑状态标记为修改
-            this.CancelEdit();
+            this.EndEdit();
            
             DataTable ADDDtl = ((DataTable)this.DataSource).GetChanges(DataRowState.Added);
             DataTable DELDtl = ((DataTable)this.DataSource).GetChanges(DataRowState.Deleted);
@@ -737,9 +737,9 @@ namespace TALTARIA
 
             SetLockRow(false);
 
-            // With isRow true only the focused row is rolled back; when no row has focus nothing
-            // is rolled back at all.
-            if (CurGridView.GetFocusedDataRow() != null)
+            // With isRow true only the focused row is rolled back, and nothing when no row has
+            // focus; otherwise the whole table is rolled back.
+            if (!isRow || CurGridView.GetFocusedDataRow() != null)
             {
                 if (isRow)
                 {

@@ -91,6 +91,13 @@ namespace TALTARIA.Tests
             // nothing changed: no request, null
             dt.AcceptChanges();
             Assert.Null(cds.CommitData("TAB_DEPT", MethodName.saveTAB_DEPT));
+            // a value still being typed into the current row is saved too
+            DataRowView current = (DataRowView)cds.Current;
+            current.BeginEdit();
+            current["TYPE"] = "编辑中";
+            Assert.True(Utility.IsTranOK(cds.CommitData("TAB_DEPT", MethodName.saveTAB_DEPT)));
+            Assert.Equal("编辑中", query().Select("DEPT_NAME='" + current["DEPT_NAME"] + "'")[0]["TYPE"]);
+            dt.AcceptChanges();
             // a duplicate key is refused
             dt.Rows.Add("新部门", "中心");
             Assert.True(Utility.IsBreachUnique(cds.CommitData("TAB_DEPT", MethodName.saveTAB_DEPT)));
