@@ -110,9 +110,10 @@ namespace TALTARIA {
                                 if (!string.IsNullOrEmpty(row["columnE"].ToString())) {
                                     exp[row["columnG"].ToString()] = dr[row["columnE"].ToString()];
                                 } else {
-                                    // An unmapped target column is set to an empty string, not
-                                    // left DBNull. A non-string target column may reject this.
-                                    exp[row["columnG"].ToString()] = "";
+                                    // An unmapped target column is set to an empty string, or to
+                                    // DBNull when Gdt's column of that field is not a string.
+                                    DataColumn gc = Gdt.Columns[row["clmG"].ToString()];
+                                    exp[row["columnG"].ToString()] = gc == null || gc.DataType == typeof(string) ? (object)"" : DBNull.Value;
                                 }
                             }
                             cpDt.Rows.Add(exp);
@@ -131,12 +132,12 @@ namespace TALTARIA {
                         if (r.Length > 0) {
                             foreach (GridColumn col in view.Columns) {
                                 // Renames the Caption-named columns of cpDt to each grid column's
-                                // Name before importing. ImportRow matches columns by name, so
+                                // FieldName before importing. ImportRow matches columns by name, so
                                 // Gdt's columns are expected to use those names. This leaves cpDt
                                 // renamed, so a second filtered import in the same dialog would
                                 // index it by captions that no longer exist.
                                 if (cpDt.Columns.Contains(col.Caption))
-                                    cpDt.Columns[col.Caption].ColumnName = col.Name;
+                                    cpDt.Columns[col.Caption].ColumnName = col.FieldName;
                             }
                             foreach (DataRow dr in r) {
                                 Gdt.ImportRow(dr);
@@ -154,7 +155,7 @@ namespace TALTARIA {
                                 if (!string.IsNullOrEmpty(row["columnE"].ToString())) {
                                     exp[row["clmG"].ToString()] = dr[row["columnE"].ToString()];
                                 } else {
-                                    exp[row["clmG"].ToString()] = "";
+                                    exp[row["clmG"].ToString()] = Gdt.Columns[row["clmG"].ToString()].DataType == typeof(string) ? (object)"" : DBNull.Value;
                                 }
                             }
                             Gdt.Rows.Add(exp);
