@@ -104,7 +104,7 @@ namespace TALTARIA
         private void sbtn_Excel_Click(object sender, EventArgs e)
         {
             // A missing file path and an empty mapping give the same message as an empty result.
-            if ((!string.IsNullOrWhiteSpace(txt_Filepath.Text) && list.Count > 0))
+            if ((!string.IsNullOrWhiteSpace(txt_Filepath.Text) && list.Count > 0 && ds_shorder != null))
             {
                 // The sheet is looked up by its displayed name, so table names in ds_shorder must
                 // equal the NAME values.
@@ -126,6 +126,10 @@ namespace TALTARIA
             }
             // Relies on BaseDirectory ending with a path separator.
             Process.Start("explorer.exe", AppDomain.CurrentDomain.BaseDirectory + "Template\\");
+        }
+        private void btn_Close_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         #endregion
@@ -177,6 +181,7 @@ namespace TALTARIA
             this.btn_Close.Size = new System.Drawing.Size(101, 31);
             this.btn_Close.TabIndex = 24;
             this.btn_Close.Text = "取　消";
+            this.btn_Close.Click += new System.EventHandler(this.btn_Close_Click);
             // 
             // sbtn_Excel
             // 
