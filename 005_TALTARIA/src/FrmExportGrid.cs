@@ -367,6 +367,7 @@ namespace TALTARIA
             //设置显示顺序
             if (!visible)
             {
+                intIndex.Clear();
                 for (int i = 0; i < list_Choices.ItemCount; i++)
                 {
                     string field = list_Choices.GetItemValue(i).ToString();
@@ -385,8 +386,7 @@ namespace TALTARIA
             else
             {
                 // This restores the positions recorded when the columns were hidden. intIndex is
-                // only ever added to and never cleared, so after a second print or export the
-                // restore reads the earliest entries.
+                // cleared each time the columns are hidden, so it holds only the latest positions.
                 if (intIndex.Count > 0)
                 {
                     //显示时还原打印前的位置
@@ -740,27 +740,38 @@ namespace TALTARIA
                     // The grid export writes only visible columns, so the unchosen columns are
                     // hidden first and shown again afterwards.
                     SetColumnVisible(false);
-                    switch (fileExt)
+                    try
                     {
-                        case ".xls":
-                            gvData.ExportToXls(filePath);
-                            break;
-                        case ".xlsx":
-                            gvData.ExportToXlsx(filePath);
-                            break;
-                        case ".txt":
-                            gvData.ExportToText(filePath);
-                            break;
-                        case ".html":
-                            gvData.ExportToHtml(filePath);
-                            break;
-                        // An unknown extension falls back to the 2003 .xls format, but the file
-                        // keeps whatever name the user typed.
-                        default:
-                            gvData.ExportToXls(filePath);
-                            break;
+                        switch (fileExt)
+                        {
+                            case ".xls":
+                                gvData.ExportToXls(filePath);
+                                break;
+                            case ".xlsx":
+                                gvData.ExportToXlsx(filePath);
+                                break;
+                            case ".txt":
+                                gvData.ExportToText(filePath);
+                                break;
+                            case ".html":
+                                gvData.ExportToHtml(filePath);
+                                break;
+                            // An unknown extension falls back to the 2003 .xls format, but the
+                            // file keeps whatever name the user typed.
+                            default:
+                                gvData.ExportToXls(filePath);
+                                break;
+                        }
                     }
-                    SetColumnVisible(true);
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    finally
+                    {
+                        SetColumnVisible(true);
+                    }
 
                     OpenFile(filePath);
                     Close();
