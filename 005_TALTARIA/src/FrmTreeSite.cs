@@ -305,11 +305,9 @@ namespace TALTARIA
             {
                 // 添加总部省第一个节点 名称为省份
                 TreeListNode parentNode = treeList.AppendNode(new object[] { "-1", dataRow[0]["PROVINCE"].ToString() }, null);
-                // The head office's province node is stored under the head office's site name, not
-                // under its province name. A later site in that same province but with a different
-                // parent is looked up by province, misses this entry, and gets a second top-level
-                // node for the same province.
-                pvNodeList.Add(dataRow[0]["SITE_NAME"].ToString(), parentNode);
+                // The head office's province node is stored under its province name, so a later
+                // site in that same province but with a different parent reuses this node.
+                pvNodeList.Add(dataRow[0]["PROVINCE"].ToString(), parentNode);
                 // 添加总部第一个节点
                 TreeListNode rootNode = treeList.AppendNode(new object[] { dataRow[0]["SITE_CODE"].ToString(), dataRow[0]["SITE_NAME"].ToString() }, parentNode);
                 AddChildNodes(rootNode, dataRow[0]["PROVINCE"].ToString());
