@@ -285,11 +285,13 @@ namespace TALTARIA
         private DataTable SortTable(DataTable dt, string[] pids)
         {
             DataTable tb = dt.Clone();
+            HashSet<string> seen = new HashSet<string>();
             for (int i = 0; i < pids.Length; i++)
             {
-                if (pids[i] != string.Empty)
+                string pid = pids[i].Trim();
+                if (pid != string.Empty && seen.Add(pid))
                 {
-                    DataRow[] row = dt.Select("bill_code='" + EscapeSql(pids[i]) + "'");// 条件查询
+                    DataRow[] row = dt.Select("bill_code='" + EscapeSql(pid) + "'");// 条件查询
                     if (row.Length > 0)
                     {
                         foreach (var item in row)//（过滤后的数据集）
@@ -425,6 +427,14 @@ namespace TALTARIA
                             }
                         }
                     }
+                    else if (e.Column.Name == "QUESTION_REMARK" || e.Column.Name == "DEST_SITERANGE")
+                    {
+                        gv_FEE_APPLY.Columns["QUESTION_REMARK"].OptionsColumn.AllowEdit = drow["BL_QUESTION"].ToString() == "1" || drow["BL_CONFIRMED"].ToString() == "1";
+                        if (gv_FEE_APPLY.Columns["DEST_SITERANGE"] != null)
+                        {
+                            gv_FEE_APPLY.Columns["DEST_SITERANGE"].OptionsColumn.AllowEdit = true;
+                        }
+                    }
                     string cellvalue_de = drow["BL_QUESTION"].ToString();
                     string cellvalue_co = drow["BL_CONFIRMED"].ToString();
                     if (e.Column.Name == "BL_QUESTION")// 点击问题
@@ -470,13 +480,13 @@ namespace TALTARIA
                     string new_fee = gv_FEE_APPLY.GetFocusedRowCellValue(NEW_FEE).ToString(); ;
                     double _fee = 0;
                     bool is_double = double.TryParse(new_fee, out _fee);
-                    if (gv_FEE_APPLY.GetFocusedRowCellValue(BL_QUESTION).ToString() == "1" || gv_FEE_APPLY.GetFocusedRowCellValue(BL_CONFIRMED).ToString() == "1")
+                    if ((e.Column.Name == "BL_QUESTION" || e.Column.Name == "BL_CONFIRMED") && (gv_FEE_APPLY.GetFocusedRowCellValue(BL_QUESTION).ToString() == "1" || gv_FEE_APPLY.GetFocusedRowCellValue(BL_CONFIRMED).ToString() == "1"))
                     {
                         gv_FEE_APPLY.SetFocusedRowCellValue(COMFIRM_SITE, BaseInfoCommon.CurrentUser.OWNER_SITE);
                         gv_FEE_APPLY.SetFocusedRowCellValue(DEST_CONFIRMER, BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
                         gv_FEE_APPLY.SetFocusedRowCellValue(DEST_CONFIRM_DATE, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     }
-                    else
+                    else if (e.Column.Name == "BL_QUESTION" || e.Column.Name == "BL_CONFIRMED")
                     {
                         gv_FEE_APPLY.SetFocusedRowCellValue(COMFIRM_SITE, "");
                         gv_FEE_APPLY.SetFocusedRowCellValue(DEST_CONFIRMER, "" );

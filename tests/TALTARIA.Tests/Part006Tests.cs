@@ -448,6 +448,9 @@ namespace TALTARIA.Tests
                 ClickCell(view, "9006000003", "BL_QUESTION");
                 Assert.Contains("已确认的费用不能编辑！", TestEnv.Messages);
                 Assert.Equal("0", Row(view, "9006000003")["BL_QUESTION"].ToString());
+                // a click on the remark of a confirmed fee keeps its confirmer and date
+                ClickCell(view, "9006000003", "QUESTION_REMARK");
+                Assert.Equal("2024-06-04 09:00:00", Row(view, "9006000003")["DEST_CONFIRM_DATE"].ToString());
                 ClickCell(view, "9006000012", "BL_QUESTION");
                 Assert.Equal("1|3", Row(view, "9006000012")["BL_QUESTION"] + "|" + Row(view, "9006000012")["BL_DEST_AUDIT"]);
                 Assert.True(view.Columns["QUESTION_REMARK"].OptionsColumn.AllowEdit);
