@@ -294,11 +294,13 @@ namespace TALTARIA
         private DataTable SortTable(DataTable dt, string[] pids)
         {
             DataTable dtNew = dt.Clone();
+            HashSet<string> seen = new HashSet<string>();
             for (int i = 0; i < pids.Length; i++)
             {
-                if (pids[i] != string.Empty)
+                string pid = pids[i].ToUpper().Trim();
+                if (pid != string.Empty && seen.Add(pid))
                 {
-                    DataRow[] rows = dt.Select("bill_code='" + pids[i].Replace("'", "''") + "'");
+                    DataRow[] rows = dt.Select("bill_code='" + pid.Replace("'", "''") + "'");
                     if (rows.Length > 0)
                     {
                         foreach (DataRow row in rows)

@@ -337,11 +337,13 @@ namespace TALTARIA
         {
             //定义返回的数据
             DataTable dtb = dt.Clone();
+            HashSet<string> seen = new HashSet<string>();
             for (int i = 0; i < pids.Length; i++)
             {
-                if (pids[i] != string.Empty)
+                string pid = pids[i].ToUpper().Trim();
+                if (pid != string.Empty && seen.Add(pid))
                 {
-                    DataRow[] drs = dt.Select("bill_code='" + EscapeSql(pids[i]) + "'");
+                    DataRow[] drs = dt.Select("bill_code='" + EscapeSql(pid) + "'");
                     if (drs.Length > 0)
                     {
                         foreach (DataRow dr in drs)

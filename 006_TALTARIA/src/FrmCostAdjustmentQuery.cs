@@ -257,11 +257,13 @@ namespace TALTARIA
         private System.Data.DataTable SortTable(System.Data.DataTable dt, string[] pids)
         {
             System.Data.DataTable newdt = dt.Clone();
+            HashSet<string> seen = new HashSet<string>();
             for (int i = 0; i < pids.Length; i++)
             {
-                if (pids[i] != string.Empty)
+                string pid = pids[i] == null ? string.Empty : pids[i].Trim();
+                if (pid != string.Empty && seen.Add(pid))
                 {
-                    System.Data.DataRow[] objectRow = dt.Select("bill_code='" + pids[i] + "'");
+                    System.Data.DataRow[] objectRow = dt.Select("bill_code='" + EscapeSql(pid) + "'");
                     if (objectRow.Length > 0)
                     {
                         foreach (System.Data.DataRow dr in objectRow)
