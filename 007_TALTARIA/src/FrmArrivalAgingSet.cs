@@ -352,7 +352,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        e.DisplayText = e.Value.ToString().Substring(11, 7).Trim();
+                        e.DisplayText = e.Value.ToString().Substring(e.Value.ToString().IndexOf(' ') + 1).Trim();
                     }
 
                 }
@@ -372,7 +372,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        e.DisplayText = e.Value.ToString().Substring(11, 7).Trim();
+                        e.DisplayText = e.Value.ToString().Substring(e.Value.ToString().IndexOf(' ') + 1).Trim();
                     }
                 }
             }
@@ -391,7 +391,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        e.DisplayText = e.Value.ToString().Substring(11, 7).Trim();
+                        e.DisplayText = e.Value.ToString().Substring(e.Value.ToString().IndexOf(' ') + 1).Trim();
                     }
                 }
             }

@@ -84,7 +84,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            START_TIME = editRow["START_TIME"].ToString().Substring(11, 7);
+                            START_TIME = editRow["START_TIME"].ToString().Substring(editRow["START_TIME"].ToString().IndexOf(' ') + 1);
                         }
                     }
 
@@ -110,7 +110,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            END_TIME = editRow["END_TIME"].ToString().Substring(11, 7);
+                            END_TIME = editRow["END_TIME"].ToString().Substring(editRow["END_TIME"].ToString().IndexOf(' ') + 1);
                         }
                     }
 
@@ -135,7 +135,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            SIGN_END_TIME = editRow["SIGN_END_TIME"].ToString().Substring(11, 7);
+                            SIGN_END_TIME = editRow["SIGN_END_TIME"].ToString().Substring(editRow["SIGN_END_TIME"].ToString().IndexOf(' ') + 1);
                         }
                     }
 
@@ -159,7 +159,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            DISP_END_TIME = editRow["DISP_END_TIME"].ToString().Substring(11, 7);
+                            DISP_END_TIME = editRow["DISP_END_TIME"].ToString().Substring(editRow["DISP_END_TIME"].ToString().IndexOf(' ') + 1);
                         }
                     }
                     txt_OVERTIME.Text = editRow["OVERTIME"].ToString();

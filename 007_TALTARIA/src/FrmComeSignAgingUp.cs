@@ -300,7 +300,7 @@ namespace TALTARIA
                         e.DisplayText = e.Value.ToString().Substring(11, 8).Trim();
                     }
                     else {
-                        e.DisplayText = e.Value.ToString().Substring(11, 7).Trim();
+                        e.DisplayText = e.Value.ToString().Substring(e.Value.ToString().IndexOf(' ') + 1).Trim();
                     }
                 }
             }

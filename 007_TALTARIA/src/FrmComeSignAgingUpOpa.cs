@@ -70,7 +70,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        SIGN_END_TIME = editRow["SIGN_END_TIME"].ToString().Substring(11, 7);
+                        SIGN_END_TIME = editRow["SIGN_END_TIME"].ToString().Substring(editRow["SIGN_END_TIME"].ToString().IndexOf(' ') + 1);
                     }
                 }
                 txt_SIGN_END_TIME1.EditValue = SIGN_END_TIME;
@@ -91,7 +91,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        SEND_END_TIME = editRow["SEND_END_TIME"].ToString().Substring(11, 7);
+                        SEND_END_TIME = editRow["SEND_END_TIME"].ToString().Substring(editRow["SEND_END_TIME"].ToString().IndexOf(' ') + 1);
                     }
                 }
                 txt_SEND_END_TIME1.EditValue = SEND_END_TIME;
@@ -114,7 +114,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        FIRST_SIGN_BEGIN1 = editRow["FIRST_SIGN_BEGIN"].ToString().Substring(11, 7);
+                        FIRST_SIGN_BEGIN1 = editRow["FIRST_SIGN_BEGIN"].ToString().Substring(editRow["FIRST_SIGN_BEGIN"].ToString().IndexOf(' ') + 1);
                     }
                 }
                 txt_FIRST_SIGN_BEGIN1.EditValue = FIRST_SIGN_BEGIN1;
@@ -133,7 +133,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        FIRST_SIGN_END1 = editRow["FIRST_SIGN_END"].ToString().Substring(11, 7);
+                        FIRST_SIGN_END1 = editRow["FIRST_SIGN_END"].ToString().Substring(editRow["FIRST_SIGN_END"].ToString().IndexOf(' ') + 1);
                     }
                 }
                 txt_FIRST_SIGN_END1.EditValue = FIRST_SIGN_END1;
@@ -157,7 +157,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        SECOND_SIGN_BEGIN1 = editRow["SECOND_SIGN_BEGIN"].ToString().Substring(11, 7);
+                        SECOND_SIGN_BEGIN1 = editRow["SECOND_SIGN_BEGIN"].ToString().Substring(editRow["SECOND_SIGN_BEGIN"].ToString().IndexOf(' ') + 1);
                     }
                 }
                 txt_SECOND_SIGN_BEGIN1.EditValue = SECOND_SIGN_BEGIN1;
@@ -176,7 +176,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        SECOND_SIGN_END1 = editRow["SECOND_SIGN_END"].ToString().Substring(11, 7);
+                        SECOND_SIGN_END1 = editRow["SECOND_SIGN_END"].ToString().Substring(editRow["SECOND_SIGN_END"].ToString().IndexOf(' ') + 1);
                     }
                 }
                 txt_SECOND_SIGN_END1.EditValue = SECOND_SIGN_END1;
@@ -211,7 +211,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        SECOND_SIGN_BEGIN4 = editRow["SECOND_SIGN_BEGIN"].ToString().Substring(11, 7);
+                        SECOND_SIGN_BEGIN4 = editRow["SECOND_SIGN_BEGIN"].ToString().Substring(editRow["SECOND_SIGN_BEGIN"].ToString().IndexOf(' ') + 1);
                     }
                 }
                 txt_SECOND_SIGN_BEGIN1.Text = SECOND_SIGN_BEGIN4;
@@ -230,7 +230,7 @@ namespace TALTARIA
                     }
                     else
                     {
-                        SECOND_SIGN_END6 = editRow["SECOND_SIGN_END"].ToString().Substring(11, 7);
+                        SECOND_SIGN_END6 = editRow["SECOND_SIGN_END"].ToString().Substring(editRow["SECOND_SIGN_END"].ToString().IndexOf(' ') + 1);
                     }
                 }
                 txt_SECOND_SIGN_END1.EditValue = SECOND_SIGN_END6;
