@@ -298,7 +298,7 @@ namespace TALTARIA
         {
             if (!ValitDataBox()) { return false; }           //数据校验
 
-            if (!(XtraMessageBox.Show("确定要按上述条件设置到件率统计吗？", "提示", MessageBoxButtons.OK, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK))
+            if (!(XtraMessageBox.Show("确定要按上述条件设置到件率统计吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK))
             {
                 return false;
             }
@@ -544,7 +544,7 @@ namespace TALTARIA
         private void cb_MON_DELAY_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBoxEdit combox = sender as ComboBoxEdit;
-            if (combox.Tag != null)
+            if (combox.Tag != null && combox.SelectedIndex >= 0)
             {
                 if (gc_CountTimeSet.Controls.ContainsKey(string.Format("lbl_{0}", combox.Tag)))
                 {

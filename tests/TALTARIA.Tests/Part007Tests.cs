@@ -445,6 +445,18 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void ArrivalAgingDialog_LoadsARowWithAnEmptyMondayDelay()
+        {
+            DataRow row = Server("TAB_SIGN_TIME1", "SIGN_TIME_NAME", "沪杭到件时效").Rows[0];
+            row["MON_DELAY"] = "";
+            WithDialog(Fill<FrmArrivalAgingSetOpa>(d =>
+            {
+                Assert.Equal("不延后", F<ComboBoxEdit>(d, "cb_MON_DELAY").Text);
+                Assert.Equal("不统计", F<ComboBoxEdit>(d, "cb_SUN_DELAY").Text);
+            }), () => new FrmArrivalAgingSetOpa(row.Table, row, 2).ShowDialog());
+        }
+
+        [Fact]
         public void InputTimeAging_QueryAddAndTheEmptyGroupCheck()
         {
             var frm = Open<FrmInputTimeAgingUp>();
