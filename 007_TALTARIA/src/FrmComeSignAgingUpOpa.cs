@@ -274,7 +274,7 @@ namespace TALTARIA
             {
                 return false;
             }
-            if (XtraMessageBox.Show("确定要按上述条件设置到件签收时效吗？", "提示", MessageBoxButtons.OK, MessageBoxIcon.Question) != DialogResult.OK)
+            if (XtraMessageBox.Show("确定要按上述条件设置到件签收时效吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             {
                 return false;
             }
