@@ -227,6 +227,12 @@ namespace TALTARIA
                 _frm.ShowDialog();
                 //原始数据，为了区分是新增还是修改操作
                 dt_OldData = GetOldData();
+                if (dt_OldData == null)
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    BaseFrm.Istool = false;
+                    return;
+                }
                 if (Utility.GetRowCount(_tabData) > 0)
                 {
                     foreach (DataRow _dr in _tabData.Rows)
