@@ -378,8 +378,8 @@ namespace TALTARIA
             this.txt_MONEY.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txt_MONEY.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
-            this.txt_MONEY.Properties.Mask.EditMask = "d";
-            this.txt_MONEY.Properties.MaxLength = 2;
+            this.txt_MONEY.Properties.Mask.EditMask = "n";
+            this.txt_MONEY.Properties.MaxLength = 0;
             this.txt_MONEY.Size = new System.Drawing.Size(140, 20);
             this.txt_MONEY.TabIndex = 2;
             this.txt_MONEY.Tag = "MONEY";
