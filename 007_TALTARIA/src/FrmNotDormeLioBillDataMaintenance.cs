@@ -363,6 +363,7 @@ namespace TALTARIA
         private string validateBox()
         {
             string errorinfo = "";
+            double cost;
 
             if (string.IsNullOrWhiteSpace(txt_BillCode.Text))
             {
@@ -385,7 +386,7 @@ namespace TALTARIA
                 txt_Cost.Focus();
                 return errorinfo;
             }
-            else if (Convert.ToDouble(txt_Cost.Text) <= 0)
+            else if (!double.TryParse(txt_Cost.Text, out cost) || cost <= 0)
             {
                 errorinfo = "详细：‘非星驰面单系统费’需要大于0！";
                 gv_Count.FocusedColumn = NOTLBEX_BILL_FEE;
