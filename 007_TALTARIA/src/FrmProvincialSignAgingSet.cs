@@ -643,6 +643,7 @@ namespace TALTARIA
                 frmtree.dt_result = table;
                 frmtree.ShowDialog();
                 table = frmtree.dt_result;
+                frmtree.Dispose();
                 if (table != null && table.Rows.Count > 0)
                 {
                     foreach (DataRow dr in table.Rows)
@@ -720,7 +721,7 @@ namespace TALTARIA
                         {
                             continue;
                         }
-                        if (dr["USER_SITE"].ToString().Contains(temp))
+                        if (!string.IsNullOrEmpty(temp) && dr["USER_SITE"].ToString().Split(';').Contains(temp))
                         {
                             checkSite += temp.ToString() + ",";
                             timesName = dr["NAME"].ToString();
