@@ -404,11 +404,11 @@ namespace TALTARIA
                 XtraMessageBox.Show("输入派件站点比率格式错误！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            else if (decSite_RADIO4 <= 0m)
+            else if (decSite_RADIO4 < 0m)
             {
                 this.txt_SendSite_RADIO4.Text = "0.5";
                 this.txt_SendSite_RADIO4.Focus();
-                XtraMessageBox.Show("输入派件站点比率不能小于或等于0！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show("输入派件站点比率不能小于0！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             else if (decSite_RADIO4 >= 10m)
