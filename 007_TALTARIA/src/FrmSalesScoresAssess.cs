@@ -234,6 +234,12 @@ namespace TALTARIA
                 FrmExcelImport fei = new FrmExcelImport() { Gdt = gdt, View = this.gv_CreditScoresAssess };
                 fei.ShowDialog();
                 dt_OldData = GetOldData();
+                if (dt_OldData == null)
+                {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Istool = false;
+                    return;
+                }
                 if (Utility.GetRowCount(gdt) > 0)
                 {
                     DataRow[] RowsNew;
@@ -300,7 +306,7 @@ namespace TALTARIA
                                 dic.Add("BL_WEB", RowsNew[i]["BL_WEB"].ToString());
 
                             if (!Convert.ToString(RowsNew[i]["SALES_QUALITY"]).Equals(""))
-                                dic.Add("SALES_QUALITY", RowsNew[i]["SERVICE_QUALITY"].ToString());
+                                dic.Add("SALES_QUALITY", RowsNew[i]["SALES_QUALITY"].ToString());
 
                             dic.Add("TYPE", "网点");
 

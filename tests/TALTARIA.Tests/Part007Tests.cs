@@ -798,6 +798,24 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void SalesScores_ImportSavesTheSalesQualityOfTheSheet()
+        {
+            var frm = Open<FrmSalesScoresAssess>();
+            DataTable sheet = new DataTable();
+            foreach (string c in new[] { "网点编号", "网点名称", "销售等级" }) sheet.Columns.Add(c);
+            sheet.Rows.Add("500001", "上海张江网点", "72");
+            sheet.Rows.Add("400099", "上海松江网点", "77");
+            WithDialog(f => ImportFile(f, sheet), () =>
+            {
+                frm.Serach();
+                Click(frm, "btn_ImportExcel_Click");
+                Assert.Contains("导入成功共2条数据，失败共0条数据！", TestEnv.Messages);
+            });
+            Assert.Equal("72", Server("TAB_SITE", "SITE_CODE", "500001").Rows[0]["SALES_QUALITY"].ToString());
+            Assert.Equal("77", Server("TAB_SITE", "SITE_CODE", "400099").Rows[0]["SALES_QUALITY"].ToString());
+        }
+
+        [Fact]
         public void AgingMaintenance_QueryAddModifyAndDeleteAreSaved()
         {
             var frm = Open<FrmAgingMaintenance>();
