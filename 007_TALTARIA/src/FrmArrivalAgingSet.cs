@@ -433,6 +433,7 @@ namespace TALTARIA
                     form.dt_result = dt_result;
                     form.ShowDialog();
                     DataTable dt_rows = form.dt_result;
+                    form.Dispose();
                     if (Utility.GetRowCount(dt_site) > 0)
                     {
                         tmp = "";

@@ -497,6 +497,7 @@ namespace TALTARIA
                     frmTree.dt_siteData = dt_site;
                     frmTree.ShowDialog();
                     DataTable dt_Tree = frmTree.dt_result;
+                    frmTree.Dispose();
 
                 }
 

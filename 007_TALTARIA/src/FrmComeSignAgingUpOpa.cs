@@ -467,6 +467,7 @@ namespace TALTARIA
                     frm.dt_siteData = dt_site;
                     frm.ShowDialog();
                     DataTable dt2 = frm.dt_result;
+                    frm.Dispose();
                     if (Utility.GetRowCount(dt2) > 0)
                     {
                         foreach (DataRow row in dt2.Rows)

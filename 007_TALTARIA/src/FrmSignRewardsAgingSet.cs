@@ -301,6 +301,7 @@ namespace TALTARIA
                     fts.dt_siteData = dt_Site;
                     fts.ShowDialog();
                     DataTable result_dt = fts.dt_result;
+                    fts.Dispose();
                     if (Utility.GetRowCount(result_dt) > 0)
                     {
                         foreach (DataRow row in result_dt.Rows)
