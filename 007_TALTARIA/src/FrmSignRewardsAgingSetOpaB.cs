@@ -58,6 +58,12 @@ namespace TALTARIA
             Save();
         }
 
+        private void simpleButton2_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
         public override void Save()
         {
             try
@@ -448,6 +454,7 @@ namespace TALTARIA
             this.simpleButton2.Size = new System.Drawing.Size(76, 33);
             this.simpleButton2.TabIndex = 1;
             this.simpleButton2.Text = "取消";
+            this.simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
             // 
             // simpleButton1
             // 
