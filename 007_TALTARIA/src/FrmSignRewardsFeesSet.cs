@@ -467,11 +467,16 @@ namespace TALTARIA
         {
             List<bool> isTrueArray = new List<bool>();
             DataRow dr = gv_SignRewardsFeesSet.GetFocusedDataRow();
+            bool keepEdits = updateRow.RowState != DataRowState.Modified;
             for (int i = 0; i < dt_tive.Columns.Count - 1; i++)
             {
                 isTrueArray.Add(updateList[i].Equals(dr[i].ToString()));
+                if (!keepEdits && !updateRow[i].Equals(updateRow[i, DataRowVersion.Original]))
+                {
+                    keepEdits = true;
+                }
             }
-            if (!isTrueArray.Contains(false))
+            if (!isTrueArray.Contains(false) && !keepEdits)
             {
                 updateRow.RejectChanges();
             }

@@ -1043,6 +1043,25 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void SignRewardsFees_ModifyingAnUnsavedNewRowKeepsIt()
+        {
+            var frm = Open<FrmSignRewardsFeesSet>();
+            GridView view = F<GridView>(frm, "gv_SignRewardsFeesSet");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                frm.Add();
+                Leave(F<Control>(frm, "ubtn_CENTER_NAME"), "上海浦东网点");
+                frm.Modify();
+                Focus(view, "CENTER_NAME", "华东财务中心");
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            Assert.Single(Server("T_BASE_SIGNJL", "CENTER_NAME", "上海浦东网点").Rows);
+            DeleteAndSave(frm, view, "CENTER_NAME", "上海浦东网点");
+        }
+
+        [Fact]
         public void SettingScreens_SaveRefusesAnEmptyRequiredField()
         {
             var aging = Open<FrmAgingMaintenance>();
