@@ -58,7 +58,7 @@ namespace TALTARIA
                         {
                             var pingSender = new System.Net.NetworkInformation.Ping();
                             System.Net.NetworkInformation.PingReply reply = pingSender.Send(pop["SM_VALUE"].ToString());
-                            if (reply.Status == System.Net.NetworkInformation.IPStatus.Success && PingTime == 0)
+                            if (reply.Status == System.Net.NetworkInformation.IPStatus.Success && value == string.Empty)
                             {
                                 PingTime = reply.RoundtripTime;
                                 value = pop["SM_VALUE"].ToString();
@@ -94,12 +94,12 @@ namespace TALTARIA
                 url = url.Replace("basedata", "upload?");
                 url = string.Format(@"{0}DestFileName={1}&FilePath={2}&FileKey={3}",
                                         url,
-                                        destFileName,
-                                        destFilePath.Replace("\\","/"),
+                                        Uri.EscapeDataString(destFileName),
+                                        Uri.EscapeDataString(destFilePath.Replace("\\","/")),
                                         "FILE_KEY_PLACEHOLDER");
 
                 byte[] arr = webClient.UploadFile(url, "POST", localFilePath);
-                ret = System.Text.Encoding.ASCII.GetString(arr);
+                ret = System.Text.Encoding.UTF8.GetString(arr);
             }
             catch (Exception ex)
             {
@@ -125,9 +125,9 @@ namespace TALTARIA
 
                 url = string.Format(@"{0}path={1}",
                     url,
-                    filepath.Replace(@"\","/"));
+                    Uri.EscapeDataString(filepath.Replace(@"\","/")));
 
-                webClient.DownloadFileAsync(new Uri(url), savePath);
+                webClient.DownloadFile(new Uri(url), savePath);
             }
             catch (Exception ex)
             {
@@ -151,7 +151,7 @@ namespace TALTARIA
                     url,
                     filepath.Replace(@"\", "/"));
 
-                webClient.DownloadFileAsync(new Uri(url), savePath);
+                webClient.DownloadFile(new Uri(url), savePath);
             }
             catch (Exception ex)
             {
@@ -171,23 +171,25 @@ namespace TALTARIA
             {
                 myre = (HttpWebRequest)WebRequest.Create(url);
 
-                FileStream down = new FileStream(savePath, FileMode.Create);
-                HttpWebResponse response = (HttpWebResponse)myre.GetResponse();
-                Stream downStream = response.GetResponseStream();
-                int bufferSize = 10000;
-                byte[] data = new byte[bufferSize];
-                while (true)
+                using (FileStream down = new FileStream(savePath, FileMode.Create))
+                using (HttpWebResponse response = (HttpWebResponse)myre.GetResponse())
                 {
-                    int readLen = downStream.Read(data, 0, bufferSize);
-                    if (readLen == -1 || readLen == 0)
+                    Stream downStream = response.GetResponseStream();
+                    int bufferSize = 10000;
+                    byte[] data = new byte[bufferSize];
+                    while (true)
                     {
-                        break;
+                        int readLen = downStream.Read(data, 0, bufferSize);
+                        if (readLen == -1 || readLen == 0)
+                        {
+                            break;
+                        }
+                        down.Write(data, 0, readLen);
                     }
-                    down.Write(data, 0, readLen);
+                    ret = true;
+                    down.Flush();
+                    down.Close();
                 }
-                ret = true;
-                down.Flush();
-                down.Close();
             }
             catch (WebException ex)
             {
@@ -228,23 +230,25 @@ namespace TALTARIA
 
                     string authorization = Convert.ToBase64String(Encoding.ASCII.GetBytes(string.Format("{0}:{1}", FileUser, FilePassword)));
                     myre.Headers.Add("Authorization", "Basic " + authorization);
-                    FileStream down = new FileStream(savePath, FileMode.Create);
-                    HttpWebResponse response = (HttpWebResponse)myre.GetResponse();
-                    Stream downStream = response.GetResponseStream();
-                    int bufferSize = 10000;
-                    byte[] data = new byte[bufferSize];
-                    while (true)
+                    using (FileStream down = new FileStream(savePath, FileMode.Create))
+                    using (HttpWebResponse response = (HttpWebResponse)myre.GetResponse())
                     {
-                        int readLen = downStream.Read(data, 0, bufferSize);
-                        if (readLen == -1 || readLen == 0)
+                        Stream downStream = response.GetResponseStream();
+                        int bufferSize = 10000;
+                        byte[] data = new byte[bufferSize];
+                        while (true)
                         {
-                            break;
+                            int readLen = downStream.Read(data, 0, bufferSize);
+                            if (readLen == -1 || readLen == 0)
+                            {
+                                break;
+                            }
+                            down.Write(data, 0, readLen);
                         }
-                        down.Write(data, 0, readLen);
+                        ret = true;
+                        down.Flush();
+                        down.Close();
                     }
-                    ret = true;
-                    down.Flush();
-                    down.Close();
                 }
             }
             catch (WebException ex)
@@ -286,23 +290,25 @@ namespace TALTARIA
 
                     string authorization = Convert.ToBase64String(Encoding.ASCII.GetBytes(string.Format("{0}:{1}", FileUser, FilePassword)));
                     myre.Headers.Add("Authorization", "Basic " + authorization);
-                    FileStream down = new FileStream(savePath, FileMode.Create);
-                    HttpWebResponse response = (HttpWebResponse)myre.GetResponse();
-                    Stream downStream = response.GetResponseStream();
-                    int bufferSize = 10000;
-                    byte[] data = new byte[bufferSize];
-                    while (true)
+                    using (FileStream down = new FileStream(savePath, FileMode.Create))
+                    using (HttpWebResponse response = (HttpWebResponse)myre.GetResponse())
                     {
-                        int readLen = downStream.Read(data, 0, bufferSize);
-                        if (readLen == -1 || readLen == 0)
+                        Stream downStream = response.GetResponseStream();
+                        int bufferSize = 10000;
+                        byte[] data = new byte[bufferSize];
+                        while (true)
                         {
-                            break;
+                            int readLen = downStream.Read(data, 0, bufferSize);
+                            if (readLen == -1 || readLen == 0)
+                            {
+                                break;
+                            }
+                            down.Write(data, 0, readLen);
                         }
-                        down.Write(data, 0, readLen);
+                        ret = true;
+                        down.Flush();
+                        down.Close();
                     }
-                    ret = true;
-                    down.Flush();
-                    down.Close();
                 }
             }
             catch (WebException ex)
@@ -335,7 +341,7 @@ namespace TALTARIA
                     FileServer,
                     filepath.Replace(@"\", "/"));
 
-                webClient.DownloadFileAsync(new Uri(url), savePath);
+                webClient.DownloadFile(new Uri(url), savePath);
             }
             catch (Exception ex)
             {
@@ -358,12 +364,12 @@ namespace TALTARIA
                 string url = string.Format(@"{0}/{1}DestFileName={2}&FilePath={3}&FileKey={4}",
                     serverPath,
                     "PeltaLioServer/upload?",
-                    destFileName,
-                    destFilePath.Replace("\\", "/"),
+                    Uri.EscapeDataString(destFileName),
+                    Uri.EscapeDataString(destFilePath.Replace("\\", "/")),
                     "FILE_KEY_PLACEHOLDER");
 
                 byte[] arr = webClient.UploadFile(url, "POST", localFilePath);
-                ret = System.Text.Encoding.ASCII.GetString(arr);
+                ret = System.Text.Encoding.UTF8.GetString(arr);
             }
             catch (Exception ex)
             {
@@ -388,13 +394,13 @@ namespace TALTARIA
                 string url = string.Format(@"{0}/{1}DestFileName={2}&FilePath={3}&FileKey={4}&FileType={5}",
                     serverPath,
                     "PeltaLioServer/upload?",
-                    destFileName,
-                    destFilePath.Replace("\\", "/"),
+                    Uri.EscapeDataString(destFileName),
+                    Uri.EscapeDataString(destFilePath.Replace("\\", "/")),
                     "FILE_KEY_PLACEHOLDER",
                      "DLL");
 
                 byte[] arr = webClient.UploadFile(url, "POST", localFilePath);
-                ret = System.Text.Encoding.ASCII.GetString(arr);
+                ret = System.Text.Encoding.UTF8.GetString(arr);
             }
             catch (Exception ex)
             {
