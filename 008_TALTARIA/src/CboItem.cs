@@ -67,7 +67,7 @@ namespace TALTARIA
                         continue;
                     }
                     string fileName = nameParts[0];
-                    string suffix = nameParts[1];
+                    string suffix = nameParts[nameParts.Length - 1];
                     if (string.IsNullOrWhiteSpace(Name) && suffix.Equals(Suffix))
                     {
                         Cbolist.Add(new CboItem(d.FullName, fileName));
