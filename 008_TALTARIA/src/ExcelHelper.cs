@@ -53,7 +53,7 @@ namespace TALTARIA
                     {
                         //没有数据的单元格都默认是null
                         object obj = GetValueTypeForXLSX(rowTitle.GetCell(j) as XSSFCell);
-                        if (obj == null || obj.ToString() == string.Empty)
+                        if (obj == null || obj.ToString() == string.Empty || dt.Columns.Contains(obj.ToString()))
                         {
                             dt.Columns.Add(new DataColumn("Columns" + j.ToString()));
                         }
@@ -121,8 +121,10 @@ namespace TALTARIA
                         for (int i = 0; i < columns; i++)
                         {
                             HSSFCell cell = (HSSFCell) header.GetCell(i);
-                            if (!dt.Columns.Contains(cell.ToString()))
-                                dt.Columns.Add(cell.ToString());
+                            string name = cell == null ? string.Empty : cell.ToString();
+                            if (name == string.Empty || dt.Columns.Contains(name))
+                                name = "Columns" + i.ToString();
+                            dt.Columns.Add(name);
                         }
                         //数据  
                         sheet = (HSSFSheet) wk.GetSheetAt(sh);
@@ -176,7 +178,7 @@ namespace TALTARIA
         /// <returns></returns>
         public static DataSet ImportDataSetFromExcel(string filepath, ref DataTable dtSheet)
         {
-            if (filepath.Last() == 's')
+            if (char.ToLowerInvariant(filepath.Last()) == 's')
             {
                 return ExcelToTableForXLS(filepath, ref dtSheet);
             }

@@ -165,6 +165,10 @@ namespace TALTARIA.Tests
             Assert.Equal("120002", read.Rows[1]["单号"]);
             Assert.Equal("3", read.Rows[1]["重量"]);
             Assert.Equal("运单", ((DataRow)Assert.Single(sheets.Rows))["NAME"]);
+            // an upper-case .XLS is read as .xls too
+            string upper = Path.ChangeExtension(file, ".XLS");
+            File.Copy(file, upper);
+            Assert.Equal("120002", ExcelHelper.ImportDataSetFromExcel(upper, ref sheets).Tables["运单"].Rows[1]["单号"]);
         }
     }
 }
