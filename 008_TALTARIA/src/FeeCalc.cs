@@ -451,7 +451,7 @@ namespace TALTARIA
                 else if (weightType.Equals("二八进位"))
                 {
                     //20进0，80进1，中间进0.5
-                    double xs = Weight - Math.Truncate(Weight);
+                    double xs = Math.Round(Weight - Math.Truncate(Weight), 6);
                     if (xs <= 0.2)
                     {
                         Weight = Math.Truncate(Weight);
@@ -460,7 +460,7 @@ namespace TALTARIA
                     {
                         Weight = Math.Truncate(Weight) + 0.5;
                     }
-                    else if (0.8 < xs)
+                    else if (0.8 <= xs)
                     {
                         Weight = Math.Truncate(Weight) + 1;
                     }
@@ -734,7 +734,7 @@ namespace TALTARIA
                     else if (weightType.Equals("二八进位"))
                     {
                         //20进0，80进1，中间进0.5
-                        double xs = Weight - Math.Truncate(Weight);
+                        double xs = Math.Round(Weight - Math.Truncate(Weight), 6);
                         if (xs <= 0.2)
                         {
                             Weight = Math.Truncate(Weight);
@@ -743,7 +743,7 @@ namespace TALTARIA
                         {
                             Weight = Math.Truncate(Weight) + 0.5;
                         }
-                        else if (0.8 < xs)
+                        else if (0.8 <= xs)
                         {
                             Weight = Math.Truncate(Weight) + 1;
                         }
@@ -764,7 +764,13 @@ namespace TALTARIA
                             DataTable dtt = new DataTable();
                             ExecMsg = string.Empty;
                             //按照运价表达式计算运费
-                            return Math.Round(double.Parse(dtt.Compute(Conditionstring, "").ToString()), 2, MidpointRounding.AwayFromZero);
+                            double currfee = Math.Round(double.Parse(dtt.Compute(Conditionstring, "").ToString()), 2, MidpointRounding.AwayFromZero);
+                            double Leastprice = 0;
+                            if (double.TryParse(expression["QE_LEASTPRICE"].ToString(), out Leastprice) && Leastprice != 0)
+                            {
+                                currfee = currfee > Leastprice ? currfee : Leastprice;
+                            }
+                            return currfee;
                         }
                         else
                         {

@@ -128,6 +128,10 @@ namespace TALTARIA.Tests
             Assert.Equal("费用类型为空", msg);
             Assert.Equal(0, calc.Calculate("120001", 2.3, "200001", "中转费", "汽运", "上海浦东网点", "广州中心", scan, ref msg));
             Assert.Equal("本地数据库查询不到报价信息", msg);
+            // "二八进位": 2.8 kg counts as 3 kg; a fee under the least price 13 is raised to it
+            sqlite.GetSqlExec("update T_FINANCE_QPRICE set QE_WEIGHTTYPE = '二八进位', QE_LEASTPRICE = '13'");
+            Assert.Equal(16, calc.Calculate("120001", 2.8, "200001", "中转费", "汽运", "上海浦东网点", "北京中心", scan, ref msg));
+            Assert.Equal(13, calc.Calculate("120001", 1.1, "200001", "中转费", "汽运", "上海浦东网点", "北京中心", scan, ref msg));
         }
 
         [Fact]
