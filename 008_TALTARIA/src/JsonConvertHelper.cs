@@ -297,14 +297,18 @@ namespace TALTARIA
                     json = json + MassDataTableConvertJson(ds.Tables[i]) + ",";
                 }
                 json = json.TrimEnd(',');
-                json = json + ",\"BaseInfo\":[" + baseInfoJson + "]}";
+                json = json + (ds.Tables.Count > 0 ? "," : "") + "\"BaseInfo\":[" + baseInfoJson + "]}";
             }
             catch (Exception ex)
             {
+                LogHelper.Error("服务器端组装Json异常", ex);
+                if (ds == null || ds.Tables["ErrorList"] == null || ds.Tables["ErrorList"].Rows.Count == 0)
+                {
+                    throw;
+                }
                 ds.Tables["ErrorList"].Rows[0]["ErrorCode"] = "96";
                 ds.Tables["ErrorList"].Rows[0]["ErrorMsg"] = "Json转换错误";
-                json = MassDataTableConvertJson(ds.Tables["ErrorList"]);
-                LogHelper.Error("服务器端组装Json异常", ex);
+                json = "{" + MassDataTableConvertJson(ds.Tables["ErrorList"]) + "}";
             }
             return json;
         }
@@ -342,16 +346,19 @@ namespace TALTARIA
             {
                 int receResult = 2048;
                 byte[] recBytes = new byte[2048];
+                Decoder decoder = Encoding.UTF8.GetDecoder();
+                char[] recChars = new char[Encoding.UTF8.GetMaxCharCount(recBytes.Length)];
                 while (true)
                 {
                     receResult = getStr.Read(recBytes, 0, recBytes.Length);
                     if (receResult > 0)
                     {
-                        strReceive.Append(Encoding.UTF8.GetString(recBytes, 0, receResult));
+                        strReceive.Append(recChars, 0, decoder.GetChars(recBytes, 0, receResult, recChars, 0));
                         Array.Clear(recBytes, 0, recBytes.Length);
                     }
                     else
                     {
+                        strReceive.Append(recChars, 0, decoder.GetChars(recBytes, 0, 0, recChars, 0, true));
                         break;
                     }
                 }
@@ -360,6 +367,7 @@ namespace TALTARIA
             catch (Exception e)
             {
                 LogHelper.Error("StreamConvertString(Stream stream):", e);
+                throw;
             }
             return ds;
         }
@@ -376,16 +384,19 @@ namespace TALTARIA
                 StringBuilder strReceive = new StringBuilder();
                 int receResult = 2048;
                 byte[] recBytes = new byte[2048];
+                Decoder decoder = Encoding.UTF8.GetDecoder();
+                char[] recChars = new char[Encoding.UTF8.GetMaxCharCount(recBytes.Length)];
                 while (true)
                 {
                     receResult = stream.Read(recBytes, 0, recBytes.Length);
                     if (receResult > 0)
                     {
-                        strReceive.Append(Encoding.UTF8.GetString(recBytes, 0, receResult));
+                        strReceive.Append(recChars, 0, decoder.GetChars(recBytes, 0, receResult, recChars, 0));
                         Array.Clear(recBytes, 0, recBytes.Length);
                     }
                     else
                     {
+                        strReceive.Append(recChars, 0, decoder.GetChars(recBytes, 0, 0, recChars, 0, true));
                         break;
                     }
                 }
@@ -394,7 +405,7 @@ namespace TALTARIA
             catch (Exception e)
             {
                 LogHelper.Error("StreamConvertString(Stream stream):", e);
-                return "";
+                throw;
             }
         }
 
