@@ -171,13 +171,13 @@ namespace TALTARIA
                         if (j == dt.Columns.Count - 1)
                         {
                             strsqlB.Append("\"");
-                            strsqlB.Append(item[j].ToString().Replace("\"", "'"));
+                            strsqlB.Append(item[j].ToString().Replace("\"", "\"\""));
                             strsqlB.Append("\")");
                         }
                         else
                         {
                             strsqlB.Append("\"");
-                            strsqlB.Append(item[j].ToString().Replace("\"", "'"));
+                            strsqlB.Append(item[j].ToString().Replace("\"", "\"\""));
                             strsqlB.Append("\",");
                         }
                     }
@@ -217,13 +217,13 @@ namespace TALTARIA
                     if (j == dt.Columns.Count - 1)
                     {
                         strsqlB.Append("\"");
-                        strsqlB.Append(item[j].ToString().Replace("\"", "'"));
+                        strsqlB.Append(item[j].ToString().Replace("\"", "\"\""));
                         strsqlB.Append("\")");
                     }
                     else
                     {
                         strsqlB.Append("\"");
-                        strsqlB.Append(item[j].ToString().Replace("\"", "'"));
+                        strsqlB.Append(item[j].ToString().Replace("\"", "\"\""));
                         strsqlB.Append("\",");
                     }
                 }
@@ -252,6 +252,7 @@ namespace TALTARIA
                     //重新插入
                     flag = 1;
                     TableInsert(dt, TableName);
+                    flag = 0;
                 }
             }
         }
@@ -308,7 +309,8 @@ namespace TALTARIA
                         foreach (DataColumn column in dt.Columns)
                         {
                             #region 创建新字段
-                            AddTableColumn(tname, column.ColumnName, tmpdt);
+                            if (row1 == dt.Rows[0])
+                                AddTableColumn(tname, column.ColumnName, tmpdt);
                             #endregion
                             clm1.Append(column.ColumnName.ToString() + " ,");
                             clm2.Append("'" + row1[column.ColumnName].ToString().Replace("'", "''") + "',");
@@ -373,7 +375,8 @@ namespace TALTARIA
                         foreach (DataColumn column in dt.Columns)
                         {
                             #region 创建新字段
-                            AddTableColumn(tname, column.ColumnName, tmpdt);
+                            if (row1 == dt.Rows[0])
+                                AddTableColumn(tname, column.ColumnName, tmpdt);
                             #endregion
                             clm1.Append(column.ColumnName.ToString() + " ,");
                             clm2.Append("'" + row1[column.ColumnName].ToString().Replace("'", "''") + "',");
@@ -430,7 +433,7 @@ namespace TALTARIA
         {
             DataTable tmpdt = GetSqliteData(TableName, "");
 
-            if (tmpdt != null && dt.Columns.Count > tmpdt.Columns.Count)
+            if (tmpdt != null)
             {
                 StringBuilder strsqlcol = new StringBuilder();
                 foreach (DataColumn dc in dt.Columns)
@@ -440,7 +443,8 @@ namespace TALTARIA
                         strsqlcol.Append(" alter table " + TableName + " add " + dc.ColumnName + ";");
                     }
                 }
-                sh.ExecuteSql(strsqlcol.ToString());
+                if (strsqlcol.Length > 0)
+                    sh.ExecuteSql(strsqlcol.ToString());
             }
 
             ArrayList Sqllist = new ArrayList();//存储SQL语句的列表
@@ -497,13 +501,13 @@ namespace TALTARIA
                         if (j == dt.Columns.Count - 1)
                         {
                             strsqlB.Append("\"");
-                            strsqlB.Append(row[j].ToString().Replace("\"", "'"));
+                            strsqlB.Append(row[j].ToString().Replace("\"", "\"\""));
                             strsqlB.Append("\")");
                         }
                         else
                         {
                             strsqlB.Append("\"");
-                            strsqlB.Append(row[j].ToString().Replace("\"", "'"));
+                            strsqlB.Append(row[j].ToString().Replace("\"", "\"\""));
                             strsqlB.Append("\",");
                         }
                     }
@@ -525,7 +529,7 @@ namespace TALTARIA
             SqlstrNew.AppendFormat("Drop Table If Exists [{0}]; CREATE TABLE '{1}' ( ", TableName, TableName);
             StringBuilder SqlstrNew2 = new StringBuilder();
             SqlstrNew2.AppendFormat("insert into {0} ( ", TableName);
-            if (dt.Rows.Count == 0)
+            if (dt.Columns.Count == 0)
             {
                 SqlstrNew.Append("'isnull' NVARCHAR);");
             }
@@ -590,13 +594,13 @@ namespace TALTARIA
                         if (j == dt.Columns.Count - 1)
                         {
                             strsqlB.Append("\"");
-                            strsqlB.Append(row[j].ToString().Replace("\"", "'"));
+                            strsqlB.Append(row[j].ToString().Replace("\"", "\"\""));
                             strsqlB.Append("\")");
                         }
                         else
                         {
                             strsqlB.Append("\"");
-                            strsqlB.Append(row[j].ToString().Replace("\"", "'"));
+                            strsqlB.Append(row[j].ToString().Replace("\"", "\"\""));
                             strsqlB.Append("\",");
                         }
                     }
@@ -624,7 +628,7 @@ namespace TALTARIA
             }
             StringBuilder SqlstrNew2 = new StringBuilder();
             SqlstrNew2.AppendFormat("insert into {0} ( ", TableName);
-            if (dt.Rows.Count == 0)
+            if (dt.Columns.Count == 0)
             {
                 SqlstrNew.Append("'isnull' NVARCHAR);");
             }
@@ -693,13 +697,13 @@ namespace TALTARIA
                         if (j == dt.Columns.Count - 1)
                         {
                             strsqlB.Append("\"");
-                            strsqlB.Append(row[j].ToString().Replace("\"", "'"));
+                            strsqlB.Append(row[j].ToString().Replace("\"", "\"\""));
                             strsqlB.Append("\")");
                         }
                         else
                         {
                             strsqlB.Append("\"");
-                            strsqlB.Append(row[j].ToString().Replace("\"", "'"));
+                            strsqlB.Append(row[j].ToString().Replace("\"", "\"\""));
                             strsqlB.Append("\",");
                         }
                     }

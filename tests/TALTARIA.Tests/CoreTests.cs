@@ -33,6 +33,10 @@ namespace TALTARIA.Tests
             Assert.Equal("A", ((DataRow)Assert.Single(sqlite.GetSqliteData("T_CACHE").Rows))["CODE"]);
             // a table the cache does not hold reads as null, which Utility.GetRowCount counts as -1
             Assert.Equal(-1, Utility.GetRowCount(sqlite.GetSqliteData("T_MISSING")));
+            // a double quote is stored as it is
+            sqlite.AddNewTable(Table("T", new[] { "CODE", "NAME" }, new object[] { "C", "5\"" }), "T_CACHE");
+            sqlite.TableInsert(Table("T", new[] { "CODE", "NAME" }, new object[] { "D", "6\"" }), "T_CACHE");
+            Assert.Equal(new[] { "5\"", "6\"" }, sqlite.GetSqliteData("T_CACHE").Rows.Cast<DataRow>().Select(r => r["NAME"].ToString()));
         }
 
         [Fact]
