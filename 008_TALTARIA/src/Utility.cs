@@ -418,7 +418,8 @@ namespace TALTARIA
                                 if (ctrItem is PictureEdit)
                                 {
                                     PictureEdit pictureEdit = ctrItem as PictureEdit;
-                                    pictureEdit.Image = Image.FromFile(AppDomain.CurrentDomain.BaseDirectory + "Image\\" + row[fieldName].ToString());
+                                    string imagePath = AppDomain.CurrentDomain.BaseDirectory + "Image\\" + row[fieldName].ToString();
+                                    pictureEdit.Image = System.IO.File.Exists(imagePath) ? Image.FromFile(imagePath) : null;
                                 }
                             }
 
@@ -1009,7 +1010,16 @@ namespace TALTARIA
                     }
                     if (!GlobalPort.IsOpen)
                     {
-                        GlobalPort.Open();
+                        try
+                        {
+                            GlobalPort.Open();
+                        }
+                        catch
+                        {
+                            GlobalPort.Dispose();
+                            GlobalPort = null;
+                            throw;
+                        }
                         GlobalPortThread = new System.Threading.Thread(new System.Threading.ThreadStart(methodBack));
                         GlobalPortThread.IsBackground = true;
                         GlobalPortThread.Start();
@@ -1029,7 +1039,16 @@ namespace TALTARIA
                     GlobalPort.StopBits = StopBits.One;
                     if (!GlobalPort.IsOpen)
                     {
-                        GlobalPort.Open();
+                        try
+                        {
+                            GlobalPort.Open();
+                        }
+                        catch
+                        {
+                            GlobalPort.Dispose();
+                            GlobalPort = null;
+                            throw;
+                        }
                         GlobalPortThread = new System.Threading.Thread(new System.Threading.ThreadStart(methodBack));
                         GlobalPortThread.IsBackground = true;
                         GlobalPortThread.Start();
