@@ -113,7 +113,7 @@ namespace TALTARIA
 
             try
             {
-                if (UpPath == "1" || editRow != null)
+                if (UpPath == "1" || (editRow != null && editRow["DOWNLOAD_ROUTE"].ToString() == this.txt_DOWNLOAD_ROUTE.Text.Trim()))
                 {
                     Dictionary<string, string> QueryParam = new Dictionary<string, string>();
                     QueryParam.Add(this.txt_MODULAR_NAME.Tag.ToString(), this.txt_MODULAR_NAME.Text.Trim());
@@ -199,6 +199,7 @@ namespace TALTARIA
             frmTreeSite.dt_result = dt_result;
             frmTreeSite.ShowDialog();
             dt_result = frmTreeSite.dt_result;
+            frmTreeSite.Dispose();
 
             if (Utility.GetRowCount(dt_result) > 0)
             {
