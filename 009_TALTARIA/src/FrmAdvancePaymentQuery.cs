@@ -118,6 +118,7 @@ namespace TALTARIA
                 if (resultDs.IsTranOK() && resultDs.Tables[0].Rows.Count > 0)
                 {
                     dt_data = resultDs.Tables[0];
+                    dtInfo = dt_data;
                     dt_data.AcceptChanges();
                     curDataSource2.DataSource = dt_data;
                 }

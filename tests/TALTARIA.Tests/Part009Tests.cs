@@ -930,6 +930,9 @@ namespace TALTARIA.Tests
                 Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59");
                 f.Serach();
                 Assert.Equal(new[] { "E009-0002", "E009-0003" }, Values(gv, "EXCEPTIONID"));
+                F<CheckEdit>(f, "checkANSI_CHARSET").Checked = true;
+                Call(f, "checkANSI_CHARSET_Click", f, EventArgs.Empty);
+                Assert.Equal(new[] { "1", "1" }, Values(gv, "BL_DEDUCT"));
                 F<ComboBoxEdit>(f, "cb_BL_DEDUCT").Text = "已扣款";
                 f.Serach();
                 Assert.Equal(new[] { "E009-0003" }, Values(gv, "EXCEPTIONID"));
