@@ -205,6 +205,8 @@ namespace TALTARIA
                                     serverPath = Utility.GetUpload();
                                 }
 								upLoadResult = BussHelper.UploadFile(serverPath, localPath, System.IO.Path.GetFileName(serverFilePath), System.IO.Path.GetDirectoryName(serverFilePath));
+                                if (upLoadResult != "1")
+                                    throw new Exception("上传失败！");
 								
 								row["FILE_PATH"] = serverFilePath;
 							}
@@ -310,7 +312,7 @@ namespace TALTARIA
         }
         private void re_destination_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (Utility.GetRowCount(dt_AllSite) > 0)
+            if (Utility.GetRowCount(dt_destination) > 0)
             {
                 Dictionary<string, string> dicConfig = new Dictionary<string, string>();
                 dicConfig.Add("网点编号", "SITE_CODE");
@@ -478,7 +480,7 @@ namespace TALTARIA
             fileDialog.DefaultExt = "*.jpg/*.jpeg/*.gif/*.png";
             fileDialog.Title = "选择本地图片";
             fileDialog.CheckPathExists = true;
-            fileDialog.Filter = "(*.jpg,*.gif,*.bmp;*.png;)|*.jpg;*.gif;*.bmp*;.png;";
+            fileDialog.Filter = "(*.jpg,*.gif,*.bmp;*.png;)|*.jpg;*.gif;*.bmp;*.png";
             DialogResult dResult = fileDialog.ShowDialog(this);
             string filePath = fileDialog.FileName;
 
