@@ -346,6 +346,10 @@ namespace TALTARIA
                     CheckEdit CKEdit = (CheckEdit)ctrl;
                     CKEdit.Checked = false;
                 }
+                else if (ctrl is PanelControl)
+                {
+                    Clear((PanelControl)ctrl);
+                }
             }
 
         }

@@ -577,8 +577,10 @@ namespace TALTARIA.Tests
             TestEnv.Ui(() =>
             {
                 F<TextEdit>(f, "txt_NE_TITLE3").Text = "防汛通知";
+                F<CheckEdit>(f, "ck_BL_MUST_SEE").Checked = true;
                 Call(f, "sb_Send_Click", f, EventArgs.Empty);
                 Assert.Contains("发送成功！", TestEnv.Messages);
+                Assert.False(F<CheckEdit>(f, "ck_BL_MUST_SEE").Checked);
             });
             DataRow notice = Rows("TAB_NOTICE", "TITLE", "防汛通知").Rows.Cast<DataRow>().Single();
             Assert.Equal("公告", notice["NOTICE_NAME"]);
