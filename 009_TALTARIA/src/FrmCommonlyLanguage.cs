@@ -86,6 +86,11 @@ namespace TALTARIA
 
                 string json = JsonConvertHelper.DicToTableJson(dic, "TAB_MSG_GENERAL_ADD");
                 DataSet dslinq = HttpHelper.TransData(ServerName.BackServiceName, MethodName.saveTAB_MSG_GENERAL, json);
+                if (!Utility.IsTranOK(dslinq))
+                {
+                    XtraMessageBox.Show("常用短语保存失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 GetSelectMessage();
                 txt_MSG_GENERAL_CONTENT.Text = string.Empty;
@@ -121,6 +126,8 @@ namespace TALTARIA
                     DataSet dslinq = HttpHelper.TransData(ServerName.BackServiceName, MethodName.saveTAB_MSG_GENERAL, json);
                     if (Utility.IsTranOK(dslinq))
                         GetSelectMessage();
+                    else
+                        XtraMessageBox.Show("常用短语删除失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (Exception ex)
