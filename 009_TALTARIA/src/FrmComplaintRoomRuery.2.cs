@@ -92,7 +92,7 @@ namespace TALTARIA
             DataRow row = gv_SearchResult.GetFocusedDataRow();
             if (row != null)
             {
-                xtraTabControl.SelectedTabPage.Name = "Tpg_ComplaintInfo";
+                xtraTabControl.SelectedTabPage = Tpg_ComplaintInfo;
                 Utility.BindControl(dt_data, row, gc_Info.Controls);
                 Utility.BindControl(dt_data, row, gc_BillInfo.Controls);
                 Utility.BindControl(dt_data, row, gc_Manage.Controls);
@@ -139,15 +139,17 @@ namespace TALTARIA
                 XtraMessageBox.Show("该被投诉方没有上传附件！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            SaveFileDialog dialog = new SaveFileDialog();
-            dialog.FileName = Path.GetFileName(row["FILE_PATH"].ToString());
-            dialog.Title = "请选择附件保存的位置";
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (SaveFileDialog dialog = new SaveFileDialog())
             {
-                string fileName = dialog.FileName;
-                if (!string.IsNullOrEmpty(fileName))
+                dialog.FileName = Path.GetFileName(row["FILE_PATH"].ToString());
+                dialog.Title = "请选择附件保存的位置";
+                if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    BussHelper.HttpDownLoad(row["FILE_PATH"].ToString(), fileName);
+                    string fileName = dialog.FileName;
+                    if (!string.IsNullOrEmpty(fileName))
+                    {
+                        BussHelper.HttpDownLoad(row["FILE_PATH"].ToString(), fileName);
+                    }
                 }
             }
         }
@@ -160,7 +162,7 @@ namespace TALTARIA
                 return;
             }
             DataRow row = gv_SearchResult.GetFocusedDataRow();
-            if (!Convert.ToString(row["BL_CHECK"]).Equals("") || !Convert.ToString(row["BL_NO_CHECK"]).Equals(""))
+            if (!Convert.ToString(row["BL_CHECK"]).Equals("1") && !Convert.ToString(row["BL_NO_CHECK"]).Equals("1"))
             {
                 if (Convert.ToString(row["BEANTI_RESULT"]).Equals(""))
                 {
@@ -338,9 +340,13 @@ namespace TALTARIA
             DataRow row = gv_SearchResult.GetFocusedDataRow();
             if (row != null)
             {
-                if (Convert.ToString(row["BEANTI_RESULT"]).Equals(""))
+                if (!Convert.ToString(row["BEANTI_RESULT"]).Equals(""))
                 {
                     mme_BEANTI_RESULT.Text = Convert.ToString(row["BEANTI_RESULT"]).Trim();
+                }
+                else
+                {
+                    mme_BEANTI_RESULT.Text = string.Empty;
                 }
             }
         }

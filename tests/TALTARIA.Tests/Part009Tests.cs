@@ -1046,6 +1046,12 @@ namespace TALTARIA.Tests
                 gv.SelectRow(row);
                 Call(f, "simpleButton3_Click", f, EventArgs.Empty);
                 Assert.Contains("已回复", TestEnv.Messages);
+                // E009-0003 总部已仲裁: no reply
+                row = Enumerable.Range(0, gv.RowCount).First(i => gv.GetDataRow(i)["EXCEPTIONID"].ToString() == "E009-0003");
+                gv.FocusedRowHandle = row;
+                gv.SelectRow(row);
+                Call(f, "simpleButton3_Click", f, EventArgs.Empty);
+                Assert.Contains("总部已仲裁，不允许回复！", TestEnv.Messages);
             });
         }
 
