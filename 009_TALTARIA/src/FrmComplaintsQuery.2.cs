@@ -126,7 +126,7 @@ namespace TALTARIA
             string strJson = JsonConvertHelper.DicToTableJson(p, "ARBITRATION_QRY");
 
             DataSet ds = HttpHelper.TransData(ServerName.DataService, MethodName.qryARBITRATION_INTERFACE, strJson);
-            if (ds.Tables[0].Rows[0]["CHECKS"].ToString().Equals("1"))
+            if (Utility.IsTranOK(ds) && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0]["CHECKS"].ToString().Equals("1"))
             {
                 txt_SEND_SITE.Text = ds.Tables[0].Rows[0]["SEND_SITES"].ToString();
                 txt_DISPATCH_SITE.Text = ds.Tables[0].Rows[0]["DISPATCH_SITES"].ToString();
@@ -273,7 +273,7 @@ namespace TALTARIA
                 {
                     if (item.Tag != null)
                     {
-                        if (item is TextEdit)
+                        if (item is TextEdit && !(item is MemoEdit))
                         {
                             TextEdit edit = item as TextEdit;
                             if (!edit.Text.Trim().Equals(""))
