@@ -80,6 +80,12 @@ namespace TALTARIA
                             sb.AppendFormat(" and bill_code in ({0})", CODE.TrimEnd(','));
                         }
                     }
+                    else
+                    {
+                        XtraMessageBox.Show("单号不能为空！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        mme_code.Focus();
+                        return;
+                    }
                 }
                 else
                 {

@@ -370,6 +370,12 @@ namespace TALTARIA
                             sbSql.AppendFormat(" and bill_code in ({0})", code.TrimEnd(','));
                         }
                     }
+                    else
+                    {
+                        XtraMessageBox.Show("单号不能为空！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        mme_code.Focus();
+                        return;
+                    }
                 }
                 else
                 {
