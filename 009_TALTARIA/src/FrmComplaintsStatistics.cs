@@ -243,11 +243,11 @@ namespace TALTARIA {
             strSql.AppendFormat(@"group by a.EXCEPTIONSITE_SIDE) t
           left join tab_site a
             on t.site_name = a.site_name
-         group by a.SUPERIOR_FINANCE_CENTER, t.site_name) m");
+         group by a.SUPERIOR_FINANCE_CENTER, t.site_name) m where 1=1");
 
             if (!Convert.ToString(ubtn_SUPERIOR_FINANCE_CENTER.Text).Equals(""))//财务中心
             {
-                strSql.AppendFormat(@" where m.SUPERIOR_FINANCE_CENTER = '" + EscapeSql(ubtn_SUPERIOR_FINANCE_CENTER.Text.Trim()) + "'");
+                strSql.AppendFormat(@" and m.SUPERIOR_FINANCE_CENTER = '" + EscapeSql(ubtn_SUPERIOR_FINANCE_CENTER.Text.Trim()) + "'");
             }
             if (!Convert.ToString(ubtn_TYPE_NAME.Text).Equals(""))//投诉方网点
             {
@@ -321,6 +321,10 @@ namespace TALTARIA {
             DataRow row = gv_SummaryStatistics.GetFocusedDataRow();
             //数据汇总
             strSql.Append(@"select * from TAB_EXCEPTION1 where 1=1");
+            strSql.AppendFormat(@" and EXCEPTION_DATE between to_date('{0}', 'yyyy-mm-dd hh24:mi:ss') and to_date('{1}', 'yyyy-mm-dd hh24:mi:ss') ", date_Start.Text.Trim(), date_End.Text.Trim());
+            if (!(combox_TYPE_NAME.Text.Trim()).Equals("----全部---")) {
+                strSql.Append(@" and EXCEPTION_TYPE = '" + EscapeSql(combox_TYPE_NAME.Text.Trim()) + "' ");
+            }
 
             if (row != null) {
                 if (e.Column.Name == "SUM_COUNT1") {
@@ -369,14 +373,14 @@ namespace TALTARIA {
 
                     if (Utility.IsTranOK(ds)) {
                         if (Utility.GetRowCount(ds.Tables[0]) == 0) {
-                            dt_data.Rows.Clear();
+                            dt_info.Rows.Clear();
                         } else {
-                            dt_data = ds.Tables[0];
+                            dt_info = ds.Tables[0];
                         }
                         this.curDataSource2.RemoveFilter();//移除过滤条件
-                        this.curDataSource2.DataSource = dt_data;//设置界面数据源 
+                        this.curDataSource2.DataSource = dt_info;//设置界面数据源 
                         //数据绑定完成后设置原始数据状态
-                        dt_data.AcceptChanges();
+                        dt_info.AcceptChanges();
                         xtraTabControl1.SelectedTabPageIndex = 1;
                     } else {
                         XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK);

@@ -863,6 +863,14 @@ namespace TALTARIA.Tests
                 Assert.Equal(new[] { "上海中心", "上海张江网点", "上海浦东网点" }, Values(gv, "SITE_NAME"));
                 DataRow zj = Enumerable.Range(0, gv.RowCount).Select(gv.GetDataRow).Single(r => r["SITE_NAME"].ToString() == "上海张江网点");
                 Assert.Equal(new[] { "1", "0", "1", "2" }, new[] { "SUM_COUNT1", "NO_AGREE1", "FIRST_AGREE1", "SUM_COUNT2" }.Select(c => zj[c].ToString()));
+                // 投诉方网点 alone; a count's click lists that site's complaints of the range only
+                Set(F<Control>(f, "ubtn_SUPERIOR_FINANCE_CENTER"), "");
+                Set(F<Control>(f, "ubtn_TYPE_NAME"), "上海浦东网点");
+                f.Serach();
+                Assert.Equal(new[] { "上海浦东网点" }, Values(gv, "SITE_NAME"));
+                gv.FocusedRowHandle = 0;
+                Call(f, "gv_SummaryStatistics_RowCellClick", gv, new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), 0, F<GridColumn>(f, "SUM_COUNT1"), null));
+                Assert.Equal(new[] { "E009-0001" }, Values(F<GridView>(f, "gv_DetailData"), "EXCEPTIONID"));
             });
         }
 
