@@ -191,7 +191,7 @@ namespace TALTARIA
                 }
                 else if (tree_Site.FocusedNode.ParentNode != null)
                 {
-                    tree_Site.FocusedNode.ParentNode.CheckState = CheckState.Checked;
+                    tree_Site.FocusedNode = tree_Site.FocusedNode.ParentNode;
                 }
             }
             else if (e.KeyData == Keys.Right)
