@@ -287,7 +287,7 @@ namespace TALTARIA
             // repositoryItemTextEdit2
             // 
             this.repositoryItemTextEdit2.AutoHeight = false;
-            this.repositoryItemTextEdit2.Mask.EditMask = "(([1-9]+\\d*)|([1-9]+\\d*\\.[5+5]{1,1}))";
+            this.repositoryItemTextEdit2.Mask.EditMask = "(([1-9]+\\d*)|([1-9]+\\d*\\.[5]{1,1}))";
             this.repositoryItemTextEdit2.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.repositoryItemTextEdit2.Mask.ShowPlaceHolders = false;
             this.repositoryItemTextEdit2.Name = "repositoryItemTextEdit2";
@@ -506,7 +506,7 @@ namespace TALTARIA
             // 
             this.txt_DISPATCH_TIME_RANGE.Location = new System.Drawing.Point(358, 44);
             this.txt_DISPATCH_TIME_RANGE.Name = "txt_DISPATCH_TIME_RANGE";
-            this.txt_DISPATCH_TIME_RANGE.Properties.Mask.EditMask = "(([1-9]+\\d*)|([1-9]+\\d*\\.[5+5]{1,1}))";
+            this.txt_DISPATCH_TIME_RANGE.Properties.Mask.EditMask = "(([1-9]+\\d*)|([1-9]+\\d*\\.[5]{1,1}))";
             this.txt_DISPATCH_TIME_RANGE.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txt_DISPATCH_TIME_RANGE.Properties.Mask.ShowPlaceHolders = false;
             this.txt_DISPATCH_TIME_RANGE.Size = new System.Drawing.Size(185, 20);
