@@ -145,8 +145,8 @@ namespace TALTARIA
                 }
 
                 //按照要求计算出目的网点最晚派件时间
-                DateTime _after = Convert.ToDateTime(txt_ALLOW_TIME_END.Text).AddHours(double.Parse(txt_DISPATCH_TIME_RANGE.Text.ToString()));
-                string _dateAfter = this.txt_ALLOW_DATE_END.Text + " " + _after.ToString("HH:mm:ss");
+                DateTime _after = Convert.ToDateTime(this.txt_ALLOW_DATE_END.Text + " " + txt_ALLOW_TIME_END.Text).AddHours(double.Parse(txt_DISPATCH_TIME_RANGE.Text.ToString()));
+                string _dateAfter = _after.ToString("yyyy-MM-dd HH:mm:ss");
 
                 gv_TRACK.SetFocusedRowCellValue(DISPATCH_TIME, _dateAfter);//目的时效派件时间
                 gv_TRACK.SetFocusedRowCellValue(ALLOW_TIME_START, "2015-01-01" + " " + txt_ALLOW_TIME_START.Text);//允许登记开始时间
@@ -390,12 +390,12 @@ namespace TALTARIA
             int num = e.Value.ToString().Length - 11;
             if (e.Column == ALLOW_TIME_START)
             {
-                if (e.Value != null && !string.IsNullOrWhiteSpace(e.Value.ToString()))
+                if (e.Value != null && !string.IsNullOrWhiteSpace(e.Value.ToString()) && num >= 0)
                     e.DisplayText = e.Value.ToString().Substring(11, num).Trim();
             }
             if (e.Column == ALLOW_TIME_END)
             {
-                if (e.Value != null && !string.IsNullOrWhiteSpace(e.Value.ToString()))
+                if (e.Value != null && !string.IsNullOrWhiteSpace(e.Value.ToString()) && num >= 0)
                     e.DisplayText = e.Value.ToString().Substring(11, num).Trim();
             }
 

@@ -249,10 +249,12 @@ namespace TALTARIA.Tests
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => view.GetDataRow(i)["DISPATCH_TIME_RANGE_NAME"].ToString() == "当日达");
                 f.Modify();
                 Set(F<Control>(f, "txt_FINE_MONEY"), "100");
+                Set(F<Control>(f, "txt_DISPATCH_TIME_RANGE"), "24");
                 f.Save();
             });
             DataRow saved = Rows("TAB_EMERGENCY_BILL_TRACK_MT", "DISPATCH_TIME_RANGE_NAME", "当日达").Rows[0];
             Assert.Equal("100", saved["FINE_MONEY"].ToString());
+            Assert.Equal(DateTime.Now.AddDays(1).ToString("yyyy-MM-dd") + " 17:00:00", saved["DISPATCH_TIME"].ToString());   // 24 hours after the end
             Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd") + " 17:00:00", saved["ALLOW_TIME_END"].ToString());   // the modified row keeps one time
             TestEnv.Ui(() =>
             {
