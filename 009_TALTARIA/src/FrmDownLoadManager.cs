@@ -192,6 +192,7 @@ namespace TALTARIA
             FrmAddDownLoad frmAdd = new FrmAddDownLoad();
             frmAdd.Owner = this;
             frmAdd.ShowDialog();
+            frmAdd.Dispose();
             Istool = false;
         }
 
@@ -208,6 +209,7 @@ namespace TALTARIA
                 FrmAddDownLoad frmDel = new FrmAddDownLoad(dr, dt_down);
                 frmDel.Owner = this;
                 frmDel.ShowDialog();
+                frmDel.Dispose();
             }
             else
             {
@@ -302,6 +304,7 @@ namespace TALTARIA
                     FrmDownLoad frmdownload = new FrmDownLoad(dr);
                     frmdownload.Owner = this;
                     frmdownload.ShowDialog();
+                    frmdownload.Dispose();
                 }
             }
         }
