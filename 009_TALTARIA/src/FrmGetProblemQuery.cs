@@ -189,6 +189,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                this.CloseWait();
                 LogHelper.Error("查询出错：", ex);
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
@@ -565,6 +566,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                this.CloseWait();
                 LogHelper.Error("保存出错：", ex);
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -600,7 +602,7 @@ namespace TALTARIA
             {
                 DataView dv = new DataView(dt_first);
                 dv.RowFilter = "CALSTATUS <> '签收' and (REVERSION is null or REVERSION='') and BL_SEE=1";
-                gc_Problem1.DataSource = dv.ToTable();
+                gc_Problem1.DataSource = dv;
             }
         }
 
@@ -613,7 +615,7 @@ namespace TALTARIA
             {
                 DataView dv = new DataView(dt_first);
                 dv.RowFilter = "CALSTATUS <> '签收' and (REVERSION is null or REVERSION='') and BL_SEE<>1 and BL_CHECKOK <>1";
-                gc_Problem1.DataSource = dv.ToTable();
+                gc_Problem1.DataSource = dv;
             }
         }
 
@@ -626,7 +628,7 @@ namespace TALTARIA
             {
                 DataView dv = new DataView(dt_first);
                 dv.RowFilter = "CALSTATUS <> '签收' and REVERSION is not null and REVERSION<>'' and REVERSION is not null and BL_CHECKOK <> 1";
-                gc_Problem1.DataSource = dv.ToTable();
+                gc_Problem1.DataSource = dv;
             }
         }
 
@@ -639,7 +641,7 @@ namespace TALTARIA
             {
                 DataView dv = new DataView(dt_first);
                 dv.RowFilter = "CALSTATUS <> '签收' and BL_CHECKOK = 1";
-                gc_Problem1.DataSource = dv.ToTable();
+                gc_Problem1.DataSource = dv;
             }
         }
 
@@ -652,7 +654,7 @@ namespace TALTARIA
             {
                 DataView dv = new DataView(dt_first);
                 dv.RowFilter = "CALSTATUS = '签收'";
-                gc_Problem1.DataSource = dv.ToTable();
+                gc_Problem1.DataSource = dv;
             }
         }
 
