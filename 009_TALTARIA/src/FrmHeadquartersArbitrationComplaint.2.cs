@@ -58,7 +58,7 @@ namespace TALTARIA
 			dictionary.Add("SQL", stringBuilder.ToString());
 			string json = JsonConvertHelper.DicToTableJson(dictionary, "ARBITRATION_QRY");
 			DataSet dataSet = HttpHelper.TransData(ServerName.REPORT, MethodName.qryARBITRATION_INTERFACE, json);
-			if (dataSet.Tables[0].Rows[0]["CHECKS"].ToString().Equals("1"))
+			if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0 && dataSet.Tables[0].Columns.Contains("CHECKS") && dataSet.Tables[0].Rows[0]["CHECKS"].ToString().Equals("1"))
 			{
 				((Control)txt_daishoujine).Text = dataSet.Tables[0].Rows[0]["PACK_TYPES"].ToString();
 				((Control)textEdit6).Text = dataSet.Tables[0].Rows[0]["VOLUMES"].ToString();
@@ -300,7 +300,7 @@ namespace TALTARIA
 				XtraMessageBox.Show("请填写总部处理意见！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
 			}
-			if (Convert.ToInt64(row["BL_AGREE1"]) == 1L && Convert.ToInt64(row["BL_NO_AGREE1"]) == 1L && !ckBL_AGREE2.Checked && !ckBL_NO_AGREE2.Checked)
+			if ((Convert.ToInt64(row["BL_AGREE1"]) == 1L || Convert.ToInt64(row["BL_NO_AGREE1"]) == 1L) && (ckBL_CHECK.Checked || ckBL_NO_CHECK.Checked) && !ckBL_AGREE2.Checked && !ckBL_NO_AGREE2.Checked)
 			{
 				XtraMessageBox.Show("该投诉还未进行处理，不允许仲裁！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
@@ -434,7 +434,7 @@ namespace TALTARIA
 				}
 				xtraTabControl1.SelectedTabPage = xtraTabPage2;
 				SetReadOnly(((Control)panelControl3).Controls, false);
-				if (!Convert.ToString(row["BEANTI_RESULT_MAN"]).Equals(""))
+				if (row != null && !Convert.ToString(row["BEANTI_RESULT_MAN"]).Equals(""))
 				{
 					((Control)txtEXCEPT_APPEAL_MAN).Text = row["BEANTI_RESULT_MAN"].ToString();
 					((Control)txtEXCEPT_APPEAL_DATE).Text = row["BEANTI_RESULT_DATE"].ToString();
@@ -481,7 +481,7 @@ namespace TALTARIA
 
 		private void ckBL_NO_AGREE1_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ckBL_AGREE1.Checked)
+			if (ckBL_NO_AGREE1.Checked && ckBL_AGREE1.Checked)
 			{
 				ckBL_AGREE1.Checked = false;
 			}
@@ -489,7 +489,7 @@ namespace TALTARIA
 			{
 				((Control)txtCENTER_MAN_1).Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
 			}
-			else
+			else if (!ckBL_AGREE1.Checked)
 			{
 				((Control)txtCENTER_MAN_1).Text = string.Empty;
 			}
@@ -497,7 +497,7 @@ namespace TALTARIA
 
 		private void ckBL_NO_AGREE2_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ckBL_AGREE2.Checked)
+			if (ckBL_NO_AGREE2.Checked && ckBL_AGREE2.Checked)
 			{
 				ckBL_AGREE2.Checked = false;
 			}
