@@ -18,7 +18,7 @@ namespace TALTARIA
         /// </summary>
         private void ckBL_NO_CHECK_CheckedChanged(object sender, EventArgs e)
         {
-            if (ckBL_CHECK.Checked)
+            if (ckBL_NO_CHECK.Checked && ckBL_CHECK.Checked)
             {
                 ckBL_CHECK.Checked = false;
             }
@@ -41,7 +41,7 @@ namespace TALTARIA
         /// </summary>
         private void ckBL_AGREE2_CheckedChanged_1(object sender, EventArgs e)
         {
-            if (ckBL_NO_AGREE2.Checked)
+            if (ckBL_AGREE2.Checked && ckBL_NO_AGREE2.Checked)
             {
                 ckBL_NO_AGREE2.Checked = false;
             }
@@ -53,7 +53,7 @@ namespace TALTARIA
         /// </summary>
         private void ckBL_NO_AGREE2_CheckedChanged_1(object sender, EventArgs e)
         {
-            if (ckBL_AGREE2.Checked)
+            if (ckBL_NO_AGREE2.Checked && ckBL_AGREE2.Checked)
             {
                 ckBL_AGREE2.Checked = false;
             }
@@ -65,7 +65,7 @@ namespace TALTARIA
         /// </summary>
         private void ckBL_AGREE1_CheckedChanged_1(object sender, EventArgs e)
         {
-            if (ckBL_NO_AGREE1.Checked)
+            if (ckBL_AGREE1.Checked && ckBL_NO_AGREE1.Checked)
             {
                 ckBL_NO_AGREE1.Checked = false;
             }
@@ -77,7 +77,7 @@ namespace TALTARIA
         /// </summary>
         private void ckBL_NO_AGREE1_CheckedChanged_1(object sender, EventArgs e)
         {
-            if (ckBL_AGREE1.Checked)
+            if (ckBL_NO_AGREE1.Checked && ckBL_AGREE1.Checked)
             {
                 ckBL_AGREE1.Checked = false;
             }

@@ -892,6 +892,12 @@ namespace TALTARIA.Tests
                 F<ComboBoxEdit>(f, "cboAREA_NAME").Text = "同区件";
                 f.Serach();
                 Assert.Equal(new[] { "E009-0001", "E009-0002", "E009-0003" }, Values(F<GridView>(f, "bandedGridView2"), "EXCEPTIONID"));
+                // switching 不同意 -> 同意 (不成立 -> 成立) keeps the new choice
+                F<CheckEdit>(f, "ckBL_NO_AGREE1").Checked = true;
+                F<CheckEdit>(f, "ckBL_AGREE1").Checked = true;
+                F<CheckEdit>(f, "ckBL_NO_CHECK").Checked = true;
+                F<CheckEdit>(f, "ckBL_CHECK").Checked = true;
+                Assert.Equal("True False True False", string.Join(" ", new[] { "ckBL_AGREE1", "ckBL_NO_AGREE1", "ckBL_CHECK", "ckBL_NO_CHECK" }.Select(n => F<CheckEdit>(f, n).Checked)));
             });
         }
 
