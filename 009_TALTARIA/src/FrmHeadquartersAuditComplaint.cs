@@ -71,7 +71,7 @@ namespace TALTARIA
             string jsonstring = JsonConvertHelper.DicToTableJson(dicc, "ARBITRATION_QRY");
             DataSet dataset = HttpHelper.TransData(ServerName.CRMSERVER, MethodName.qryARBITRATION_INTERFACE, jsonstring);
 
-            if (dataset.Tables[0].Rows[0]["CHECKS"].ToString().Equals("1"))
+            if (Utility.IsTranOK(dataset) && Utility.GetRowCount(dataset) > 0 && dataset.Tables[0].Rows.Count > 0 && dataset.Tables[0].Rows[0]["CHECKS"].ToString().Equals("1"))
             {
                 this.txt_daishoujine.Text = dataset.Tables[0].Rows[0]["PACK_TYPES"].ToString();
                 this.textEdit6.Text = dataset.Tables[0].Rows[0]["VOLUMES"].ToString();
@@ -403,7 +403,7 @@ namespace TALTARIA
             ckBL_NO_AGREE2.CheckedChanged += ckBL_NO_AGREE2_CheckedChanged;
             ckBL_CHECK.CheckedChanged += ckBL_CHECK_CheckedChanged;
             ckBL_NO_CHECK.CheckedChanged += ckBL_NO_CHECK_CheckedChanged;
-            ckBL_AUDIT.CheckedChanged -= ckBL_AUDIT_CheckedChanged;
+            ckBL_AUDIT.CheckedChanged += ckBL_AUDIT_CheckedChanged;
         }
         ///<summary>
         /// 下载附件
@@ -534,7 +534,7 @@ namespace TALTARIA
                 string url = "http://203.0.113.4:8077/download/";
                 url = url.Replace("basedata", "down?");
                 url = string.Format("{0}{1}", url, filepath.Replace("\\", "/"));
-                wc.DownloadFileAsync(new System.Uri(url), savePath);
+                wc.DownloadFile(new System.Uri(url), savePath);
             }
             catch (Exception ex)
             {
