@@ -353,7 +353,7 @@ namespace TALTARIA
                     gv_NotFirstBillClaimAndConfirm.SetRowCellValue(newRow, CENTER_CONFIRM_TIME.Name, "");//中心确认时间
                     gv_NotFirstBillClaimAndConfirm.SetRowCellValue(newRow, CENTER_CONFIRM_SITE.Name, "");//中心确认站点
                     gv_NotFirstBillClaimAndConfirm.SetRowCellValue(newRow, NEW_BILL.Name, "");//新单号
-                    dt_date.Rows[newRow]["HITS"] = 1;
+                    gv_NotFirstBillClaimAndConfirm.GetDataRow(newRow)["HITS"] = 1;
                 }
                 else
                 {
