@@ -162,7 +162,7 @@ namespace TALTARIA
                     var url = picUrl.Split('|');
                     foreach (var item in url)
                     {
-                        pic = string.Format("{0}/{1}/{2}{3}{4}", DateTime.Now.ToString("yyyy-MM"), DateTime.Now.ToString("yyyy-MM-dd"), BaseInfoCommon.CurrentUser.SITE_CODE, System.Guid.NewGuid(), Path.GetExtension(item));
+                        pic = string.Format("Pic/{0}/{1}/{2}{3}{4}", DateTime.Now.ToString("yyyy-MM"), DateTime.Now.ToString("yyyy-MM-dd"), BaseInfoCommon.CurrentUser.SITE_CODE, System.Guid.NewGuid(), Path.GetExtension(item));
                         imgList.Add(pic);
                         ret = BussHelper.UploadFile(Url, item, Path.GetFileName(pic), Path.GetDirectoryName(pic));
                         if (ret != "1")
