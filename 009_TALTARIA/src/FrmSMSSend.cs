@@ -118,6 +118,7 @@ namespace TALTARIA
                 string phone_one = this.cb_ME_PHONE.Text.Trim();
 
                 DataRow row;
+                dt_add.Clear();
                 //如果收件人手机号码不为空,则走单个发送步骤
                 if (!string.IsNullOrEmpty(phone_one))
                 {
@@ -245,6 +246,7 @@ namespace TALTARIA
                         this.mme_ME_CONTENT.Text = null;
                         this.txt_StrCount.Text = "393";
                         this.txt_MesageCount.Text = "0";
+                        phoneAll = string.Empty;
                         this.cb_ME_PHONE.Focus();
                         DevExpress.XtraEditors.XtraMessageBox.Show("短信发送成功。", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -381,6 +383,7 @@ namespace TALTARIA
             FrmExcelLeading frm = new FrmExcelLeading(); frm.List = fieldMapping; frm.Owner = this; frm.Tel_name = "客服模板";
             frm.ShowDialog();
             dt_Shorder = frm.Dt_Data;
+            frm.Dispose();
             bool isrepeat = true;
             dt_Shorder.AcceptChanges();
 
@@ -424,6 +427,7 @@ namespace TALTARIA
             FrmCommonlyLanguage FCL = new FrmCommonlyLanguage();
             FCL.Owner = this;
             FCL.ShowDialog();
+            FCL.Dispose();
         }
 
         /// <summary>
