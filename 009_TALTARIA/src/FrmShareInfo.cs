@@ -226,8 +226,15 @@ namespace TALTARIA
                                                                                                   Guid.NewGuid().ToString());
 
                         this.ShowWait();
-                        String result = BussHelper.UploadFile(UploadAddress, localFile, Path.GetFileName(serverPath), Path.GetDirectoryName(serverPath));
-                        this.CloseWait();
+                        String result;
+                        try
+                        {
+                            result = BussHelper.UploadFile(UploadAddress, localFile, Path.GetFileName(serverPath), Path.GetDirectoryName(serverPath));
+                        }
+                        finally
+                        {
+                            this.CloseWait();
+                        }
 
                         if (!result.Equals("1"))
                         {
@@ -343,9 +350,11 @@ namespace TALTARIA
             if (this.gv_ShareInfo.SelectedRowsCount > 0)
             {
                 flag = 2;
+                DataRow curRow = this.gv_ShareInfo.GetFocusedDataRow();
+                string center = curRow == null ? string.Empty : curRow["USE_CENTER"].ToString();
                 for (int i = 0; i < this.txt_USE_CENTER.Items.Count; i++)
                 {
-                    this.txt_USE_CENTER.SetItemCheckState(i, CheckState.Unchecked);
+                    this.txt_USE_CENTER.SetItemCheckState(i, center.Contains(";" + this.txt_USE_CENTER.GetItemText(i) + ";") ? CheckState.Checked : CheckState.Unchecked);
                 }
 
                 curDataSource1.ModifyData();

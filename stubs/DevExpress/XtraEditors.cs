@@ -185,6 +185,8 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get; set; }
         /// <summary>The checked items; bound to data, their ValueMember values.</summary>
         public new IList CheckedItems => base.CheckedItems.Cast<object>().Select(i => FilterItemOnProperty(i, ValueMember)).ToList();
+        /// <summary>The text of the item at index.</summary>
+        public string GetItemText(int index) => base.GetItemText(Items[index]);
     }
 
     /// <summary>A progress bar: Position runs between Properties.Minimum and Properties.Maximum.</summary>

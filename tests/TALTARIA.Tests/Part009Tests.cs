@@ -985,7 +985,15 @@ namespace TALTARIA.Tests
                 F<ComboBoxEdit>(f, "txt_USE_CENTER1").Text = "客服管理中心";
                 f.Serach();
                 Assert.Equal(new[] { "客服话术手册" }, Values(F<GridView>(f, "gv_ShareInfo"), "NAME"));
+                // 修改 adds a department to those already saved
+                F<GridView>(f, "gv_ShareInfo").FocusedRowHandle = 0;
+                f.Modify();
+                CheckedListBoxControl centers = F<CheckedListBoxControl>(f, "txt_USE_CENTER");
+                centers.SetItemChecked(3, true);   // 财务管理中心
+                Leave(centers);
+                f.Save();
             });
+            Assert.Equal(";财务管理中心;客服管理中心;网络管理中心;", Rows("TAB_SHARED_RESOURCES", "GUID", "SR009-0001").Rows[0]["USE_CENTER"].ToString());
         }
 
         [Fact]
