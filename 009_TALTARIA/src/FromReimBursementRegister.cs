@@ -239,7 +239,8 @@ namespace TALTARIA
         //附件上传
         private void sbtn_CheckFile_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFile = new OpenFileDialog();
+            using (OpenFileDialog openFile = new OpenFileDialog())
+            {
             openFile.InitialDirectory = "C:\\";//注意这里写路径时要用c:\\而不是c:\
             openFile.Filter = "所有文件(*.jpg,*.jpeg,*.png,*.gif,*.doc,*.xls,*.rar,*.docx,*.xlsx,*.zip,*.txt)|*.jpg;*.jpeg;*.png;*.gif;*.doc;*.xls;*.rar;*.docx;*.xlsx;*.zip;*.txt|(*.jpg)|*.jpg|(*.jpeg)|*.jpeg|(*.png)|*.png|(*.gif)|*.gif|(*.doc)|*.doc|(*.xls)|*.xls|(*.rar)|*.rar|(*.docx)|*.docx|(*.xlsx)|*.xlsx|(*.zip)|*.zip|(*.txt)|*.txt";
             openFile.FilterIndex = 1;
@@ -261,6 +262,7 @@ namespace TALTARIA
                     safeName = FileName1.Extension.ToLower();
                     txt_path.Text = FileName1.ToString();
                 }
+            }
             }
         }
         //退出
