@@ -130,7 +130,7 @@ namespace TALTARIA
                                     string billcode = Convert.ToString(theRow["TITLE"]);
                                     billcode = billcode.Replace("问题件：", "");
                                     int index = billcode.IndexOf(':');
-                                    string title = billcode.Substring(0, index);
+                                    string title = index >= 0 ? billcode.Substring(0, index) : billcode;
 
                                     dic.Add(Convert.ToString(theRow["GUID"]), title.Trim());
                                 }
@@ -151,7 +151,7 @@ namespace TALTARIA
                                     string billcode = Convert.ToString(theRow["TITLE"]);
                                     billcode = billcode.Replace("问题件回复：", "");
                                     int index = billcode.IndexOf(':');
-                                    string title = billcode.Substring(0, index);
+                                    string title = index >= 0 ? billcode.Substring(0, index) : billcode;
 
                                     dic.Add(Convert.ToString(theRow["GUID"]), title.Trim());
                                 }
@@ -208,6 +208,7 @@ namespace TALTARIA
                 }
                 else
                 {
+                    frm.Dispose();
                     foreach (Form single in owner.MdiChildren)
                         if (single.GetType().ToString() == frmName)
                         {
