@@ -176,14 +176,21 @@ namespace TALTARIA
                 base.ShowWait();
                 object[] parameters = new object[2];
                 parameters[0] = Cguid;
-                object FrmObj = assembly.CreateInstance(strFullName, true, System.Reflection.BindingFlags.Default,
-                    null, parameters, null, null);//创建已载入程序集中的某一类型的实例
+                object FrmObj;
+                try
+                {
+                    FrmObj = assembly.CreateInstance(strFullName, true, System.Reflection.BindingFlags.Default,
+                        null, parameters, null, null);//创建已载入程序集中的某一类型的实例
+                }
+                finally
+                {
+                    base.CloseWait();
+                }
 
 
                 if (FrmObj != null)
                 {
                     FrmMain mainfrm = GetMainForm();
-                    base.CloseWait();
                     Form frm = FrmObj as Form;
                     // 避免不必要的重新加载窗口
                     if (mainfrm.ContainMDIChild(strFullName) == false)
@@ -194,6 +201,7 @@ namespace TALTARIA
                     }
                     else
                     {
+                        frm.Dispose();
                         foreach (Form single in mainfrm.MdiChildren)
                             if (single.GetType().ToString() == strFullName)
                             {

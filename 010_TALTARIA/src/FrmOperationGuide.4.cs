@@ -451,10 +451,17 @@ namespace TALTARIA
                 if (!ContainMDIChild(className))
                 {
                     ShowWait();
-                    object t = assembly.CreateInstance(className, true, System.Reflection.BindingFlags.Default, null, new object[] { guid, null }, null, null);
-                    if (t != null)
+                    object t;
+                    try
+                    {
+                        t = assembly.CreateInstance(className, true, System.Reflection.BindingFlags.Default, null, new object[] { guid, null }, null, null);
+                    }
+                    finally
                     {
                         CloseWait();
+                    }
+                    if (t != null)
+                    {
                         var MsgMx = t as System.Windows.Forms.Form;
                         MsgMx.MdiParent = MdiParent;
                         MsgMx.Show();
