@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -138,12 +139,14 @@ namespace TALTARIA
             string postdataStr = string.Empty;
             try
             {
-                WebClient webClient = new WebClient();
-                webClient.Encoding = Encoding.UTF8;
-                string url = "http://203.0.113.10:8070/download/";
-                url = url.Replace("basedata", "down?");
-                url = string.Format("{0}{1}", url, filepath.Replace("\\", "/"));
-                webClient.DownloadFileAsync(new Uri(url), savePath);
+                using (WebClient webClient = new WebClient())
+                {
+                    webClient.Encoding = Encoding.UTF8;
+                    string url = "http://203.0.113.10:8070/download/";
+                    url = url.Replace("basedata", "down?");
+                    url = string.Format("{0}{1}", url, filepath.Replace("\\", "/"));
+                    webClient.DownloadFile(new Uri(url), savePath);
+                }
             }
             catch (Exception e)
             {
@@ -194,7 +197,7 @@ namespace TALTARIA
                 time = System.DateTime.Now;
                 time = Convert.ToDateTime(time.ToString("yyyy-MM-dd"));
                 DateTime d2 = new DateTime();
-                d2 = time;
+                d2 = time.AddDays(1).AddSeconds(-1);
 
                 #endregion
                 StringBuilder cnd = new StringBuilder();
@@ -202,7 +205,7 @@ namespace TALTARIA
                 cnd.Append("(SELECT DEPT_NAME FROM TAB_EMPLOYEE TE WHERE TE.EMPLOYEE_NAME = T.PERSON AND TE.OWNER_SITE = T.SEND_SITE AND ROWNUM < 2) AS DEPT_NAME,");
 
                 cnd.Append("T.NOTICE_DATETIME, T.TITLE, T.REC_SITE, T.CONTENT, T.SEND_SITE, T.GUID, T.PERSON, T.ALLOW_RESTORE, T.CONTENT1, T.CONTENT2, T.BL_MUST_SEE, T.BL_MUST_REPLY, T.SPECIFY_PERSON, T.FILE_PATH, (CASE WHEN T.FILE_PATH IS NULL THEN 0 ELSE 1 END) AS BL_FILE, T.NOTICE_NAME, T.FILE_NAME FROM TAB_NOTICE T WHERE 1=1");
-                cnd.AppendFormat(" AND ( 1=2 OR T.REC_SITE = '全体' OR T.REC_SITE LIKE '%;{0};%' OR T.REC_SITE LIKE '%;{1};%' OR T.REC_SITE LIKE '%;{2};%' ) AND T.NOTICE_DATETIME >= to_date('{3}','yyyy-mm-dd hh24:mi:ss') AND T.NOTICE_DATETIME <= to_date('{4}','yyyy-mm-dd hh24:mi:ss') AND T.NOTICE_NAME = '公告'", EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE), EscapeSql(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER), EscapeSql(BaseInfoCommon.CurrentUser.SUPERIOR_SITE), dt.ToString(), d2.ToString());
+                cnd.AppendFormat(" AND ( 1=2 OR T.REC_SITE = '全体' OR T.REC_SITE LIKE '%;{0};%' OR T.REC_SITE LIKE '%;{1};%' OR T.REC_SITE LIKE '%;{2};%' ) AND T.NOTICE_DATETIME >= to_date('{3}','yyyy-mm-dd hh24:mi:ss') AND T.NOTICE_DATETIME <= to_date('{4}','yyyy-mm-dd hh24:mi:ss') AND T.NOTICE_NAME = '公告'", EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE), EscapeSql(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER), EscapeSql(BaseInfoCommon.CurrentUser.SUPERIOR_SITE), dt.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), d2.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
 
                 condis.Add("SQL", cnd.ToString());
 
@@ -224,7 +227,7 @@ namespace TALTARIA
                         sql.AppendFormat
 (" AND ( 1=2 OR T.REC_SITE = '全体' OR T.REC_SITE LIKE '%;{0};%' OR T.REC_SITE LIKE '%;{1};%' OR T.REC_SITE LIKE '%;{2};%' ) AND T.NOTICE_DATETIME >= to_date('{3}','yyyy-mm-dd hh24:mi:ss') AND T.NOTICE_DATETIME <= to_date('{4}','yyyy-mm-dd hh24:mi:ss') AND T.NOTICE_NAME = '公告')" +
 
-        "  GROUP BY DEPT_NAME ", EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE), EscapeSql(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER), EscapeSql(BaseInfoCommon.CurrentUser.SUPERIOR_SITE), dt.ToString(), d2.ToString());
+        "  GROUP BY DEPT_NAME ", EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE), EscapeSql(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER), EscapeSql(BaseInfoCommon.CurrentUser.SUPERIOR_SITE), dt.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), d2.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
 
 
                         Dictionary<string, string> condis1 = new Dictionary<string, string>();
@@ -264,8 +267,15 @@ namespace TALTARIA
                 dic.Add("BL_REVERSION", "0");
                 ShowWait();
                 string json = JsonConvertHelper.DicToTableJson(dic, "TAB_PROBLEMLOG_QRY");
-                DataSet ds = HttpHelper.TransData(ServerName.COMMON_SERVER, MethodName.qryTAB_PROBLEMLOG, json);
-                CloseWait();
+                DataSet ds;
+                try
+                {
+                    ds = HttpHelper.TransData(ServerName.COMMON_SERVER, MethodName.qryTAB_PROBLEMLOG, json);
+                }
+                finally
+                {
+                    CloseWait();
+                }
                 if (Utility.IsTranOK(ds))
                 {
                     if (Utility.GetRowCount(ds.Tables[0]) == 0)

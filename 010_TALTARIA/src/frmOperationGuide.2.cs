@@ -237,7 +237,7 @@ namespace TALTARIA
                     }
                 }
                 // 页面时间
-                DateTime days = dateEdit1.DateTime;
+                string days = dateEdit1.DateTime.ToString("yyyy-MM-dd HH:mm:ss");
                 #region 近7天发件量
                 Dictionary<string, string> serachParm1 = new Dictionary<string, string>();
                 string Sql = string.Format(@"SELECT SEND_DATE,SUM(JPL) AS JPL,QGMC FROM  (SELECT * FROM (SELECT SEND_SITE,

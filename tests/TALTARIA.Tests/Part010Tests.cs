@@ -245,6 +245,22 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void NoticeOfTodayIsInTheHomePageTree()
+        {
+            TestEnv.Login("WD001");
+            TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "saveTAB_NOTICE", JsonConvertHelper.DicToTableJson(new System.Collections.Generic.Dictionary<string, string> {
+                { "GUID", "N010-0001" }, { "NOTICE_NAME", "公告" }, { "TITLE", "今日公告" }, { "NOTICE_DATETIME", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") },
+                { "SEND_SITE", "总部" }, { "PERSON", "总部管理员" }, { "REC_SITE", "全体" } }, "TAB_NOTICE_ADD")));
+            TestEnv.Ui(() =>
+            {
+                Call(Home(), "SerachNoSee");
+                Func<DevExpress.XtraTreeList.Nodes.TreeListNodes, System.Collections.Generic.IEnumerable<object>> titles = null;
+                titles = nodes => nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().SelectMany(n => new[] { n.GetValue(1) }.Concat(titles(n.Nodes)));
+                Assert.Contains("今日公告", titles(Field<DevExpress.XtraTreeList.TreeList>(Home(), "tree_GG").Nodes));
+            });
+        }
+
+        [Fact]
         public void NoticeOnTheHomePageOpensTheMessageProcessAndIsMarkedSeen()
         {
             TestEnv.Login("WD001");
