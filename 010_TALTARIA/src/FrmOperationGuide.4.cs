@@ -13,7 +13,7 @@ namespace TALTARIA
         {
             //页面参数
             System.Collections.Generic.Dictionary<String, String> parms = new System.Collections.Generic.Dictionary<string, string>();
-            string SELECTSQL = @" SELECT SUM(收入汇总) AS DS,SUM(代收代付汇总) AS HZ,SUM(支出汇总) AS ZC,SUM(其他汇总) AS QT FROM  (SELECT 
+            string SELECTSQL = @" SELECT NVL(SUM(收入汇总), 0) AS DS,NVL(SUM(代收代付汇总), 0) AS HZ,NVL(SUM(支出汇总), 0) AS ZC,NVL(SUM(其他汇总), 0) AS QT FROM  (SELECT 
        A.SUPERIOR_SITE AS 所属网点,
        B.中转费 + 付干线费 + 其他费用 + 到付款 + 派件费 + 租车费 + 签回单 + 费用调整 + 超区费 + 超重费 + 超长费 + 转件费 + 转运费 +
        进仓服务费 + 进仓费 AS 代收代付汇总,
@@ -412,6 +412,10 @@ namespace TALTARIA
             {
                 Dt_girr = result.Tables[0];
             }
+            else
+            {
+                return;
+            }
 
             System.Data.DataTable dt = new System.Data.DataTable();
             dt.Columns.Add("Name", typeof(string));
@@ -434,7 +438,7 @@ namespace TALTARIA
             chartTitle1.Text = "昨日结算统计表";
 
             series.ToolTipEnabled = DevExpress.Utils.DefaultBoolean.True;
-            series.Label.PointOptions.ValueNumericOptions.Format = DevExpress.XtraCharts.NumericFormat.Percent; //  设置数值显示为百分比
+            series.Label.PointOptions.ValueNumericOptions.Format = DevExpress.XtraCharts.NumericFormat.General; //  设置数值显示为数字
             series.ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
             series.Label.PointOptions.ValueNumericOptions.Precision = 2;
             series.DataSource = dt;
