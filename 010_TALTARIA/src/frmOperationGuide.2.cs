@@ -78,7 +78,7 @@ namespace TALTARIA
         private void Serach1()
         {
             StringBuilder str = new StringBuilder();
-            str.Append(@" SELECT GUID, 
+            str.Append(@" SELECT * FROM (SELECT GUID, 
                                     NAME, 
                                     UPLOAD_MAN, 
                                      TO_CHAR(TO_DATE(UPLOAD_DATE), 'YYYY-MM-DD' ) AS UPLOAD_DATE, 
@@ -86,7 +86,7 @@ namespace TALTARIA
                                     USE_CENTER, 
                                     PATH, 
                                     VIEW_COUNT, 
-                                    CONTENT FROM TAB_SHARED_RESOURCES WHERE ROWNUM < 5000 ORDER BY  UPLOAD_DATE DESC");
+                                    CONTENT FROM TAB_SHARED_RESOURCES ORDER BY  UPLOAD_DATE DESC) WHERE ROWNUM < 5000");
          
             Dictionary<string, string> serachParm = new Dictionary<string, string>();
             serachParm.Add("SQL", str.ToString());
@@ -201,6 +201,7 @@ namespace TALTARIA
         /// <param name="e"></param>
         private void dateEdit1_EditValueChanged(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(dateEdit1.Text)) return;
             DateTime day = Convert.ToDateTime(dateEdit1.Text);
             if (day > DateTime.Now.AddDays(-1))
             {
@@ -411,9 +412,11 @@ namespace TALTARIA
                 #endregion
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                LogHelper.Error("访问服务器失败！");
+                LogHelper.Error("访问服务器失败！" + ex.ToString());
+                DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
             }
         }
 
@@ -640,9 +643,11 @@ namespace TALTARIA
                     return;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                LogHelper.Error("访问服务器失败！");
+                LogHelper.Error("访问服务器失败！" + ex.ToString());
+                DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Istool = false;
             }
         }
         #endregion
