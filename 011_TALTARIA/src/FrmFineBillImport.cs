@@ -79,6 +79,7 @@ namespace TALTARIA
                 frm.Gdt = copy_AMERCE;
                 frm.View = this.gv_AMERCE;
                 frm.ShowDialog();
+                frm.Dispose();
 
                 StringBuilder strB = new StringBuilder();
                 int i_Success = 0;  //校验成功的行
@@ -105,8 +106,8 @@ namespace TALTARIA
                         {
                             if (Utility.GetRowCount(dt_siteAll) > 0)
                             {
-                                DataRow[] dr1 = dt_siteAll.Select(" SITE_NAME = '" + SITE_NAME + "'");  //被罚网点
-                                DataRow[] drr = dt_siteAll.Select(" SITE_NAME = '" + REWARD_NAME + "'");  //奖励网点
+                                DataRow[] dr1 = dt_siteAll.Select(" SITE_NAME = '" + SITE_NAME.Replace("'", "''") + "'");  //被罚网点
+                                DataRow[] drr = dt_siteAll.Select(" SITE_NAME = '" + REWARD_NAME.Replace("'", "''") + "'");  //奖励网点
                                 if (dr1.Length <= 0 && drr.Length <= 0)
                                 {
                                     strB.Append("行号：" + index + "，被罚网点和奖励网点都不存在！\n");
@@ -186,7 +187,7 @@ namespace TALTARIA
                             {
                                 if (Utility.GetRowCount(dt_AmerceType) > 0)
                                 {
-                                    DataRow[] dr = dt_AmerceType.Select("TYPE_NAME='" + type + "'");
+                                    DataRow[] dr = dt_AmerceType.Select("TYPE_NAME='" + type.Replace("'", "''") + "'");
                                     if (dr == null || dr.Length <= 0)
                                     {
                                         strB.Append("行号：" + index + ", 罚款类型不存在！\n");
@@ -253,12 +254,12 @@ namespace TALTARIA
                             dict.Add("OPT_SITE", BaseInfoCommon.CurrentUser.OWNER_SITE);  //操作网点  
                             dict.Add("CENTER_NAME", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);  //所属财务中心  
 
-                            DataRow[] dr2 = dt_siteAll.Select("SITE_NAME='" + SITE_NAME + "'");
+                            DataRow[] dr2 = Utility.GetRowCount(dt_siteAll) > 0 ? dt_siteAll.Select("SITE_NAME='" + SITE_NAME.Replace("'", "''") + "'") : null;
                             if (dr2 != null && dr2.Length > 0)
                             {
                                 dict.Add("AMERCE_CENTER", dr2[0]["SUPERIOR_FINANCE_CENTER"].ToString());
                             }
-                            DataRow[] dr3 = dt_siteAll.Select("SITE_NAME='" + REWARD_NAME + "'");
+                            DataRow[] dr3 = Utility.GetRowCount(dt_siteAll) > 0 ? dt_siteAll.Select("SITE_NAME='" + REWARD_NAME.Replace("'", "''") + "'") : null;
                             if (dr3 != null && dr3.Length > 0)
                             {
                                 dict.Add("REWARD_CENTER", dr3[0]["SUPERIOR_FINANCE_CENTER"].ToString());
@@ -312,9 +313,9 @@ namespace TALTARIA
                 {
 
                     #region 信息校验
-                    int index = dt_AMERCE.Rows.IndexOf(dw);
+                    int index = this.gv_AMERCE.GetRowHandle(dt_AMERCE.Rows.IndexOf(dw));
                     string blMessage = ck_BL_MESSAGE.Checked ? "1" : "0";
-                    this.gv_AMERCE.SetRowCellValue(index, BL_MESSAGE, blMessage);
+                    dw["BL_MESSAGE"] = blMessage;
                     index++;
                     #region 根据类型必填
                     string OPTYPE_ID = dw["TYPE_NAME"].ToString().Trim();
@@ -351,8 +352,8 @@ namespace TALTARIA
                     {
                         if (Utility.GetRowCount(dt_siteAll) > 0)
                         {
-                            DataRow[] dr1 = dt_siteAll.Select(" SITE_NAME = '" + siteName + "'");  //被罚网点
-                            DataRow[] drr = dt_siteAll.Select(" SITE_NAME = '" + rewardName + "'");  //奖励网点
+                            DataRow[] dr1 = dt_siteAll.Select(" SITE_NAME = '" + siteName.Replace("'", "''") + "'");  //被罚网点
+                            DataRow[] drr = dt_siteAll.Select(" SITE_NAME = '" + rewardName.Replace("'", "''") + "'");  //奖励网点
                             if (dr1.Length <= 0 && drr.Length <= 0)
                             {
                                 strB.Append("行号：" + index + "，被罚网点和奖励网点都不存在！\n");
@@ -485,7 +486,7 @@ namespace TALTARIA
                         {
                             if (Utility.GetRowCount(dt_AmerceType) > 0)
                             {
-                                DataRow[] dr = dt_AmerceType.Select("TYPE_NAME='" + type + "'");
+                                DataRow[] dr = dt_AmerceType.Select("TYPE_NAME='" + type.Replace("'", "''") + "'");
                                 if (dr == null || dr.Length <= 0)
                                 {
                                     strB.Append("行号：" + index + ", 罚款类型不存在！\n");
