@@ -606,7 +606,7 @@ namespace TALTARIA
             // 
             this.APPROVE_SITE.AppearanceHeader.Options.UseTextOptions = true;
             this.APPROVE_SITE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.APPROVE_SITE.Caption = "审核时间";
+            this.APPROVE_SITE.Caption = "审核网点";
             this.APPROVE_SITE.FieldName = "APPROVE_SITE";
             this.APPROVE_SITE.Name = "APPROVE_SITE";
             this.APPROVE_SITE.OptionsColumn.AllowEdit = false;
@@ -617,7 +617,7 @@ namespace TALTARIA
             // 
             this.APPROVE_DATE.AppearanceHeader.Options.UseTextOptions = true;
             this.APPROVE_DATE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.APPROVE_DATE.Caption = "审核网点";
+            this.APPROVE_DATE.Caption = "审核时间";
             this.APPROVE_DATE.FieldName = "APPROVE_DATE";
             this.APPROVE_DATE.Name = "APPROVE_DATE";
             this.APPROVE_DATE.OptionsColumn.AllowEdit = false;
