@@ -39,9 +39,8 @@ namespace TALTARIA {
                 string jsonString = JsonConvertHelper.DicToTableJson( dic, "TAB_AMERCE_TYPE_QRY" );
                 DataSet resultDs = HttpHelper.TransData( ServerName.K9_DADA, MethodName.qryTAB_AMERCE_TYPE, jsonString );
                 if(Utility.IsTranOK( resultDs )) {
-                    if(Utility.GetRowCount( resultDs.Tables[0] ) == 0)
-                        return;
-                    dt_type = resultDs.Tables[0];
+                    if(Utility.GetRowCount( resultDs.Tables[0] ) > 0)
+                        dt_type = resultDs.Tables[0];
                 }
             } catch(Exception err) {
                 LogHelper.Error( err.Message );
@@ -359,7 +358,8 @@ namespace TALTARIA {
         /// <param name="e"></param>
         private void cb_AMERCE_TYPE_ButtonClick( object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e ) {
             if(Utility.GetRowCount( dt_type ) <= 0) {
-                dt_type.Rows.Clear();
+                if(dt_type != null)
+                    dt_type.Rows.Clear();
                 return;
             }
             Dictionary<string, string> dics = new Dictionary<string, string>();
