@@ -390,6 +390,10 @@ namespace TALTARIA
                 dicparameter.Add("GUID", dr["GUID"].ToString());
                 string xml = JsonConvertHelper.DicToTableJson(dicparameter, "TAB_AMERCE_QRY");
                 System.Data.DataSet ds = HttpHelper.TransData(ServerName.陆运, MethodName.qryTAB_AMERCE, xml);
+                if (!Utility.IsTranOK(ds))
+                {
+                    return true;
+                }
                 if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                 {
                     //是否已扣款1:已扣款 0:未扣款
@@ -403,6 +407,7 @@ namespace TALTARIA
             {
                 LogHelper.Error(exc.Message);
                 XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return true;
             }
             return false;
         }
