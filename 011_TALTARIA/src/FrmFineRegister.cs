@@ -53,20 +53,19 @@ namespace TALTARIA
             var reply = HttpHelper.TransData(ServerName.远程财务服务端, MethodName.qryTAB_AMERCE_TYPE, jsonstr);
             if (Utility.IsTranOK(reply))
             {
-                if (Utility.GetRowCount(reply.Tables[0]) == 0)
+                if (Utility.GetRowCount(reply.Tables[0]) > 0)
                 {
-                    return;
+                    dt_AmerceType = reply.Tables[0];
+                    Dictionary<string, string> dicCombox = new Dictionary<string, string>();
+                    dicCombox.Add("编号", "TYPE_CODE");
+                    dicCombox.Add("名称", "TYPE_NAME");
+                    dicCombox.Add("奖罚原因", "KIND_REASON");
+                    cb_AMERCE_TYPE.Config = dicCombox;
+                    cb_AMERCE_TYPE.Showtextcolumn = "TYPE_NAME";
+                    cb_AMERCE_TYPE.Searchcolumn = "TYPE_CODE,TYPE_NAME,KIND_REASON";
+                    cb_AMERCE_TYPE.SetAutoComplete(true);
+                    cb_AMERCE_TYPE.SourceData = reply.Tables[0];
                 }
-                dt_AmerceType = reply.Tables[0];
-                Dictionary<string, string> dicCombox = new Dictionary<string, string>();
-                dicCombox.Add("编号", "TYPE_CODE");
-                dicCombox.Add("名称", "TYPE_NAME");
-                dicCombox.Add("奖罚原因", "KIND_REASON");
-                cb_AMERCE_TYPE.Config = dicCombox;
-                cb_AMERCE_TYPE.Showtextcolumn = "TYPE_NAME";
-                cb_AMERCE_TYPE.Searchcolumn = "TYPE_CODE,TYPE_NAME,KIND_REASON";
-                cb_AMERCE_TYPE.SetAutoComplete(true);
-                cb_AMERCE_TYPE.SourceData = reply.Tables[0];
             }
             txt_AMERCE_ORDER.Text = Utility.GetOrderNo();
             if (IsType == 3)
