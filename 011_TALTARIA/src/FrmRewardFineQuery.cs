@@ -109,6 +109,9 @@ namespace TALTARIA
                 {
                     if (Utility.GetRowCount(ds_type.Tables[0]) == 0)
                     {
+                        REWARD_NAME1.Visible = false;
+                        REWARD_CENTER1.Visible = false;
+                        REWARD_MONEY1.Visible = false;
                         return;
                     }
                     dt_type = ds_type.Tables[0];
@@ -383,7 +386,7 @@ namespace TALTARIA
                 frm.Close();
                 frm.Dispose();
             }
-            else
+            else if (dt_type != null)
             {
                 dt_type.Rows.Clear();
             }
