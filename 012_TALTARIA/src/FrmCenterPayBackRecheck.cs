@@ -313,6 +313,9 @@ namespace TALTARIA
                 dt_balance_detail.Rows.Clear();
                 dt_balance.Rows.Clear();
                 dtBalanceDetail1.Rows.Clear();
+                if (dt_balance_detail.DataSet != null) dt_balance_detail.DataSet.Tables.Remove(dt_balance_detail);
+                if (dt_balance.DataSet != null) dt_balance.DataSet.Tables.Remove(dt_balance);
+                if (dtBalanceDetail1.DataSet != null) dtBalanceDetail1.DataSet.Tables.Remove(dtBalanceDetail1);
                 this.labelControl4.Focus();
                 BaseFrm.Istool = false;
                 #region 当前页有明细数据时保存
@@ -495,6 +498,11 @@ namespace TALTARIA
                 #endregion
                 if (Utility.GetRowCount(dt_plfk) > 0)
                 {
+                    if (string.IsNullOrEmpty(CFT_ACCOUNT))
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("查询付款账户失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     foreach (DataRow dr2 in dt_plfk.Rows)
                     {
                         #region 財付通批量付款明細
