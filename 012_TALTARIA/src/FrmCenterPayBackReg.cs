@@ -145,8 +145,10 @@ namespace TALTARIA
             DataSet ds_Save = new DataSet();
             ds_Save.Tables.Add(dt_Table);
 
-            //取删除的数据集
+            //取删除的数据集：标记的行先删后增，取消标记的行删除
             DataTable dt_DTable = dt_Table.Copy();
+            foreach (DataRow dr in dt_GoodsCustomer.Select(" BL_BACK<>'1' OR BL_BACK IS NULL", "", DataViewRowState.ModifiedCurrent))
+                dt_DTable.ImportRow(dr);
             dt_DTable.TableName = "TAB_GOODS_CUSTOMER_DEL";
             ds_Save.Tables.Add(dt_DTable);
 

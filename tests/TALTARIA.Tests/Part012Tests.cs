@@ -242,6 +242,21 @@ namespace TALTARIA.Tests
             });
             DataTable saved = Server("TAB_GOODS_CUSTOMER", "BILL_CODE", "9012000011");
             Assert.Equal("1|中心员工|" + ZX, saved.Rows.Cast<DataRow>().Select(r => r["BL_BACK"] + "|" + r["CREATE_MAN"] + "|" + r["CREATE_SITE"]).Single());
+            // a later save keeps the marked rows; an unmarked row is no longer registered
+            TestEnv.Ui(() =>
+            {
+                GridView view = F<GridView>(frm, "gv_GoodsCustomer1");
+                foreach (string bill in new[] { "9012000012", "9012000011" })
+                {
+                    int row = view.FocusedRowHandle = Rows(view).FindIndex(r => r["BILL_CODE"].ToString() == bill);
+                    frm.Modify();
+                    ClickCell(view, F<GridColumn>(frm, "BL_BACK"), row, 1);
+                    frm.Save();
+                }
+                Assert.DoesNotContain("保存失败！", TestEnv.Messages);
+            });
+            Assert.Empty(Server("TAB_GOODS_CUSTOMER", "BILL_CODE", "9012000011").Rows);
+            Assert.Single(Server("TAB_GOODS_CUSTOMER", "BILL_CODE", "9012000012").Rows);
         }
 
         [Fact]
