@@ -734,7 +734,7 @@ namespace TALTARIA
             if (e.Column == BL_CONFIRM)
             {
 
-                if (e.CellValue == null || e.CellValue.ToString().Equals("0"))
+                if (e.CellValue == null || e.CellValue == DBNull.Value || e.CellValue.ToString().Equals("0"))
                 {
                     this.gv_Summary.SetFocusedRowCellValue("BL_REFUND", "0");
                     this.gv_Summary.SetFocusedRowCellValue("BL_CONFIRM", "1");

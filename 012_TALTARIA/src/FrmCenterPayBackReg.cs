@@ -311,7 +311,7 @@ namespace TALTARIA
         {
             if (e.Column == BL_BACK)
             {
-                if (e.CellValue == null || e.CellValue.ToString().Equals("0"))
+                if (e.CellValue == null || e.CellValue == DBNull.Value || e.CellValue.ToString().Equals("0"))
                 {
                     gv_GoodsCustomer1.SetFocusedRowCellValue("BL_BACK", "1");
                     gv_GoodsCustomer1.SetFocusedRowCellValue("CREATE_MAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);

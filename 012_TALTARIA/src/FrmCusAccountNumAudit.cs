@@ -386,7 +386,7 @@ namespace TALTARIA
         {
             if (e.Column == this.BL_AUDIT)
             {
-                if (e.CellValue == null || e.CellValue.ToString().Equals("0"))
+                if (e.CellValue == null || e.CellValue == DBNull.Value || e.CellValue.ToString().Equals("0"))
                 {
                     this.gv_Customer.SetFocusedRowCellValue("BL_AUDIT", "1");
                     this.gv_Customer.SetFocusedRowCellValue("AUDIT_MAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
