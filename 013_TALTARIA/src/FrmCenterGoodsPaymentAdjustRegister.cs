@@ -25,6 +25,11 @@ namespace TALTARIA
         /// </summary>
         private string strDispContract = string.Empty;
 
+        /// <summary>
+        /// 已查询的运单编号
+        /// </summary>
+        private string strLookupBillCode = string.Empty;
+
         #endregion 声明
 
         #region 构造函数
@@ -170,6 +175,8 @@ namespace TALTARIA
                 catch (Exception ex)
                 {
                     LogHelper.Error("代收货款调整登记保存错误", ex);
+                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                           MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
         }
@@ -338,6 +345,7 @@ namespace TALTARIA
                                 //--------------------------------------------
                                 strSendContract = ds.Tables[0].Rows[0]["SEND_OWNER_RANGE"].ToString();//寄件网点
                                 strDispContract = ds.Tables[0].Rows[0]["DIS_OWNER_RANGE"].ToString();//派件网点
+                                strLookupBillCode = txt_BillCode.Text.Trim();
                             }
                             else
                             {
@@ -346,6 +354,9 @@ namespace TALTARIA
 
                                 txt_BillCode.Text = string.Empty;
                                 txt_BillCode.Focus();
+                                strSendContract = string.Empty;
+                                strDispContract = string.Empty;
+                                strLookupBillCode = string.Empty;
                             }
                         }
                     }
@@ -392,6 +403,7 @@ namespace TALTARIA
 
             strSendContract = string.Empty;
             strDispContract = string.Empty;
+            strLookupBillCode = string.Empty;
         }
 
         #endregion
@@ -414,6 +426,12 @@ namespace TALTARIA
             if (iBillCount < 8 || iBillCount > 20)
             {
                 XtraMessageBox.Show("运单编号位数不正确，允许输入的运单位数为派[8-20]位!", ShowMessage.SystemTips,
+                        MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return false;
+            }
+            if (!string.IsNullOrEmpty(strLookupBillCode) && strLookupBillCode != txt_BillCode.Text.Trim())
+            {
+                XtraMessageBox.Show("运单编号已更改,请按回车重新查询运单信息", ShowMessage.SystemTips,
                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }

@@ -204,6 +204,13 @@ namespace TALTARIA.Tests
                 Click(frm, "btn_SaveGoOn_Click");
                 Assert.Contains("保存成功", TestEnv.Messages);
                 Assert.Equal("", bill.Text);
+                // another bill typed after a lookup is not saved with the looked-up bill's 承包区
+                bill.Text = "9013000003";
+                Enter(frm, "txt_BillCode_KeyDown", bill);
+                bill.Text = "9013000002";
+                F<TextEdit>(frm, "txt_SendSiteMoney").Text = "5";
+                Click(frm, "btn_SaveGoOn_Click");
+                Assert.Contains("运单编号已更改,请按回车重新查询运单信息", TestEnv.Messages);
             });
             DataTable saved = Server("TAB_GOODS_ADJUST", "BILL_CODE", "9013000003");
             Assert.Equal(new[] { "15|" + PD + "|寄件/转件网点|浦东承包区甲", "-15|" + ZJ + "|派件网点|张江承包区甲" },
