@@ -136,6 +136,7 @@ namespace TALTARIA
                 DataSet ds = HttpHelper.TransData(ServerName.CWB, MethodName.saveTAB_GOODS, content);
                 if (Utility.IsTranOK(ds))
                 {
+                     this.dt_date.AcceptChanges();
                      DevExpress.XtraEditors.XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else 
