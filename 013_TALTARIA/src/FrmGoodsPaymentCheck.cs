@@ -166,7 +166,7 @@ namespace TALTARIA
                     //检查本地是否有该单号
                     if (Utility.GetRowCount(dtbase) > 0)
                     {
-                        DataRow[] dr = dtbase.Select("BILL_CODE='" + Str.Trim().Replace("'", "''") + "'");
+                        DataRow[] dr = dtbase.Select("BILL_CODE='" + str.Replace("'", "''") + "'");
                         if (dr.Length > 0) { return false; }
                     }
                     Dictionary<string, string> dic = new Dictionary<string, string>();
@@ -343,6 +343,7 @@ namespace TALTARIA
             {
                 CloseWait();
                 LogHelper.Error("访问服务器失败！", ex);
+                XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             CloseWait();
         }

@@ -579,8 +579,8 @@ namespace TALTARIA.Tests
                 Enter(frm, "mme_ScanCode_KeyDown", scan);
                 Assert.Contains("现金核销，返款员不允许为空！", TestEnv.Messages);
                 man.Text = "浦东承包区甲";
-                // cash: the last two digits are check digits of the bill code; a bad one or a checked bill is a problem
-                scan.Lines = new[] { "9013000730", "9013000799", "9013000620" };
+                // cash: the last two digits are check digits of the bill code; a bad one, a checked bill or one scanned twice is a problem
+                scan.Lines = new[] { "9013000730", "9013000799", "9013000620", "9013000730" };
                 Enter(frm, "mme_ScanCode_KeyDown", scan);
                 Assert.Equal(new[] { "90130007" }, Col(view, "BILL_CODE"));
                 Assert.Equal("现金退款|浦东承包区甲|1", Rows(view)[0]["GOODS_STATE"] + "|" + Rows(view)[0]["DISPATCH_SITE_STATE_MODIFIER"] + "|" + Rows(view)[0]["BL_DISP_CONFIRM"]);
@@ -590,7 +590,7 @@ namespace TALTARIA.Tests
                 Enter(frm, "mme_ScanCode_KeyDown", scan);
                 Assert.Equal(new[] { "90130007", "9013000004" }, Col(view, "BILL_CODE"));
                 Assert.Equal("网银退款", Rows(view)[1]["GOODS_STATE"].ToString());
-                Assert.Equal(new[] { "9013000799", "9013000620", "9013000001", "9013000004" }, problems.Lines.Where(l => l != "").ToArray());
+                Assert.Equal(new[] { "9013000799", "9013000620", "9013000730", "9013000001", "9013000004" }, problems.Lines.Where(l => l != "").ToArray());
                 Click(frm, "btn_clearProblemCode_Click");
                 Assert.Equal("", problems.Text);
                 view.FocusedRowHandle = 1;
