@@ -326,6 +326,8 @@ namespace TALTARIA
                 dt_balance_detail.TableName = "TAB_CFT_BALANCE_DETAIL_ADD";
                 dt_balance.TableName = "TAB_CFT_BALANCE_ADD";
                 dt_save.TableName = "TAB_GOODS_TRANSFER_UPT";
+                if (dt_balance_detail.DataSet != null) dt_balance_detail.DataSet.Tables.Remove(dt_balance_detail);
+                if (dt_balance.DataSet != null) dt_balance.DataSet.Tables.Remove(dt_balance);
                 DataSet setdata = new DataSet();
                 setdata.Tables.Add(dt_balance_detail);
                 setdata.Tables.Add(dt_balance);
