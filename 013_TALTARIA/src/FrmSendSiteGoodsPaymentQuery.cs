@@ -344,8 +344,15 @@ namespace TALTARIA
                 args.Add("BL_RETURN", "0");
                 string json = JsonConvertHelper.DicToTableJson(args, "TAB_GOODS_QRY");
                 ShowWait();
-                DataSet ds = HttpHelper.TransData(ServerName.webService, MethodName.qryTAB_GOODSBySendOrDisp, json);
-                CloseWait();
+                DataSet ds;
+                try
+                {
+                    ds = HttpHelper.TransData(ServerName.webService, MethodName.qryTAB_GOODSBySendOrDisp, json);
+                }
+                finally
+                {
+                    CloseWait();
+                }
                 if (Utility.IsTranOK(ds))
                 {
                     if (ds.Tables[0].GetRowCount() == 0)
