@@ -154,6 +154,9 @@ namespace TALTARIA
             {
                 Change = Change.Replace("零零", "零");
             }
+            Change = Change.Replace("零万", "万");
+            Change = Change.Replace("亿万", "亿零");
+            Change = Change.Replace("零零", "零");
             Change = Change.Replace("零角", "");
             Change = Change.Replace("零分", "");
 
@@ -169,12 +172,15 @@ namespace TALTARIA
                     Change = Change.Replace("零元", "");
                 }
             }
-            else
+            else if (Change != "零元")
             {
                 Change = Change.Replace("零元", "元");
             }
             //处理尾巴
-            Change += "整";
+            if (!Change.EndsWith("分"))
+            {
+                Change += "整";
+            }
             return Change;
         }
 

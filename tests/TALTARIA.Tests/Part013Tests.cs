@@ -516,6 +516,20 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void GatheringReceipt_WritesZerosOnceAndNoWholeAfterFen()
+        {
+            DataRow row = Server("TAB_BALANCE_DETAIL1", "GUID", "013BD00003").Rows[0];
+            Func<string, string> big = money =>
+            {
+                row["BALANCE_CUR_MONEY"] = money;
+                return TestEnv.Ui(() => F<DevExpress.XtraReports.UI.XRLabel>(new GatheringReceipt(row), "txt_MoneyBig").Text);
+            };
+            Assert.Equal("贰佰万零叁佰元整", big("2000300"));
+            Assert.Equal("壹拾贰元叁角肆分", big("12.34"));
+            Assert.Equal("零元整", big("0"));
+        }
+
+        [Fact]
         public void AdvanceQuery_BalanceDailyAndSiteTabsAndTheirDetails()
         {
             var frm = Open<FrmGoodsPaymentAdvanceQuery>();
