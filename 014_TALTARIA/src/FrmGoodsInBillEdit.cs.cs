@@ -51,6 +51,10 @@ namespace TALTARIA
         }
         private void Init()
         {
+            if (dt_info.Columns.Count > 0)
+            {
+                return;
+            }
             dt_info.Columns.Add("WATER_ID");
             dt_info.Columns.Add("GOODS_NAME");
             dt_info.Columns.Add("QUANITY");
@@ -299,11 +303,14 @@ namespace TALTARIA
                 {
                     if (dtUpd != null)
                     {
-                        Convert.ToDouble(dtUpd.Rows[0]["MONEY"]);
-                        if (Convert.ToDouble(dtUpd.Rows[0]["QUANITY"]) < 1)
+                        foreach (DataRow urow in dtUpd.Rows)
                         {
-                            XtraMessageBox.Show("修改的数量不可以小于0!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            return;
+                            Convert.ToDouble(urow["MONEY"]);
+                            if (Convert.ToDouble(urow["QUANITY"]) < 1)
+                            {
+                                XtraMessageBox.Show("修改的数量不可以小于0!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                return;
+                            }
                         }
                     }
                 }
@@ -319,26 +326,31 @@ namespace TALTARIA
                 if (dtUpd != null && dtUpd.Rows.Count > 0)
                 {
                     DataTable dt_new = getNew();
-                    DataRow[] rows = dt_new.Select(" QUANITY ='" + dtUpd.Rows[0]["QUANITY", DataRowVersion.Original] + "' and water_id = '" + dtUpd.Rows[0]["water_id"] + "'");
-                    if (!(rows.Length > 0))
-                    {
-                        XtraMessageBox.Show("此数据不是最新的，请查询下!", "系统提示", MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
-                        return;
-                    }
-                    DataRow[] dr_goods = dt_GOODS.Select(" GOODS_NAME = '" + dtUpd.Rows[0]["GOODS_NAME"] + "'");
                     dtUpd.TableName = "TAB_BILL_GOOGSINOUT_UPT";
                     DataTable dtt_infos = dt_infos.Clone();
-                    double Subtraction = Convert.ToDouble(dtUpd.Rows[0]["QUANITY"]) - Convert.ToDouble(dtUpd.Rows[0]["QUANITY", DataRowVersion.Original]);
+                    foreach (DataRow urow in dtUpd.Rows)
+                    {
+                        DataRow[] rows = dt_new.Select(" QUANITY ='" + urow["QUANITY", DataRowVersion.Original] + "' and water_id = '" + urow["water_id"] + "'");
+                        if (!(rows.Length > 0))
+                        {
+                            XtraMessageBox.Show("此数据不是最新的，请查询下!", "系统提示", MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
+                            return;
+                        }
+                        double Subtraction = Convert.ToDouble(urow["QUANITY"]) - Convert.ToDouble(urow["QUANITY", DataRowVersion.Original]);
 
-                    dtt_infos.Rows.Add(Subtraction, dtUpd.Rows[0]["OCCUR_DATE"], dtUpd.Rows[0]["GOODS_NAME"]);
+                        dtt_infos.Rows.Add(Subtraction, urow["OCCUR_DATE"], urow["GOODS_NAME"]);
+                        AddStockChange(dt_zong1, urow["GOODS_NAME"], Subtraction);
+                    }
                     string JsonData1 = JsonConvertHelper.DicToTableJson(dtt_infos, "TAB_BILL_GOOGSINOUT_UPT");
                     DataSet ds = HttpHelper.TransData(ServerName.SERVERNAME_AMO, MethodName.saveTAB_BILL_GOOGSINOUT, JsonData1);
-                    ds_insert.Tables.Add(dtUpd);
-                    if (dr_goods.Length > 0)
+                    if (!Utility.IsTranOK(ds))
                     {
-                        dt_zong1.Rows.Add(dtUpd.Rows[0]["GOODS_NAME"], (Convert.ToDouble(dr_goods[0]["QUANTITY"]) + Subtraction));
+                        XtraMessageBox.Show("保存失败！", ShowMessage.SystemTips, MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
+                        return;
                     }
+                    ds_insert.Tables.Add(dtUpd);
                     ds_insert.Tables.Add(dt_zong1);
 
                 }
@@ -346,7 +358,6 @@ namespace TALTARIA
                 {
                     dtDel.RejectChanges();
                     dtDel.TableName = "TAB_BILL_GOOGSINOUT_DEL";
-                    DataRow[] dr_goods = dt_GOODS.Select(" GOODS_NAME = '" + dtDel.Rows[0]["GOODS_NAME"] + "'");
                     DataTable dtt_infos = dt_infos.Clone();
                     foreach (DataRow drow in dtDel.Rows)
                     {
@@ -361,15 +372,21 @@ namespace TALTARIA
                         double Subtraction = Convert.ToDouble(drow["QUANITY"]);
 
                         dtt_infos.Rows.Add(Subtraction, drow["OCCUR_DATE"], drow["GOODS_NAME"]);
-                        if (dr_goods.Length > 0)
-                        {
-                            dt_zong1.Rows.Add(dtDel.Rows[0]["GOODS_NAME"], (Convert.ToDouble(dr_goods[0]["QUANTITY"]) - Subtraction));
-                        }
+                        AddStockChange(dt_zong1, drow["GOODS_NAME"], -Subtraction);
                     }
                     string JsonData1 = JsonConvertHelper.DicToTableJson(dtt_infos, "TAB_BILL_GOOGSINOUT_UPT");
                     DataSet ds = HttpHelper.TransData(ServerName.SERVERNAME_AMO, MethodName.saveTAB_BILL_GOOGSINOUT, JsonData1);
+                    if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("保存失败！", ShowMessage.SystemTips, MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
+                        return;
+                    }
                     ds_insert.Tables.Add(dtDel);
-                    ds_insert.Tables.Add(dt_zong1);
+                    if (!ds_insert.Tables.Contains(dt_zong1.TableName))
+                    {
+                        ds_insert.Tables.Add(dt_zong1);
+                    }
                 }
                 string JsonData = JsonConvertHelper.MassDataSetConvertJson(ds_insert);
                 DataSet dss =
@@ -402,6 +419,23 @@ namespace TALTARIA
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK,
                         MessageBoxIcon.Error);
             }
+        }
+        private void AddStockChange(DataTable dt_zong1, object goodsName, double change)
+        {
+            DataRow[] dr_goods = dt_GOODS.Select(" GOODS_NAME = '" + goodsName + "'");
+            if (dr_goods.Length == 0)
+            {
+                return;
+            }
+            foreach (DataRow zrow in dt_zong1.Rows)
+            {
+                if ((zrow["GOODS_NAME"] + "") == (goodsName + ""))
+                {
+                    zrow["QUANTITY"] = Convert.ToDouble(zrow["QUANTITY"]) + change;
+                    return;
+                }
+            }
+            dt_zong1.Rows.Add(goodsName, (Convert.ToDouble(dr_goods[0]["QUANTITY"]) + change));
         }
         /// <summary>
         /// 撤销
