@@ -181,7 +181,7 @@ namespace TALTARIA
             DataSet ds = new DataSet();
             Dictionary<string, string> dic0 = new Dictionary<string, string>();
                 StringBuilder sql = new StringBuilder(@"  SELECT 
-         T.TODAYTITY FROM TAB_BILL_GOOGSINOUT T WHERE 1=1 AND T.OCCUR_DATE =(SELECT MAX(OCCUR_DATE) FROM TAB_BILL_GOOGSINOUT WHERE OCCUR_DATE< TO_DATE('" + DateTime.Now.ToString() + "','YYYY-MM-DD HH24:MI:SS') AND GOODS_NAME = '" + cbe_GOODS_NAME.Text.Trim().Replace("'", "''") + "' )");
+         T.TODAYTITY FROM TAB_BILL_GOOGSINOUT T WHERE 1=1 AND T.GOODS_NAME = '" + cbe_GOODS_NAME.Text.Trim().Replace("'", "''") + "' AND T.OCCUR_DATE =(SELECT MAX(OCCUR_DATE) FROM TAB_BILL_GOOGSINOUT WHERE OCCUR_DATE< TO_DATE('" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','YYYY-MM-DD HH24:MI:SS') AND GOODS_NAME = '" + cbe_GOODS_NAME.Text.Trim().Replace("'", "''") + "' )");
                 dic0.Add("SQL", sql.ToString());
                 string strJsonParas0 = JsonConvertHelper.DicToTableJson(dic0, "MATERIEL_QRY");
                 DataSet dsCID0 = HttpHelper.TransData(ServerName.SJ, MethodName.qryMATERIEL_INTERFACE, strJsonParas0);
@@ -214,10 +214,10 @@ namespace TALTARIA
                 dt_So.TableName = "TAB_NOTICE_ADD";
                 dt_So.Rows.Add(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "关于网点库存不足通知", ";总部;", "内容:" + cbe_GOODS_NAME.Text + "数量不足，请及时补充", "总部", Guid.NewGuid(), BaseInfoCommon.CurrentUser.EMPLOYEE_NAME, 1,1,0,"ALL");
 
-                ds.Tables.Add(dt_So);
+                ds.Tables.Add(dt_So.Copy());
             }
             uptTable.TableName = "TAB_STOCK_GOODS_NAME_UPT";
-            uptTable.Rows.Add(cbe_GOODS_NAME.Text.Trim(), Convert.ToDouble(myRow[0]["QUANTITY"].ToString()) - Convert.ToDouble(txt_QUANITY.Text.Trim()));
+            uptTable.Rows.Add(cbe_GOODS_NAME.Text.Trim(), quanity);
             ds.Tables.Add(uptTable);
             ds.Tables.Add(AddTable);
             string strJson = JsonConvertHelper.MassDataSetConvertJson(ds);

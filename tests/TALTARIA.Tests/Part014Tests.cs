@@ -365,11 +365,20 @@ namespace TALTARIA.Tests
                 Type(F<Control>(frm, "txt_QUANITY"), "300");
                 frm.Save();
                 Assert.Contains("保存成功！", TestEnv.Messages);
+                // a second 出库 on the same screen
+                frm.Add();
+                Type(F<Control>(frm, "cbe_GOODS_NAME"), "主单");
+                Type(F<Control>(frm, "cbe_APPLY_SITE"), "华东财务中心");
+                Type(F<Control>(frm, "txt_QUANITY"), "100");
+                Type(F<Control>(frm, "txt_MONEY"), "30");
+                Type(F<Control>(frm, "txt_APPLY_MAN"), "财务中心员工");
+                frm.Save();
+                Assert.Equal(2, TestEnv.Messages.Count(m => m == "保存成功！"));
             });
             DataRow saved = Server("TAB_BILL_GOOGSINOUT", "WATER_ID", water).Rows[0];
             Assert.Equal(3700, Convert.ToDouble(saved["TODAYTITY"]));
-            // the stock of the material goes down by what went out
-            Assert.Equal(5000 - 300, Convert.ToDouble(Server("TAB_STOCK_GOODS_NAME", "GOODS_NAME", "主单").Rows[0]["QUANTITY"]));
+            // the stock of the material goes down by what went out, each time
+            Assert.Equal(5000 - 300 - 100, Convert.ToDouble(Server("TAB_STOCK_GOODS_NAME", "GOODS_NAME", "主单").Rows[0]["QUANTITY"]));
         }
 
         [Fact]
