@@ -136,6 +136,7 @@ namespace TALTARIA
                 }
                 else
                 {
+                    dt_sum = new DataTable();
                     Init();
                 }
                 curDataSource1.DataSource = dt_sum;
