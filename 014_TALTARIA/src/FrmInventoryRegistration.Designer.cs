@@ -346,6 +346,7 @@ namespace TALTARIA
             // REGISTE_SITE
             // 
             this.REGISTE_SITE.Caption = "开单站点";
+            this.REGISTE_SITE.FieldName = "REGISTE_SITE";
             this.REGISTE_SITE.Name = "REGISTE_SITE";
             this.REGISTE_SITE.OptionsColumn.AllowEdit = false;
             this.REGISTE_SITE.Visible = true;
