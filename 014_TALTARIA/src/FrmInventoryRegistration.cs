@@ -112,7 +112,7 @@ namespace TALTARIA
         {
             Dictionary<string, string> editDic = new Dictionary<string, string>();
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" SELECT T.TODAYTITY\r\n  FROM TAB_BILL_GOOGSINOUT T\r\n WHERE 1 = 1\r\n   AND T.OCCUR_DATE =\r\n       (SELECT MAX(OCCUR_DATE)\r\n          FROM TAB_BILL_GOOGSINOUT\r\n         WHERE OCCUR_DATE <\r\n               TO_DATE('2016-09-02 14:28:26', 'YYYY-MM-DD HH24:MI:SS')\r\n           AND GOODS_NAME ='" + cbe_GOODS_NAME.Text.Trim().Replace("'", "''") + "')\r\n     ");
+            strSql.Append(" SELECT T.TODAYTITY\r\n  FROM TAB_BILL_GOOGSINOUT T\r\n WHERE 1 = 1\r\n   AND T.GOODS_NAME = '" + cbe_GOODS_NAME.Text.Trim().Replace("'", "''") + "'\r\n   AND T.OCCUR_DATE =\r\n       (SELECT MAX(OCCUR_DATE)\r\n          FROM TAB_BILL_GOOGSINOUT\r\n         WHERE OCCUR_DATE <\r\n               TO_DATE('" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "', 'YYYY-MM-DD HH24:MI:SS')\r\n           AND GOODS_NAME ='" + cbe_GOODS_NAME.Text.Trim().Replace("'", "''") + "')\r\n     ");
 
                     editDic.Add("SQL", strSql.ToString());
                     string strOption = JsonConvertHelper.DicToTableJson(editDic, "MATERIEL_QRY");
@@ -143,7 +143,7 @@ namespace TALTARIA
                 return;
             }
             Dictionary<string, string> editDic = new Dictionary<string, string>();
-            StringBuilder strSql = new StringBuilder("  SELECT \r\n         T.TODAYTITY FROM TAB_BILL_GOOGSINOUT T WHERE 1=1 AND T.OCCUR_DATE =(SELECT MAX(OCCUR_DATE) FROM TAB_BILL_GOOGSINOUT WHERE OCCUR_DATE< TO_DATE('" + System.DateTime.Now.ToString() + "','YYYY-MM-DD HH24:MI:SS') AND GOODS_NAME = '" + cbe_GOODS_NAME.Text.Trim().Replace("'", "''") + "' )");
+            StringBuilder strSql = new StringBuilder("  SELECT \r\n         T.TODAYTITY FROM TAB_BILL_GOOGSINOUT T WHERE 1=1 AND T.GOODS_NAME = '" + cbe_GOODS_NAME.Text.Trim().Replace("'", "''") + "' AND T.OCCUR_DATE =(SELECT MAX(OCCUR_DATE) FROM TAB_BILL_GOOGSINOUT WHERE OCCUR_DATE< TO_DATE('" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','YYYY-MM-DD HH24:MI:SS') AND GOODS_NAME = '" + cbe_GOODS_NAME.Text.Trim().Replace("'", "''") + "' )");
             editDic.Add("SQL", strSql.ToString());
             string strOption = JsonConvertHelper.DicToTableJson(editDic, "MATERIEL_QRY");
             DataSet ds = HttpHelper.TransData(ServerName.outer, MethodName.qryMATERIEL_INTERFACE, strOption);
