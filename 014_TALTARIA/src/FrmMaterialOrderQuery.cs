@@ -227,16 +227,16 @@ namespace TALTARIA
                 {
                     string Date1 = date_Start.Text;// 条件 申请保存时间从开始时间
                     string Date2 = date_End.Text;// 条件 申请保存时间结束时间
-                    DateTime dtAddTime = Convert.ToDateTime(date_Start.Text).AddDays(31);
-                    DateTime dtEndTime = Convert.ToDateTime(date_End.Text);
-
                     if (string.IsNullOrWhiteSpace(Date1) || string.IsNullOrWhiteSpace(Date2))
                     {
                         XtraMessageBox.Show("时间不能为空！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         date_Start.Focus();
                         return;
                     }
-                    else if (Convert.ToDateTime(Date2) < Convert.ToDateTime(Date1))
+                    DateTime dtAddTime = Convert.ToDateTime(date_Start.Text).AddDays(31);
+                    DateTime dtEndTime = Convert.ToDateTime(date_End.Text);
+
+                    if (Convert.ToDateTime(Date2) < Convert.ToDateTime(Date1))
                     {
                         XtraMessageBox.Show("结束时间不能早于开始时间！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         date_End.Focus();
@@ -318,6 +318,10 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds) && ds.Tables[0].Rows.Count > 0)
                 {
                     dt_Source = ds.Tables[0];
+                }
+                else
+                {
+                    dt_Source.Clear();
                 }
                 dt_Source.AcceptChanges();
                 curDataSource1.DataSource = dt_Source;
