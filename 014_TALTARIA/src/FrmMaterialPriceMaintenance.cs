@@ -164,7 +164,7 @@ namespace TALTARIA
 
             cboet_REMARK.Focus();
             gv_1.UpdateCurrentRow();
-            if (flag == 0)
+            if (flag != 1)
             {
                 if (!ValitDataBox())
                 {
@@ -314,7 +314,7 @@ namespace TALTARIA
             flag = 0;
             gv_1.ClearSorting();
             Dictionary<string, string> dic = new Dictionary<string, string>();
-            dic.Add("GUID", DateTime.Now.ToString("yyyyMMddHHmmss"));
+            dic.Add("GUID", Guid.NewGuid().ToString());
             dic.Add("USE_SITE", this.cbe_USER_SITE2.Text);
             dic.Add("MODIFIER", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
             dic.Add("MODIFY_SITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
