@@ -142,7 +142,7 @@ namespace TALTARIA
             this.cet_APPLY_COUNT.Name = "cet_APPLY_COUNT";
             this.cet_APPLY_COUNT.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cet_APPLY_COUNT.Properties.Mask.EditMask = "([1-9]\\d*(\\.\\d*[0-9])?)|([1-9]\\d*.)|(0\\.\\d*[0-9])|(0.)|(0)";
+            this.cet_APPLY_COUNT.Properties.Mask.EditMask = "([1-9]\\d*(\\.\\d*[0-9])?)|([1-9]\\d*\\.)|(0\\.\\d*[0-9])|(0\\.)|(0)";
             this.cet_APPLY_COUNT.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.cet_APPLY_COUNT.Properties.NullText = "0";
             this.cet_APPLY_COUNT.Size = new System.Drawing.Size(115, 20);
