@@ -148,7 +148,7 @@ namespace TALTARIA
                     double surplus = double.Parse(dt_BA_array[0]["CONFIRM_MONEY"].ToString()) - double.Parse(this.gv_1.GetFocusedRowCellValue(SUM_MONEY).ToString());
                     if (surplus < Convert.ToDouble(dt_BA_array[0]["CLOSE_MONEY"].ToString()))
                     {
-                        if (!BaseInfoCommon.CurrentUser.OWNER_SITE.Equals("财务中心"))
+                        if (!BaseInfoCommon.CurrentUser.TYPE.Equals("财务中心"))
                         {
                             XtraMessageBox.Show("您的账户余额不足！详细：当前可用余额:" + dt_BA_array[0]["CONFIRM_MONEY"] + ",物料总金额：" + this.gv_1.GetFocusedRowCellValue(SUM_MONEY).ToString() + ",预付款不足，物料申请失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             this.cbe_GOODS_NAME.Focus();
