@@ -330,6 +330,10 @@ namespace TALTARIA
             }
             else
             {
+                if (string.IsNullOrWhiteSpace(cbx_SEND_DATE.Text))
+                {
+                    return;
+                }
                 // The shift is matched by its text here, but by SelectedIndex in
                 // cbx_CLASS_EditValueChanged. Any non-empty text other than 中班 is treated as the
                 // night shift.
@@ -355,7 +359,11 @@ namespace TALTARIA
         {
             // Index 0 is 中班 and index 1 is 晚班, following the order of cbx_CLASS items, so that
             // order must stay. Any other index, such as -1 after clearing, leaves both times as
-            // they were. Convert.ToDateTime needs a date in cbx_SEND_DATE.
+            // they were, and so does an empty date.
+            if (string.IsNullOrWhiteSpace(cbx_SEND_DATE.Text))
+            {
+                return;
+            }
             if (cbx_CLASS.SelectedIndex == 0)
             {
                 date_Start.Text = Convert.ToDateTime(cbx_SEND_DATE.Text).AddHours(11).ToString("yyyy-MM-dd HH:mm:ss");
@@ -494,6 +502,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                this.CloseWait();
                 LogHelper.Error(ex.Message);
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

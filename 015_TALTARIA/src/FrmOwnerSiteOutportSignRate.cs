@@ -351,6 +351,10 @@ namespace TALTARIA
                 date_Start.Text = cbx_SEND_DATE.Text + " 00:00:00";
                 date_End.Text = cbx_SEND_DATE.Text + " 23:59:59";
             }
+            else if (string.IsNullOrWhiteSpace(cbx_SEND_DATE.Text))
+            {
+                return;
+            }
             else if (cbx_CLASS.Text == "中班")
             {
                 date_Start.Text = Convert.ToDateTime(cbx_SEND_DATE.Text).AddHours(11).ToString("yyyy-MM-dd HH:mm:ss");
@@ -369,7 +373,11 @@ namespace TALTARIA
         private void cbx_CLASS_EditValueChanged(object sender, EventArgs e)
         {
             // Index 0 is 中班 and 1 is 晚班, by the order of the combo's items. That order must stay
-            // in step with the text test in the date handler.
+            // in step with the text test in the date handler. An empty date leaves both times.
+            if (string.IsNullOrWhiteSpace(cbx_SEND_DATE.Text))
+            {
+                return;
+            }
             if (cbx_CLASS.SelectedIndex == 0)
             {
                 date_Start.Text = Convert.ToDateTime(cbx_SEND_DATE.Text).AddHours(11).ToString("yyyy-MM-dd HH:mm:ss");

@@ -315,7 +315,7 @@ namespace TALTARIA
                 date_End.Text = date_change.Text + " 23:59:59";
                 date_Last.Text = date_change.Text + " 23:59:59";
             }
-            else
+            else if (!string.IsNullOrWhiteSpace(date_change.Text))
             {
                 if (cbe_CLASS.Text == "中班")
                 {
@@ -338,10 +338,14 @@ namespace TALTARIA
         /// <summary>
         /// Gives the same windows as the shift branch of date_change_EditValueChanged, built here
         /// from fixed clock strings. The lists hold only two shifts, so the else branch means 晚班.
-        /// This relies on date_change holding a parsable date, which Load sets first.
+        /// An empty date_change leaves the windows as they were.
         /// </summary>
         private void cbe_CLASS_EditValueChanged(object sender, EventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(date_change.Text))
+            {
+                return;
+            }
 
             if (cbe_CLASS.Text == "中班")
             {

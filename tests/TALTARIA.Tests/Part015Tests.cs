@@ -438,6 +438,23 @@ namespace TALTARIA.Tests
             check(compare, () => Click(compare, "sm_Export_Click"), "gv_count");
         }
 
+        /// <summary>With a shift chosen, clearing the day and then changing the shift leaves the range as it was.</summary>
+        [Fact]
+        public void ShiftScreens_AnEmptyDayLeavesTheRange()
+        {
+            Action<BaseFrm, string, string, string> keeps = (frm, day, shift, begin) => TestEnv.Ui(() =>
+            {
+                SetAll(frm, new[] { day, "2026-12-15", shift, "晚班", day, "", shift, "中班" });
+                Assert.Equal("2026-12-15 21:00:00", F<Control>(frm, begin).Text);
+            });
+            keeps(Open<FrmCenterScanMonitoring>(), "cbx_SEND_DATE", "cbx_CLASS", "date_Start");
+            keeps(Open<FrmNetworkSend>(), "cbx_SEND_DATE", "cbx_CLASS", "date_Start");
+            keeps(Open<FrmOwnerSiteOutportSignRate>(), "cbx_SEND_DATE", "cbx_CLASS", "date_Start");
+            keeps(Open<FrmNodeSend>(), "cbe_date", "cbe_Class", "dateBegin");
+            keeps(Open<FrmPointSend>(), "cbe_date", "cbe_Class", "dateBegin");
+            keeps(Open<FrmSiteSignPackage>(), "date_change", "cbe_CLASS", "date_Begin");
+        }
+
         [Fact]
         public void Queries_RefuseAnEmptyCentreOrSiteAndAWrongTimeRange()
         {
