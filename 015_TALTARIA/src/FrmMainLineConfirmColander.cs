@@ -120,10 +120,9 @@ namespace TALTARIA
                         return;
                     }
 
-                    // TimeSpan.Days drops the partial day, so the limit is under four whole days:
-                    // start 00:00:00 and end three days later at 23:59:59 is 3 days 23:59:59, Days
-                    // is 3, and the query is allowed.
-                    if ((Convert.ToDateTime(date2) - Convert.ToDateTime(date1)).Days > 3)
+                    // TimeSpan.TotalDays counts the whole span including hours, so start 00:00:00
+                    // and end three days later at 23:59:59 (3 days 23:59:59) is over the limit.
+                    if ((Convert.ToDateTime(date2) - Convert.ToDateTime(date1)).TotalDays > 3)
                     {
                         CloseWait();
                         XtraMessageBox.Show("日期范围应在3天以内！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -103,10 +103,10 @@ namespace TALTARIA
                     date_End.Focus();
                     return;
                 }
-                // TimeSpan.Days counts whole days only, so the limit lets through just under four
-                // days: 00:00:00 on day 1 to 23:59:59 on day 4 gives 3 days 23:59:59, Days = 3,
-                // and passes.
-                if ((Convert.ToDateTime(date_End1) - Convert.ToDateTime(date_Start1)).Days > 3)
+                // TimeSpan.TotalDays counts the whole span including hours, so 00:00:00 on day 1
+                // to 23:59:59 on day 4 gives 3 days 23:59:59, which is over the limit,
+                // and is rejected.
+                if ((Convert.ToDateTime(date_End1) - Convert.ToDateTime(date_Start1)).TotalDays > 3)
                 {
                     CloseWait();
                     DevExpress.XtraEditors.XtraMessageBox.Show("日期范围应在3天以内！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -466,7 +466,10 @@ namespace TALTARIA.Tests
             });
             refuses(Open<FrmCenterScanMonitoring>(), "gv_ScanSum1", "扫描中心不能为空！");
             refuses(Open<FrmNodeSend>(), "gv_Node", "扫描中心不能为空，请输入扫描中心！");
-            refuses(Open<FrmMainSendConfirmLeak>(), "gv_Send", "扫描网点不能为空！");
+            var leak = Open<FrmMainSendConfirmLeak>();
+            refuses(leak, "gv_Send", "扫描网点不能为空！");
+            TestEnv.Ui(() => SetAll(leak, new[] { "date_Start", D0, "date_End", "2026-12-18 23:59:59" }));    // 3 days 23:59:59
+            refuses(leak, "gv_Send", "日期范围应在3天以内！");
             refuses(Open<FrmSendNoScan>(), "gv_SendNoCome", "上一站不能为空！");
             refuses(Open<FrmSiteSignPackage>(), "gv_Summary", "扫描网点不能为空！");
             var monitor = Open<FrmSendComeContrastMonitor>();
