@@ -226,7 +226,11 @@ namespace TALTARIA
         {
             // Items are 中班 at index 0 and 晚班 at index 1, so index 0 is the 11:00–20:00 shift,
             // index 1 runs from 21:00 to noon the next day, and -1 (cleared) falls to the whole
-            // day.
+            // day. An empty date leaves both times as they were.
+            if (string.IsNullOrWhiteSpace(cbx_SEND_DATE.Text))
+            {
+                return;
+            }
             if (!(cbx_CLASS.SelectedIndex == 0))
             {
                 if (cbx_CLASS.SelectedIndex == 1)
@@ -265,6 +269,10 @@ namespace TALTARIA
             }
             else
             {
+                if (string.IsNullOrWhiteSpace(cbx_SEND_DATE.Text))
+                {
+                    return;
+                }
                 // This must give the same ranges as cbx_CLASS_SelectedIndexChanged; any text other
                 // than 中班 is treated as the night shift. For a day D, the night shift is D 21:00
                 // to D+1 12:00.
