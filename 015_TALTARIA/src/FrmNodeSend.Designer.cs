@@ -564,7 +564,7 @@ namespace TALTARIA
             this.SITEDISPRATE.FieldName = "SITEDISPRATE";
             this.SITEDISPRATE.Name = "SITEDISPRATE";
             this.SITEDISPRATE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum)});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Average)});
             this.SITEDISPRATE.Visible = true;
             this.SITEDISPRATE.Width = 100;
             // 
