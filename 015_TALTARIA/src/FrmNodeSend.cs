@@ -18,6 +18,7 @@ namespace TALTARIA
 		DataTable dt_site = new DataTable();
 		SQLiteBusiness sqlitehelper = new SQLiteBusiness();
 		Dictionary<string, string> dic = new Dictionary<string, string>();
+		Dictionary<string, string> dic_shown = new Dictionary<string, string>();
 		DataTable dt_Scancenter = new DataTable();
 
 		DataTable dt_center = new DataTable();
@@ -200,6 +201,7 @@ namespace TALTARIA
 				curDataSource1.RemoveFilter();
 				curDataSource1.DataSource = dt_data;
 				dt_data.AcceptChanges();
+				dic_shown = new Dictionary<string, string>(dic);
 
 				this.CloseWait();
 			}
@@ -290,10 +292,11 @@ namespace TALTARIA
 			try
 			{
 
+				dic = new Dictionary<string, string>(dic_shown);
 				if (gv_Node.SelectedRowsCount > 0)
 				{
 					string value = gv_Node.GetFocusedRowCellValue(SITE_NAME).ToString();
-					// The detail query reuses the filters left in dic by the last search. Only the
+					// The detail query reuses the filters of the last completed search. Only the
 					// next-station key is swapped for the focused row's site. The old key must go
 					// first because Dictionary.Add throws on a duplicate key.
 					if (dic.Keys.Contains("PRE_OR_NEXT_STATION"))

@@ -13,6 +13,7 @@ namespace TALTARIA
     /// </summary>
     public partial class FrmPointSend :BaseFrm
     {
+        Dictionary<string, string> dic_shown = new Dictionary<string, string>();
         public FrmPointSend()
         {
             InitializeComponent();
@@ -98,9 +99,8 @@ namespace TALTARIA
             ShowWait();
             try
             {
-                // The same dictionary later feeds GetDetile, so a detail query repeats the filters
-                // of the last search. Clearing it first keeps the Add calls from throwing on
-                // duplicate keys.
+                // GetDetile repeats the filters of the last completed search (dic_shown).
+                // Clearing it first keeps the Add calls from throwing on duplicate keys.
                 dic.Clear();
                 dic.Add("timeColumn", "SCAN_DATE");
                 string beginDate = dateBegin.Text;
@@ -171,6 +171,7 @@ namespace TALTARIA
                 curDataSource1.RemoveFilter();
                 curDataSource1.DataSource = dt_data;
                 dt_data.AcceptChanges();
+                dic_shown = new Dictionary<string, string>(dic);
             }
             catch (Exception ex)
             {
@@ -244,13 +245,13 @@ namespace TALTARIA
             ShowWait();
             try
             {
+                dic = new Dictionary<string, string>(dic_shown);
                 if (gv_Point.SelectedRowsCount > 0)
                 {
                     string site = gv_Point.GetFocusedRowCellValue(SITE_NAME).ToString();
 
-                    // Dictionary.Add throws on an existing key, so any station filter left from
-                    // the search or an earlier detail is removed first. The clicked row's site
-                    // then stays in the dictionary until the next search clears it.
+                    // Dictionary.Add throws on an existing key, so the station filter of the search
+                    // is removed first and the clicked row's site takes its place.
                     if (dic.Keys.Contains("PRE_OR_NEXT_STATION"))
                     {
                         dic.Remove("PRE_OR_NEXT_STATION");

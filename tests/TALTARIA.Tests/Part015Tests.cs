@@ -221,6 +221,8 @@ namespace TALTARIA.Tests
                 frm.Serach();
                 GridView node = F<GridView>(frm, "gv_Node");
                 Assert.Equal(new[] { "9015100002" }, Col(node, "BILL_CODE"));
+                Set(frm, "dateBegin", "");
+                frm.Serach();    // refused: the details keep the filters of the rows shown
                 ClickCell(node, F<GridColumn>(frm, "SITEDISPCOUNT"), 0, 2);
                 Assert.Equal(new[] { "9015100002" }, Col(F<GridView>(frm, "gv_CenterStructurc"), "BILL_CODE"));
             });
@@ -237,6 +239,8 @@ namespace TALTARIA.Tests
                 frm.Serach();
                 GridView point = F<GridView>(frm, "gv_Point");
                 Assert.Equal(2, point.RowCount);
+                Set(frm, "dateBegin", "");
+                frm.Serach();    // refused: the details keep the filters of the rows shown
                 ClickCell(point, F<GridColumn>(frm, "SITECOMECOUNT"), 0, 2);
                 Assert.Equal(new[] { "9015100001", "9015100003" }, Col(F<GridView>(frm, "gv_Structurc3"), "BILL_CODE").OrderBy(c => c));
             });
