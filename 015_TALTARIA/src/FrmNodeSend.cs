@@ -229,6 +229,8 @@ namespace TALTARIA
 		#region 控件事件
 		private void cbe_Class_SelectedIndexChanged_1(object sender, EventArgs e)
 		{
+			DateTime day;
+			if (!DateTime.TryParse(cbe_date.Text, out day)) return;
 			if (cbe_Class.SelectedIndex == 0)
 			{
 				dateBegin.Text = Convert.ToDateTime(cbe_date.Text).AddHours(11).ToString("yyyy-MM-dd HH:mm:ss");
@@ -356,6 +358,8 @@ namespace TALTARIA
 		{
 			// This must give the same windows as the shift handler. Here the shift is matched by
 			// its text, and any non-empty text other than 中班 is taken as the night shift.
+			DateTime day;
+			if (!string.IsNullOrWhiteSpace(cbe_Class.Text) && !DateTime.TryParse(cbe_date.Text, out day)) return;
 			if (string.IsNullOrWhiteSpace(cbe_Class.Text))
 			{
 				dateBegin.Text = cbe_date.Text + " 00:00:00";

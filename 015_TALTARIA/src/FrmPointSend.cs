@@ -189,6 +189,8 @@ namespace TALTARIA
 
         private void cbe_Class_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DateTime day;
+            if (!DateTime.TryParse(cbe_date.Text, out day)) return;
             if (cbe_Class.SelectedIndex == 0)
             {
                 // Index 0 is the mid shift. For a chosen day D the window is D 11:00:00 to D
@@ -307,6 +309,8 @@ namespace TALTARIA
             // This mirrors the shift windows in cbe_Class_SelectedIndexChanged but matches on the
             // text, not the index. Any non-empty text other than "中班" gets the night window, so
             // both handlers must change together.
+            DateTime day;
+            if (!string.IsNullOrWhiteSpace(cbe_Class.Text) && !DateTime.TryParse(cbe_date.Text, out day)) return;
             if (string.IsNullOrWhiteSpace(cbe_Class.Text))
             {
                 dateBegin.Text = cbe_date.Text + " 00:00:00";
