@@ -566,7 +566,11 @@ nvl((select 1 from TAB_NOBILLFINE n where n.bill_code=c.bill_code ),0) as ISFINE
                         if (Utility.IsTranOK(ds))
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("保存成功！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            dt_data.AcceptChanges();
+                            foreach (DataRow row in dt_data.Rows)
+                            {
+                                if (!(row["ISFINE"].ToString().Equals("1") && string.IsNullOrWhiteSpace(row["SEND_SITE"].ToString())))
+                                    row.AcceptChanges();
+                            }
                         }
                         else
                         {
