@@ -259,6 +259,7 @@ SUM(CASE WHEN EXISTS(SELECT /*+INDEX(T,TAB_SCAN_COME_I)*/
                 {
                     XtraMessageBox.Show("按单号查询不能超过1000个！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     mme_code.Focus();
+                    return "";
                 }
                 else
                 {
@@ -340,11 +341,11 @@ SUM(CASE WHEN EXISTS(SELECT /*+INDEX(T,TAB_SCAN_COME_I)*/
                         {
                             if (Utility.GetRowCount(dt_site) > 0)
                             {
-                                DataRow[] drNo = dt_site.Select(string.Format(" SITE_NAME={0} ", strName));
+                                DataRow[] drNo = dt_site.Select(string.Format(" SITE_NAME='{0}' ", strName.Replace("'", "''")));
                                 if (drNo.Length > 0)
                                 {
                                     foreach (DataRow node in drNo)
-                                        strTmp.Append(node["SITE_NAME"] + ",");
+                                        strTmp.Append("'" + node["SITE_NAME"].ToString().Replace("'", "''") + "',");
                                     strSqlSite = " IN(" + strTmp.ToString().TrimEnd(',') + ")";
                                 }
                             }

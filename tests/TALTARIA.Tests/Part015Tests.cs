@@ -341,6 +341,18 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void SendComeContrastMonitor_AProvinceUserSearchesItsProvince()
+        {
+            var frm = TestEnv.Open<FrmSendComeContrastMonitor>("SQ001");
+            TestEnv.Ui(() =>
+            {
+                SetAll(frm, MonitorInputs);
+                frm.Serach();
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
+        [Fact]
         public void ScanAndBillInsertCompare_FineButtonStoresTheTickedBillsAndAFinedBillStaysFined()
         {
             var frm = Open<FrmScanAndBillInsertCompare>();
