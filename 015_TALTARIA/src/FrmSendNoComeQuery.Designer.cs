@@ -299,7 +299,7 @@ namespace TALTARIA
             this.GOODS_PAYMENT.FieldName = "GOODS_PAYMENT";
             this.GOODS_PAYMENT.Name = "GOODS_PAYMENT";
             this.GOODS_PAYMENT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "OTHER_FEE1", "总金额:{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "GOODS_PAYMENT", "总金额:{0}")});
             this.GOODS_PAYMENT.Visible = true;
             this.GOODS_PAYMENT.VisibleIndex = 13;
             // 
@@ -311,7 +311,7 @@ namespace TALTARIA
             this.TOPAYMENT.FieldName = "TOPAYMENT";
             this.TOPAYMENT.Name = "TOPAYMENT";
             this.TOPAYMENT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "OTHER_FEE2", "总金额:{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TOPAYMENT", "总金额:{0}")});
             this.TOPAYMENT.Visible = true;
             this.TOPAYMENT.VisibleIndex = 12;
             // 
@@ -340,7 +340,7 @@ namespace TALTARIA
             this.SETTLEMENT_WEIGHT.FieldName = "SETTLEMENT_WEIGHT";
             this.SETTLEMENT_WEIGHT.Name = "SETTLEMENT_WEIGHT";
             this.SETTLEMENT_WEIGHT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "WEIGHT", "总重量:{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SETTLEMENT_WEIGHT", "总重量:{0}")});
             this.SETTLEMENT_WEIGHT.Visible = true;
             this.SETTLEMENT_WEIGHT.VisibleIndex = 11;
             // 
