@@ -205,6 +205,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 BaseFrm.Istool = false;
                 LogHelper.Error(ex.Message);
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
