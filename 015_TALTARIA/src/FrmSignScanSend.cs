@@ -200,6 +200,8 @@ namespace TALTARIA
             {
                 CloseWait();
                 LogHelper.Error("[中心]录单监控" + ex.Message);
+                dt.Rows.Clear();
+                XtraMessageBox.Show("查询失败：" + ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             CloseWait();
         }
