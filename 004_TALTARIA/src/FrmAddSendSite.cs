@@ -149,11 +149,11 @@ namespace TALTARIA
             {
                 if ("send".Equals(this.strType))
                 {
-                    dt_siteAll.Clear();
+                    if (dtSend != null) { dtSend.Clear(); }
                 }
                 else
                 {
-                    dt_dispSite.Clear();
+                    if (dtDisp != null) { dtDisp.Clear(); }
                 }
             }
         }

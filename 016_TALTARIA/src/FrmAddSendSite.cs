@@ -120,6 +120,11 @@ namespace TALTARIA
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
+            if (!ValdateSendSite())
+            {
+                txtSendSite.Focus();
+                return;
+            }
             flag = 1;
             this.Close();
         }
@@ -128,11 +133,11 @@ namespace TALTARIA
         {
             if ("send".Equals(strType))
             {
-                dt_siteAll.Clear();
+                if (dtSend != null) dtSend.Clear();
             }
             else
             {
-                dt_dispSite.Clear();
+                if (dtDisp != null) dtDisp.Clear();
             }
             this.Close();
         }
@@ -181,11 +186,11 @@ namespace TALTARIA
             {
                 if ("send".Equals(strType))
                 {
-                    dt_siteAll.Clear();
+                    if (dtSend != null) dtSend.Clear();
                 }
                 else
                 {
-                    dt_dispSite.Clear();
+                    if (dtDisp != null) dtDisp.Clear();
                 }
             }
         }

@@ -622,11 +622,9 @@ namespace TALTARIA.Tests
         static void ChooseDestination(string name) =>
             OnDialog<FrmAddSendSite>(dlg =>
             {
-                DataTable chosen = new DataTable();
-                chosen.Columns.Add("DESTINATION_NAME");
-                chosen.Rows.Add(name);
-                dlg.dtDisp = chosen;
-                dlg.Close();
+                Field<TextEdit>(dlg, "txtSendSite").Text = name;
+                dlg.GetType().GetMethod("textEdit1_Validating", Any).Invoke(dlg, new object[] { dlg, new System.ComponentModel.CancelEventArgs() });
+                Click(dlg, "simpleButton1");
             });
 
         [Theory]

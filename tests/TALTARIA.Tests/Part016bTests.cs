@@ -561,8 +561,9 @@ namespace TALTARIA.Tests
                 {
                     OnDialog<FrmAddSendSite>(d =>
                     {
-                        d.dtDisp = OfferHelper.TurnDataTable("北京");
-                        d.Close();
+                        Field<TextEdit>(d, "txtSendSite").Text = "北京";
+                        d.GetType().GetMethod("textEdit1_Validating", Any).Invoke(d, new object[] { d, new System.ComponentModel.CancelEventArgs() });
+                        ((IButtonControl)Field<SimpleButton>(d, "simpleButton1")).PerformClick();
                     });
                     Call(frm, add ? "btn_AddPlus_Click" : "btn_DelLess_Click");
                     Assert.All(Quotes(frm).GetSelectedRows().Select(h => Quotes(frm).GetDataRow(h)),
