@@ -17,11 +17,12 @@ namespace TALTARIA
         date_Start.Focus();
 
         #region 保存请求
-        if (gv_UsingQprice.SelectedRowsCount > 0)
+        GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+        if (gvSelect.SelectedRowsCount > 0)
         {
-            DataRow dr = gv_UsingQprice.GetFocusedDataRow();
+            DataRow dr = gvSelect.GetFocusedDataRow();
 
-            if (dr.RowState == DataRowState.Unchanged)
+            if (dr != null && dr.RowState == DataRowState.Unchanged)
                 dr.SetModified();
         }
         try
@@ -175,6 +176,12 @@ namespace TALTARIA
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
+                        if (string.IsNullOrWhiteSpace(QDA_QDRID))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            Istool = false;
+                            return;
+                        }
                         drd["QDR_ID"] = QDA_QDRID;
                         drd["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                         drd["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -182,6 +189,7 @@ namespace TALTARIA
                         drd["QDR_RELATIONID"] = "1";
                         drd["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                         drd["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                        dt_Disp.Rows.Add(drd);
 
                         dr["QDA_QDRID"] = QDA_QDRID;
 
@@ -373,10 +381,11 @@ namespace TALTARIA
             DataTable dtFormulas = dt_Formulas.Clone();
             if (dtd.GetRowCount() > 0)
             {
-                DataRow drt = dtFormulas.NewRow();
                 foreach (DataRow dr in dtd.Rows)
                 {
+                    DataRow drt = dtFormulas.NewRow();
                     drt["FM_QEID"] = dr["QE_ID"];
+                    dtFormulas.Rows.Add(drt);
                 }
             }
             dtFormulas.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -616,7 +625,10 @@ namespace TALTARIA
 
     private void txt_SendArea_Leave(object sender, EventArgs e)
     {
-        gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+        if (tabInfo.SelectedTabPageIndex == 1)
+            gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+        else
+            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
     }
   
     }
