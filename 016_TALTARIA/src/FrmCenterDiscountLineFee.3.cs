@@ -147,6 +147,11 @@ namespace TALTARIA
                         {
                             relationid = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -208,6 +213,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             relationid = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception ex)
@@ -320,6 +330,11 @@ namespace TALTARIA
                             {
                                 relationid = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception ex)
                         {
@@ -339,7 +354,7 @@ namespace TALTARIA
                         if (copyress.Length > 100)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = copyress;
                         indexCpoy = 0;
@@ -384,6 +399,11 @@ namespace TALTARIA
                             {
                                 relationid = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception ex)
                         {
@@ -403,7 +423,7 @@ namespace TALTARIA
                         if (copyress.Length > 100)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = copyress;
                         indexCpoy = 0;
@@ -474,6 +494,7 @@ namespace TALTARIA
                 {
                     BindGridData();
                 }
+                frm.Dispose();
             }
             else
             {
@@ -514,6 +535,7 @@ namespace TALTARIA
                 {
                     BindGridData();
                 }
+                frm.Dispose();
             }
         }
     }
