@@ -41,9 +41,13 @@ namespace TALTARIA
                     string dispSite = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(dispSite))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = dispSite;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -291,7 +295,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton sb = sender as SimpleButton;
-            int idx = txt_FM_EXPRESSION.SelectionStart;
+            int idx = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
             int idxLen = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, idx) + sb.Text + txt_FM_EXPRESSION.Text.Trim().Substring(idx, idxLen - idx);
             txt_FM_EXPRESSION.Focus();
@@ -306,7 +310,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton sb = sender as SimpleButton;
-            int idx = txt_FM_TEXT.SelectionStart;
+            int idx = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
             int idxLen = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, idx) + sb.Text + txt_FM_TEXT.Text.Trim().Substring(idx, idxLen - idx);
             txt_FM_TEXT.Focus();
@@ -613,9 +617,13 @@ namespace TALTARIA
                     string dispSite = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(dispSite))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = dispSite;
                         row["ISLOAD"] = 1;
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
