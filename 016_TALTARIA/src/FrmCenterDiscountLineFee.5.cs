@@ -266,12 +266,16 @@ namespace TALTARIA
             {
                 foreach (DataRow auditDr in dt_Formulas.Rows)
                 {
+                    if (auditDr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal tempBWAudit = 0;
                     decimal tempEWAudit = 0;
                     if (decimal.TryParse(auditDr["FM_BEGINWEIGHT"].ToString(), out tempBWAudit)
                        && decimal.TryParse(auditDr["FM_ENDWEIGHT"].ToString(), out tempEWAudit))
                     {
-                        if (startWeight < tempEWAudit)
+                        if (startWeight < tempEWAudit && endWeight > tempBWAudit)
                         {
                             if (flagFormulas == 1)
                             {
@@ -557,8 +561,17 @@ namespace TALTARIA
                             continue;
                         }
                         string weightExp = dr["FM_EXPRESSION"].ToString();
-                        decimal dcoBW = decimal.Parse(weightExp.Replace('＜', '<').Split('<')[0]);
-                        decimal dcoEW = decimal.Parse(weightExp.Split('≤')[1]);
+                        string[] bwParts = weightExp.Replace('＜', '<').Split('<');
+                        string[] ewParts = weightExp.Split('≤');
+                        decimal dcoBW;
+                        decimal dcoEW;
+                        if (bwParts.Length < 2 || ewParts.Length < 2
+                            || !decimal.TryParse(bwParts[0], out dcoBW) || !decimal.TryParse(ewParts[1], out dcoEW))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (tempBW != dcoBW)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -593,7 +606,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = GetMaxFormulaName();
                 }
                 #endregion
                 Dictionary<string, string> parentDic = new Dictionary<string, string>();
@@ -616,6 +629,27 @@ namespace TALTARIA
                 txt_FM_EXPRESSION.Focus();
                 txt_FM_EXPRESSION.Select(txt_FM_EXPRESSION.Text.Trim().Length, 0);//光标位置移动
             }
+        }
+
+        /// <summary>
+        /// 按数值取公式名称最大值
+        /// </summary>
+        private string GetMaxFormulaName()
+        {
+            int max = 0;
+            foreach (DataRow dr in dt_Formulas.Rows)
+            {
+                if (dr.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                int tempName;
+                if (int.TryParse(dr["FM_NAME"].ToString(), out tempName) && tempName > max)
+                {
+                    max = tempName;
+                }
+            }
+            return max.ToString();
         }
 
         /// <summary>
