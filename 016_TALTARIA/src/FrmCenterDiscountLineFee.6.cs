@@ -185,6 +185,7 @@
                   catch (Exception)
                   {
                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                   }
                 }
                 else
