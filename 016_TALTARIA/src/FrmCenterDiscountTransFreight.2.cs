@@ -24,10 +24,11 @@ namespace TALTARIA
         {
             base.ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow drSelect = gv_UsingQprice.GetFocusedDataRow();
-                if (drSelect.RowState == DataRowState.Unchanged)
+                DataRow drSelect = gvSelect.GetFocusedDataRow();
+                if (drSelect != null && drSelect.RowState == DataRowState.Unchanged)
                 {
                     drSelect.SetModified();
                 }
@@ -186,6 +187,12 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                return;
+                            }
+                            if (string.IsNullOrWhiteSpace(QDR_ID))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
                                 return;
                             }
                             drNew["QDR_ID"] = QDR_ID;
@@ -617,7 +624,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
 
 
