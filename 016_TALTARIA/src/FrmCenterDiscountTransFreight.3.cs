@@ -143,6 +143,11 @@ namespace TALTARIA
                         {
                             quoteId = dsTabSequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -197,6 +202,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(dsTabSequence) && Utility.GetRowCount(dsTabSequence) > 0)
                         {
                             quoteId = dsTabSequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -301,6 +311,11 @@ namespace TALTARIA
                         {
                             quoteId = dsTabSequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
@@ -321,7 +336,7 @@ namespace TALTARIA
                     if (newName.Length > 100)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     row["QE_NAME"] = newName;
                     this.indexCpoy = 0;
@@ -364,6 +379,11 @@ namespace TALTARIA
                         {
                             quoteId = dsTabSequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
@@ -382,7 +402,7 @@ namespace TALTARIA
                     if (newName.Length > 100)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     row["QE_NAME"] = newName;
                     this.indexCpoy = 0;
@@ -456,6 +476,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;                  
                     BindFormulas(0);
                 }
+                frm.Dispose();
 
             }
             else
@@ -500,6 +521,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(1);
                 }
+                frm.Dispose();
             }
         }
         #endregion 
