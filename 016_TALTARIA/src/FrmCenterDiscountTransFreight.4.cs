@@ -30,9 +30,13 @@ namespace TALTARIA
                     var strDisp = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strDisp))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strDisp;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -255,6 +259,10 @@ namespace TALTARIA
             var temp = sender as SimpleButton;
             int nowPos = txt_FM_EXPRESSION.SelectionStart;
             int TxtWidth = txt_FM_EXPRESSION.Text.Trim().Length;
+            if (nowPos > TxtWidth)
+            {
+                nowPos = TxtWidth;
+            }
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, nowPos) + temp.Text + txt_FM_EXPRESSION.Text.Trim().Substring(nowPos, TxtWidth - nowPos);
             txt_FM_EXPRESSION.Focus(); ;
             txt_FM_EXPRESSION.SelectionStart = nowPos + 1;
@@ -270,6 +278,10 @@ namespace TALTARIA
             var temp = sender as SimpleButton;
             int nowPos = txt_FM_TEXT.SelectionStart;
             int TxtWidth = txt_FM_TEXT.Text.Trim().Length;
+            if (nowPos > TxtWidth)
+            {
+                nowPos = TxtWidth;
+            }
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, nowPos) + temp.Text + txt_FM_TEXT.Text.Trim().Substring(nowPos, TxtWidth - nowPos);
             txt_FM_TEXT.Focus();
             txt_FM_TEXT.SelectionStart = nowPos + 1;
@@ -569,9 +581,13 @@ namespace TALTARIA
                     var strDisp = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strDisp))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strDisp;
                         row["ISLOAD"] = 1;
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else

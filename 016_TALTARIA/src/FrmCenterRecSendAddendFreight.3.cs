@@ -259,7 +259,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btnP = sender as SimpleButton;
-            int iCaret = txt_FM_EXPRESSION.SelectionStart;
+            int iCaret = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
             int iTextLenth = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, iCaret) + btnP.Text + txt_FM_EXPRESSION.Text.Trim().Substring(iCaret, iTextLenth - iCaret);
             txt_FM_EXPRESSION.Focus();
@@ -275,7 +275,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton btnP = sender as SimpleButton;
-            int iCaret = txt_FM_TEXT.SelectionStart;
+            int iCaret = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
             int iTextLenth = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, iCaret) + btnP.Text + txt_FM_TEXT.Text.Trim().Substring(iCaret, iTextLenth - iCaret);
             txt_FM_TEXT.Focus();

@@ -266,7 +266,7 @@ namespace TALTARIA
             SimpleButton btn = sender as SimpleButton;
 
             //获取当前光标位置
-            int index = txt_FM_EXPRESSION.SelectionStart;
+            int index = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
             //获取文本框长度
             int length = txt_FM_EXPRESSION.Text.Trim().Length;
             //表达式插入字符
@@ -286,7 +286,7 @@ namespace TALTARIA
 
 
             //获取当前光标位置
-            int index = txt_FM_TEXT.SelectionStart;
+            int index = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
             //获取文本框长度
             int length = txt_FM_TEXT.Text.Trim().Length;
             //表达式插入字符

@@ -271,7 +271,7 @@ namespace TALTARIA
         {
             SimpleButton sampleTextBtn = sender as SimpleButton;
 
-            int point = this.txt_FM_EXPRESSION.SelectionStart;
+            int point = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
             int length = this.txt_FM_EXPRESSION.Text.Trim().Length;
             //在文本框中指定的位置插入
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, point) + sampleTextBtn.Text
@@ -289,7 +289,7 @@ namespace TALTARIA
         {
             SimpleButton sampleTextBtn = sender as SimpleButton;
 
-            int point = this.txt_FM_TEXT.SelectionStart;
+            int point = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
             int length = this.txt_FM_TEXT.Text.Trim().Length;
             //在文本框中指定的位置插入
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, point) + sampleTextBtn.Text

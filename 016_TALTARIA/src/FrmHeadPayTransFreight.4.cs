@@ -258,7 +258,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
 
-            int i = txt_FM_EXPRESSION.SelectionStart;
+            int i = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
             int j = this.txt_FM_EXPRESSION.Text.Trim().Length;
 
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, i) + btn.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(i, j - i);
@@ -273,7 +273,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
 
-            int i = txt_FM_TEXT.SelectionStart;
+            int i = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
             int j = this.txt_FM_TEXT.Text.Trim().Length;
 
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, i) + btn.Text + this.txt_FM_TEXT.Text.Trim().Substring(i, j - i);

@@ -237,7 +237,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton subtract_btn = sender as SimpleButton;
-            int index = this.txt_FM_EXPRESSION.SelectionStart;
+            int index = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
             int leng = this.txt_FM_EXPRESSION.Text.Trim().Length;
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, index) + subtract_btn.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(index, leng - index);
             this.txt_FM_EXPRESSION.Focus();
@@ -248,7 +248,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton Add_btn = sender as SimpleButton;
-            int index = this.txt_FM_TEXT.SelectionStart;
+            int index = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
             int leng = this.txt_FM_TEXT.Text.Trim().Length;
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, index) + Add_btn.Text + this.txt_FM_TEXT.Text.Trim().Substring(index, leng - index);
             this.txt_FM_TEXT.Focus();

@@ -282,7 +282,7 @@ namespace TALTARIA
         {
             DevExpress.XtraEditors.SimpleButton iB = sender as DevExpress.XtraEditors.SimpleButton;
 
-            int curLocation = txt_FM_EXPRESSION.SelectionStart;
+            int curLocation = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
             int len = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, curLocation) + iB.Text + txt_FM_EXPRESSION.Text.Trim().Substring(curLocation, len - curLocation);
 
@@ -299,7 +299,7 @@ namespace TALTARIA
         {
             DevExpress.XtraEditors.SimpleButton iB = sender as DevExpress.XtraEditors.SimpleButton;
 
-            int curLocation = txt_FM_TEXT.SelectionStart;
+            int curLocation = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
             int len = txt_FM_TEXT.Text.Trim().Length;
 
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, curLocation) + iB.Text + txt_FM_TEXT.Text.Trim().Substring(curLocation, len - curLocation);

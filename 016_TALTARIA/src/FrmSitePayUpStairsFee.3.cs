@@ -275,7 +275,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, System.EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton btn = sender as DevExpress.XtraEditors.SimpleButton;
-            int startPosition = this.txt_FM_EXPRESSION.SelectionStart;
+            int startPosition = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
             int Lenth = this.txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, startPosition) + btn.Text +
                                      this.txt_FM_EXPRESSION.Text.Trim().Substring(startPosition, Lenth - startPosition);
@@ -288,7 +288,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, System.EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton btn = sender as DevExpress.XtraEditors.SimpleButton;
-            int startPosition = this.txt_FM_TEXT.SelectionStart;
+            int startPosition = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
             int Lenth = this.txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, startPosition) + btn.Text +
                                this.txt_FM_TEXT.Text.Trim().Substring(startPosition, Lenth - startPosition);

@@ -350,7 +350,7 @@ namespace TALTARIA
         {
             SimpleButton Btn_Click = sender as SimpleButton;
 
-            int index = txt_FM_EXPRESSION.SelectionStart;
+            int index = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
             int txtLen = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, index) + Btn_Click.Text +
                 txt_FM_EXPRESSION.Text.Trim().Substring(index, txtLen - index);
@@ -364,7 +364,7 @@ namespace TALTARIA
         {
             SimpleButton Btn_Click = sender as SimpleButton;
 
-            int index = txt_FM_TEXT.SelectionStart;
+            int index = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
             int txtLen = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, index) + Btn_Click.Text +
                 txt_FM_TEXT.Text.Trim().Substring(index, txtLen - index);

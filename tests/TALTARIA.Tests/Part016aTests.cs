@@ -421,6 +421,27 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>The discount fee screens (their own formula checks).</summary>
+        public static IEnumerable<object[]> Discount => With(new[] { Center, typeof(FrmCenterDiscountTransFreight) });
+        public static IEnumerable<object[]> TrailingSpace => Discount.Concat(With(new[] { Contract }));
+
+        [Theory]
+        [MemberData(nameof(TrailingSpace))]
+        public void SymbolButtonAfterATrailingSpaceWritesAtTheEnd(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                FormulasOfSecondQuote(frm);
+                Click(frm, "btn_AddFormulas");
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
+                range.Text = "1w "; range.SelectionStart = 3;
+                Click(frm, "btn_LessThanOrEqual");
+                Assert.Equal("1w≤", range.Text);
+                Click(frm, "btn_Cancel");
+            });
+        }
+
         /// <summary>The contract-area long fee screen copies through a helper of its own.</summary>
         public static IEnumerable<object[]> Button(string button) =>
             With(new[] { Center, Contract }.Concat(button == "sb_Copy" ? new[] { typeof(FrmContractRecLongFee) } : new Type[0]).ToArray(), "Save", button + "_Click");

@@ -513,6 +513,22 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
+        [MemberData(nameof(Symbols))]
+        public void SymbolButtonAfterATrailingSpaceWritesAtTheEnd(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
+                range.Focus();
+                range.Text = "1w ";
+                range.SelectionStart = 3;
+                Call(frm, "btn_LessThan_Click", Field<SimpleButton>(frm, "btn_LessThan"));
+                Assert.Equal("1w<", range.Text);
+            });
+        }
+
+        [Theory]
         [MemberData(nameof(DispSites))]
         public void DispatchSitesChosenInTheDialogGoIntoTheQuote(Type screen)
         {
