@@ -264,11 +264,12 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted) continue;
                     decimal decBegin = 0;
                     decimal decEnd = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out decBegin) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out decEnd))
                     {
-                        if (startWeight < decEnd) //开始重量小于已有记录的结束重量，重量范围冲突
+                        if (startWeight < decEnd && endWeight > decBegin) //与已有记录的重量范围重叠，重量范围冲突
                         {
                             if (flagFormulas == 1)//当前操作是增加一行附加输入
                             {
@@ -590,8 +591,14 @@ namespace TALTARIA
                         }
                         string strEx = dr["FM_EXPRESSION"].ToString();
                         string strBegin = strEx.Replace('＜', '<');
-                        decimal decB = decimal.Parse(strBegin.Split('<')[0]); //获取开始重量的数字
-                        decimal decE = decimal.Parse(strEx.Split('≤')[1]);    //获取结束重量的数字
+                        decimal decB; //开始重量的数字
+                        decimal decE; //结束重量的数字
+                        if (strEx.Split('≤').Length < 2 || !decimal.TryParse(strBegin.Split('<')[0], out decB) || !decimal.TryParse(strEx.Split('≤')[1], out decE))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (decBegin != decB)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -624,7 +631,16 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    int maxName = 0;
+                    foreach (DataRow drName in dt_Formulas.Rows)
+                    {
+                        int nameValue;
+                        if (drName.RowState != DataRowState.Deleted && int.TryParse(drName["FM_NAME"].ToString(), out nameValue) && nameValue > maxName)
+                        {
+                            maxName = nameValue;
+                        }
+                    }
+                    number = maxName.ToString();
                 }
                 Dictionary<string, string> seachParameters = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number)) //number不为空就把number+1赋值给FM_NAME

@@ -378,6 +378,28 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
+        [MemberData(nameof(Discount))]
+        public void FormulaAddAfterADeleteChecksTheNewFormula(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                FormulasOfSecondQuote(frm);
+                Click(frm, "btn_DeleteFormulas");
+                Click(frm, "btn_AddFormulas");
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
+                Input(range, range.Text + "20");
+                Input(Field<TextEdit>(frm, "txt_FM_TEXT"), "w*2");
+                GridView formulas = Field<GridView>(frm, "gv_Formulas");
+                int before = formulas.RowCount;
+                Click(frm, "btn_AddFormulas");
+                Assert.Equal(before + 1, formulas.RowCount);
+                Assert.Empty(TestEnv.Messages);
+                Click(frm, "btn_Cancel");
+            });
+        }
+
+        [Theory]
         [MemberData(nameof(Formulas))]
         public void FormulaSaveRefusesAnEmptyOrMalformedWeightRange(Type screen)
         {
