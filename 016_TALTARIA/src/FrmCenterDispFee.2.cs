@@ -26,10 +26,11 @@ namespace TALTARIA
             base.ShowWait();
             
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvCurrent = this.tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvCurrent.SelectedRowsCount > 0)
             {
-                DataRow drCurrent = gv_UsingQprice.GetFocusedDataRow();
-                if (drCurrent.RowState == DataRowState.Unchanged)
+                DataRow drCurrent = gvCurrent.GetFocusedDataRow();
+                if (drCurrent != null && drCurrent.RowState == DataRowState.Unchanged)
                 {
                     drCurrent.SetModified();
                 }
@@ -186,6 +187,12 @@ namespace TALTARIA
                                 if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                 {
                                     seqValue = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                                }
+                                if (string.IsNullOrWhiteSpace(seqValue))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    Istool = false;
+                                    return;
                                 }
 	                        }
 	                        catch (Exception)
@@ -654,7 +661,8 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME,txt_SendArea.Text);
+            GridView gvCurrent = this.tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            gvCurrent.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
         }
 
        
