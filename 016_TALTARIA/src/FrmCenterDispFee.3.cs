@@ -157,6 +157,11 @@ namespace TALTARIA
                         {
                             dispId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -214,6 +219,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             dispId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -320,6 +330,15 @@ namespace TALTARIA
                             {
                                 dispId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                if (temp.Rows.IndexOf(dr) == 0)
+                                {
+                                    return;
+                                }
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
@@ -340,7 +359,11 @@ namespace TALTARIA
                         if (QE_NAME.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            if (temp.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
                         }
                         dr["QE_NAME"] = QE_NAME;
                         indexCpoy = 0;
@@ -388,6 +411,15 @@ namespace TALTARIA
                             {
                                 dispId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                if (temp.Rows.IndexOf(dr) == 0)
+                                {
+                                    return;
+                                }
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
@@ -408,7 +440,11 @@ namespace TALTARIA
                         if (QE_NAME.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            if (temp.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
                         }
                         dr["QE_NAME"] = QE_NAME;
                         indexCpoy = 0;
@@ -451,6 +487,7 @@ namespace TALTARIA
 
                 if (fm.flag == 0)
                 {
+                    fm.Dispose();
                     BindGridData();
                     return;
                 }
@@ -484,6 +521,7 @@ namespace TALTARIA
                     dt_Formulas.Rows.Clear();
                 }
                 dicSelect = fm.dicSelect;
+                fm.Dispose();
                 BindFormulas(0);
             }
             else
@@ -493,6 +531,7 @@ namespace TALTARIA
                 fm.ShowDialog();
                 if (fm.flag == 0)
                 {
+                    fm.Dispose();
                     BindGridData();
                     return;
                 }
@@ -525,6 +564,7 @@ namespace TALTARIA
                     dt_Formulas.Rows.Clear();
                 }
                 dicSelect = fm.dicSelect;
+                fm.Dispose();
                 BindFormulas(1);
             }
         }

@@ -153,6 +153,11 @@ namespace TALTARIA
                         {
                             QDR_ID = _ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            return;
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -210,6 +215,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(_ds) && Utility.GetRowCount(_ds) > 0)
                         {
                             QDR_ID = _ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            return;
                         }
                     }
                     catch (Exception ex)
@@ -310,6 +320,11 @@ namespace TALTARIA
                             {
                                 QDR_ID = _ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception ex)
                         {
@@ -330,7 +345,7 @@ namespace TALTARIA
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = QEName;
 
@@ -372,6 +387,11 @@ namespace TALTARIA
                             {
                                 QDR_ID = _ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception ex)
                         {
@@ -393,7 +413,7 @@ namespace TALTARIA
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = QEName;
 
@@ -432,7 +452,7 @@ namespace TALTARIA
                 frm = new FrmSelectPrice(dt_usingResult, "using", strFeeType, dicSelect);
                 frm.Owner = this;
                 frm.ShowDialog();
-                if (frm.flag == 0) { BindGridData(); return; }
+                if (frm.flag == 0) { frm.Dispose(); BindGridData(); return; }
                 DataSet ds = frm.ds_price;
                 if (Utility.GetRowCount(ds) > 0)//如果返回数据就重新绑定数据源
                 {
@@ -456,6 +476,7 @@ namespace TALTARIA
                     dt_Formulas.Rows.Clear();
                 }
                 dicSelect = frm.dicSelect;
+                frm.Dispose();
                 BindFormulas(0);
             }
             else
@@ -464,7 +485,7 @@ namespace TALTARIA
                 frm = new FrmSelectPrice(dt_overResult, "over", strFeeType, dicSelect);
                 frm.Owner = this;
                 frm.ShowDialog();
-                if (frm.flag == 0) { BindGridData(); return; }
+                if (frm.flag == 0) { frm.Dispose(); BindGridData(); return; }
 
                 DataSet ds = frm.ds_price;
                 if (Utility.GetRowCount(ds) > 0)//如果返回数据就重新绑定数据源
@@ -490,6 +511,7 @@ namespace TALTARIA
                     dt_Formulas.Rows.Clear();
                 }
                 dicSelect = frm.dicSelect;
+                frm.Dispose();
                 BindFormulas(1);
 
             }
