@@ -64,6 +64,10 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         gc_UsingQprice.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else 
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -109,6 +113,10 @@ namespace TALTARIA
                         dt_overResult.AcceptChanges();
                         gc_OverDueQprice.DataSource = dt_overResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else 
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -130,8 +138,8 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
             int i = this.txt_FM_EXPRESSION.SelectionStart;
-            int j = this.txt_FM_EXPRESSION.Text.Trim().Length;
-            this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, i) + btn.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(i, j - i);
+            int j = this.txt_FM_EXPRESSION.Text.Length;
+            this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Substring(0, i) + btn.Text + this.txt_FM_EXPRESSION.Text.Substring(i, j - i);
             this.txt_FM_EXPRESSION.Focus();
             this.txt_FM_EXPRESSION.SelectionStart = i + 1;
             this.txt_FM_EXPRESSION.SelectionLength = 0;
@@ -144,8 +152,8 @@ namespace TALTARIA
         {
             SimpleButton btnPlus = sender as SimpleButton;
             int i = this.txt_FM_TEXT.SelectionStart;
-            int j = this.txt_FM_TEXT.Text.Trim().Length;
-            this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, i) + btnPlus.Text + this.txt_FM_TEXT.Text.Trim().Substring(i, j - i);
+            int j = this.txt_FM_TEXT.Text.Length;
+            this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Substring(0, i) + btnPlus.Text + this.txt_FM_TEXT.Text.Substring(i, j - i);
             this.txt_FM_TEXT.Focus();
             this.txt_FM_TEXT.SelectionStart = i + 1;
             this.txt_FM_TEXT.SelectionLength = 0;
@@ -271,15 +279,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(obj))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(flagFormulas);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-
-                //初始化为编辑行状态
-                flagFormulas = 0;
-                BindFormulas(flagFormulas);
             }
             catch (Exception ex)
             {

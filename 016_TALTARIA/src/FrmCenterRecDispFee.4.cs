@@ -63,6 +63,10 @@ namespace TALTARIA
                         curDataSource2.CurPanelControl = null;
                         curDataSource1.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -107,6 +111,10 @@ namespace TALTARIA
                         curDataSource2.CurPanelControl = groupControl1;
                         curDataSource2.DataSource = dt_overResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -126,10 +134,10 @@ namespace TALTARIA
         {
             SimpleButton sb = sender as SimpleButton;
             int curPosition = txt_FM_EXPRESSION.SelectionStart; //当前光标位置
-            int strLength = txt_FM_EXPRESSION.Text.Trim().Length; //字符总长
-            txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, curPosition)
+            int strLength = txt_FM_EXPRESSION.Text.Length; //字符总长
+            txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Substring(0, curPosition)
                         + sb.Text
-                        + txt_FM_EXPRESSION.Text.Trim().Substring(curPosition, strLength - curPosition);
+                        + txt_FM_EXPRESSION.Text.Substring(curPosition, strLength - curPosition);
             txt_FM_EXPRESSION.Focus();
             txt_FM_EXPRESSION.SelectionStart = curPosition + 1; //移动光标指定位置
             txt_FM_EXPRESSION.SelectionLength = 0; //清除光标选中的字符
@@ -142,10 +150,10 @@ namespace TALTARIA
         {
             SimpleButton sb = sender as SimpleButton;
             int curPosition = txt_FM_TEXT.SelectionStart; //当前光标位置
-            int strLength = txt_FM_TEXT.Text.Trim().Length; //字符总长
-            txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, curPosition)
+            int strLength = txt_FM_TEXT.Text.Length; //字符总长
+            txt_FM_TEXT.Text = txt_FM_TEXT.Text.Substring(0, curPosition)
                         + sb.Text
-                        + txt_FM_TEXT.Text.Trim().Substring(curPosition, strLength - curPosition);
+                        + txt_FM_TEXT.Text.Substring(curPosition, strLength - curPosition);
             txt_FM_TEXT.Focus();
             txt_FM_TEXT.SelectionStart = curPosition + 1; //移动光标指定位置
             txt_FM_TEXT.SelectionLength = 0; //清除光标选中的字符
@@ -265,13 +273,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
