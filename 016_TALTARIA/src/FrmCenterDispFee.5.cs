@@ -158,13 +158,14 @@ namespace TALTARIA
             {
                 foreach (DataRow drFormulas in dt_Formulas.Rows)
                 {
+                    if (drFormulas.RowState == DataRowState.Deleted) continue;
                     decimal beginWeight = 0;
                     decimal endWeight = 0;
 
 
                     if (decimal.TryParse(drFormulas["FM_BEGINWEIGHT"].ToString(), out beginWeight) && decimal.TryParse(drFormulas["FM_ENDWEIGHT"].ToString(), out endWeight))
                     {
-                        if (this.startWeight<endWeight)
+                        if (this.startWeight<endWeight && this.endWeight>beginWeight)
                         {
                             if(flagFormulas ==1)
                             {
@@ -536,8 +537,12 @@ namespace TALTARIA
                             continue;
                         }
                         string weightExp = dr["FM_EXPRESSION"].ToString();
-                        begin = decimal.Parse(weightExp.Replace('＜', '<').Split('<')[0]);
-                        end = decimal.Parse(weightExp.Split('≤')[1]);
+                        if (!decimal.TryParse(weightExp.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(weightExp.Split('≤')[1], out end))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
 
 
                         if (flagEndWeight != begin)
@@ -582,7 +587,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                            .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                            .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                            .DefaultIfEmpty(0).Max().ToString();
                 }
 
 
