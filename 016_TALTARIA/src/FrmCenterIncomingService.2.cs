@@ -24,9 +24,9 @@ namespace TALTARIA
             date_Start.Focus();//数据箱获得焦点方法触发
             #endregion
             #region 将当前行状态变为修改
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            if (tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice.SelectedRowsCount > 0 : gv_UsingQprice.SelectedRowsCount > 0)
             {
-                DataRow focusedRow = gv_UsingQprice.GetFocusedDataRow();
+                DataRow focusedRow = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice.GetFocusedDataRow() : gv_UsingQprice.GetFocusedDataRow();
 
                 if (focusedRow.RowState == DataRowState.Unchanged)
                 {
@@ -204,6 +204,12 @@ namespace TALTARIA
                                 if (Utility.IsTranOK(ds_Sequence) && Utility.GetRowCount(ds_Sequence) > 0)
                                 {
                                     sequenceValue = ds_Sequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                                }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    Istool = false;
+                                    return;
                                 }
                             }
                             catch (Exception)
@@ -419,10 +425,11 @@ namespace TALTARIA
                 DataTable newdt_T_FINANCE_FORMULAS = dt_Formulas.Clone();//删除方案表，根据方案明细删除
                 if (Utility.GetRowCount(delDT) > 0)//删除
                 {
-                    DataRow newdrB = newdt_T_FINANCE_FORMULAS.NewRow();
                     foreach (DataRow dr in delDT.Rows)
                     {
+                        DataRow newdrB = newdt_T_FINANCE_FORMULAS.NewRow();
                         newdrB["FM_QEID"] = dr["QE_ID"];
+                        newdt_T_FINANCE_FORMULAS.Rows.Add(newdrB);
                     }
                 }
                 newdt_T_FINANCE_FORMULAS.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -715,7 +722,14 @@ namespace TALTARIA
         /// <param name="e"></param>
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME,txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME,txt_SendArea.Text);
+            }
         }
     }
 }
