@@ -147,6 +147,11 @@ namespace TALTARIA
                         {
                             seqID = ds_price.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -202,6 +207,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds_price) && Utility.GetRowCount(ds_price) > 0)
                         {
                             seqID = ds_price.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -307,6 +317,11 @@ namespace TALTARIA
                         {
                             seqID = ds_price.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
@@ -325,7 +340,7 @@ namespace TALTARIA
                     if (strName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     
                     dr_using["QE_NAME"] = strName;
@@ -368,6 +383,11 @@ namespace TALTARIA
                         {
                             seqID = ds_price.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
@@ -386,7 +406,7 @@ namespace TALTARIA
                     if (strName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     
                     dr_using["QE_NAME"] = strName;
@@ -461,6 +481,7 @@ namespace TALTARIA
                     dicSelect = fs.dicSelect;
                     BindFormulas(0);
                 }
+                fs.Dispose();
             }
             else
             {
@@ -501,6 +522,7 @@ namespace TALTARIA
                     dicSelect = fs.dicSelect;
                     BindFormulas(1);
                 }
+                fs.Dispose();
             }
         }
     }
