@@ -442,7 +442,8 @@ namespace TALTARIA
                 if (Utility.IsTranOK(dsUp))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
@@ -451,9 +452,6 @@ namespace TALTARIA
                 }
 
                 #endregion 效验完保存表达式
-
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception error)
             {

@@ -411,14 +411,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(tempResult))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                //把标志位置0 保证重新进来
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception err)
             {

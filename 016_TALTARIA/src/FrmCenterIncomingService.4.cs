@@ -196,6 +196,10 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         curDataSource1.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -237,6 +241,10 @@ namespace TALTARIA
                         dt_overResult.AcceptChanges();
                         curDataSource2.DataSource = dt_overResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -254,8 +262,8 @@ namespace TALTARIA
         {
             SimpleButton sbtn = sender as SimpleButton;
             int position = txt_FM_EXPRESSION.SelectionStart;
-            int len = txt_FM_EXPRESSION.Text.Trim().Length;
-            this.txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, position) + sbtn.Text + txt_FM_EXPRESSION.Text.Trim().Substring(position, len - position);
+            int len = txt_FM_EXPRESSION.Text.Length;
+            this.txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Substring(0, position) + sbtn.Text + txt_FM_EXPRESSION.Text.Substring(position, len - position);
             this.txt_FM_EXPRESSION.Focus();
             this.txt_FM_EXPRESSION.SelectionStart = position + 1;
             this.txt_FM_EXPRESSION.SelectionLength = 0;
@@ -265,8 +273,8 @@ namespace TALTARIA
         {
             SimpleButton sbtn = sender as SimpleButton;
             int position = txt_FM_TEXT.SelectionStart;
-            int len = txt_FM_TEXT.Text.Trim().Length;
-            this.txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, position) + sbtn.Text + txt_FM_TEXT.Text.Trim().Substring(position, len - position);
+            int len = txt_FM_TEXT.Text.Length;
+            this.txt_FM_TEXT.Text = txt_FM_TEXT.Text.Substring(0, position) + sbtn.Text + txt_FM_TEXT.Text.Substring(position, len - position);
             this.txt_FM_TEXT.Focus();
             this.txt_FM_TEXT.SelectionStart = position + 1;
             this.txt_FM_TEXT.SelectionLength = 0;
@@ -400,15 +408,14 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    this.BindFormulas(flagFormulas);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 #endregion
-
-                flagFormulas = 0;
-                this.BindFormulas(flagFormulas);
             }
             catch (Exception ex)
             {

@@ -464,6 +464,25 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>A symbol goes in at the caret also when the range ends with a space.</summary>
+        [Theory]
+        [InlineData(typeof(FrmCenterIncomingService))]
+        [InlineData(typeof(FrmCenterRecDispAddendFreight))]
+        public void SymbolButtonGoesInAtTheCaretAfterASpace(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                FormulasOfSecondQuote(frm);
+                Click(frm, "btn_AddFormulas");
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
+                range.Text = "1w "; range.SelectionStart = 3;
+                Click(frm, "btn_LessThanOrEqual");
+                Assert.Equal("1w ≤", range.Text);
+                Click(frm, "btn_Cancel");
+            });
+        }
+
         /// <summary>The contract-area long fee screen copies through a helper of its own.</summary>
         public static IEnumerable<object[]> Button(string button) =>
             With(new[] { Center, Contract }.Concat(button == "sb_Copy" ? new[] { typeof(FrmContractRecLongFee) } : new Type[0]).ToArray(), "Save", button + "_Click");
