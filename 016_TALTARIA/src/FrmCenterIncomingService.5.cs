@@ -262,11 +262,15 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal s = 0;
                     decimal e = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out s) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out e))
                     {
-                        if (startWeight < e)
+                        if (startWeight < e && endWeight > s)
                         {
                             if (this.flagFormulas == 1)
                             {
@@ -507,8 +511,13 @@ namespace TALTARIA
                             continue;
                         }
                         string expression = dr["FM_EXPRESSION"].ToString();
-                        decimal s = decimal.Parse(expression.Replace('＜', '<').Split('<')[0]);//表达式是否正确在增加的时候判断了
-                        decimal e = decimal.Parse(expression.Split('≤')[1]);
+                        decimal s, e;
+                        if (!decimal.TryParse(expression.Replace('＜', '<').Split('<')[0], out s) || !decimal.TryParse(expression.Split('≤')[1], out e))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (decFlag != s)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -547,7 +556,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                            .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                            .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                            .DefaultIfEmpty(0).Max().ToString();
                 }
                 var dic = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
