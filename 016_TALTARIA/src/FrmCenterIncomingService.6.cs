@@ -123,6 +123,7 @@ namespace TALTARIA
                             catch (Exception ex)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                FrmAdd.Dispose();
                                 return;
                             }
                         }
@@ -136,6 +137,7 @@ namespace TALTARIA
                     }
                 }
             }
+            FrmAdd.Dispose();
         }
 
         private void btn_DelLess_Click(object sender, EventArgs e)
@@ -200,6 +202,8 @@ namespace TALTARIA
                             catch (Exception ex)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                FrmAdd.Dispose();
+                                return;
                             }
                         }
                         else
@@ -233,6 +237,7 @@ namespace TALTARIA
                     }
                 }
             }
+            FrmAdd.Dispose();
         }
 
         /// <summary>
