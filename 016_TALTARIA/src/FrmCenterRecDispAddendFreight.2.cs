@@ -25,9 +25,9 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            if ((tabInfo.SelectedTabPageIndex == 0 ? gv_UsingQprice.SelectedRowsCount : gv_OverDueQprice.SelectedRowsCount) > 0)
             {
-                DataRow dr_rowV = gv_UsingQprice.GetFocusedDataRow();
+                DataRow dr_rowV = tabInfo.SelectedTabPageIndex == 0 ? gv_UsingQprice.GetFocusedDataRow() : gv_OverDueQprice.GetFocusedDataRow();
                 if (dr_rowV.RowState == DataRowState.Unchanged)
                 {
                     dr_rowV.SetModified();
@@ -193,6 +193,12 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                return;
+                            }
+                            if (string.IsNullOrWhiteSpace(str_Sequence))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
                                 return;
                             }
                             dr_newRow["QDR_ID"] = str_Sequence;
@@ -365,10 +371,11 @@ namespace TALTARIA
                 DataTable dt_Formula = dt_Formulas.Clone();
                 if (Utility.GetRowCount(dt_Del) > 0)
                 {
-                    DataRow dr_newDelRow = dt_Formula.NewRow();
                     foreach (DataRow dr_Row in dt_Del.Rows)
                     {
+                        DataRow dr_newDelRow = dt_Formula.NewRow();
                         dr_newDelRow["FM_QEID"] = dr_Row["QE_ID"];
+                        dt_Formula.Rows.Add(dr_newDelRow);
                     }
                 }
                 dt_Formula.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -606,7 +613,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
         #endregion
     }
