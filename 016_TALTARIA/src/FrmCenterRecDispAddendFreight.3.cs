@@ -156,6 +156,11 @@ namespace TALTARIA
                     drD["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                     drD["QDR_FEETYPE"] = strFeeType;
                     drD["QDR_RELATIONID"] = "1";
+                    if (string.IsNullOrEmpty(id))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     dt.ImportRow(dr);
 
@@ -210,6 +215,11 @@ namespace TALTARIA
                     drD["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                     drD["QDR_FEETYPE"] = strFeeType;
                     drD["QDR_RELATIONID"] = "1";
+                    if (string.IsNullOrEmpty(id))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
 
                     dt.ImportRow(dr);
@@ -303,13 +313,18 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         drD["QDR_ID"] = id;
                         drD["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                         drD["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                         drD["QDR_FEETYPE"] = strFeeType;
                         drD["QDR_RELATIONID"] = "1";
+                        if (string.IsNullOrEmpty(id))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        }
 
                         string name = dr["QE_NAME"].ToString();
                         int len = name.Length;
@@ -317,7 +332,7 @@ namespace TALTARIA
                         if (name1.Length > 100)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = name1;
                         indexCpoy = 0;
@@ -360,13 +375,18 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         drD["QDR_ID"] = id;
                         drD["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                         drD["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                         drD["QDR_FEETYPE"] = strFeeType;
                         drD["QDR_RELATIONID"] = "1";
+                        if (string.IsNullOrEmpty(id))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            break;
+                        }
 
                         string name = dr["QE_NAME"].ToString();
                         int len = name.Length;
@@ -374,7 +394,7 @@ namespace TALTARIA
                         if (name1.Length > 100)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = name1;
                         indexCpoy = 0;
@@ -411,6 +431,7 @@ namespace TALTARIA
                 frmselect.ShowDialog();
                 if (frmselect.flag == 0)
                 {
+                    frmselect.Dispose();
                     BindGridData();
                     return;
                 }
@@ -440,6 +461,7 @@ namespace TALTARIA
                     dt_Formulas.Rows.Clear();
                 }
                 dicSelect = frmselect.dicSelect;
+                frmselect.Dispose();
                 BindFormulas(0);
             }
             else
@@ -449,6 +471,7 @@ namespace TALTARIA
                 frmselect.ShowDialog();
                 if (frmselect.flag == 0)
                 {
+                    frmselect.Dispose();
                     BindGridData();
                     return;
                 }
@@ -478,6 +501,7 @@ namespace TALTARIA
                     dt_Formulas.Rows.Clear();
                 }
                 dicSelect = frmselect.dicSelect;
+                frmselect.Dispose();
                 BindFormulas(1);
             }
         }
