@@ -477,9 +477,13 @@ namespace TALTARIA
                     string strName = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strName))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strName;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else 

@@ -28,9 +28,13 @@ namespace TALTARIA
                     string dispsite = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(dispsite))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = dispsite;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -187,6 +191,10 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         curDataSource1.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -225,6 +233,10 @@ namespace TALTARIA
                         dt_overResult.AcceptChanges();
                         curDataSource2.DataSource = dt_overResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -245,8 +257,8 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
             int p = txt_FM_EXPRESSION.SelectionStart;
-            int l = txt_FM_EXPRESSION.Text.Trim().Length;
-            txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, p) + btn.Text + txt_FM_EXPRESSION.Text.Trim().Substring(p, l - p);
+            int l = txt_FM_EXPRESSION.Text.Length;
+            txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Substring(0, p) + btn.Text + txt_FM_EXPRESSION.Text.Substring(p, l - p);
             txt_FM_EXPRESSION.Focus();
             this.txt_FM_EXPRESSION.SelectionStart = p + 1;
             this.txt_FM_EXPRESSION.SelectionLength = 0;
@@ -256,8 +268,8 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
             int p = txt_FM_TEXT.SelectionStart;
-            int l = txt_FM_TEXT.Text.Trim().Length;
-            txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, p) + btn.Text + txt_FM_TEXT.Text.Trim().Substring(p, l - p);
+            int l = txt_FM_TEXT.Text.Length;
+            txt_FM_TEXT.Text = txt_FM_TEXT.Text.Substring(0, p) + btn.Text + txt_FM_TEXT.Text.Substring(p, l - p);
             txt_FM_TEXT.Focus();
             this.txt_FM_TEXT.SelectionStart = p + 1;
             this.txt_FM_TEXT.SelectionLength = 0;
@@ -348,13 +360,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(result))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
@@ -500,9 +512,13 @@ namespace TALTARIA
                     string dispsite = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(dispsite))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = dispsite;
                         row["ISLOAD"] = 1;
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else

@@ -477,9 +477,13 @@ namespace TALTARIA
                     string strValue = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strValue))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strValue;
                         row["ISLOAD"] = "1"; //是否加载派件网点
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else //新增报价很多信息是没有保存
@@ -514,9 +518,13 @@ namespace TALTARIA
                     string strValue = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strValue))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strValue;
                         row["ISLOAD"] = "1"; //是否加载派件网点
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else //新增报价很多信息是没有保存
