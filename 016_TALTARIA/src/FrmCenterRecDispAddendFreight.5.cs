@@ -216,13 +216,14 @@ namespace TALTARIA
                 {
                     foreach (DataRow dr in dt_Formulas.Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted) continue;
                         decimal begindr = 0;
                         decimal enddr = 0;
                         if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out begindr)
                          && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out enddr)
                         )
                         {
-                            if (startWeight < enddr)
+                            if (startWeight < enddr && endWeight > begindr)
                             {
                                 if (flagFormulas == 1)
                                 {
@@ -389,8 +390,13 @@ namespace TALTARIA
                     {
                         if (dr.RowState == DataRowState.Deleted) continue;
                         string str_EXPRESSION = dr["FM_EXPRESSION"].ToString();
-                        decimal strBeginWeight = decimal.Parse(str_EXPRESSION.Replace('＜', '<').Split('<')[0]);//i<x<j  或者  i<x≤j    进行提取前面数字两个符号左右的
-                        decimal strEndWeight = decimal.Parse(str_EXPRESSION.Split('≤')[1]);
+                        decimal strBeginWeight;
+                        decimal strEndWeight;
+                        if (!decimal.TryParse(str_EXPRESSION.Replace('＜', '<').Split('<')[0], out strBeginWeight)//i<x<j  或者  i<x≤j    进行提取前面数字两个符号左右的
+                            || !decimal.TryParse(str_EXPRESSION.Split('≤')[1], out strEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk); txt_FM_EXPRESSION.Focus(); return false;
+                        }
 
                         if (first != strBeginWeight)
                         {
@@ -423,7 +429,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                        .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number)) { dic["FM_NAME"] = (int.Parse(number) + 1).ToString(); }

@@ -339,11 +339,12 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted) continue;
                     decimal benginWeight = 0;
                     decimal over = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out benginWeight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out over))
                     {
-                        if ((startWeight < over))
+                        if (startWeight < over && endWeight > benginWeight)
                         {
                             if (flagFormulas == 1)
                             {

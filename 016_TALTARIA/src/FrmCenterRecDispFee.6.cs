@@ -182,8 +182,13 @@ namespace TALTARIA
                             continue;
                         }
                         string FM_Expression = dr["FM_EXPRESSION"].ToString();
-                        decimal tempStart = decimal.Parse(FM_Expression.Replace('＜', '<').Split('<')[0]);
-                        decimal tempEnd = decimal.Parse(FM_Expression.Split('≤')[1]);
+                        decimal tempStart, tempEnd;
+                        if (!decimal.TryParse(FM_Expression.Replace('＜', '<').Split('<')[0], out tempStart) || !decimal.TryParse(FM_Expression.Split('≤')[1], out tempEnd))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (TempEndWeight != tempStart)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -216,7 +221,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                            .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                            .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                            .DefaultIfEmpty(0).Max().ToString();
 
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
