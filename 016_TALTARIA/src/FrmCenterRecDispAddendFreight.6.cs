@@ -174,6 +174,7 @@ namespace TALTARIA
                                 catch (System.Exception ex)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                             }
                             else
