@@ -13,9 +13,9 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            if ((tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice).SelectedRowsCount > 0)
             {
-                DataRow drFocalrow = gv_UsingQprice.GetFocusedDataRow();
+                DataRow drFocalrow = (tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice).GetFocusedDataRow();
                 if (drFocalrow.RowState == DataRowState.Unchanged)
                 {
                     drFocalrow.SetModified();
@@ -153,6 +153,7 @@ namespace TALTARIA
 
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (dt_Qpice_UPT.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in dt_Qpice_UPT.Rows)
@@ -178,9 +179,18 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             #endregion
+                            if (string.IsNullOrWhiteSpace(QDR_ID))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
+                                return;
+                            }
 
                             drNew["QDR_ID"] = QDR_ID;
                             drNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -543,7 +553,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
 
     }
