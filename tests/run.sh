@@ -3,7 +3,8 @@
 # Each test class runs in its own process, so each gets a fresh server database and local cache. Mono's
 # libgdiplus may abort natively when a font is finalized while another thread draws ("double free or
 # corruption" in GdipDeleteFont); a class whose process died that way runs up to twice more (no-gdb-backtrace lets such a
-# process end at once). A class gets 1800 s. The classes are independent (own temp dir, free port, own display), so
+# process end at once). A class gets 1800 s; one whose tests had all finished but whose process then hung on exiting
+# (Mono, once in Part009Tests) runs again too. The classes are independent (own temp dir, free port, own display), so
 # TEST_JOBS of them (default: the number of processors, at most 4) run at once, the largest first; each class's output is printed when it ends.
 # Optional argument: the names of the test classes to run (default: every class in tests/TALTARIA.Tests).
 set -e
@@ -25,7 +26,7 @@ run_class() { # $1 the class, $2 its display number
     grep -q 'Total: ' "$log" && break
     echo "$c: the test process ended with code $code before its totals (try $try)" >> "$log.head"
     tail -5 "$log" >> "$log.head"
-    [ $code -ne 124 ] && [ $code -ne 137 ] || grep -q 'Native Crash' "$log" || break
+    [ $code -ne 124 ] && [ $code -ne 137 ] || grep -q 'Native Crash\|Finished: ' "$log" || break
   done
   { cat "$log.head" 2>/dev/null; grep -vE '^[0-9]{2}:[0-9]{2}:[0-9]{2} ' "$log"; } | flock "$out/taltaria-test.lock" cat
   rm -f "$log.head"
