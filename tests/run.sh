@@ -2,7 +2,7 @@
 # Builds the solution and runs the xunit tests under Mono inside a virtual display (the README's test command).
 # Each test class runs in its own process, so each gets a fresh server database and local cache. Mono's
 # libgdiplus may abort natively when a font is finalized while another thread draws ("double free or
-# corruption" in GdipDeleteFont); a class whose process died that way runs up to twice more (no-gdb-backtrace lets such a
+# corruption" in GdipDeleteFont or GdipDeleteStringFormat); a class whose process died that way runs up to four more times (no-gdb-backtrace lets such a
 # process end at once). A class gets 1800 s; one whose tests had all finished but whose process then hung on exiting
 # (Mono, once in Part009Tests) runs again too. The classes are independent (own temp dir, free port, own display), so
 # TEST_JOBS of them (default: the number of processors, at most 4) run at once, the largest first; each class's output is printed when it ends.
@@ -18,7 +18,7 @@ out="${TMPDIR:-/tmp}"
 
 run_class() { # $1 the class, $2 its display number
   local c=$1 log="$out/taltaria-test-$1.log" code d=$2
-  for try in 1 2 3; do
+  for try in 1 2 3 4 5; do
     while [ -e "/tmp/.X$d-lock" ]; do d=$((d + 50)); done # a crashed try's display may still stand
     timeout -k 10 1800 xvfb-run -n "$d" -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
       -class "TALTARIA.Tests.$c" -parallel none -noshadow > "$log" 2>&1
