@@ -171,6 +171,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dt_update_all) > 0)
                 {
                     foreach (DataRow row in dt_update_all.Rows)
@@ -197,6 +198,15 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
+                                return;
+                            }
+                            if (string.IsNullOrWhiteSpace(strDRID))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
 
@@ -207,6 +217,7 @@ namespace TALTARIA
                             NEWROW["QDR_RELATIONID"] = "1";
                             NEWROW["QDR_RELATIONNAME"] = row["QDR_RELATIONNAME"];
                             NEWROW["DISPSITENAME"] = row["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(NEWROW);
                             row["QDA_QDRID"] = strDRID;
                             //判断是否城市报价还是全国对全国报价
                             Dictionary<string, string> dic_sendarea = new Dictionary<string, string>();
@@ -401,10 +412,11 @@ namespace TALTARIA
                 DataTable dt_Formulas_Del = dt_Formulas.Clone();
                 if (Utility.GetRowCount(dt_delete_all) > 0)
                 {
-                    DataRow nr = dt_Formulas_Del.NewRow();
                     foreach (DataRow row in dt_delete_all.Rows)
                     {
+                        DataRow nr = dt_Formulas_Del.NewRow();
                         nr["FM_QEID"] = row["QE_ID"];
+                        dt_Formulas_Del.Rows.Add(nr);
                     }
                 }
 
@@ -571,7 +583,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            this.gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (this.tabInfo.SelectedTabPageIndex == 1)
+            {
+                this.gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                this.gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }
