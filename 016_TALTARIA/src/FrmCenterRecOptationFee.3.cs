@@ -139,6 +139,11 @@ namespace TALTARIA
                          {
                              id = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                          }
+                         else
+                         {
+                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                             return;
+                         }
                      }
                      catch (Exception ex)
                      {
@@ -197,6 +202,11 @@ namespace TALTARIA
                          if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                          {
                              id = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                         }
+                         else
+                         {
+                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                             return;
                          }
                      }
                      catch (Exception ex)
@@ -292,6 +302,11 @@ namespace TALTARIA
                                 {
                                     id = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    break;
+                                }
                             }
                             catch (Exception ex)
                             {
@@ -311,7 +326,7 @@ namespace TALTARIA
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK,
                                     MessageBoxIcon.Information);
-                                return;
+                                break;
                             }
                             dr["QE_NAME"] = sName;
                             indexCpoy = 0;
@@ -351,6 +366,11 @@ namespace TALTARIA
                                 {
                                     id = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    break;
+                                }
                             }
                             catch (Exception ex)
                             {
@@ -370,7 +390,7 @@ namespace TALTARIA
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK,
                                     MessageBoxIcon.Information);
-                                return;
+                                break;
                             }
                             dr["QE_NAME"] = sName;
                             indexCpoy = 0;
@@ -478,6 +498,7 @@ namespace TALTARIA
 
                 BindFormulas(tabInfo.SelectedTabPageIndex == 0 ? 0 : 1);
             }
+            frm.Dispose();
         }
     }
 }
