@@ -490,7 +490,7 @@ namespace TALTARIA
                 this.flagFormulas = 1;
                 if ((this.dt_Formulas != null) && (Utility.GetRowCount(this.dt_Formulas) > 0))
                 {
-                    this.number = this.dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    this.number = this.dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
                 else
                 {
