@@ -162,6 +162,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
 
                             }
@@ -356,7 +357,7 @@ namespace TALTARIA
                     }
                 }
 
-                IsUpdate = true;
+                IsUpdate = indexs != null && indexs.Length > 0;
 
                 if (IsUpdate)
                 {
