@@ -214,6 +214,7 @@ namespace TALTARIA
                             drAddDisp["QDR_RELATIONID"] = "1";
                             drAddDisp["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             drAddDisp["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drAddDisp);
                             dr["QDA_QDRID"] = strDispID;
                             //判断该揽派线路是否在揽派表里
                             Dictionary<string, string> param_SENDAREA_QRY = new Dictionary<string, string>();
@@ -420,10 +421,11 @@ namespace TALTARIA
                 DataTable dtFormulasDelete = dt_Formulas.Clone();
                 if (Utility.GetRowCount(dtAtUsingDelete) > 0)
                 {
-                    DataRow dr = dtFormulasDelete.NewRow();
                     foreach (DataRow dr2 in dtAtUsingDelete.Rows)
                     {
+                         DataRow dr = dtFormulasDelete.NewRow();
                          dr["FM_QEID"]=dr2["QE_ID"];
+                         dtFormulasDelete.Rows.Add(dr);
                     }
                 }
                 dtFormulasDelete.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -673,7 +675,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            this.gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                this.gv_OverDueQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+            }
+            else
+            {
+                this.gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
+            }
         }
     }
 }
