@@ -285,7 +285,7 @@ namespace TALTARIA
                         decimal endWeightOther = new decimal(0);
                         if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out beginWeightOther) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out endWeightOther))
                         {
-                            if (startWeight < endWeightOther)
+                            if (startWeight < endWeightOther && endWeight > beginWeightOther)
                             {
                                 if (flagFormulas == 1)
                                 {
@@ -580,8 +580,14 @@ namespace TALTARIA
                             continue;
                         }
                         string strWeight = dr["FM_EXPRESSION"].ToString();
-                        decimal startValue = decimal.Parse(strWeight.Replace('＜', '<').Split('<')[0]);
-                        decimal endValue = decimal.Parse(strWeight.Split('≤')[1]);
+                        decimal startValue;
+                        decimal endValue;
+                        if (!decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out startValue) || !decimal.TryParse(strWeight.Split('≤')[1], out endValue))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
 
                         if (sumEndWeight != startValue)
                         {
@@ -623,7 +629,16 @@ namespace TALTARIA
             }
             else
             {
-                number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                int maxName = 0;
+                foreach (DataRow row in dt_Formulas.Rows)
+                {
+                    int nameValue;
+                    if (row.RowState != DataRowState.Deleted && int.TryParse(row["FM_NAME"].ToString(), out nameValue) && nameValue > maxName)
+                    {
+                        maxName = nameValue;
+                    }
+                }
+                number = maxName.ToString();
             }
             Dictionary<string, string> dic = new Dictionary<string, string>();
             //序号

@@ -543,8 +543,14 @@ namespace TALTARIA
                              continue;
                          }
                          string result = row["FM_EXPRESSION"].ToString();
-                         decimal startWeight = decimal.Parse(result.Replace('＜', '<').Split('<')[0]);
-                         decimal endWeight = decimal.Parse(result.Split('≤')[1]);
+                         decimal startWeight;
+                         decimal endWeight;
+                         if (!decimal.TryParse(result.Replace('＜', '<').Split('<')[0], out startWeight) || !decimal.TryParse(result.Split('≤')[1], out endWeight))
+                         {
+                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                             txt_FM_EXPRESSION.Focus();
+                             return false;
+                         }
                          if (beginWeight != startWeight)
                          {
                              XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
