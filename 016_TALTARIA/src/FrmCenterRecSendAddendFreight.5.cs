@@ -36,6 +36,7 @@ namespace TALTARIA
             }
             else
             {
+                frmInfo.Dispose();
                 foreach (Form frm in this.MdiParent.MdiChildren)
                 {
                     if (frm.GetType().ToString() == Con)
@@ -65,7 +66,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite d = new FrmAddSendSite("disp");
+                using (FrmAddSendSite d = new FrmAddSendSite("disp"))
+                {
                 d.ShowDialog();
 
                 if (d.dtDisp != null && d.dtDisp.Rows.Count > 0)
@@ -93,6 +95,11 @@ namespace TALTARIA
                                     dcMain.Add("UPDATESTATUS", "1");
                                     string JsonData = JsonConvertHelper.DicToTableJson(dcMain, "T_FINANCE_DISAREA_QRY");
                                     DataSet dataSet = HttpHelper.TransData(ServerName.TclServiceName, MethodName.qryT_FINANCE_DISAREA, JsonData);
+                                    if (!Utility.IsTranOK(dataSet))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dataSet) && Utility.GetRowCount(dataSet) > 0)
                                     {
                                         string strSite = string.Empty;
@@ -128,6 +135,7 @@ namespace TALTARIA
 
                     }
                 }
+                }
             }
         }
         #endregion
@@ -136,7 +144,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite d = new FrmAddSendSite("disp");
+                using (FrmAddSendSite d = new FrmAddSendSite("disp"))
+                {
                 d.ShowDialog();
                 if (d.dtDisp != null && d.dtDisp.Rows.Count > 0)
                 {
@@ -156,6 +165,11 @@ namespace TALTARIA
                                     dcMain.Add("UPDATESTATUS", "1");
                                     string JsonData = JsonConvertHelper.DicToTableJson(dcMain, "T_FINANCE_DISAREA_QRY");
                                     DataSet dataSet = HttpHelper.TransData(ServerName.TclServiceName, MethodName.qryT_FINANCE_DISAREA, JsonData);
+                                    if (!Utility.IsTranOK(dataSet))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dataSet) && Utility.GetRowCount(dataSet) > 0)
                                     {
                                         string strSite = string.Empty;
@@ -192,6 +206,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                             }
                             else
@@ -226,6 +241,7 @@ namespace TALTARIA
                             row["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
         }
