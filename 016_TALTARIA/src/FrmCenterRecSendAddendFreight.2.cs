@@ -206,6 +206,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(strDispID))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
+                                return;
+                            }
                             drAddDisp["QDR_ID"] = strDispID;
                             drAddDisp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                             drAddDisp["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();

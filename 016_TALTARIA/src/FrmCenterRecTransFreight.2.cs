@@ -172,6 +172,12 @@ namespace TALTARIA
                                 return;
                             }
                             #endregion
+                            if (string.IsNullOrWhiteSpace(newid))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                Istool = false;
+                                return;
+                            }
                             newrow["QDR_ID"] = newid;//分区ID;
                             newrow["QDR_USESITE"] = ube_QE_USERSITENAME.Text; //所属用户名
                             newrow["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString(); //所属站点
@@ -179,6 +185,7 @@ namespace TALTARIA
                             newrow["QDR_RELATIONID"] = "1";//增加适用站点
                             newrow["QDR_RELATIONNAME"] = updRow["QDR_RELATIONNAME"];
                             newrow["DISPSITENAME"] = updRow["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(newrow);
                             updRow["QDA_QDRID"] = newid;//修改分区id
                             Dictionary<string, string> dicCondition1 = new Dictionary<string, string>();
                             dicCondition1.Add("QSA_QSRID", updRow["QSA_QSRID"].ToString());
@@ -593,7 +600,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

@@ -156,6 +156,11 @@ namespace TALTARIA
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
+                    if (string.IsNullOrEmpty(id))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
                     newDr["QDR_ID"] = id;
                     newDr["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                     newDr["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
@@ -203,6 +208,11 @@ namespace TALTARIA
                         }
                     }
                     catch (Exception e1)
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(id))
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
@@ -304,6 +314,11 @@ namespace TALTARIA
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
+                        if (string.IsNullOrEmpty(id))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            return;
+                        }
                         newDr["QDR_ID"] = id;
                         newDr["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                         newDr["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
@@ -355,6 +370,11 @@ namespace TALTARIA
                             }
                         }
                         catch (Exception e1)
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            return;
+                        }
+                        if (string.IsNullOrEmpty(id))
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
