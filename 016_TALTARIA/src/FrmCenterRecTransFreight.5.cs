@@ -285,11 +285,15 @@ namespace TALTARIA
                      {
                          foreach (DataRow row in dt_Formulas.Rows)
                          {
+                             if (row.RowState == DataRowState.Deleted)
+                             {
+                                 continue;
+                             }
                              decimal decbeginWeight = 0;
                              decimal decendWeight = 0;
                              if (decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out decbeginWeight) && decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out decendWeight))
                              {
-                                 if (startWeight < decendWeight)
+                                 if (startWeight < decendWeight && endWeight > decbeginWeight)
                                  {
                                      if (flagFormulas == 1)
                                      {
@@ -589,7 +593,10 @@ namespace TALTARIA
                  }
                  else
                  {
-                     number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                     number = dt_Formulas.Rows.Cast<DataRow>()
+                         .Where(r => r.RowState != DataRowState.Deleted)
+                         .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                         .DefaultIfEmpty(0).Max().ToString();
                  }
                  Dictionary<string, string> dic = new Dictionary<string, string>();
                  if (!string.IsNullOrEmpty(number))
