@@ -127,7 +127,15 @@ namespace TALTARIA
                             }
                             else
                             {
-                                r["DISPSITENAME"] = r["DISPSITENAME"].ToString().TrimEnd(';') + s;
+                                string siteOld = r["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in d.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                r["DISPSITENAME"] = siteOld;
                             }
                             row["QDR_RELATIONSITE"] = r["DISPSITENAME"];
                             row["ISLOAD"] = 1;

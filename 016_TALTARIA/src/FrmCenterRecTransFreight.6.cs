@@ -38,6 +38,7 @@ namespace TALTARIA
             }
             else
             {
+                frmCenterRecTransXF.Dispose();
                 foreach (Form forms in this.MdiParent.MdiChildren)//遍历所有当前MDI 子级窗体
                 {
                     if (forms.GetType().ToString() == "TALTARIA.FrmCenterRecTransXFreight")
@@ -107,6 +108,12 @@ namespace TALTARIA
                                     tCondition.Add("UPDATESTATUS", "1");//查删除的和未删除的，修改
                                     string tJson = JsonConvertHelper.DicToTableJson(tCondition, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.Query, MethodName.qryT_FINANCE_DISAREA, tJson);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAddQSend.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string siteN = string.Empty;
@@ -129,6 +136,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAddQSend.Dispose();
                                     return;
                                 }
 
@@ -136,7 +144,15 @@ namespace TALTARIA
                             else
                             {
                                 //添加-可点多次，有就不加去掉表尾多余的;，还有无重复
-                                drD["DISPSITENAME"] = drD["DISPSITENAME"].ToString().TrimEnd(';') + siteName;
+                                string siteOld = drD["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmAddQSend.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drD["DISPSITENAME"] = siteOld;
                             }
 
                             dr["QDR_RELATIONSITE"] = drD["DISPSITENAME"];
@@ -147,6 +163,7 @@ namespace TALTARIA
 
 
                 }
+                frmAddQSend.Dispose();
             }
 
 
@@ -183,6 +200,12 @@ namespace TALTARIA
                                     tCondition.Add("UPDATESTATUS", "1");//查删除的和未删除的，修改
                                     string tJson = JsonConvertHelper.DicToTableJson(tCondition, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.Query, MethodName.qryT_FINANCE_DISAREA, tJson);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAddQSend.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string siteN = string.Empty;
@@ -219,6 +242,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAddQSend.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -265,6 +290,7 @@ namespace TALTARIA
 
 
                 }
+                frmAddQSend.Dispose();
             }
 
 
