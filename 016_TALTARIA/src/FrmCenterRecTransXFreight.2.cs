@@ -23,11 +23,12 @@ namespace TALTARIA
             if (gv_UsingQprice.SelectedRowsCount > 0)
             {
                 DataRow currentRow = gv_UsingQprice.GetFocusedDataRow();//获取所在的行
-                if (currentRow.RowState == DataRowState.Unchanged)
+                if (currentRow != null && currentRow.RowState == DataRowState.Unchanged)
                 {
                     currentRow.SetModified();
                 }
             }
+            int dispCount = dt_Disp.Rows.Count;
             try
             {
                 //校验数据            
@@ -185,10 +186,16 @@ namespace TALTARIA
                                 {
                                     disId = dsSequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    throw new Exception();
+                                }
                             }
                             catch (Exception)
                             {
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
                                 return;
                             }
                             appendRow["QDR_ID"] = disId;
@@ -417,6 +424,7 @@ namespace TALTARIA
                 }
                 else
                 {
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     Istool = false;
                     return;
@@ -426,6 +434,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {
@@ -500,6 +509,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, obj.ToString());//派送区域设置
             frm.Owner = this;//指定弹出窗口父窗体
             frm.ShowDialog();
+            frm.Dispose();
             //重新绑定派送区域科目
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(obj.ToString()))
@@ -522,6 +532,7 @@ namespace TALTARIA
                     frm.dt_result = dtresult;
                     frm.ShowDialog();
                     dtresult = frm.dt_result;
+                    frm.Dispose();
                     sitename = OfferHelper.DataSiteToString(dtresult);
                     me_SiteText.Text = sitename;
                 }
@@ -563,6 +574,7 @@ namespace TALTARIA
                     frm.dt_result = dtresult;
                     frm.ShowDialog();
                     dtresult = frm.dt_result;
+                    frm.Dispose();
                     sitename = DataSiteToString(dtresult);
                     memo_Center.Text = sitename;
                 }
@@ -665,7 +677,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }
