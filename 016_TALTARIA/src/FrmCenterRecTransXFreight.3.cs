@@ -167,6 +167,11 @@ namespace TALTARIA
                     dt.Rows[0]["QE_OLD_ID"] = row["QE_ID"].ToString(); ;
                     dt.Rows[0]["QDA_QDRID"] = dispID;
                     dr["DISPSITENAME"] = dt.Rows[0]["QDR_RELATIONSITE"];
+                    if (string.IsNullOrEmpty(dispID))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     dt_Disp.Rows.Add(dr);
                     dt_usingResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
@@ -221,6 +226,11 @@ namespace TALTARIA
                     dt.Rows[0]["QE_OLD_ID"] = row["QE_ID"].ToString(); ;
                     dt.Rows[0]["QDA_QDRID"] = dispID;
                     dr["DISPSITENAME"] = dt.Rows[0]["QDR_RELATIONSITE"];
+                    if (string.IsNullOrEmpty(dispID))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     dt_Disp.Rows.Add(dr);
                     dt_overResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
@@ -296,7 +306,7 @@ namespace TALTARIA
                         catch (Exception exp)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         curDataRow["QDR_ID"] = dispID;
                         curDataRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -311,7 +321,12 @@ namespace TALTARIA
                         if (shortname.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
+                        }
+                        if (string.IsNullOrEmpty(dispID))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
                         }
                         dr["QE_NAME"] = shortname;
                         indexCpoy = 0;
@@ -354,7 +369,7 @@ namespace TALTARIA
                         catch (Exception exp)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         curDataRow["QDR_ID"] = dispID;
                         curDataRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -368,7 +383,12 @@ namespace TALTARIA
                         if (shortname.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
+                        }
+                        if (string.IsNullOrEmpty(dispID))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
                         }
                         dr["QE_NAME"] = shortname;
                         indexCpoy = 0;
@@ -436,6 +456,7 @@ namespace TALTARIA
                     this.dicSelect = frmsel.dicSelect;
                     BindFormulas(0);
                 }
+                frmsel.Dispose();
 
             }
             else
@@ -480,6 +501,7 @@ namespace TALTARIA
                     this.dicSelect = frmsel.dicSelect;
                     BindFormulas(1);
                 }
+                frmsel.Dispose();
             }
 
         }
