@@ -94,13 +94,13 @@ namespace TALTARIA
                         if (dr.Length > 0)
                         {
                             sbOverQprice.Append("详细：报价数据重复.\n");
-                            sbOverQprice.Append("报价名称：" + dt_overResult.Rows[0]["QE_NAME"].ToString() + "\n");
-                            sbOverQprice.Append("寄件区域：" + dt_overResult.Rows[0]["QSA_QSRNAME"].ToString() + "\n");
-                            sbOverQprice.Append("寄件网点：" + dt_overResult.Rows[0]["QSA_SITE"].ToString() + "\n");
-                            sbOverQprice.Append("派件网点：" + dt_overResult.Rows[0]["QDA_SITE"].ToString() + "\n");
-                            sbOverQprice.Append("运输方式：" + dt_overResult.Rows[0]["QE_CLASS"].ToString() + "\n");
-                            sbOverQprice.Append("项目客户：" + dt_overResult.Rows[0]["UPDATEMAN"].ToString() + "\n");
-                            sbOverQprice.Append("使用网点：" + dt_overResult.Rows[0]["QE_USERSITENAME"].ToString() + "\n");
+                            sbOverQprice.Append("报价名称：" + dr[0]["QE_NAME"].ToString() + "\n");
+                            sbOverQprice.Append("寄件区域：" + dr[0]["QSA_QSRNAME"].ToString() + "\n");
+                            sbOverQprice.Append("寄件网点：" + dr[0]["QSA_SITE"].ToString() + "\n");
+                            sbOverQprice.Append("派件网点：" + dr[0]["QDA_SITE"].ToString() + "\n");
+                            sbOverQprice.Append("运输方式：" + dr[0]["QE_CLASS"].ToString() + "\n");
+                            sbOverQprice.Append("项目客户：" + dr[0]["UPDATEMAN"].ToString() + "\n");
+                            sbOverQprice.Append("使用网点：" + dr[0]["QE_USERSITENAME"].ToString() + "\n");
                             XtraMessageBox.Show(sbOverQprice.ToString(), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             dt_overResult.Rows.Remove(dr[0]);
                         }
@@ -283,6 +283,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                 }
                 flagFormulas = 0;
                 BindFormulas(0);
