@@ -142,9 +142,11 @@ namespace TALTARIA
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
                     decimal bweight = 0, eweight = 0;
+                    if (dr.RowState == DataRowState.Deleted)
+                    { continue; }
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out bweight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out eweight))
                     {
-                        if (startWeight < eweight)
+                        if (startWeight < eweight && endWeight > bweight)
                         {
                             if (flagFormulas == 1)
                             {

@@ -304,9 +304,11 @@ namespace TALTARIA
                     {
                         decimal tmpBegin = 0;
                         decimal tmpEnd = 0;
+                        if (row.RowState == DataRowState.Deleted)
+                            continue;
                         if (decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out tmpBegin) && decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out tmpEnd))
                         {
-                            if (startWeight < tmpEnd)
+                            if (startWeight < tmpEnd && endWeight > tmpBegin)
                             {
                                 //添加
                                 if (flagFormulas == 1)
