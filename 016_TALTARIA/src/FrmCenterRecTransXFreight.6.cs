@@ -68,6 +68,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    f.Dispose();
                                     return;
                                 }
                             }
@@ -80,6 +81,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                f.Dispose();
             }
         }
 
@@ -145,6 +147,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    f.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -180,6 +184,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                f.Dispose();
             }
         }
         protected override void Dispose(bool disposing)
