@@ -16,9 +16,10 @@ namespace TALTARIA
       if (this.gv_UsingQprice.SelectedRowsCount > 0)
       {
         DataRow focusedDataRow = this.gv_UsingQprice.GetFocusedDataRow();
-        if (focusedDataRow.RowState == DataRowState.Unchanged)
+        if (focusedDataRow != null && focusedDataRow.RowState == DataRowState.Unchanged)
           focusedDataRow.SetModified();
       }
+      int dispCount = this.dt_Disp.Rows.Count;
       try
       {
         if (this.tabInfo.SelectedTabPageIndex == 0)
@@ -139,10 +140,15 @@ namespace TALTARIA
                 }, "TAB_SEQUENCE_QRY"));
                 if (Utility.IsTranOK(sequenceSet) && Utility.GetRowCount(sequenceSet) > 0)
                   s = sequenceSet.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                else
+                  throw new Exception();
               }
               catch (Exception)
               {
+                while (this.dt_Disp.Rows.Count > dispCount)
+                  this.dt_Disp.Rows.RemoveAt(dispCount);
                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                BaseFrm.Istool = false;
                 return;
               }
               row2["QDR_ID"] = s;
@@ -152,6 +158,7 @@ namespace TALTARIA
               row2["QDR_RELATIONID"] = "1";
               row2["QDR_RELATIONNAME"] = row1["QDR_RELATIONNAME"];
               row2["DISPSITENAME"] = row1["QDR_RELATIONSITE"];
+              this.dt_Disp.Rows.Add(row2);
               row1["QDA_QDRID"] = s;
               DataSet dataSet2 = HttpHelper.TransData(ServerName.Offer, MethodName.qrySENDAREA_COUNT, JsonConvertHelper.DicToTableJson(new Dictionary<string, string>()
               {
@@ -305,9 +312,12 @@ namespace TALTARIA
         DataTable dt = this.dt_Formulas.Clone();
         if (Utility.GetRowCount(dataTable3) > 0)
         {
-          DataRow row = dt.NewRow();
           foreach (DataRow row1 in dataTable3.Rows)
+          {
+            DataRow row = dt.NewRow();
             row["FM_QEID"] = row1["QE_ID"];
+            dt.Rows.Add(row);
+          }
         }
         dt.TableName = "T_FINANCE_FORMULAS_DEL";
         dataSet1.Tables.Add(dt);
@@ -321,6 +331,8 @@ namespace TALTARIA
         }
         else
         {
+          while (this.dt_Disp.Rows.Count > dispCount)
+            this.dt_Disp.Rows.RemoveAt(dispCount);
           XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           BaseFrm.Istool = false;
         }
@@ -329,6 +341,7 @@ namespace TALTARIA
       {
         XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         LogHelper.Error("保存报价错误", ex);
+        BaseFrm.Istool = false;
       }
       finally
       {
@@ -375,6 +388,7 @@ namespace TALTARIA
       FrmSendAreaMaintain frmSendAreaMaintain = new FrmSendAreaMaintain(this.strFeeType, obj.ToString());
       frmSendAreaMaintain.Owner = this;
       frmSendAreaMaintain.ShowDialog();
+      frmSendAreaMaintain.Dispose();
       this.BindSendArea();
       if (string.IsNullOrWhiteSpace(obj.ToString()))
         return;
@@ -392,6 +406,7 @@ namespace TALTARIA
           var frm = new FrmDispTreeSite { dt_result = result };
           frm.ShowDialog();
           result = frm.dt_result;
+          frm.Dispose();
           site = OfferHelper.DataSiteToString(result);
           this.me_SiteText.Text = site;
         }
@@ -425,6 +440,7 @@ namespace TALTARIA
           var frm = new FrmCenterTreeSite { dt_result = result };
           frm.ShowDialog();
           result = frm.dt_result;
+          frm.Dispose();
           site = this.DataSiteToString(result);
           this.memo_Center.Text = site;
         }
@@ -499,7 +515,10 @@ namespace TALTARIA
 
     private void txt_SendArea_Leave(object sender, EventArgs e)
     {
-      this.gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
+      if (this.tabInfo.SelectedTabPageIndex == 1)
+        this.gv_OverDueQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+      else
+        this.gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
     }
   }
 }
