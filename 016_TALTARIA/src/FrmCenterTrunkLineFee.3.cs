@@ -148,6 +148,11 @@ namespace TALTARIA
                         {
                             strRelationID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch
                     {
@@ -200,6 +205,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             strRelationID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch
@@ -296,11 +306,16 @@ namespace TALTARIA
                             {
                                 strRelationID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         disRow["QDR_ID"] = strRelationID;
                         disRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -314,7 +329,7 @@ namespace TALTARIA
                         if (iniName.Length > 100)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = iniName;
                         indexCpoy = 0;
@@ -353,11 +368,16 @@ namespace TALTARIA
                             {
                                 strRelationID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         disRow["QDR_ID"] = strRelationID;
                         disRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -371,7 +391,7 @@ namespace TALTARIA
                         if (iniName.Length > 100)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = iniName;
                         indexCpoy = 0;
@@ -443,6 +463,7 @@ namespace TALTARIA
                     dicSelect = fsp.dicSelect;
                     BindFormulas(0);
                 }
+                fsp.Dispose();
             }
             else
             {
@@ -483,6 +504,7 @@ namespace TALTARIA
                     dicSelect = fsp.dicSelect;
                     BindFormulas(1);
                 }
+                fsp.Dispose();
             }
         }
         #endregion
