@@ -112,6 +112,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    fas.Dispose();
                                     return;
                                 }
                             }
@@ -124,6 +125,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                fas.Dispose();
             }
         }
 
@@ -188,6 +190,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    fas.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -223,6 +227,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                fas.Dispose();
             }
         }
 
