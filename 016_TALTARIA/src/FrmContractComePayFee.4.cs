@@ -274,11 +274,12 @@ namespace TALTARIA
                 {
                     foreach (DataRow dr in dt_Formulas.Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted) continue;
                         decimal bw = 0;
                         decimal ew = 0;
                         if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out bw) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out ew))
                         {
-                            if (startWeight < ew) //无论是新增还是更新都要提示
+                            if (startWeight < ew && endWeight > bw) //无论是新增还是更新都要提示
                             {
                                 if (flagFormulas == 1)
                                 {
@@ -618,7 +619,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", string.Empty).ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> keyValue = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
