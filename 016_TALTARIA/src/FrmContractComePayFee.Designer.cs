@@ -39,6 +39,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, SEND_NAME.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             //流向起点的值没有变化
             if (!string.IsNullOrWhiteSpace(SEND_NAME.ToString()))
@@ -62,6 +63,7 @@ namespace TALTARIA
                     frm.dt_result = dt_New;
                     frm.ShowDialog();
                     dt_New = frm.dt_result;
+                    frm.Dispose();
                     strValue = DataSiteToString(dt_New);
                     me_SiteText.Text = strValue;
                 }
@@ -103,7 +105,11 @@ namespace TALTARIA
                 string[] sn_Array = sn_results.Split(';').Distinct().ToArray();
                 foreach (string str_Employee in sn_Array)
                 {
-                    DataRow[] row = dt_Emp.Select(" EMPLOYEE_NAME like '%" + str_Employee.Replace("'", "''") + "%'");
+                    DataRow[] row = dt_Emp.Select(" EMPLOYEE_NAME = '" + str_Employee.Replace("'", "''") + "'");
+                    if (row.Length == 0)
+                    {
+                        row = dt_Emp.Select(" EMPLOYEE_NAME like '%" + str_Employee.Replace("'", "''") + "%'");
+                    }
                     if (row != null && row.Length > 0)
                     {
                         dt_New.ImportRow(row[0]);

@@ -545,7 +545,7 @@ namespace TALTARIA
             }
             frm.Owner = this;
             frm.ShowDialog();
-           
+            frm.Dispose();
             BindSendArea();
 
             if (!string.IsNullOrWhiteSpace(strId.ToString())) {
@@ -568,6 +568,7 @@ namespace TALTARIA
                        frm.dt_result = dt_Result;
                        frm.ShowDialog();
                        dt_Result = frm.dt_result;
+                       frm.Dispose();
                        strSiteText = OfferHelper.DataSiteToString(dt_Result);
                        this.me_SiteText.Text = strSiteText;
                     }
@@ -578,6 +579,7 @@ namespace TALTARIA
                         frmContract.dt_result = dt_Result;
                         frmContract.ShowDialog();
                         dt_Result = frmContract.dt_result;
+                        frmContract.Dispose();
                         strSiteText = DataSiteToString(dt_Result);
                         this.me_SiteText.Text = strSiteText;
                     }
