@@ -17,9 +17,9 @@ namespace TALTARIA
         {
             this.ShowWait();
             this.date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            if ((tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice.SelectedRowsCount : gv_UsingQprice.SelectedRowsCount) > 0)
             {
-                System.Data.DataRow dr_Result = this.gv_UsingQprice.GetFocusedDataRow();
+                System.Data.DataRow dr_Result = tabInfo.SelectedTabPageIndex == 1 ? this.gv_OverDueQprice.GetFocusedDataRow() : this.gv_UsingQprice.GetFocusedDataRow();
                 if (dr_Result.RowState == System.Data.DataRowState.Unchanged)
                 {
                     dr_Result.SetModified();
@@ -193,6 +193,12 @@ namespace TALTARIA
                                 {
                                     strSequenceValue = dsQuerySeqCodes.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                if (string.IsNullOrWhiteSpace(strSequenceValue))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    Istool = false;
+                                    return;
+                                }
                             }
                             catch (Exception) {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -206,6 +212,7 @@ namespace TALTARIA
                             drDispArea["QDR_RELATIONID"] = "1";
                             drDispArea["QDR_RELATIONNAME"] = drResult["QDR_RELATIONNAME"];
                             drDispArea["DISPSITENAME"] = drResult["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drDispArea);
 
                             drResult["QDA_QDRID"] = strSequenceValue;
 
@@ -445,10 +452,10 @@ namespace TALTARIA
 
                 if (Utility.GetRowCount(dt_UsingDelResult) > 0)
                 {
-                    System.Data.DataRow drFormulas = dt_Formula.NewRow();
-
                     foreach (System.Data.DataRow dr in dt_UsingDelResult.Rows) {
+                        System.Data.DataRow drFormulas = dt_Formula.NewRow();
                         drFormulas["FM_QEID"] = dr["QE_ID"];
+                        dt_Formula.Rows.Add(drFormulas);
                     }
                 }
 
@@ -632,7 +639,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            this.gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
+            if (this.tabInfo.SelectedTabPageIndex == 1)
+            {
+                this.gv_OverDueQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+            }
+            else
+            {
+                this.gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
+            }
         }
     }
 }
