@@ -174,7 +174,14 @@ namespace TALTARIA
                     indexCpoy = 0;
                     dt_copy.Rows[0]["QE_COPY_INDEX"] = "1";
                     dt_copy.Rows[0]["QE_OLD_ID"] = drFocus["QE_ID"].ToString();
+                    if (string.IsNullOrEmpty(ID))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
                     dt_copy.Rows[0]["QDA_QDRID"] = ID;
+                    if (string.IsNullOrWhiteSpace(dt_copy.Rows[0]["QDR_RELATIONSITE"].ToString()) && rows.Length > 0)
+                        dt_copy.Rows[0]["QDR_RELATIONSITE"] = rows[0].RowState != DataRowState.Added ? GetDispSite(rows[0]["QDR_ID"].ToString()) : rows[0]["DISPSITENAME"].ToString();
                     drDisp["DISPSITENAME"] = dt_copy.Rows[0]["QDR_RELATIONSITE"];
                     dt_Disp.Rows.Add(drDisp);
                     dt_usingResult.Rows.Add(dt_copy.Rows[0].ItemArray);
@@ -225,7 +232,14 @@ namespace TALTARIA
                     indexCpoy = 0;
                     dt_copy.Rows[0]["QE_COPY_INDEX"] = "1";
                     dt_copy.Rows[0]["QE_OLD_ID"] = drFocus["QE_ID"].ToString();
+                    if (string.IsNullOrEmpty(ID))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
                     dt_copy.Rows[0]["QDA_QDRID"] = ID;
+                    if (string.IsNullOrWhiteSpace(dt_copy.Rows[0]["QDR_RELATIONSITE"].ToString()) && rows.Length > 0)
+                        dt_copy.Rows[0]["QDR_RELATIONSITE"] = rows[0].RowState != DataRowState.Added ? GetDispSite(rows[0]["QDR_ID"].ToString()) : rows[0]["DISPSITENAME"].ToString();
                     drDisp["DISPSITENAME"] = dt_copy.Rows[0]["QDR_RELATIONSITE"];
                     dt_Disp.Rows.Add(drDisp);
                     dt_overResult.Rows.Add(dt_copy.Rows[0].ItemArray);
@@ -318,6 +332,15 @@ namespace TALTARIA
                         dr["QE_NAME"] = strQEName;
                         indexCpoy = 0;
                         DataRow[] rows2 = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
+                        if (string.IsNullOrEmpty(ID))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            if (dt_copy.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
+                        }
                         dr["QDA_QDRID"] = ID;
                         drDisp["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
                         dr["QE_OLD_ID"] = dr["QE_ID"].ToString();
@@ -374,6 +397,15 @@ namespace TALTARIA
                         dr["QE_NAME"] = strQEName;
                         indexCpoy = 0;
                         DataRow[] rows2 = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
+                        if (string.IsNullOrEmpty(ID))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            if (dt_copy.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
+                        }
                         dr["QDA_QDRID"] = ID;
                         if (rows2 != null && rows2.Length > 0)
                         {
