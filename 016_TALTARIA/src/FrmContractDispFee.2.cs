@@ -18,9 +18,9 @@ namespace TALTARIA
             date_Start.Focus();
             gv_UsingQprice.CloseEditor();
             gv_OverDueQprice.CloseEditor();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            if ((tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice.SelectedRowsCount : gv_UsingQprice.SelectedRowsCount) > 0)
             {
-                DataRow row = gv_UsingQprice.GetFocusedDataRow();
+                DataRow row = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice.GetFocusedDataRow() : gv_UsingQprice.GetFocusedDataRow();
                 if (row.RowState == DataRowState.Unchanged)
                 {
                     row.SetModified();
@@ -176,6 +176,12 @@ namespace TALTARIA
                                 {
                                     strSeCode = ds_get.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                if (string.IsNullOrWhiteSpace(strSeCode))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    BaseFrm.Istool = false;
+                                    return;
+                                }
                             }
                             catch (Exception)
                             {
@@ -189,6 +195,7 @@ namespace TALTARIA
                             rows["QDR_RELATIONID"] = "1";
                             rows["QDR_RELATIONNAME"] = row["QDR_RELATIONNAME"];
                             rows["DISPSITENAME"] = row["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(rows);
 
                             row["QDA_QDRID"] = strSeCode;
 
@@ -389,7 +396,9 @@ namespace TALTARIA
                     DataRow row_new = dt_del.NewRow();
                     foreach (DataRow row in dt1_Del.Rows)
                     {
+                        row_new = dt_del.NewRow();
                         row_new["FM_QEID"] = row["QE_ID"];
+                        dt_del.Rows.Add(row_new);
                     }
                 }
                 dt_del.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -470,6 +479,7 @@ namespace TALTARIA
             FrmEmployeeMaintain frm = new FrmEmployeeMaintain(strFeeType, value.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             //重新绑定始发的下拉框
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(value.ToString()))
@@ -490,6 +500,7 @@ namespace TALTARIA
                     frm.dt_result = dt2;
                     frm.ShowDialog();
                     dt2 = frm.dt_result;
+                    frm.Dispose();
                     strSite = OfferHelper.DataSiteToString(dt2);
                     me_SiteText.Text = strSite;
                 }
@@ -587,7 +598,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }
