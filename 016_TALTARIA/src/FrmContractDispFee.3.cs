@@ -142,58 +142,10 @@ namespace TALTARIA
                         {
                             sequence = dt_tl.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
-                    }
-                    catch (Exception)
-                    {
-                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-                    dr_disp["QDR_ID"] = sequence;
-                    dr_disp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
-                    dr_disp["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
-                    dr_disp["QDR_FEETYPE"] = strFeeType;
-                    dr_disp["QDR_RELATIONID"] = "1";
-
-                    dt_def.ImportRow(dr);
-                    DataRow[] drs = dt_Disp.Select(" QDR_ID='" + dt_def.Rows[0]["QDA_QDRID"].ToString() + "'");
-                    string strName = dr["QE_NAME"].ToString();
-                    int strLength = strName.Length;
-                    string strNaCutRight = GetStrName(strName, strLength);
-                    if (strNaCutRight.Length > 100)
-                    {
-                        XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
-                    }
-                    dt_def.Rows[0]["QE_NAME"] = strNaCutRight;
-                    indexCpoy = 0;
-                    dt_def.Rows[0]["QE_COPY_INDEX"] = "1";
-                    dt_def.Rows[0]["QE_OLD_ID"] = dr["QE_ID"].ToString();
-
-                    dt_def.Rows[0]["QDA_QDRID"] = sequence;
-                    dr_disp["DISPSITENAME"] = dt_def.Rows[0]["QDR_RELATIONSITE"];
-                    dt_Disp.Rows.Add(dr_disp);
-                    dt_usingResult.Rows.Add(dt_def.Rows[0].ItemArray);
-                    gv_UsingQprice.MoveLast();
-                }
-            }
-            else
-            {
-                DataTable dt_def = dt_overResult.Clone();
-                DataRow dr = gv_OverDueQprice.GetFocusedDataRow();
-                if (dr != null)
-                {
-                    DataRow dr_disp = dt_Disp.NewRow();
-                    string sequence = string.Empty;
-                    try
-                    {
-                        Dictionary<string, string> lcType = new Dictionary<string, string>();
-                        lcType.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
-                        lcType.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
-                        string sp_List = JsonConvertHelper.DicToTableJson(lcType, "TAB_SEQUENCE_QRY");
-                        DataSet dt_tl = HttpHelper.TransData(ServerName.FINANCE, MethodName.qryTAB_SEQUENCE, sp_List);
-                        if (Utility.IsTranOK(dt_tl) && Utility.GetRowCount(dt_tl) > 0)
+                        else
                         {
-                            sequence = dt_tl.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -223,6 +175,68 @@ namespace TALTARIA
                     dt_def.Rows[0]["QE_OLD_ID"] = dr["QE_ID"].ToString();
 
                     dt_def.Rows[0]["QDA_QDRID"] = sequence;
+                    if (string.IsNullOrWhiteSpace(dt_def.Rows[0]["QDR_RELATIONSITE"].ToString()) && drs.Length > 0)
+                        dt_def.Rows[0]["QDR_RELATIONSITE"] = drs[0].RowState != DataRowState.Added ? GetDispSite(drs[0]["QDR_ID"].ToString()) : drs[0]["DISPSITENAME"].ToString();
+                    dr_disp["DISPSITENAME"] = dt_def.Rows[0]["QDR_RELATIONSITE"];
+                    dt_Disp.Rows.Add(dr_disp);
+                    dt_usingResult.Rows.Add(dt_def.Rows[0].ItemArray);
+                    gv_UsingQprice.MoveLast();
+                }
+            }
+            else
+            {
+                DataTable dt_def = dt_overResult.Clone();
+                DataRow dr = gv_OverDueQprice.GetFocusedDataRow();
+                if (dr != null)
+                {
+                    DataRow dr_disp = dt_Disp.NewRow();
+                    string sequence = string.Empty;
+                    try
+                    {
+                        Dictionary<string, string> lcType = new Dictionary<string, string>();
+                        lcType.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
+                        lcType.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
+                        string sp_List = JsonConvertHelper.DicToTableJson(lcType, "TAB_SEQUENCE_QRY");
+                        DataSet dt_tl = HttpHelper.TransData(ServerName.FINANCE, MethodName.qryTAB_SEQUENCE, sp_List);
+                        if (Utility.IsTranOK(dt_tl) && Utility.GetRowCount(dt_tl) > 0)
+                        {
+                            sequence = dt_tl.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    dr_disp["QDR_ID"] = sequence;
+                    dr_disp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
+                    dr_disp["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
+                    dr_disp["QDR_FEETYPE"] = strFeeType;
+                    dr_disp["QDR_RELATIONID"] = "1";
+
+                    dt_def.ImportRow(dr);
+                    DataRow[] drs = dt_Disp.Select(" QDR_ID='" + dt_def.Rows[0]["QDA_QDRID"].ToString() + "'");
+                    string strName = dr["QE_NAME"].ToString();
+                    int strLength = strName.Length;
+                    string strNaCutRight = GetStrName(strName, strLength);
+                    if (strNaCutRight.Length > 100)
+                    {
+                        XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
+                    dt_def.Rows[0]["QE_NAME"] = strNaCutRight;
+                    indexCpoy = 0;
+                    dt_def.Rows[0]["QE_COPY_INDEX"] = "1";
+                    dt_def.Rows[0]["QE_OLD_ID"] = dr["QE_ID"].ToString();
+
+                    dt_def.Rows[0]["QDA_QDRID"] = sequence;
+                    if (string.IsNullOrWhiteSpace(dt_def.Rows[0]["QDR_RELATIONSITE"].ToString()) && drs.Length > 0)
+                        dt_def.Rows[0]["QDR_RELATIONSITE"] = drs[0].RowState != DataRowState.Added ? GetDispSite(drs[0]["QDR_ID"].ToString()) : drs[0]["DISPSITENAME"].ToString();
                     dr_disp["DISPSITENAME"] = dt_def.Rows[0]["QDR_RELATIONSITE"];
                     dt_Disp.Rows.Add(dr_disp);
                     dt_overResult.Rows.Add(dt_def.Rows[0].ItemArray);
@@ -296,6 +310,15 @@ namespace TALTARIA
                             {
                                 sequence = dt_tl.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                if (dtSelectd.Rows.IndexOf(dr) == 0)
+                                {
+                                    return;
+                                }
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
@@ -352,6 +375,15 @@ namespace TALTARIA
                             {
                                 sequence = dt_tl.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                if (dtSelectd.Rows.IndexOf(dr) == 0)
+                                {
+                                    return;
+                                }
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
@@ -375,9 +407,9 @@ namespace TALTARIA
                         indexCpoy = 0;
                         DataRow[] drscopy = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
                         dr["QDA_QDRID"] = sequence;
-                        dr["QDR_RELATIONSITE"] = drscopy[0]["DISPSITENAME"];
                         if (drscopy != null && drscopy.Length > 0)
                         {
+                            dr["QDR_RELATIONSITE"] = drscopy[0]["DISPSITENAME"];
                             dr_disp["DISPSITENAME"] = drscopy[0]["DISPSITENAME"];
                         }
                         dr["QE_OLD_ID"] = dr["QE_ID"].ToString();
