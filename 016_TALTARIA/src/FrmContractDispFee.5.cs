@@ -271,11 +271,15 @@ namespace TALTARIA
                 {
                     foreach (DataRow dr in dt_Formulas.Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         decimal sw = 0;
                         decimal ew = 0;
                         if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out sw) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out ew))
                         {
-                            if (startWeight < ew)
+                            if (startWeight < ew && endWeight > sw)
                             {
                                 if (flagFormulas == 1)
                                 {
@@ -549,7 +553,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
