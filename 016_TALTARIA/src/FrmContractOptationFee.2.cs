@@ -147,8 +147,10 @@ namespace TALTARIA {
                                 {
                                    _id=dsr.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else throw new Exception("访问服务器失败");
                             } catch (Exception) {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                BaseFrm.Istool = false;
                                 return;
                             }
                             newdr["QDR_ID"] = _id;
@@ -365,9 +367,10 @@ namespace TALTARIA {
 
             object sendArea = this.txt_SendArea.EditValue == null ? string.Empty : this.txt_SendArea.EditValue;
 
-            FrmEmployeeMaintain frm = new FrmEmployeeMaintain(strFeeType, sendArea.ToString());
-            frm.Owner = this;
-            frm.ShowDialog();
+            using (FrmEmployeeMaintain frm = new FrmEmployeeMaintain(strFeeType, sendArea.ToString())) {
+                frm.Owner = this;
+                frm.ShowDialog();
+            }
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(sendArea.ToString())) {
                 this.txt_SendArea.EditValue = sendArea;
@@ -379,11 +382,12 @@ namespace TALTARIA {
                 string disParea = this.me_SiteText.Text;
                 if (!disParea.Contains("全部")) {
                     DataTable dt_temp = OfferHelper.TurnDataTable(disParea);
-                    FrmDispTreeSite frm = new FrmDispTreeSite();
-                    frm.dt_result = dt_temp;
-                    frm.ShowDialog();
+                    using (FrmDispTreeSite frm = new FrmDispTreeSite()) {
+                        frm.dt_result = dt_temp;
+                        frm.ShowDialog();
 
-                    dt_temp = frm.dt_result;
+                        dt_temp = frm.dt_result;
+                    }
                     disParea = OfferHelper.DataSiteToString(dt_temp);
                     this.me_SiteText.Text = disParea;
                 }
@@ -422,7 +426,10 @@ namespace TALTARIA {
         }
 
         private void txt_SendArea_Leave(object sender, EventArgs e) {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+            else
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
         }
         #endregion
     }
