@@ -289,12 +289,13 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted) continue;
                     decimal startIndex = 0;
                     decimal endIndex = 0;
 
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out startIndex) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out endIndex))
                     {
-                        if (startWeight < endIndex)
+                        if (startWeight < endIndex && endWeight > startIndex)
                         {
                             if (flagFormulas == (int)Enum_FMFlag.New)
                             {
@@ -591,8 +592,13 @@ namespace TALTARIA
                         if (dr.RowState == DataRowState.Deleted) continue;
 
                         string strExpression = dr["FM_EXPRESSION"].ToString();
-                        decimal startTemp = decimal.Parse(strExpression.Replace('＜', '<').Split('<')[0]);
-                        decimal endTemp = decimal.Parse(strExpression.Split('≤')[1]);
+                        decimal startTemp, endTemp;
+                        if (!decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out startTemp) || !decimal.TryParse(strExpression.Split('≤')[1], out endTemp))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
 
                         if (tempEndWeight != startTemp)
                         {
@@ -636,7 +642,14 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt.Compute("MAX(FM_NAME)", "").ToString();
+                    int maxName = 0;
+                    foreach (DataRow drName in dt.Rows)
+                    {
+                        if (drName.RowState == DataRowState.Deleted) continue;
+                        int intName;
+                        if (int.TryParse(drName["FM_NAME"].ToString(), out intName) && intName > maxName) maxName = intName;
+                    }
+                    number = maxName.ToString();
                 }
                 Dictionary<string, string> parm = new Dictionary<string, string>();
 
