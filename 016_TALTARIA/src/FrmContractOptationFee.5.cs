@@ -13,7 +13,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite SendSite = new FrmAddSendSite("disp");
+                using (FrmAddSendSite SendSite = new FrmAddSendSite("disp"))
+                {
                 SendSite.ShowDialog();
                 if (SendSite.dtDisp != null && SendSite.dtDisp.Rows.Count > 0)
                 {
@@ -77,13 +78,15 @@ namespace TALTARIA
                         }
                     }
                 }
+                }
             }
         }
         private void btn_DelLess_Click(object sender, EventArgs e)
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite SendSite = new FrmAddSendSite("disp");
+                using (FrmAddSendSite SendSite = new FrmAddSendSite("disp"))
+                {
                 SendSite.ShowDialog();
                 if (SendSite.dtDisp != null && SendSite.dtDisp.Rows.Count > 0)
                 {
@@ -139,6 +142,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    return;
                                 }
                             }
                             else
@@ -169,6 +173,7 @@ namespace TALTARIA
                             QuotationRow["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
         }
