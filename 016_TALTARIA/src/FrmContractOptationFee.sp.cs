@@ -147,6 +147,10 @@ namespace TALTARIA {
 
                         return;
                     }
+                    if (string.IsNullOrWhiteSpace(seq)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
                     #region 复制时候 先复制站点关系表 赋值报价主表中 站点关系ID
 
                     dr_dis["QDR_ID"] = seq;
@@ -206,6 +210,10 @@ namespace TALTARIA {
                     } catch (Exception) {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
+                        return;
+                    }
+                    if (string.IsNullOrWhiteSpace(seq)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
 
@@ -317,7 +325,11 @@ namespace TALTARIA {
                     } catch (Exception) {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                        return;
+                        break;
+                    }
+                    if (string.IsNullOrWhiteSpace(seq)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        break;
                     }
                     dr_dis["QDR_ID"] = seq;
                     dr_dis["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -331,7 +343,7 @@ namespace TALTARIA {
                     var strName = GetStrName(str, strlength);
                     if (strName.Length > 25) {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
 
                     dr["QE_NAME"] = strName;
@@ -379,7 +391,11 @@ namespace TALTARIA {
                     } catch (Exception) {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                        return;
+                        break;
+                    }
+                    if (string.IsNullOrWhiteSpace(seq)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        break;
                     }
                     dr_dis["QDR_ID"] = seq;
                     dr_dis["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -394,7 +410,7 @@ namespace TALTARIA {
                     var strName = GetStrName(str, strlength);
                     if (strName.Length > 25) {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     dr["QE_NAME"] = strName;
                     indexCpoy = 0;
@@ -403,9 +419,9 @@ namespace TALTARIA {
 
                     dr["QDA_QDRID"] = seq;
 
-                    dr["QDR_RELATIONSITE"] = selectDispRows[0]["DISPSITENAME"];
                     #region     复制时候 设置站点
                     if (selectDispRows != null && selectDispRows.Length > 0) {
+                        dr["QDR_RELATIONSITE"] = selectDispRows[0]["DISPSITENAME"];
 
                         dr_dis["DISPSITENAME"] = selectDispRows[0]["DISPSITENAME"];
                     }
