@@ -179,6 +179,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(strQDR_ID))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
+                                return;
+                            }
                             newDr["QDR_ID"] = strQDR_ID;
                             newDr["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                             newDr["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -186,6 +192,7 @@ namespace TALTARIA
                             newDr["QDR_RELATIONID"] = "1";
                             newDr["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             newDr["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(newDr);
                             dr["QDA_QDRID"] = strQDR_ID;
                             Dictionary<string, string> dicSend = new Dictionary<string, string>();
                             dicSend.Add("QSA_QSRID", dr["QSA_QSRID"].ToString());
@@ -512,7 +519,11 @@ namespace TALTARIA
                 for (int i = 0; i < strArray.Length; i++)
                 {
                     string name = strArray[i];
-                    DataRow[] emps = dt_Emp.Select(" EMPLOYEE_NAME like '%" + name.Replace("'", "''") + "%'");
+                    DataRow[] emps = dt_Emp.Select(" EMPLOYEE_NAME = '" + name.Replace("'", "''") + "'");
+                    if (emps == null || emps.Length == 0)
+                    {
+                        emps = dt_Emp.Select(" EMPLOYEE_NAME like '%" + name.Replace("'", "''") + "%'");
+                    }
                     if (emps != null && emps.Length > 0)
                     {
                         dt.ImportRow(emps[0]);
@@ -561,7 +572,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }
