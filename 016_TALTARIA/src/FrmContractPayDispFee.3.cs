@@ -150,6 +150,11 @@ namespace TALTARIA
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
+                    if (string.IsNullOrEmpty(seq_dispId))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
 
                     drDispMain["QDR_ID"] = seq_dispId;
                     drDispMain["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -202,6 +207,11 @@ namespace TALTARIA
                         }
                     }
                     catch (Exception)
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(seq_dispId))
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
@@ -299,7 +309,12 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
+                        }
+                        if (string.IsNullOrEmpty(seq_dispId))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
                         }
 
                         drDispMain["QDR_ID"] = seq_dispId;
@@ -313,7 +328,7 @@ namespace TALTARIA
                         if (strNameWho.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = strNameWho;
                         indexCpoy = 0;
@@ -360,7 +375,12 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
+                        }
+                        if (string.IsNullOrEmpty(seq_dispId))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
                         }
 
                         drDispMain["QDR_ID"] = seq_dispId;
@@ -374,7 +394,7 @@ namespace TALTARIA
                         if (strNameWho.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = strNameWho;
                         indexCpoy = 0;
