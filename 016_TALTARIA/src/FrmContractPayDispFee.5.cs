@@ -263,11 +263,15 @@ namespace TALTARIA
                 {
                     foreach (DataRow rowData in dt_Formulas.Rows)
                     {
+                        if (rowData.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         decimal statrWeight1 = 0;
                         decimal endWeight1 = 0;
                         if (decimal.TryParse(rowData["FM_BEGINWEIGHT"].ToString(), out statrWeight1) && decimal.TryParse(rowData["FM_ENDWEIGHT"].ToString(), out endWeight1))
                         {
-                            if (startWeight < endWeight1)
+                            if (startWeight < endWeight1 && endWeight > statrWeight1)
                             {
                                 if (flagFormulas == 1)
                                 {
@@ -545,8 +549,13 @@ namespace TALTARIA
                             continue;
                         }
                         string strExpression = rowData["FM_EXPRESSION"].ToString();
-                        decimal startW = decimal.Parse(strExpression.Replace('＜', '<').Split('<')[0]);
-                        decimal endW = decimal.Parse(strExpression.Split('≤')[1]);
+                        decimal startW, endW;
+                        if (!decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out startW) || !decimal.TryParse(strExpression.Split('≤')[1], out endW))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (endWeight != startW)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -576,7 +585,10 @@ namespace TALTARIA
 
                 if (dt_Formulas != null && Utility.GetRowCount(dt_Formulas) > 0)
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 else
                 {
