@@ -27,7 +27,7 @@ namespace TALTARIA
             DataRow dr_current = gv_UsingQprice.GetFocusedDataRow();
             if (gv_UsingQprice.SelectedRowsCount > 0)
             {
-                if (dr_current.RowState == DataRowState.Unchanged)
+                if (dr_current != null && dr_current.RowState == DataRowState.Unchanged)
                 {
                     dr_current.SetModified();
                 }
@@ -190,6 +190,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(dispareaid))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                Istool = false;
+                                return;
+                            }
                             newrow["QDR_ID"] = dispareaid;
                             newrow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                             newrow["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -197,6 +203,7 @@ namespace TALTARIA
                             newrow["QDR_RELATIONID"] = "1";
                             newrow["QDR_RELATIONNAME"] = row["QDR_RELATIONNAME"];
                             newrow["DISPSITENAME"] = row["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(newrow);
                             row["QDA_QDRID"] = dispareaid;
                             Dictionary<string, string> dic2 = new Dictionary<string, string>();
                             dic2.Add("QSA_QSRID", row["QSA_QSRID"].ToString());
@@ -377,10 +384,11 @@ namespace TALTARIA
                 DataRow row2;
                 if (Utility.GetRowCount(usingResult_Del) > 0)
                 {
-                    row2 = dt_FormulasDel.NewRow();
                     foreach (DataRow row in usingResult_Del.Rows)
                     {
+                        row2 = dt_FormulasDel.NewRow();
                         row2["FM_QEID"] = row["QE_ID"];
+                        dt_FormulasDel.Rows.Add(row2);
                     }
                 }
                 dt_FormulasDel.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -543,7 +551,7 @@ namespace TALTARIA
 
                 foreach (string strEmp in sArray)
                 {
-                    DataRow[] dr = dt_Emp.Select(" EMPLOYEE_NAME like '%" + strEmp + "%'");
+                    DataRow[] dr = dt_Emp.Select(" EMPLOYEE_NAME like '%" + EscapeLikeValue(strEmp) + "%'");
 
                     if (dr != null && dr.Length > 0)
                     {
@@ -553,6 +561,30 @@ namespace TALTARIA
             }
 
             return dt;
+        }
+
+        private static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                switch (c)
+                {
+                    case '[':
+                    case ']':
+                    case '%':
+                    case '*':
+                        sb.Append('[').Append(c).Append(']');
+                        break;
+                    case '\'':
+                        sb.Append("''");
+                        break;
+                    default:
+                        sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
         }
         #endregion
 
@@ -603,7 +635,14 @@ namespace TALTARIA
         #region 表格赋值
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
         #endregion
 
