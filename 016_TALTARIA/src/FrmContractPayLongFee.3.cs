@@ -182,6 +182,11 @@ namespace TALTARIA
                     dr_ins["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                     dr_ins["QDR_FEETYPE"] = strFeeType;
                     dr_ins["QDR_RELATIONID"] = "1";
+                    if (string.IsNullOrEmpty(qdr_id))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     dt_copy.ImportRow(dr_source);
                     DataRow[] arr = dt_Disp.Select(" QDR_ID='" + dt_copy.Rows[0]["QDA_QDRID"].ToString() + "'");
 
@@ -240,6 +245,11 @@ namespace TALTARIA
                     dr_ins["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                     dr_ins["QDR_FEETYPE"] = strFeeType;
                     dr_ins["QDR_RELATIONID"] = "1";
+                    if (string.IsNullOrEmpty(qdr_id))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     dt_copy.ImportRow(dr_source);
                     DataRow[] arr = dt_Disp.Select(" QDR_ID='" + dt_copy.Rows[0]["QDA_QDRID"].ToString() + "'");
 
@@ -336,7 +346,7 @@ namespace TALTARIA
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
 
                     dr_ins["QDR_ID"] = qdr_id;
@@ -344,6 +354,11 @@ namespace TALTARIA
                     dr_ins["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                     dr_ins["QDR_FEETYPE"] = strFeeType;
                     dr_ins["QDR_RELATIONID"] = "1";
+                    if (string.IsNullOrEmpty(qdr_id))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        break;
+                    }
 
                     string str_Name = dr_source["QE_NAME"].ToString();
                     int length = str_Name.Length;
@@ -352,7 +367,7 @@ namespace TALTARIA
                     if (EName.Length > 25)//数据库存储的长度
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     dr_source["QE_NAME"] = EName;
                     indexCpoy = 0;//序号
@@ -399,7 +414,7 @@ namespace TALTARIA
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
 
                     dr_ins["QDR_ID"] = qdr_id;
@@ -407,6 +422,11 @@ namespace TALTARIA
                     dr_ins["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                     dr_ins["QDR_FEETYPE"] = strFeeType;
                     dr_ins["QDR_RELATIONID"] = "1";
+                    if (string.IsNullOrEmpty(qdr_id))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        break;
+                    }
 
                     string str_Name = dr_source["QE_NAME"].ToString();
                     int length = str_Name.Length;
@@ -415,7 +435,7 @@ namespace TALTARIA
                     if (EName.Length > 25)//数据库存储的长度
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     dr_source["QE_NAME"] = EName;
                     indexCpoy = 0;//序号
