@@ -203,9 +203,13 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         this.gc_UsingQprice.DataSource = dt_usingResult;
                     }
-                    else
+                    else if (Utility.IsTranOK(ds))
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
                 else
@@ -244,9 +248,13 @@ namespace TALTARIA
                         dt_overResult.AcceptChanges();
                         this.gc_OverDueQprice.DataSource = dt_overResult;
                     }
-                    else
+                    else if (Utility.IsTranOK(ds))
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
             }
@@ -394,13 +402,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
