@@ -280,12 +280,16 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     Decimal beginW = 0;
                     Decimal endW = 0;
 
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out beginW) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out endW))
                     {
-                        if (startWeight < endW)
+                        if (startWeight < endW && endWeight > beginW)
                         {
                             if (flagFormulas == 1)
                             {
@@ -575,7 +579,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
 
