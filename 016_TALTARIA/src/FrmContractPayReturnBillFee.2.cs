@@ -21,7 +21,7 @@ namespace TALTARIA
             if (gv_UsingQprice.SelectedRowsCount > 0)
             {
                 DataRow drEdit = gv_UsingQprice.GetFocusedDataRow();
-                if (drEdit.RowState == DataRowState.Unchanged)
+                if (drEdit != null && drEdit.RowState == DataRowState.Unchanged)
                 {
                     drEdit.SetModified();
                 }
@@ -171,6 +171,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(ID))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
+                                return;
+                            }
                             drDispAdd["QDR_ID"] = ID;
                             drDispAdd["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                             drDispAdd["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -178,6 +184,7 @@ namespace TALTARIA
                             drDispAdd["QDR_RELATIONID"] = "1";
                             drDispAdd["QDR_RELATIONNAME"] = drUpd["QDR_RELATIONNAME"];
                             drDispAdd["DISPSITENAME"] = drUpd["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drDispAdd);
                             drUpd["QDA_QDRID"] = ID;
                             Dictionary<string, string> dicQry = new Dictionary<string, string>();
                             dicQry.Add("QSA_QSRID", drUpd["QSA_QSRID"].ToString());
@@ -351,10 +358,11 @@ namespace TALTARIA
                 DataTable dt_FormulasDel = dt_Formulas.Clone();
                 if (dtDel.GetRowCount() > 0)
                 {
-                    DataRow dr = dt_FormulasDel.NewRow();
                     foreach (DataRow dr1 in dtDel.Rows)
                     {
+                        DataRow dr = dt_FormulasDel.NewRow();
                         dr["FM_QEID"] = dr1["QE_ID"];
+                        dt_FormulasDel.Rows.Add(dr);
                     }
                 }
                 dt_FormulasDel.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -518,7 +526,7 @@ namespace TALTARIA
                 for (int i = 0; i < arrUnique.Length; i++)
                 {
                     string uniName = arrUnique[i];
-                    DataRow[] drs = dt_Emp.Select(" EMPLOYEE_NAME like '%" + uniName.Replace("'", "''") + "%'");
+                    DataRow[] drs = dt_Emp.Select(" EMPLOYEE_NAME like '%" + System.Text.RegularExpressions.Regex.Replace(uniName, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
                     if (drs != null && drs.Length > 0)
                     {
                         dt_Return.ImportRow(drs[0]);
@@ -573,7 +581,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }
