@@ -160,6 +160,11 @@ namespace TALTARIA
                     newrow["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                     newrow["QDR_FEETYPE"] = strFeeType;
                     newrow["QDR_RELATIONID"] = "1"; //所有的都是 运输费用
+                    if (string.IsNullOrEmpty(Disp_Code))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
 
                     copydt.ImportRow(thisrow);
@@ -220,6 +225,11 @@ namespace TALTARIA
                     newrow["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
                     newrow["QDR_FEETYPE"] = strFeeType;
                     newrow["QDR_RELATIONID"] = "1";  
+                    if (string.IsNullOrEmpty(Disp_Code))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     copydt.ImportRow(thisrow);
 
                     #region 厂内运费明细中对报价明细进行复制拼接
@@ -321,7 +331,7 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         newrow["QDR_ID"] = Disp_Code;
                         newrow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -337,12 +347,17 @@ namespace TALTARIA
                         if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         thisrow["QE_NAME"] = newName;
                         indexCpoy = 0;
 
                         DataRow[] dispSel = dt_Disp.Select(" QDR_ID='" + thisrow["QDA_QDRID"].ToString() + "'");
+                        if (string.IsNullOrEmpty(Disp_Code))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                         thisrow["QDA_QDRID"] = Disp_Code;
                         newrow["DISPSITENAME"] = thisrow["QDR_RELATIONSITE"];
 
@@ -386,7 +401,7 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         newrow["QDR_ID"] = Disp_Code;
                         newrow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -401,12 +416,17 @@ namespace TALTARIA
                         if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         thisrow["QE_NAME"] = newName;
                         indexCpoy = 0;
 
                         DataRow[] dispSel = dt_Disp.Select(" QDR_ID='" + thisrow["QDA_QDRID"].ToString() + "'");
+                        if (string.IsNullOrEmpty(Disp_Code))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                         thisrow["QDA_QDRID"] = Disp_Code;
                         if (dispSel != null && dispSel.Length > 0)
                         {
