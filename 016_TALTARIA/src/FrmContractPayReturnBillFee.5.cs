@@ -269,11 +269,16 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in this.dt_Formulas.Rows)
                 {
+                    //行是被删除的或标记为将要删除的
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     Decimal begin = 0;
                     Decimal end1 = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out begin) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out end1))
                     {
-                        if (startWeight < end1)
+                        if (startWeight < end1 && endWeight > begin)
                         {
                             if (this.flagFormulas == 1)
                             {
@@ -562,7 +567,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    this.number = this.dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    this.number = this.dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 //判断字符串是否为 null 或空字符串("")
