@@ -269,6 +269,10 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in this.dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal dec1 = 0;
                     decimal dec2 = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out dec1) && decimal.TryParse((dr["FM_ENDWEIGHT"].ToString()), out dec2))
@@ -537,8 +541,16 @@ namespace TALTARIA
                             continue;
                         }
                         string strEx = dr["FM_EXPRESSION"].ToString();
-                        decimal changeStart = decimal.Parse(strEx.Replace('＜', '<').Split('<')[0]);
-                        decimal changeEnd = decimal.Parse(strEx.Split('≤')[1]);
+                        string[] startParts = strEx.Replace('＜', '<').Split('<');
+                        string[] endParts = strEx.Split('≤');
+                        decimal changeStart;
+                        decimal changeEnd;
+                        if (startParts.Length < 2 || endParts.Length < 2 || !decimal.TryParse(startParts[0], out changeStart) || !decimal.TryParse(endParts[1], out changeEnd))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (preValue != changeStart)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -570,7 +582,20 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    int maxName = 0;
+                    foreach (DataRow row in dt_Formulas.Rows)
+                    {
+                        if (row.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
+                        int name;
+                        if (int.TryParse(row["FM_NAME"].ToString(), out name) && name > maxName)
+                        {
+                            maxName = name;
+                        }
+                    }
+                    number = maxName.ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
 
