@@ -163,6 +163,11 @@ namespace TALTARIA
                         {
                             qdr_relationid = ds_quyrQdrIdInfo.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            return;
+                        }
 
                     }
                     catch (Exception)
@@ -234,6 +239,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds_quyrQdrIdInfo) && Utility.GetRowCount(ds_quyrQdrIdInfo) > 0)
                         {
                             qdr_relationid = ds_quyrQdrIdInfo.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            return;
                         }
 
                     }
@@ -351,12 +361,17 @@ namespace TALTARIA
                             {
                                 qdr_relationid = ds_quyrQdrIdInfo.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                                break;
+                            }
 
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         #endregion
 
@@ -373,7 +388,7 @@ namespace TALTARIA
                         if (new_QE_NAME.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = new_QE_NAME;
                         indexCpoy = 0;
@@ -421,12 +436,17 @@ namespace TALTARIA
                             {
                                 qdr_relationid = ds_quyrQdrIdInfo.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                                break;
+                            }
 
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         #endregion
 
@@ -444,7 +464,7 @@ namespace TALTARIA
                         if (new_QE_NAME.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = new_QE_NAME;
                         indexCpoy = 0;
@@ -525,6 +545,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     this.BindFormulas(0);
                 }
+                frm.Dispose();
 
 
             }
@@ -571,6 +592,7 @@ namespace TALTARIA
                     this.BindFormulas(1);
 
                 }
+                frm.Dispose();
 
             }
 
