@@ -178,6 +178,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(qdrId))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                Istool = false;
+                                return;
+                            }
                             drAdd["QDR_ID"] = qdrId;
                             drAdd["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                             drAdd["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -185,6 +191,7 @@ namespace TALTARIA
                             drAdd["QDR_RELATIONID"] = "1";
                             drAdd["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             drAdd["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drAdd);
                             dr["QDA_QDRID"] = qdrId;
                             Dictionary<string, string> dic = new Dictionary<string, string>();
                             dic.Add("QSA_QSRID", dr["QSA_QSRID"].ToString());
@@ -458,6 +465,7 @@ namespace TALTARIA
             FrmEmployeeMaintain emp = new FrmEmployeeMaintain(strFeeType, sendId.ToString());
             emp.Owner = this;
             emp.ShowDialog();
+            emp.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(sendId.ToString()))
             {
@@ -483,6 +491,7 @@ namespace TALTARIA
 
                     frmDispTreeSite.ShowDialog();
                     dt_Result = frmDispTreeSite.dt_result;
+                    frmDispTreeSite.Dispose();
                     strSiteText = OfferHelper.DataSiteToString(dt_Result);
                     me_SiteText.Text = strSiteText;
                 }
@@ -546,7 +555,14 @@ namespace TALTARIA
         /// <param name="e"></param>
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
     #endregion
