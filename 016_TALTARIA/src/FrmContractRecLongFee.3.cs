@@ -175,6 +175,11 @@ namespace TALTARIA
                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
+            if (string.IsNullOrEmpty(strDispID))
+            {
+                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
             dr_Disp["QDR_ID"] = strDispID;
             dr_Disp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
             dr_Disp["QDR_USESITECODE"] = BaseInfoCommon.CurrentUser.SITE_CODE;
@@ -279,11 +284,16 @@ namespace TALTARIA
                             {
                                 strDispID = dsDispresult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr_Disp["QDR_ID"] = strDispID;
                         dr_Disp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -299,7 +309,7 @@ namespace TALTARIA
                         if (newPriceName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dataRow["QE_NAME"] = newPriceName;
                         indexCpoy = 0;
@@ -341,11 +351,16 @@ namespace TALTARIA
                             {
                                 strDispID = dsDispresult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr_Disp["QDR_ID"] = strDispID;
                         dr_Disp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -362,7 +377,7 @@ namespace TALTARIA
                         if (newPriceName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dataRow["QE_NAME"] = newPriceName;
                         #endregion
@@ -437,6 +452,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(0);
                 }
+                frm.Dispose();
             }
             else //差异报价
             {
@@ -477,6 +493,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(1);
                 }
+                frm.Dispose();
             }
         }
         #endregion
