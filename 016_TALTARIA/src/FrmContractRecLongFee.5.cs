@@ -271,11 +271,13 @@ namespace TALTARIA
 
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     decimal startBeginWeight = 0;
                     decimal endBeginWeight = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out startBeginWeight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out endBeginWeight))
                     {
-                        if (startWeight < endBeginWeight)
+                        if (startWeight < endBeginWeight && endWeight > startBeginWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -506,8 +508,13 @@ namespace TALTARIA
                         if (dr.RowState == DataRowState.Deleted)
                             continue;
                         string strExpression = dr["FM_EXPRESSION"].ToString();
-                        decimal tempStartWeight = decimal.Parse(strExpression.Replace('＜', '<').Split('<')[0]);
-                        decimal tempEndWeight = decimal.Parse(strExpression.Split('≤')[1]);
+                        decimal tempStartWeight, tempEndWeight;
+                        if (!decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out tempStartWeight) || !decimal.TryParse(strExpression.Split('≤')[1], out tempEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (nextStartWeight != tempStartWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -541,7 +548,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = GetMaxFormulaName();
                 }
                 Dictionary<string, string> newZero = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
@@ -558,6 +565,22 @@ namespace TALTARIA
                 txt_FM_EXPRESSION.Focus();
                 txt_FM_EXPRESSION.Select(txt_FM_EXPRESSION.Text.Trim().Length, 0);
             }
+        }
+        /// <summary>
+        /// 获取公式列表中最大的公式名称序号
+        /// </summary>
+        private string GetMaxFormulaName()
+        {
+            int maxName = 0;
+            foreach (DataRow dr in dt_Formulas.Rows)
+            {
+                if (dr.RowState == DataRowState.Deleted)
+                    continue;
+                int n;
+                if (int.TryParse(dr["FM_NAME"].ToString(), out n) && n > maxName)
+                    maxName = n;
+            }
+            return maxName.ToString();
         }
         /// <summary>
         /// 保存时重量范围公式保存是修改相应的值
