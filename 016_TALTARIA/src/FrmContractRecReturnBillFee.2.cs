@@ -31,9 +31,10 @@ namespace TALTARIA
             ShowWait();
             date_Start.Focus();
 
-            if (this.gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSave = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSave.SelectedRowsCount > 0)
             {
-                DataRow dr = this.gv_UsingQprice.GetFocusedDataRow();
+                DataRow dr = gvSave.GetFocusedDataRow();
                 if (dr.RowState==DataRowState.Unchanged)
                 {
                     dr.SetModified();  
@@ -210,6 +211,14 @@ namespace TALTARIA
                                 {
                                     strId = dt_Result_Seq.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                        MessageBoxButtons.OK,
+                                        MessageBoxIcon.Asterisk);
+                                    Istool = false;
+                                    return;
+                                }
                             }
                             catch (Exception)
                             {
@@ -226,6 +235,7 @@ namespace TALTARIA
                             dr["QDR_RELATIONID"] = "1"; //暂提1次
                             dr["QDR_RELATIONNAME"] = drUpt["QDR_RELATIONNAME"];
                             dr["DISPSITENAME"] = drUpt["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(dr);
 
                             drUpt["QDA_QDRID"] = strId;
 
@@ -602,7 +612,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }
