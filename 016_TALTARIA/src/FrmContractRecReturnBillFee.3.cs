@@ -145,6 +145,11 @@ namespace TALTARIA
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch
                     {
@@ -197,6 +202,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch
@@ -290,11 +300,16 @@ namespace TALTARIA
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     drCopy["QDR_ID"] = dispID;
                     drCopy["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -307,7 +322,7 @@ namespace TALTARIA
                     if (strResult.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     dr["QE_NAME"] = strResult;
                     indexCpoy = 0;
@@ -347,11 +362,16 @@ namespace TALTARIA
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     drCopy["QDR_ID"] = dispID;
                     drCopy["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -364,7 +384,7 @@ namespace TALTARIA
                     if (strResult.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     dr["QE_NAME"] = strResult;
                     indexCpoy = 0;
