@@ -34,9 +34,13 @@ namespace TALTARIA
                     string sitename = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(sitename))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = sitename;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -416,13 +420,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(_ds))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(flagFormulas);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                flagFormulas = 0;
-                BindFormulas(flagFormulas);
             }
             catch (Exception e1)
             {
@@ -633,9 +637,13 @@ namespace TALTARIA
                     string sitename = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(sitename))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = sitename;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
