@@ -275,11 +275,15 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal dBeginWeight = 0;
                     decimal dEndWeight = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out dBeginWeight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out dEndWeight))
                     {
-                        if (startWeight < dEndWeight)
+                        if (startWeight < dEndWeight && endWeight > dBeginWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -502,8 +506,16 @@ namespace TALTARIA
                             continue;
                         }
                         string strFmExpressions = dr["FM_EXPRESSION"].ToString();
-                        decimal dFmBeginWeight = decimal.Parse(strFmExpressions.Replace('＜', '<').Split('<')[0]);
-                        decimal dFmEndWeight = decimal.Parse(strFmExpressions.Split('≤')[1]);
+                        string[] strFmBegins = strFmExpressions.Replace('＜', '<').Split('<');
+                        string[] strFmEnds = strFmExpressions.Split('≤');
+                        decimal dFmBeginWeight = 0;
+                        decimal dFmEndWeight = 0;
+                        if (strFmEnds.Length < 2 || !decimal.TryParse(strFmBegins[0], out dFmBeginWeight) || !decimal.TryParse(strFmEnds[1], out dFmEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (FmEndWeights != dFmBeginWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -537,7 +549,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                            .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                            .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                            .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
