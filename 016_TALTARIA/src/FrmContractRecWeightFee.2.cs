@@ -19,9 +19,10 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSave = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSave.SelectedRowsCount > 0)
             {
-                var drv = gv_UsingQprice.GetFocusedDataRow();
+                var drv = gvSave.GetFocusedDataRow();
                 if (drv.RowState == DataRowState.Unchanged)
                 {
                     drv.SetModified();
@@ -176,6 +177,13 @@ namespace TALTARIA
                                 if (Utility.IsTranOK(dsseq) && Utility.GetRowCount(dsseq) > 0)
                                 {
                                     id = dsseq.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                                }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK,
+                                            MessageBoxIcon.Information);
+                                    Istool = false;
+                                    return;
                                 }
                             }
                             catch (Exception)
@@ -381,10 +389,11 @@ namespace TALTARIA
                 DataTable dt_Formulas_Del = dt_Formulas.Clone();
                 if (Utility.GetRowCount(dt_Qprice_Del) > 0)
                 {
-                    DataRow newrow = dt_Formulas_Del.NewRow();
                     foreach (DataRow dr in dt_Qprice_Del.Rows)
                     {
+                        DataRow newrow = dt_Formulas_Del.NewRow();
                         newrow["FM_QEID"] = dr["QE_ID"];
+                        dt_Formulas_Del.Rows.Add(newrow);
                     }
                 }
                 dt_Formulas_Del.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -540,7 +549,14 @@ namespace TALTARIA
         }
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
+            }
         }
 
        
