@@ -151,6 +151,11 @@ namespace TALTARIA
                         {
                             seq_disp = ds_seq.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -203,6 +208,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds_seq) && Utility.GetRowCount(ds_seq) > 0)
                         {
                             seq_disp = ds_seq.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -299,11 +309,16 @@ namespace TALTARIA
                             {
                                 seq_disp = ds_seq.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dRow["QDR_ID"] = seq_disp;
                         dRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -316,7 +331,7 @@ namespace TALTARIA
                         string strNameChange = GetStrName(strNameOld, num);
                         //判断长度
                         if (strNameChange.Length > 25)
-                        { XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                        { XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information); break; }
                         dr["QE_NAME"] = strNameChange;
 
                         indexCpoy = 0;
@@ -357,11 +372,16 @@ namespace TALTARIA
                             {
                                 seq_disp = ds_seq.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dRow["QDR_ID"] = seq_disp;
                         dRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -374,7 +394,7 @@ namespace TALTARIA
                         string strNameChange = GetStrName(strNameOld, num);
                         //判断长度
                         if (strNameChange.Length > 25)
-                        { XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                        { XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information); break; }
                         dr["QE_NAME"] = strNameChange;
 
                         indexCpoy = 0;
