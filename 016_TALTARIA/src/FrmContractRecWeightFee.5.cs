@@ -276,7 +276,7 @@ namespace TALTARIA
                     decimal s2 = 0;
                     if (Decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out s1) && Decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out s2))
                     {
-                        if (startWeight < s2)
+                        if (startWeight < s2 && endWeight > s1)
                         {
                             if (flagFormulas == 1)
                             {
@@ -553,8 +553,13 @@ namespace TALTARIA
                             continue;
                         }
                         string s = row["FM_EXPRESSION"].ToString();
-                        decimal curStartWeight = decimal.Parse(s.Replace('＜', '<').Split('<')[0]);
-                        decimal curEndWeight = decimal.Parse(s.Split('≤')[1]);
+                        decimal curStartWeight, curEndWeight;
+                        if (s.Split('≤').Length < 2 || !decimal.TryParse(s.Replace('＜', '<').Split('<')[0], out curStartWeight) || !decimal.TryParse(s.Split('≤')[1], out curEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (preWeight != curStartWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -589,7 +594,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                            .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                            .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                            .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> pDic = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
