@@ -379,6 +379,7 @@ namespace TALTARIA.Tests
 
         [Theory]
         [MemberData(nameof(Discount))]
+        [InlineData(typeof(FrmCenterRecTransFreight))]
         public void FormulaAddAfterADeleteChecksTheNewFormula(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -415,6 +416,23 @@ namespace TALTARIA.Tests
                 Input(range, "1+<w≤2");
                 Click(frm, "btn_SaveFormulas");
                 Assert.Equal(new[] { "重量范围不能为空", "重量范围输入格式错误" }, TestEnv.Messages);
+                Click(frm, "btn_Cancel");
+            });
+        }
+
+        [Theory]
+        [InlineData(typeof(FrmCenterRecSendAddendFreight))]
+        [InlineData(typeof(FrmCenterRecTransFreight))]
+        public void FormulaSaveFromAnotherFormulaRefusesTheUnfinishedNewRange(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                FormulasOfSecondQuote(frm);
+                Click(frm, "btn_AddFormulas");
+                Field<GridView>(frm, "gv_Formulas").FocusedRowHandle = 0;
+                Click(frm, "btn_SaveFormulas");
+                Assert.Equal(new[] { "重量范围输入格式错误" }, TestEnv.Messages);
                 Click(frm, "btn_Cancel");
             });
         }
