@@ -380,13 +380,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds_save))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
@@ -590,11 +590,11 @@ namespace TALTARIA
                     }
                     StringBuilder sb = new StringBuilder();
                     sb.AppendFormat(@"SELECT REPLACE(WM_CONCAT(TO_CHAR(QDA_SITE)),',',';') AS QDA_SITE
-                                          FROM T_FINANCE_DISAREA
+                                          FROM (SELECT QDA_SITE FROM T_FINANCE_DISAREA
                                          WHERE 1 = 1
                                            AND QDA_QDRID = {0}
                                            AND UPDATESTATUS != 1
-                                         ORDER BY QDA_ID DESC ", qdrId);
+                                         ORDER BY QDA_ID DESC) ", qdrId);
 
                     DataSet ds = Utility.GetQueryResult(sb.ToString());
                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
