@@ -380,6 +380,8 @@ namespace TALTARIA.Tests
         [Theory]
         [MemberData(nameof(Discount))]
         [InlineData(typeof(FrmCenterRecTransFreight))]
+        [InlineData(typeof(FrmCenterRecTransXFreight))]
+        [InlineData(typeof(FrmCenterTrunkLineFee))]
         public void FormulaAddAfterADeleteChecksTheNewFormula(Type screen)
         {
             BaseFrm frm = Open(screen);
