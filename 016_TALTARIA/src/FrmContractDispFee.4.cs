@@ -184,6 +184,10 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         this.gc_UsingQprice.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(dsUsing))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -222,6 +226,10 @@ namespace TALTARIA
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         this.gc_OverDueQprice.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(dsUsing))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
