@@ -382,6 +382,8 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmCenterRecTransFreight))]
         [InlineData(typeof(FrmCenterRecTransXFreight))]
         [InlineData(typeof(FrmCenterTrunkLineFee))]
+        [InlineData(typeof(FrmContractDispFee))]
+        [InlineData(typeof(FrmContractComePayFee))]
         public void FormulaAddAfterADeleteChecksTheNewFormula(Type screen)
         {
             BaseFrm frm = Open(screen);
