@@ -384,6 +384,8 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmCenterTrunkLineFee))]
         [InlineData(typeof(FrmContractDispFee))]
         [InlineData(typeof(FrmContractComePayFee))]
+        [InlineData(typeof(FrmContractOptationFee))]
+        [InlineData(typeof(FrmContractPayDispFee))]
         public void FormulaAddAfterADeleteChecksTheNewFormula(Type screen)
         {
             BaseFrm frm = Open(screen);
