@@ -386,6 +386,8 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmContractComePayFee))]
         [InlineData(typeof(FrmContractOptationFee))]
         [InlineData(typeof(FrmContractPayDispFee))]
+        [InlineData(typeof(FrmContractPayLongFee))]
+        [InlineData(typeof(FrmContractPayReturnBillFee))]
         public void FormulaAddAfterADeleteChecksTheNewFormula(Type screen)
         {
             BaseFrm frm = Open(screen);
