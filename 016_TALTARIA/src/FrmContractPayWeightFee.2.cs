@@ -35,9 +35,13 @@ namespace TALTARIA
                     string strAreaName = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strAreaName))
                     {
+                        bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strAreaName;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (wasUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -226,6 +230,10 @@ namespace TALTARIA
 
                         gc_UsingQprice.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(dataTable))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -256,13 +264,13 @@ namespace TALTARIA
                         {
                             str_HintText.Append(strHint);
 
-                            str_HintText.Append("报价名称：" + dt_overResult.Rows[0]["QE_NAME"].ToString() + "\n");
-                            str_HintText.Append("寄件区域：" + dt_overResult.Rows[0]["QSA_QSRNAME"].ToString() + "\n");
-                            str_HintText.Append("寄件网点：" + dt_overResult.Rows[0]["QSA_SITE"].ToString() + "\n");
-                            str_HintText.Append("派件网点：" + dt_overResult.Rows[0]["QDA_SITE"].ToString() + "\n");
-                            str_HintText.Append("运输方式：" + dt_overResult.Rows[0]["QE_CLASS"].ToString() + "\n");
-                            str_HintText.Append("项目客户：" + dt_overResult.Rows[0]["UPDATEMAN"].ToString() + "\n");
-                            str_HintText.Append("使用网点：" + dt_overResult.Rows[0]["QE_USERSITENAME"].ToString() + "\n");
+                            str_HintText.Append("报价名称：" + drArray[0]["QE_NAME"].ToString() + "\n");
+                            str_HintText.Append("寄件区域：" + drArray[0]["QSA_QSRNAME"].ToString() + "\n");
+                            str_HintText.Append("寄件网点：" + drArray[0]["QSA_SITE"].ToString() + "\n");
+                            str_HintText.Append("派件网点：" + drArray[0]["QDA_SITE"].ToString() + "\n");
+                            str_HintText.Append("运输方式：" + drArray[0]["QE_CLASS"].ToString() + "\n");
+                            str_HintText.Append("项目客户：" + drArray[0]["UPDATEMAN"].ToString() + "\n");
+                            str_HintText.Append("使用网点：" + drArray[0]["QE_USERSITENAME"].ToString() + "\n");
                             XtraMessageBox.Show(str_HintText.ToString(), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
 
@@ -278,6 +286,10 @@ namespace TALTARIA
                         dt_overResult.AcceptChanges();
 
                         gc_OverDueQprice.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(dataTable))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
@@ -660,9 +672,13 @@ namespace TALTARIA
                     string strAreaName = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strAreaName))
                     {
+                        bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strAreaName;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (wasUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
