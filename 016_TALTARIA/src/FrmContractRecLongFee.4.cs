@@ -38,9 +38,13 @@ namespace TALTARIA
                 string strDispSite = GetDispSite(row["QDA_QDRID"].ToString());
                 if (!string.IsNullOrWhiteSpace(strDispSite))
                 {
+                    bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                     row["QDR_RELATIONSITE"] = strDispSite;
                     row["ISLOAD"] = "1";
-                    row.AcceptChanges();
+                    if (wasUnchanged)
+                    {
+                        row.AcceptChanges();
+                    }
                 }
 
             }
@@ -204,6 +208,10 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         gc_UsingQprice.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(ds_Repeart))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -241,6 +249,10 @@ namespace TALTARIA
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         gc_OverDueQprice.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(ds_Repeart))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
                     {
@@ -593,9 +605,13 @@ namespace TALTARIA
                 string strDispSite = GetDispSite(row["QDA_QDRID"].ToString());
                 if (!string.IsNullOrWhiteSpace(strDispSite))
                 {
+                    bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                     row["QDR_RELATIONSITE"] = strDispSite;
                     row["ISLOAD"] = "1";
-                    row.AcceptChanges();
+                    if (wasUnchanged)
+                    {
+                        row.AcceptChanges();
+                    }
                 }
 
             }
