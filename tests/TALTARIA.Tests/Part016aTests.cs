@@ -388,6 +388,7 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmContractPayDispFee))]
         [InlineData(typeof(FrmContractPayLongFee))]
         [InlineData(typeof(FrmContractPayReturnBillFee))]
+        [InlineData(typeof(FrmContractRecLongFee))]
         public void FormulaAddAfterADeleteChecksTheNewFormula(Type screen)
         {
             BaseFrm frm = Open(screen);
