@@ -30,10 +30,14 @@ namespace TALTARIA
                     string siteName = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(siteName))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = siteName;
 
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -404,13 +408,13 @@ namespace TALTARIA
                         if (Utility.IsTranOK(dt))
                         {
                             XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            flagFormulas = 0;
+                            BindFormulas(0);
                         }
                         else
                         {
                             XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
-                        flagFormulas = 0;
-                        BindFormulas(0);
                     }
                     catch (Exception ex)
                     {
@@ -602,10 +606,14 @@ namespace TALTARIA
                     string siteName = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(siteName))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = siteName;
 
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
