@@ -559,7 +559,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag = true;
+                flag = rowhandle.Length > 0;
 
                 if (flag)
                 {
