@@ -301,6 +301,27 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>A send area chosen on the out-of-date tab is not written into the in-use quote.</summary>
+        [Theory]
+        [InlineData(typeof(FrmCenterRecOptationFee))]
+        [InlineData(typeof(FrmCenterRecDispFee))]
+        public void SendAreaOnTheOutOfDateTabLeavesTheInUseQuote(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                DataRow row = Focus(frm, r => true);
+                string before = row["QSR_RELATIONNAME"].ToString();
+                Field<DevExpress.XtraTab.XtraTabControl>(frm, "tabInfo").SelectedTabPageIndex = 1;
+                LookUpEdit send = Field<LookUpEdit>(frm, "txt_SendArea");
+                Input(send, ((DataTable)send.Properties.DataSource).Rows.Cast<DataRow>().Last()["QSR_ID"]);
+                Assert.NotEqual(before, send.Text);
+                Call(frm, "txt_SendArea_Leave");
+                Assert.Equal(before, row["QSR_RELATIONNAME"].ToString());
+                frm.Revocation();
+            });
+        }
+
         /// <summary>Focuses the second quote and turns to its formulas. The center screens mark the loaded quote changed
         /// (their LoadDetail writes the dispatch sites again), and under Mono leaving a quote editor writes its value again;
         /// the screens then ask to save the quotes first, which is done here.</summary>
