@@ -178,6 +178,11 @@ namespace TALTARIA
                         {
                             strDRID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -238,6 +243,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             strDRID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -346,11 +356,24 @@ namespace TALTARIA
                             {
                                 strDRID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                if (dt_newusingResult.Rows.IndexOf(dr) == 0)
+                                {
+                                    return;
+                                }
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            if (dt_newusingResult.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
                         }
                         drNew["QDR_ID"] = strDRID;
                         drNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -364,7 +387,11 @@ namespace TALTARIA
                         if (strNewEQName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            if (dt_newusingResult.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
                         }
 
                         dr["QE_NAME"] = strNewEQName;
@@ -409,11 +436,24 @@ namespace TALTARIA
                             {
                                 strDRID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                if (dt_newusingResult.Rows.IndexOf(dr) == 0)
+                                {
+                                    return;
+                                }
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            if (dt_newusingResult.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
                         }
                         drNew["QDR_ID"] = strDRID;
                         drNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -427,7 +467,11 @@ namespace TALTARIA
                         if (strNewEQName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            if (dt_newusingResult.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
                         }
 
                         dr["QE_NAME"] = strNewEQName;
@@ -514,6 +558,7 @@ namespace TALTARIA
                         BindFormulas(0);
                     }
                     
+                    frmSelect.Dispose();
                 }
                 else
                 {
@@ -561,6 +606,7 @@ namespace TALTARIA
                         }
                         BindFormulas(1);
                     }
+                    frmSelect.Dispose();
                 }
         }
         #endregion

@@ -51,6 +51,12 @@ namespace TALTARIA
                                     dimSql2.Add("UPDATESTATUS", "1");
                                     string jarray2 = JsonConvertHelper.DicToTableJson(dimSql2, "T_FINANCE_DISAREA_QRY");
                                     DataSet mysdt = HttpHelper.TransData(ServerName.ProjectQuery, MethodName.qryT_FINANCE_DISAREA, jarray2);
+                                    if (!Utility.IsTranOK(mysdt))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(mysdt) && Utility.GetRowCount(mysdt) > 0)
                                     {
                                         string dwdp = string.Empty;
@@ -73,19 +79,29 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
                                 //需要获取之前的调入网点
-                                dispdr["DISPSITENAME"] = dispdr["DISPSITENAME"].ToString().TrimEnd(';') + disp;
+                                string siteOld = dispdr["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frm.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                dispdr["DISPSITENAME"] = siteOld;
                             }
                             seldr["QDR_RELATIONSITE"] = dispdr["DISPSITENAME"];
                             seldr["ISLOAD"] = 1;
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
         /// <summary>
@@ -118,6 +134,12 @@ namespace TALTARIA
                                     dimSql2.Add("UPDATESTATUS", "1");
                                     string jarray2 = JsonConvertHelper.DicToTableJson(dimSql2, "T_FINANCE_DISAREA_QRY");
                                     DataSet mysdt = HttpHelper.TransData(ServerName.ProjectQuery, MethodName.qryT_FINANCE_DISAREA, jarray2);
+                                    if (!Utility.IsTranOK(mysdt))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(mysdt) && Utility.GetRowCount(mysdt) > 0)
                                     {
                                         string dwdp = string.Empty;
@@ -152,6 +174,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
+                                    return;
 
                                 }
                             }
@@ -188,6 +212,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
@@ -269,12 +270,16 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal beginw = 0;
                     decimal endw = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out beginw) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out endw))
                     {
 
-                        if (startWeight < endw)
+                        if (startWeight < endw && endWeight > beginw)
                         {
                             if (flagFormulas == 1)
                             {
@@ -528,8 +533,13 @@ namespace TALTARIA
                             continue;
 
                         string revalue = dr["FM_EXPRESSION"].ToString();
-                        decimal begin = decimal.Parse(revalue.Replace('＜', '<').Split('<')[0]);
-                        decimal end = decimal.Parse(revalue.Split('≤')[1]);
+                        decimal begin, end;
+                        if (!decimal.TryParse(revalue.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(revalue.Split('≤')[1], out end))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
 
 
                         if (endweight != begin)
@@ -569,7 +579,10 @@ namespace TALTARIA
 
                 if (dt_Formulas != null && Utility.GetRowCount(dt_Formulas) > 0)
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 else
                 {

@@ -18,10 +18,11 @@ namespace TALTARIA
             ShowWait();
             date_Start.Focus();
 
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow dr = gv_UsingQprice.GetFocusedDataRow();
-                if (dr.RowState == DataRowState.Unchanged)
+                DataRow dr = gvSelect.GetFocusedDataRow();
+                if (dr != null && dr.RowState == DataRowState.Unchanged)
                 {
                     dr.SetModified();
                 }
@@ -187,6 +188,12 @@ namespace TALTARIA
                                 {
                                     QDR_ID = dsRs.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    Istool = false;
+                                    return;
+                                }
                             }
                             catch (Exception)
                             {
@@ -201,6 +208,7 @@ namespace TALTARIA
                             drNew["QDR_RELATIONID"] = "1";
                             drNew["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             drNew["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drNew);
 
                             dr["QDA_QDRID"] = QDR_ID;
 
@@ -513,6 +521,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, OldValue.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(OldValue.ToString()))
             {
@@ -538,6 +547,7 @@ namespace TALTARIA
                     frm.ShowDialog();
 
                     dt = frm.dt_result;
+                    frm.Dispose();
                     Result = OfferHelper.DataSiteToString(dt);
                     me_SiteText.Text = Result;
                 }
@@ -592,7 +602,10 @@ namespace TALTARIA
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
             //设置送货区域
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, (txt_SendArea.Text));
+            if (tabInfo.SelectedTabPageIndex == 1)
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, (txt_SendArea.Text));
+            else
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, (txt_SendArea.Text));
         }
     }
 }
