@@ -23,10 +23,11 @@ namespace TALTARIA
             date_Start.Focus();
 
             #region  ====修改当前页数据
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow dr = gv_UsingQprice.GetFocusedDataRow();
-                if (dr.RowState == DataRowState.Unchanged)
+                DataRow dr = gvSelect.GetFocusedDataRow();
+                if (dr != null && dr.RowState == DataRowState.Unchanged)
                 {
                     dr.SetModified();
                 }
@@ -201,6 +202,12 @@ namespace TALTARIA
                                 {
                                     id = ds_l.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    BaseFrm.Istool = false;
+                                    return;
+                                }
                             }
                             catch (Exception)
                             {
@@ -215,6 +222,7 @@ namespace TALTARIA
                             rModfDist["QDR_RELATIONID"] = "1";
                             rModfDist["QDR_RELATIONNAME"] = r["QDR_RELATIONNAME"];
                             rModfDist["DISPSITENAME"] = r["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(rModfDist);
                             r["QDA_QDRID"] = id;
 
                             //site_code是数据库里用来存储报价site_code的，QE_SITECENTERCODE是存储起来用来当作site_Center参数的；只有当site_center包含“全部”时QE_SITECENTERCODE才需要修改。
@@ -523,6 +531,7 @@ namespace TALTARIA
             FrmSendAreaMaintain fSat = new FrmSendAreaMaintain(strFeeType, editValue.ToString());
             fSat.Owner = this;
             fSat.ShowDialog();
+            fSat.Dispose();
             BindSendArea();
 
             if (!string.IsNullOrWhiteSpace(editValue.ToString()))
@@ -550,6 +559,7 @@ namespace TALTARIA
                     fDisp.ShowDialog();
 
                     dt = fDisp.dt_result;
+                    fDisp.Dispose();
                     strSite = OfferHelper.DataSiteToString(dt);
                     me_SiteText.Text = strSite;
                 }
@@ -611,7 +621,10 @@ namespace TALTARIA
         /// </summary>
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            else
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
         }
     }
 }

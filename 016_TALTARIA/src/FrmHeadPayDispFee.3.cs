@@ -148,6 +148,11 @@ namespace TALTARIA
                         {
                             code = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -206,6 +211,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             code = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -316,11 +326,16 @@ namespace TALTARIA
                             {
                                 code = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
 
                         dispNew["QDR_ID"] = code;
@@ -335,7 +350,7 @@ namespace TALTARIA
                         if (str1.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = str1;
                         indexCpoy = 0;
@@ -385,11 +400,16 @@ namespace TALTARIA
                             {
                                 code = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
 
                         dispNew["QDR_ID"] = code;
@@ -404,7 +424,7 @@ namespace TALTARIA
                         if (str1.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = str1;
                         indexCpoy = 0;
@@ -478,6 +498,7 @@ namespace TALTARIA
                     dicSelect = fsp.dicSelect;
                     BindFormulas(0);
                 }
+                fsp.Dispose();
             }
 
             else
@@ -523,6 +544,7 @@ namespace TALTARIA
 
                     BindFormulas(1);
                 }
+                fsp.Dispose();
             }
         }
         #endregion

@@ -30,9 +30,13 @@ namespace TALTARIA
                     string strDisp = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strDisp))//加载出的值不为空
                     {
+                        bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strDisp;
                         row["ISLOAD"] = "1";//只加载，不修改
-                        row.AcceptChanges();
+                        if (wasUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else //增加状态下
@@ -206,6 +210,11 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         gc_UsingQprice.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(dsReturn))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                        MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips,
@@ -246,6 +255,11 @@ namespace TALTARIA
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         gc_OverDueQprice.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(dsReturn))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                        MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
@@ -417,15 +431,14 @@ namespace TALTARIA
                         {
                             XtraMessageBox.Show("保存成功", ShowMessage.SystemTips,
                             MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            flagFormulas = 0;
+                            BindFormulas(0);
                         }
                         else
                         {
                             XtraMessageBox.Show("保存失败", ShowMessage.SystemTips,
                             MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
-
-                        flagFormulas = 0;
-                        BindFormulas(0);
                     }
                     catch (Exception ex)
                     {
@@ -616,9 +629,13 @@ namespace TALTARIA
                     string strDisp = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strDisp))
                     {
+                        bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strDisp;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (wasUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else

@@ -233,10 +233,14 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal dBegin = 0; decimal dEnd = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out dBegin) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out dEnd))
                     {
-                        if (startWeight < dEnd)
+                        if (startWeight < dEnd && endWeight > dBegin)
                         {
                             if (flagFormulas == 1)
                             {
@@ -429,8 +433,13 @@ namespace TALTARIA
                             continue;
                         }
                         string str = dr["FM_EXPRESSION"].ToString();
-                        decimal begin = decimal.Parse(str.Replace('＜', '<').Split('<')[0]);
-                        decimal end = decimal.Parse(str.Split('≤')[1]);
+                        decimal begin, end;
+                        if (!decimal.TryParse(str.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(str.Split('≤')[1], out end))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (current != begin)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -455,7 +464,10 @@ namespace TALTARIA
                 flagFormulas = 1;
                 if (dt_Formulas != null && Utility.GetRowCount(dt_Formulas) > 0)
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 else
                 {

@@ -39,6 +39,12 @@ namespace TALTARIA
                                     FilterData.Add("UPDATESTATUS", "1");
                                     string reqDataStr = JsonConvertHelper.DicToTableJson(FilterData, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsRes = HttpHelper.TransData(ServerName.FI, MethodName.qryT_FINANCE_DISAREA, reqDataStr);
+                                    if (!Utility.IsTranOK(dsRes))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAdd.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsRes) && Utility.GetRowCount(dsRes) > 0)
                                     {
                                         string RelationSite = string.Empty;
@@ -61,19 +67,29 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAdd.Dispose();
                                     return;
                                 }
 
                             }
                             else
                             {
-                                drCur["DISPSITENAME"] = drCur["DISPSITENAME"].ToString().TrimEnd(';') + reStr;
+                                string siteOld = drCur["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in ((FrmAddSendSite)frmAdd).dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drCur["DISPSITENAME"] = siteOld;
                             }
                             drTmp["QDR_RELATIONSITE"] = drCur["DISPSITENAME"];
                             drTmp["ISLOAD"] = 1;
                         }
                     }
                 }
+                frmAdd.Dispose();
             }
         }
 
@@ -101,6 +117,12 @@ namespace TALTARIA
                                     FilterData.Add("UPDATESTATUS", "1");
                                     string reqDataStr = JsonConvertHelper.DicToTableJson(FilterData, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsRes = HttpHelper.TransData(ServerName.FI, MethodName.qryT_FINANCE_DISAREA, reqDataStr);
+                                    if (!Utility.IsTranOK(dsRes))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAdd.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsRes) && Utility.GetRowCount(dsRes) > 0)
                                     {
                                         string reStr = string.Empty;
@@ -132,6 +154,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAdd.Dispose();
+                                    return;
                                 }
 
                             }
@@ -164,6 +188,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmAdd.Dispose();
             }
         }
 
