@@ -24,10 +24,11 @@ namespace TALTARIA
             ShowWait();
             date_Start.Focus();
 
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow dr = gv_UsingQprice.GetFocusedDataRow();
-                if (dr.RowState == DataRowState.Unchanged)
+                DataRow dr = gvSelect.GetFocusedDataRow();
+                if (dr != null && dr.RowState == DataRowState.Unchanged)
                 {
                     dr.SetModified();
                 }
@@ -160,6 +161,12 @@ namespace TALTARIA
                                 if (Utility.IsTranOK(ds1) && Utility.GetRowCount(ds1) > 0)
                                 {
                                     areaId = ds1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                                }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    Istool = false;
+                                    return;
                                 }
                             }
                             catch (Exception)
@@ -444,6 +451,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, objOriginalValue.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(objOriginalValue.ToString()))
             {
@@ -466,6 +474,7 @@ namespace TALTARIA
                     frm.dt_result = dtResult;
                     frm.ShowDialog();
                     dtResult = frm.dt_result;
+                    frm.Dispose();
                     strSite = OfferHelper.DataSiteToString(dtResult);
                     me_SiteText.Text = strSite;
                 }
@@ -521,7 +530,10 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            else
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
         }
 
         #endregion

@@ -153,6 +153,11 @@ namespace TALTARIA
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -203,6 +208,11 @@ namespace TALTARIA
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
 
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -301,11 +311,16 @@ namespace TALTARIA
                             {
                                 dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         copyRow["QDR_ID"] = dispID;
                         copyRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -318,7 +333,7 @@ namespace TALTARIA
                         if (aaa.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = aaa;
                         indexCpoy = 0;
@@ -355,11 +370,16 @@ namespace TALTARIA
                             {
                                 dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         copyRow["QDR_ID"] = dispID;
                         copyRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -372,7 +392,7 @@ namespace TALTARIA
                         if (aaa.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = aaa;
                         indexCpoy = 0;
@@ -444,6 +464,7 @@ namespace TALTARIA
                     dicSelect = fsp.dicSelect;
                     BindFormulas(0);
                 }
+                fsp.Dispose();
             }
             else
             {
@@ -484,6 +505,7 @@ namespace TALTARIA
                     dicSelect = fsp.dicSelect;
                     BindFormulas(1);
                 }
+                fsp.Dispose();
             }
         }
         #endregion

@@ -304,6 +304,10 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     Decimal validbeginWeight = 0;
                     Decimal validendWeight = 0;
 
@@ -312,7 +316,7 @@ namespace TALTARIA
 
                     if (validData)
                     {
-                        validData = startWeight < validendWeight;
+                        validData = startWeight < validendWeight && endWeight > validbeginWeight;
                         if (validData)
                         {
                             //新增
@@ -572,8 +576,13 @@ namespace TALTARIA
                             continue;
                         }
                         string strWeight = dr["FM_EXPRESSION"].ToString();
-                        Decimal strbeginWeight = Decimal.Parse(strWeight.Replace('＜', '<').Split('<')[0]);
-                        Decimal strendWeight = Decimal.Parse(strWeight.Split('≤')[1]);
+                        Decimal strbeginWeight, strendWeight;
+                        if (!Decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out strbeginWeight) || !Decimal.TryParse(strWeight.Split('≤')[1], out strendWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         validData = tempEndWeight != strbeginWeight;
                         if (validData)
                         {
@@ -600,7 +609,10 @@ namespace TALTARIA
                 flagFormulas = 1;
                 if (dt_Formulas != null && Utility.GetRowCount(dt_Formulas) > 0)
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 else
                 {

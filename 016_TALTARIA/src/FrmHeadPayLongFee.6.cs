@@ -56,6 +56,13 @@ namespace TALTARIA
 
                                     string paramJson = JsonConvertHelper.DicToTableJson(ht, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsret = HttpHelper.TransData(ServerName.XtraK9, MethodName.qryT_FINANCE_DISAREA, paramJson);
+                                    if (!Utility.IsTranOK(dsret))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                            MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
 
                                     //如果数据库有关联的发运地点
                                     if (Utility.IsTranOK(dsret) && Utility.GetRowCount(dsret) > 0)
@@ -81,12 +88,21 @@ namespace TALTARIA
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                drtemp["DISPSITENAME"] = drtemp["DISPSITENAME"].ToString().TrimEnd(';') + site;
+                                string siteOld = drtemp["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frm.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drtemp["DISPSITENAME"] = siteOld;
                             }
 
                             drsite["QDR_RELATIONSITE"] = drtemp["DISPSITENAME"];
@@ -95,6 +111,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
@@ -136,6 +153,13 @@ namespace TALTARIA
 
                                     string paramJson = JsonConvertHelper.DicToTableJson(ht, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsret = HttpHelper.TransData(ServerName.XtraK9, MethodName.qryT_FINANCE_DISAREA, paramJson);
+                                    if (!Utility.IsTranOK(dsret))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                            MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
 
                                     //如果数据库有关联的发运地点
                                     if (Utility.IsTranOK(dsret) && Utility.GetRowCount(dsret) > 0)
@@ -176,6 +200,8 @@ namespace TALTARIA
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -214,6 +240,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
