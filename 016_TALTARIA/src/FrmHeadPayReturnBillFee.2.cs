@@ -25,10 +25,11 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow gvFocuus = gv_UsingQprice.GetFocusedDataRow();
-                if (gvFocuus.RowState == DataRowState.Unchanged)
+                DataRow gvFocuus = gvSelect.GetFocusedDataRow();
+                if (gvFocuus != null && gvFocuus.RowState == DataRowState.Unchanged)
                 {
                     gvFocuus.SetModified();
                 }
@@ -176,6 +177,12 @@ namespace TALTARIA
                                 {
                                     strGuid = dsResult_Tab.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    Istool = false;
+                                    return;
+                                }
                             }
                             catch (Exception)
                             {
@@ -191,6 +198,7 @@ namespace TALTARIA
                             drNew["QDR_RELATIONID"] = "1";
                             drNew["QDR_RELATIONNAME"] = drResult["QDR_RELATIONNAME"];
                             drNew["DISPSITENAME"] = drResult["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drNew);
                             drResult["QDA_QDRID"] = strGuid;
                             Dictionary<string, string> dic_CenterSite = new Dictionary<string, string>();
                             dic_CenterSite.Add("QSA_QSRID", drResult["QSA_QSRID"].ToString());
@@ -460,6 +468,7 @@ namespace TALTARIA
             FrmSendAreaMaintain FrmSite = new FrmSendAreaMaintain(strFeeType, strSite.ToString());
             FrmSite.Owner = this;
             FrmSite.ShowDialog();
+            FrmSite.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(strSite.ToString()))
             {
@@ -480,6 +489,7 @@ namespace TALTARIA
                     info.dt_result = dt_result;
                     info.ShowDialog();
                     dt_result = info.dt_result;
+                    info.Dispose();
                     strResult = OfferHelper.DataSiteToString(dt_result);
 
                     this.me_SiteText.Text = strResult;
@@ -531,7 +541,10 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+            else
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
         }
         #endregion        
     }

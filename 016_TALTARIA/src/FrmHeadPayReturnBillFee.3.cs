@@ -155,6 +155,11 @@ namespace TALTARIA
                         {
                             strID = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                        
                     }
                     catch (Exception)
@@ -211,6 +216,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                         {
                             strID = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
 
                     }
@@ -320,11 +330,16 @@ namespace TALTARIA
                         {
                             strRelationOfferID = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
 
                     #region 批量复制报价
@@ -340,7 +355,7 @@ namespace TALTARIA
                     if (strResult.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     drResutl["QE_NAME"] = strResult;
                     indexCpoy = 0;
@@ -380,11 +395,16 @@ namespace TALTARIA
                         {
                             strRelationOfferID = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     #region 批量复制报价
                     drNews["QDR_ID"] = strRelationOfferID;
@@ -399,7 +419,7 @@ namespace TALTARIA
                     if (strResult.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     drResutl["QE_NAME"] = strResult;
                     indexCpoy = 0;
@@ -470,6 +490,7 @@ namespace TALTARIA
                 this.dicSelect = frm.dicSelect;
                 BindFormulas(0);
 
+                frm.Dispose();
             }
             else
             {
@@ -510,6 +531,7 @@ namespace TALTARIA
 
                 this.dicSelect = frm.dicSelect;
                 BindFormulas(1);
+                frm.Dispose();
             }
         }
         

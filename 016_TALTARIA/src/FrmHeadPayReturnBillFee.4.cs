@@ -22,9 +22,13 @@ namespace TALTARIA
                     string dispSites = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(dispSites))
                     {
+                        bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = dispSites;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (wasUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else //新增状态
@@ -183,6 +187,10 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         gc_UsingQprice.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -220,6 +228,10 @@ namespace TALTARIA
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         gc_OverDueQprice.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
@@ -373,13 +385,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (System.Exception ex)
             {
@@ -550,9 +562,13 @@ namespace TALTARIA
                     string dispSites = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(dispSites))
                     {
+                        bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = dispSites;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (wasUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else //新增状态

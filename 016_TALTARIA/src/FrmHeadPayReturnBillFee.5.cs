@@ -252,11 +252,15 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal decStartWeight = 0;
                     decimal decEndWeight = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out decStartWeight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out decEndWeight))
                     {
-                        if (startWeight < decEndWeight)
+                        if (startWeight < decEndWeight && endWeight > decStartWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -499,8 +503,13 @@ namespace TALTARIA
                         }
                         string strExpression = dr["FM_EXPRESSION"].ToString();
                         string s = strExpression.Replace('＜', '<');
-                        decimal decBegin = decimal.Parse(s.Split('<')[0]);
-                        decimal decWeight = decimal.Parse(strExpression.Split('≤')[1]);
+                        decimal decBegin, decWeight;
+                        if (!decimal.TryParse(s.Split('<')[0], out decBegin) || !decimal.TryParse(strExpression.Split('≤')[1], out decWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (decEnd != decBegin)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -534,7 +543,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dicInfo = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))

@@ -55,6 +55,12 @@ namespace TALTARIA
                                     dic.Add("UPDATESTATUS", "1");
                                     string param = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.SERVERWEB, MethodName.qryT_FINANCE_DISAREA, param);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        f.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string disPgh = string.Empty;
@@ -77,12 +83,21 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    f.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                drDisp["DISPSITENAME"] = drDisp["DISPSITENAME"].ToString().TrimEnd(';') + disp;
+                                string siteOld = drDisp["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in f.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drDisp["DISPSITENAME"] = siteOld;
 
                             }
                             dr["QDR_RELATIONSITE"] = drDisp["DISPSITENAME"];
@@ -92,6 +107,7 @@ namespace TALTARIA
                     }
                     #endregion
                 }
+                f.Dispose();
             }
             #endregion
            
@@ -130,6 +146,12 @@ namespace TALTARIA
                                     dic.Add("UPDATESTATUS", "1");
                                     string param = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.SERVERWEB, MethodName.qryT_FINANCE_DISAREA, param);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        f.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string disPgh = string.Empty;
@@ -164,6 +186,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    f.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -200,6 +224,7 @@ namespace TALTARIA
                     }
                     #endregion
                 }
+                f.Dispose();
             }
             #endregion
         }
