@@ -17,10 +17,11 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            var row = gv_UsingQprice.GetFocusedDataRow();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            var row = gvSelect.GetFocusedDataRow();
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                if (row.RowState == DataRowState.Unchanged)
+                if (row != null && row.RowState == DataRowState.Unchanged)
                 {
                     row.SetModified();
                 }
@@ -195,6 +196,12 @@ namespace TALTARIA
                                 {
                                     RelationID = returnDataSet1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    BaseFrm.Istool = false;
+                                    return;
+                                }
 
                             }
                             catch (Exception)
@@ -210,6 +217,7 @@ namespace TALTARIA
                             RlationRow["QDR_RELATIONID"] = "1";//1启始
                             RlationRow["QDR_RELATIONNAME"] = rowUpt["QDR_RELATIONNAME"];
                             RlationRow["DISPSITENAME"] = rowUpt["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(RlationRow);
                             rowUpt["QDA_QDRID"] = RelationID;
                             #region 判断运输价和配电费配置的发送地是否存在
                             var ServicDic = new Dictionary<String, String>();
@@ -509,6 +517,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, SendAreaName.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
 
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(SendAreaName.ToString()))
@@ -532,6 +541,7 @@ namespace TALTARIA
                     frm.dt_result = dt;
                     frm.ShowDialog();
                     dt = frm.dt_result;
+                    frm.Dispose();
                     site = OfferHelper.DataSiteToString(dt);
                     this.me_SiteText.Text = site;
                 }
@@ -603,7 +613,10 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            else
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
         }
     }
 }

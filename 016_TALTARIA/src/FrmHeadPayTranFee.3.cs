@@ -189,6 +189,11 @@ namespace TALTARIA
                         {
                             nextvalue = seqDataSet.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -258,6 +263,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(seqDataSet) && (Utility.GetRowCount(seqDataSet) > 0))
                         {
                             nextvalue = seqDataSet.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -384,11 +394,16 @@ namespace TALTARIA
                             {
                                 nextvalue = seqDataSet.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
 
                         dtRelationRow["QDR_ID"] = nextvalue;
@@ -405,7 +420,7 @@ namespace TALTARIA
                         if (str.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = str;
                         indexCpoy = 0;
@@ -459,11 +474,16 @@ namespace TALTARIA
                             {
                                 nextvalue = seqDataSet.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
 
                         dtRelationRow["QDR_ID"] = nextvalue;
@@ -480,7 +500,7 @@ namespace TALTARIA
                         if (str.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = str;
                         indexCpoy = 0;
@@ -565,6 +585,7 @@ namespace TALTARIA
                     dicSelect = frmSP.dicSelect;
                     BindFormulas(0);
                 }
+                frmSP.Dispose();
             }
             else
             {
@@ -608,6 +629,7 @@ namespace TALTARIA
                     dicSelect = frmSP.dicSelect;
                     BindFormulas(1);
                 }
+                frmSP.Dispose();
             }
         }
 

@@ -27,9 +27,13 @@ namespace TALTARIA
                     string strSite = this.GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strSite))
                     {
+                        bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strSite;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (wasUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -211,6 +215,10 @@ namespace TALTARIA
                             this.dt_usingResult.AcceptChanges();
                             this.gc_UsingQprice.DataSource = this.dt_usingResult;
                         }
+                        else if (!Utility.IsTranOK(formulasData))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        }
                         else
                         {
                             XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -264,6 +272,10 @@ namespace TALTARIA
                             this.dt_overResult.Columns.Add("ISLOAD");
                             this.dt_overResult.AcceptChanges();
                             this.gc_OverDueQprice.DataSource = this.dt_overResult;
+                        }
+                        else if (!Utility.IsTranOK(formulasData))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         else
                         {
@@ -396,13 +408,13 @@ namespace TALTARIA
                         if (Utility.IsTranOK(formulasData))
                         {
                             XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.flagFormulas = 0;
+                            this.BindFormulas(0);
                         }
                         else
                         {
                             XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
-                        this.flagFormulas = 0;
-                        this.BindFormulas(0);
                     }
                     catch (Exception ex)
                     {
@@ -568,9 +580,13 @@ namespace TALTARIA
                     string strSite = this.GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strSite))
                     {
+                        bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strSite;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (wasUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else

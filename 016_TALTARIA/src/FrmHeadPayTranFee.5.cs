@@ -265,11 +265,15 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal drBeginWeight = 0;
                     decimal drEndWeight = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out drBeginWeight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out drEndWeight))
                     {
-                        if (startWeight < drEndWeight)
+                        if (startWeight < drEndWeight && endWeight > drBeginWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -548,8 +552,13 @@ namespace TALTARIA
                         if (dr.RowState == DataRowState.Deleted)
                             continue;
                         string weightEx = dr["FM_EXPRESSION"].ToString();
-                        decimal drBeginWeight = decimal.Parse(weightEx.Replace('＜', '<').Split('<')[0]);
-                        decimal drEndWeight = decimal.Parse(weightEx.Split('≤')[1]);
+                        decimal drBeginWeight, drEndWeight;
+                        if (!decimal.TryParse(weightEx.Replace('＜', '<').Split('<')[0], out drBeginWeight) || !decimal.TryParse(weightEx.Split('≤')[1], out drEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (minWeight != drBeginWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -578,7 +587,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))

@@ -109,6 +109,14 @@ namespace TALTARIA
                                     dicStr.Add("UPDATESTATUS", "1");
                                     string strJson = JsonConvertHelper.DicToTableJson(dicStr, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsDisp = HttpHelper.TransData(ServerName.LOGISERVER, MethodName.qryT_FINANCE_DISAREA, strJson);
+                                    if (!Utility.IsTranOK(dsDisp))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败",
+                                            ShowMessage.SystemTips, MessageBoxButtons.OK,
+                                            MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsDisp) && Utility.GetRowCount(dsDisp) > 0)
                                     {
                                         string str = string.Empty;
@@ -135,12 +143,21 @@ namespace TALTARIA
                                     XtraMessageBox.Show("访问服务器失败",
                                                     ShowMessage.SystemTips, MessageBoxButtons.OK,
                                                     MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                dr["DISPSITENAME"] = dr["DISPSITENAME"].ToString().TrimEnd(';') + NewSite;
+                                string siteOld = dr["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frm.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                dr["DISPSITENAME"] = siteOld;
                             }
 
                             dr_Parent["QDR_RELATIONSITE"] = dr["DISPSITENAME"];
@@ -149,6 +166,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
@@ -178,6 +196,14 @@ namespace TALTARIA
                                     dicStr.Add("UPDATESTATUS", "1");
                                     string strJson = JsonConvertHelper.DicToTableJson(dicStr, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsDisp = HttpHelper.TransData(ServerName.LOGISERVER, MethodName.qryT_FINANCE_DISAREA, strJson);
+                                    if (!Utility.IsTranOK(dsDisp))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败",
+                                            ShowMessage.SystemTips, MessageBoxButtons.OK,
+                                            MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsDisp) && Utility.GetRowCount(dsDisp) > 0)
                                     {
                                         string str = string.Empty;
@@ -216,6 +242,8 @@ namespace TALTARIA
                                     XtraMessageBox.Show("访问服务器失败",
                                                 ShowMessage.SystemTips, MessageBoxButtons.OK,
                                                 MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -254,6 +282,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
