@@ -24,10 +24,11 @@ namespace TALTARIA
             ShowWait();
             date_Start.Focus();
             DataRow focusDr;
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                focusDr = gv_UsingQprice.GetFocusedDataRow();
-                if (focusDr.RowState == DataRowState.Unchanged)
+                focusDr = gvSelect.GetFocusedDataRow();
+                if (focusDr != null && focusDr.RowState == DataRowState.Unchanged)
                 {
                     focusDr.SetModified();
                 }
@@ -193,6 +194,12 @@ namespace TALTARIA
                                 if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                 {
                                     qdr_ID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                                }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    BaseFrm.Istool = false;
+                                    return;
                                 }
 
                             }
@@ -512,6 +519,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType,edit.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
 
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(edit.ToString()))
@@ -539,6 +547,7 @@ namespace TALTARIA
                     frm.dt_result = dt_result;
                     frm.ShowDialog();
                     dt_result = frm.dt_result;
+                    frm.Dispose();
                     site = OfferHelper.DataSiteToString(dt_result);
                     me_SiteText.Text = site;
                 }
@@ -612,7 +621,10 @@ namespace TALTARIA
         /// <param name="e">离开事件参数</param>
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            else
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
         }
         #endregion
         #endregion

@@ -157,6 +157,11 @@ namespace TALTARIA
                         {
                             strID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -212,6 +217,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             strID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -316,11 +326,16 @@ namespace TALTARIA
                         {
                             strID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     dr_dis["QDR_ID"] = strID;
                     dr_dis["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -333,7 +348,7 @@ namespace TALTARIA
                     if (str_name.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     //名称复制
                     item["QE_NAME"] = str_name;
@@ -375,11 +390,16 @@ namespace TALTARIA
                         {
                             strID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     dr_dis["QDR_ID"] = strID;
                     dr_dis["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -392,7 +412,7 @@ namespace TALTARIA
                     if (str_name.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     //名称复制
                     item["QE_NAME"] = str_name;
@@ -466,6 +486,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(0);
                 }
+                frm.Dispose();
             }
             else
             {
@@ -508,6 +529,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(1);
                 }
+                frm.Dispose();
             }
         }
         #endregion

@@ -269,11 +269,15 @@ namespace TALTARIA
 			{
 				foreach (DataRow dr in dt_Formulas.Rows)
 				{
+					if (dr.RowState == DataRowState.Deleted)
+					{
+						continue;
+					}
 					decimal start = 0;
 					decimal end = 0;
 					if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out start) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out end))
 					{
-						if (startWeight < end)
+						if (startWeight < end && endWeight > start)
 						{
 							if (flagFormulas == 1)
 							{
@@ -552,8 +556,13 @@ namespace TALTARIA
 							continue;
 						}
 						string weight = dr["FM_EXPRESSION"].ToString();
-						decimal begin = decimal.Parse(weight.Replace('＜','<').Split('<')[0]);
-						decimal end = decimal.Parse(weight.Split('≤')[1]);
+						decimal begin, end;
+						if (!decimal.TryParse(weight.Replace('＜','<').Split('<')[0], out begin) || !decimal.TryParse(weight.Split('≤')[1], out end))
+						{
+							XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+							txt_FM_EXPRESSION.Focus();
+							return false;
+						}
 						if (tempEnd != begin)
 						{
 							XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -586,7 +595,10 @@ namespace TALTARIA
 				}
 				else
 				{
-					number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+					number = dt_Formulas.Rows.Cast<DataRow>()
+						.Where(r => r.RowState != DataRowState.Deleted)
+						.Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+						.DefaultIfEmpty(0).Max().ToString();
 				}
 				Dictionary<string, string> dic = new Dictionary<string, string>();
 				if (!string.IsNullOrEmpty(number))

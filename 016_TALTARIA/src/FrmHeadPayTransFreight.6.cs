@@ -47,6 +47,12 @@ namespace TALTARIA
                                     HeadquartersParameter.Add("UPDATESTATUS", "1");
                                     string input = JsonConvertHelper.DicToTableJson(HeadquartersParameter, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.INSTSERVICE, MethodName.qryT_FINANCE_DISAREA, input);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmDisp.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string oldArea = string.Empty;
@@ -68,12 +74,21 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmDisp.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                drSend["DISPSITENAME"] = drSend["DISPSITENAME"].ToString().TrimEnd(';') + allDest;
+                                string siteOld = drSend["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmDisp.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drSend["DISPSITENAME"] = siteOld;
                             }
 
                             dr["QDR_RELATIONSITE"] = drSend["DISPSITENAME"];
@@ -81,6 +96,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmDisp.Dispose();
             }
         }
 
@@ -109,6 +125,12 @@ namespace TALTARIA
                                     HeadquartersParameter.Add("UPDATESTATUS", "1");
                                     string input = JsonConvertHelper.DicToTableJson(HeadquartersParameter, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.INSTSERVICE, MethodName.qryT_FINANCE_DISAREA, input);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmDisp.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string oldArea = string.Empty;
@@ -140,6 +162,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmDisp.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -173,6 +197,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmDisp.Dispose();
             }
         }
 
