@@ -20,10 +20,11 @@ namespace TALTARIA
             this.date_Start.Focus();
 
             //修改或者删除
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow dr = gv_UsingQprice.GetFocusedDataRow() as DataRow;
-                if (dr.RowState == DataRowState.Unchanged)
+                DataRow dr = gvSelect.GetFocusedDataRow() as DataRow;
+                if (dr != null && dr.RowState == DataRowState.Unchanged)
                 {
                     dr.SetModified();
                 }
@@ -183,6 +184,12 @@ namespace TALTARIA
                                 {
                                     strQDR_ID = dsSEQUENCE.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    BaseFrm.Istool = false;
+                                    return;
+                                }
                             }
                             catch (Exception)
                             {
@@ -197,6 +204,7 @@ namespace TALTARIA
                             drAdd["QDR_RELATIONID"] = "1";
                             drAdd["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             drAdd["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drAdd);
 
                             dr["QDA_QDRID"] = strQDR_ID;
 
@@ -495,6 +503,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, oldValue.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(oldValue.ToString()))
             {
@@ -517,6 +526,7 @@ namespace TALTARIA
                     frm.ShowDialog();
 
                     dtarea = frm.dt_result;
+                    frm.Dispose();
 
                     siteStr = OfferHelper.DataSiteToString(dtarea);
 
@@ -570,7 +580,10 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            else
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
         }
 
     }

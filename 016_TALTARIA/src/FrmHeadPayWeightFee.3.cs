@@ -108,6 +108,9 @@ namespace TALTARIA {
                         DataSet rds = HttpHelper.TransData(ServerName.NEWTMS, MethodName.qryTAB_SEQUENCE, sqlJson);
                         if (Utility.IsTranOK(rds) && Utility.GetRowCount(rds) > 0) {
                             id = rds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        } else {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     } catch (Exception) {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -151,6 +154,9 @@ namespace TALTARIA {
                         DataSet rds = HttpHelper.TransData(ServerName.NEWTMS, MethodName.qryTAB_SEQUENCE, sqlJson);
                         if (Utility.IsTranOK(rds) && Utility.GetRowCount(rds) > 0) {
                             id = rds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        } else {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     } catch (Exception) {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -225,10 +231,13 @@ namespace TALTARIA {
                             DataSet rds = HttpHelper.TransData(ServerName.NEWTMS, MethodName.qryTAB_SEQUENCE, sqlJson);
                             if (Utility.IsTranOK(rds) && Utility.GetRowCount(rds) > 0) {
                                 id = rds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                            } else {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
                             }
                         } catch (Exception) {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         drDisp["QDR_ID"] = id;
                         drDisp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -240,7 +249,7 @@ namespace TALTARIA {
                         string nameHz = GetStrName(name, lenName);
                         if (nameHz.Length > 25) {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = nameHz;
                         indexCpoy = 0;
@@ -270,10 +279,13 @@ namespace TALTARIA {
                             DataSet rds = HttpHelper.TransData(ServerName.NEWTMS, MethodName.qryTAB_SEQUENCE, sqlJson);
                             if (Utility.IsTranOK(rds) && Utility.GetRowCount(rds) > 0) {
                                 id = rds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                            } else {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
                             }
                         } catch (Exception) {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         drDisp["QDR_ID"] = id;
                         drDisp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -285,7 +297,7 @@ namespace TALTARIA {
                         string nameHz = GetStrName(name, lenName);
                         if (nameHz.Length > 25) {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = nameHz;
                         indexCpoy = 0;
@@ -343,6 +355,7 @@ namespace TALTARIA {
                     dicSelect = selector.dicSelect;
                     BindFormulas(0);
                 }
+                selector.Dispose();
             } else {
                 selector = new FrmSelectPrice(dt_overResult, "over", strFeeType, dicSelect);
                 selector.Owner = this;
@@ -374,6 +387,7 @@ namespace TALTARIA {
                     dicSelect = selector.dicSelect;
                     BindFormulas(1);
                 }
+                selector.Dispose();
             }
         }
     }

@@ -52,6 +52,12 @@ namespace TALTARIA
                                 parmDic.Add("UPDATESTATUS", "1");
                                 string json = JsonConvertHelper.DicToTableJson(parmDic, "T_FINANCE_DISAREA_QRY");
                                 DataSet ds = HttpHelper.TransData(ServerName.DataServer, MethodName.qryT_FINANCE_DISAREA, json);
+                                if (!Utility.IsTranOK(ds))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    addSendSite.Dispose();
+                                    return;
+                                }
                                 if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                 {
                                     string tempSiteName = string.Empty;
@@ -74,19 +80,29 @@ namespace TALTARIA
                             catch (Exception ex)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                addSendSite.Dispose();
                                 return;
                             }
 
                         }
                         else
                         {
-                            row["DISPSITENAME"] = row["DISPSITENAME"].ToString().TrimEnd(';') + newSite;
+                            string siteOld = row["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                            foreach (DataRow drS in addSendSite.dtDisp.Rows)
+                            {
+                                if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                {
+                                    siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                }
+                            }
+                            row["DISPSITENAME"] = siteOld;
                         }
                         dr["QDR_RELATIONSITE"] = row["DISPSITENAME"];
                         dr["ISLOAD"] = 1;
                     }
                 }
             }
+            addSendSite.Dispose();
         }
         private void btn_DelLess_Click(object sender, EventArgs e)
         {
@@ -115,6 +131,12 @@ namespace TALTARIA
                                 parmDic.Add("UPDATESTATUS", "1");
                                 string json = JsonConvertHelper.DicToTableJson(parmDic, "T_FINANCE_DISAREA_QRY");
                                 DataSet ds = HttpHelper.TransData(ServerName.DataServer, MethodName.qryT_FINANCE_DISAREA, json);
+                                if (!Utility.IsTranOK(ds))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    addSendSite.Dispose();
+                                    return;
+                                }
                                 if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                 {
                                     string tempSiteName = string.Empty;
@@ -149,6 +171,8 @@ namespace TALTARIA
                             catch (Exception ex)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                addSendSite.Dispose();
+                                return;
                             }
                         }
                         else
@@ -183,6 +207,7 @@ namespace TALTARIA
                     }
                 }
             }
+            addSendSite.Dispose();
         }
 
         private void sbt_QE_STARTUP_Click(object sender, EventArgs e)

@@ -91,9 +91,13 @@ namespace TALTARIA
                     string strDisp = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strDisp))
                     {
+                        bool wasUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strDisp;
                         row["ISLOAD"] = "1";//只加载，不修改
-                        row.AcceptChanges();
+                        if (wasUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -325,8 +329,11 @@ namespace TALTARIA
                 }
                 DataSet dsReturn = HttpHelper.TransData(ServerName.Finance, MethodName.saveFormulas, JsonConvertHelper.MassDataSetConvertJson(ds));
                 XtraMessageBox.Show(Utility.IsTranOK(dsReturn) ? "保存成功" : "保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                flagFormulas = 0;
-                BindFormulas(0);
+                if (Utility.IsTranOK(dsReturn))
+                {
+                    flagFormulas = 0;
+                    BindFormulas(0);
+                }
             }
             catch (Exception ex)
             {

@@ -256,11 +256,15 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     Decimal fmBeginWeight = 0;
                     Decimal fmEndWeight = 0;
                     if (Decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out fmBeginWeight) && Decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out fmEndWeight))
                     {
-                        if (startWeight < fmEndWeight)
+                        if (startWeight < fmEndWeight && endWeight > fmBeginWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -479,8 +483,13 @@ namespace TALTARIA
                     else
                     {
                         string str = dr["FM_EXPRESSION"].ToString();
-                        Decimal begWeight = Decimal.Parse(str.Replace('＜', '<').Split('<')[0]);
-                        Decimal end = Decimal.Parse(str.Split('≤')[1]);
+                        Decimal begWeight, end;
+                        if (!Decimal.TryParse(str.Replace('＜', '<').Split('<')[0], out begWeight) || !Decimal.TryParse(str.Split('≤')[1], out end))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (endWeight != begWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -510,7 +519,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
 
                 Dictionary<string, string> dic = new Dictionary<string, string>();
