@@ -17,10 +17,11 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow dr_focus = gv_UsingQprice.GetFocusedDataRow();
-                if (dr_focus.RowState == DataRowState.Unchanged)
+                DataRow dr_focus = gvSelect.GetFocusedDataRow();
+                if (dr_focus != null && dr_focus.RowState == DataRowState.Unchanged)
                 {
                     dr_focus.SetModified();
                 }
@@ -174,6 +175,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(strSequenceValue))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                Istool = false;
+                                return;
+                            }
                             drDispArea["QDR_ID"] = strSequenceValue;
                             drDispArea["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                             drDispArea["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -181,6 +188,7 @@ namespace TALTARIA
                             drDispArea["QDR_RELATIONID"] = "1";
                             drDispArea["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             drDispArea["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drDispArea);
                             dr["QDA_QDRID"] = strSequenceValue;
 
                             Dictionary<string, string> para_1 = new Dictionary<string, string>();
@@ -472,6 +480,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, objTxt.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(objTxt.ToString()))
             {
@@ -491,6 +500,7 @@ namespace TALTARIA
                     frm.dt_result = dt;
                     frm.ShowDialog();
                     dt = frm.dt_result;
+                    frm.Dispose();
                     txtarea = OfferHelper.DataSiteToString(dt);
                     me_SiteText.Text = txtarea;
                 }
@@ -539,7 +549,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

@@ -141,6 +141,11 @@ namespace TALTARIA
                         {
                             newID = ds_result1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -200,6 +205,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds_result1) && Utility.GetRowCount(ds_result1) > 0)
                         {
                             newID = ds_result1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
                         }
                     }
                     catch (Exception ex)
@@ -297,11 +307,16 @@ namespace TALTARIA
                             {
                                 newID = ds_result1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception ex)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         drDisp["QDR_ID"] = newID;//新主键
                         drDisp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;//使用单位
@@ -316,7 +331,7 @@ namespace TALTARIA
                         if (strName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         item["QE_NAME"] = strName;
                         indexCpoy = 0;
@@ -356,11 +371,16 @@ namespace TALTARIA
                             {
                                 newID = ds_result1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception ex)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         drDisp["QDR_ID"] = newID;//新主键
                         drDisp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;//使用单位
@@ -375,7 +395,7 @@ namespace TALTARIA
                         if (strName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         item["QE_NAME"] = strName;
                         indexCpoy = 0;
@@ -448,6 +468,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(0);//绑定公式
                 }
+                frm.Dispose();
             }
             else
             {
@@ -491,6 +512,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(1);//绑定公式
                 }
+                frm.Dispose();
             }
 
         }

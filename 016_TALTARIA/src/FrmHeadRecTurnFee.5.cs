@@ -258,11 +258,15 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal TempBeginWeight = 0;
                     decimal TempEndWeight = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out TempBeginWeight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out TempEndWeight))
                     {
-                        if (startWeight < TempEndWeight)
+                        if (startWeight < TempEndWeight && endWeight > TempBeginWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -496,8 +500,13 @@ namespace TALTARIA
                             continue;
                         }
                         string strWeight = dr["FM_EXPRESSION"].ToString();
-                        decimal TempBeginWeight = decimal.Parse(strWeight.Replace('＜', '<').Split('<')[0]);
-                        decimal TempEndWeight = decimal.Parse(strWeight.Split('≤')[1]);
+                        decimal TempBeginWeight, TempEndWeight;
+                        if (!decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out TempBeginWeight) || !decimal.TryParse(strWeight.Split('≤')[1], out TempEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (sumWeight != TempBeginWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -532,7 +541,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> parInfo = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))

@@ -23,7 +23,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite frmAddSite = new FrmAddSendSite("disp");
+                using (FrmAddSendSite frmAddSite = new FrmAddSendSite("disp"))
+                {
                 frmAddSite.ShowDialog();
                 if (frmAddSite.dtDisp != null && frmAddSite.dtDisp.Rows.Count > 0)
                 {
@@ -49,6 +50,11 @@ namespace TALTARIA
                                     string strJson = JsonConvertHelper.DicToTableJson(dics, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.OFFEROAService
 , MethodName.qryT_FINANCE_DISAREA, strJson);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string strdata = string.Empty;
@@ -78,12 +84,21 @@ namespace TALTARIA
                             }
                             else
                             {
-                                dr["DISPSITENAME"] = dr["DISPSITENAME"].ToString().TrimEnd(';') + addstr;
+                                string siteOld = dr["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmAddSite.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                dr["DISPSITENAME"] = siteOld;
                             }
                             drcur["QDR_RELATIONSITE"] = dr["DISPSITENAME"];
                             drcur["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
         }
@@ -92,7 +107,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite frmAddSite = new FrmAddSendSite("disp");
+                using (FrmAddSendSite frmAddSite = new FrmAddSendSite("disp"))
+                {
                 frmAddSite.ShowDialog();
                 if (frmAddSite.dtDisp != null && frmAddSite.dtDisp.Rows.Count > 0)
                 {
@@ -113,6 +129,11 @@ namespace TALTARIA
                                     string strJson = JsonConvertHelper.DicToTableJson(dics, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.OFFEROAService
 , MethodName.qryT_FINANCE_DISAREA, strJson);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string strdata = string.Empty;
@@ -145,6 +166,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                             }
                             else
@@ -178,6 +200,7 @@ namespace TALTARIA
                             drcur["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
         }
