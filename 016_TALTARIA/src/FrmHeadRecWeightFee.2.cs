@@ -149,6 +149,11 @@ namespace  TALTARIA
                         {
                             DispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -204,6 +209,11 @@ namespace  TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             DispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -300,11 +310,16 @@ namespace  TALTARIA
                             {
                                 DispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         drNew["QDR_ID"] = DispID;
                         drNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -318,7 +333,7 @@ namespace  TALTARIA
                         if (strNewName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = strNewName;
                         indexCpoy = 0;
@@ -358,11 +373,16 @@ namespace  TALTARIA
                             {
                                 DispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         drNew["QDR_ID"] = DispID;
                         drNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -376,7 +396,7 @@ namespace  TALTARIA
                         if (strNewName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = strNewName;
                         indexCpoy = 0;
@@ -448,6 +468,7 @@ namespace  TALTARIA
                     dicSelect = frmSelectPrice.dicSelect;
                     BindFormulas(0);                    
                 }
+                frmSelectPrice.Dispose();
             }
             else
             {
@@ -490,6 +511,7 @@ namespace  TALTARIA
                     dicSelect = frmSelectPrice.dicSelect;
                     BindFormulas(1);
                 }
+                frmSelectPrice.Dispose();
             }
         }
     }

@@ -27,7 +27,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
 
                 Dictionary<string, string> dicser = new Dictionary<string, string>();
@@ -307,7 +307,7 @@ namespace TALTARIA
                     decimal endW = 0;
                     if (decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out beginW) && decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out endW))
                     {
-                        if (startWeight < endW)
+                        if (startWeight < endW && endWeight > beginW)
                         {
                             if (flagFormulas == 1)
                             {
@@ -541,8 +541,13 @@ namespace TALTARIA
                         continue;
                     }
                     string express = row["FM_EXPRESSION"].ToString();
-                    decimal beginW = decimal.Parse(express.Replace('＜', '<').Split('<')[0]);
-                    decimal endW = decimal.Parse(express.Split('≤')[1]);
+                    decimal beginW, endW;
+                    if (!decimal.TryParse(express.Replace('＜', '<').Split('<')[0], out beginW) || !decimal.TryParse(express.Split('≤')[1], out endW))
+                    {
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        txt_FM_EXPRESSION.Focus();
+                        return false;
+                    }
                     if (curEnd != beginW)
                     {
                         XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -18,7 +18,8 @@ namespace TALTARIA
         {
             if ( gv_UsingQprice.DataRowCount > 0 )
             {
-                var frm = new FrmAddSendSite( "disp" );
+                using ( var frm = new FrmAddSendSite( "disp" ) )
+                {
                 frm.ShowDialog();
 
                 if ( frm.dtDisp != null && frm.dtDisp.Rows.Count > 0 )
@@ -47,6 +48,11 @@ namespace TALTARIA
 
                                     string strJson = JsonConvertHelper.DicToTableJson( param, "T_FINANCE_DISAREA_QRY" );
                                     DataSet result = HttpHelper.TransData( ServerName.SERVICECENTER, MethodName.qryT_FINANCE_DISAREA, strJson );
+                                    if ( !Utility.IsTranOK( result ) )
+                                    {
+                                        XtraMessageBox.Show( "访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information );
+                                        return;
+                                    }
                                     if ( Utility.IsTranOK( result ) && Utility.GetRowCount( result ) > 0 )
                                     {
                                         var strdis = string.Empty;
@@ -76,13 +82,22 @@ namespace TALTARIA
                             }
                             else
                             {
-                                _row[ "DISPSITENAME" ] = _row[ "DISPSITENAME" ].ToString().TrimEnd( ';' ) + dis;
+                                string siteOld = _row[ "DISPSITENAME" ].ToString().TrimEnd( ';' ) + ";";
+                                foreach ( DataRow drS in frm.dtDisp.Rows )
+                                {
+                                    if ( !( ";" + siteOld ).Contains( ";" + drS[ "DESTINATION_NAME" ].ToString() + ";" ) )
+                                    {
+                                        siteOld += drS[ "DESTINATION_NAME" ].ToString() + ";";
+                                    }
+                                }
+                                _row[ "DISPSITENAME" ] = siteOld;
                             }
 
                             row[ "QDR_RELATIONSITE" ] = _row[ "DISPSITENAME" ];
                             row[ "ISLOAD" ] = 1;
                         }
                     }
+                }
                 }
             }
         }
@@ -91,7 +106,8 @@ namespace TALTARIA
         {
             if ( gv_UsingQprice.DataRowCount > 0 )
             {
-                var frm = new FrmAddSendSite( "disp" );
+                using ( var frm = new FrmAddSendSite( "disp" ) )
+                {
                 frm.ShowDialog();
 
                 if ( frm.dtDisp != null && frm.dtDisp.Rows.Count > 0 )
@@ -114,6 +130,11 @@ namespace TALTARIA
 
                                     string strJson = JsonConvertHelper.DicToTableJson( param, "T_FINANCE_DISAREA_QRY" );
                                     DataSet result = HttpHelper.TransData( ServerName.SERVICECENTER, MethodName.qryT_FINANCE_DISAREA, strJson );
+                                    if ( !Utility.IsTranOK( result ) )
+                                    {
+                                        XtraMessageBox.Show( "访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information );
+                                        return;
+                                    }
                                     if ( Utility.IsTranOK( result ) && Utility.GetRowCount( result ) > 0 )
                                     {
                                         var strdis = string.Empty;
@@ -148,6 +169,7 @@ namespace TALTARIA
                                 catch ( Exception )
                                 {
                                     XtraMessageBox.Show( "访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information );
+                                    return;
                                 }
                             }
                             else
@@ -182,6 +204,7 @@ namespace TALTARIA
                             row[ "ISLOAD" ] = 1;
                         }
                     }
+                }
                 }
             }
         }
