@@ -22,11 +22,12 @@ namespace TALTARIA
             date_Start.Focus();
 
             #region 获取当前数据行
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
                 // 获取当前选中的行
-                DataRow curRow = gv_UsingQprice.GetFocusedDataRow();
-                if (curRow.RowState == DataRowState.Unchanged)
+                DataRow curRow = gvSelect.GetFocusedDataRow();
+                if (curRow != null && curRow.RowState == DataRowState.Unchanged)
                 {
                     curRow.SetModified();
                 }
@@ -210,6 +211,15 @@ namespace TALTARIA
                                         ShowMessage.SystemTips,
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
+                                return;
+                            }
+                            if (string.IsNullOrWhiteSpace(id))
+                            {
+                                XtraMessageBox.Show("访问服务器失败",
+                                        ShowMessage.SystemTips,
+                                        MessageBoxButtons.OK,
+                                        MessageBoxIcon.Asterisk);
+                                Istool = false;
                                 return;
                             }
                             newRow["QDR_ID"] = id;
@@ -545,6 +555,7 @@ namespace TALTARIA
                 txt_SendArea.EditValue = selectVal;
             }
 
+            frm.Dispose();
         }
 
         private void btn_AddDisArea_Click(object sender, EventArgs e)
@@ -564,6 +575,7 @@ namespace TALTARIA
 
                     siteTxt = OfferHelper.DataSiteToString(dt_result);
                     me_SiteText.Text = siteTxt;
+                    frm.Dispose();
                 }
 
                 if (tabInfo.SelectedTabPageIndex == 0)
@@ -740,7 +752,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
+            }
         }
     }
 }

@@ -147,6 +147,11 @@ namespace TALTARIA
                         {
                             returnid = _ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -202,6 +207,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(_ds) && Utility.GetRowCount(_ds) > 0)
                         {
                             returnid = _ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -301,11 +311,16 @@ namespace TALTARIA
                         {
                             returnid = _ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     newDispType["QDR_ID"] = returnid;
                     newDispType["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
@@ -319,7 +334,7 @@ namespace TALTARIA
                     if (newName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     row["QE_NAME"] = newName;
                     indexCpoy = 0;
@@ -361,11 +376,16 @@ namespace TALTARIA
                         {
                             returnid = _ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     newDispType["QDR_ID"] = returnid;
                     newDispType["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
@@ -379,7 +399,7 @@ namespace TALTARIA
                     if (newName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     row["QE_NAME"] = newName;
                     indexCpoy = 0;
@@ -452,6 +472,7 @@ namespace TALTARIA
                     BindFormulas(0);
 
                 }
+                frm.Dispose();
             }
             else
             {
@@ -494,6 +515,7 @@ namespace TALTARIA
 
                     BindFormulas(1);
                 }
+                frm.Dispose();
             }
         }
         #endregion

@@ -305,13 +305,17 @@ namespace TALTARIA
                 {
                     foreach (DataRow curRow in dt_Formulas.Rows)
                     {
+                        if (curRow.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         decimal curStartWeight = 0;
                         decimal curEndWeight = 0;
 
                         if (decimal.TryParse(curRow["FM_BEGINWEIGHT"].ToString(), out curStartWeight)
                             && decimal.TryParse(curRow["FM_ENDWEIGHT"].ToString(), out curEndWeight))
                         {
-                            if (startWeight < curEndWeight)
+                            if (startWeight < curEndWeight && endWeight > curStartWeight)
                             {
                                 if (flagFormulas == 1) //新增
                                 {

@@ -186,9 +186,12 @@ namespace TALTARIA
                         decimal beginWeightTemp, endWeightTemp;
 
                         string[] filterArr = expression.Replace('＜', '<').Split('<');
-                        beginWeightTemp = decimal.Parse(filterArr[0]);
-
-                        endWeightTemp = decimal.Parse(expression.Split('≤')[1]);
+                        if (!decimal.TryParse(filterArr[0], out beginWeightTemp) || !decimal.TryParse(expression.Split('≤')[1], out endWeightTemp))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (maxWeightPast != beginWeightTemp)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -221,7 +224,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
@@ -275,7 +278,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite frmDis = new FrmAddSendSite("disp");
+                using (FrmAddSendSite frmDis = new FrmAddSendSite("disp"))
+                {
                 frmDis.ShowDialog();
                 if (frmDis.dtDisp != null && frmDis.dtDisp.Rows.Count > 0)
                 {
@@ -302,6 +306,11 @@ namespace TALTARIA
 
                                     string josnstr = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.BJ01, MethodName.qryT_FINANCE_DISAREA, josnstr);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string deleteTemp = string.Empty;
@@ -329,12 +338,21 @@ namespace TALTARIA
                             }
                             else
                             {
-                                disdr["DISPSITENAME"] = disdr["DISPSITENAME"].ToString().TrimEnd(';') + add;
+                                string siteOld = disdr["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmDis.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                disdr["DISPSITENAME"] = siteOld;
                             }
                             dr["QDR_RELATIONSITE"] = disdr["DISPSITENAME"];
                             dr["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
         }
@@ -343,7 +361,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite frmDis = new FrmAddSendSite("disp");
+                using (FrmAddSendSite frmDis = new FrmAddSendSite("disp"))
+                {
                 frmDis.ShowDialog();
                 if (frmDis.dtDisp != null && frmDis.dtDisp.Rows.Count > 0)
                 {
@@ -367,6 +386,11 @@ namespace TALTARIA
 
                                         string josnstr = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
                                         DataSet ds = HttpHelper.TransData(ServerName.BJ01, MethodName.qryT_FINANCE_DISAREA, josnstr);
+                                        if (!Utility.IsTranOK(ds))
+                                        {
+                                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                            return;
+                                        }
                                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                         {
                                             string deleteTemp = string.Empty;
@@ -401,6 +425,7 @@ namespace TALTARIA
                                     catch (Exception)
                                     {
                                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
                                     }
                                 }
                                 else
@@ -439,6 +464,7 @@ namespace TALTARIA
                             dr["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
         }
