@@ -26,11 +26,12 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow focusedRow = gv_UsingQprice.GetFocusedDataRow();
+                DataRow focusedRow = gvSelect.GetFocusedDataRow();
                 //这种情况表示,选中某单元格后未经修改直接点击保存
-                if (focusedRow.RowState == DataRowState.Unchanged)
+                if (focusedRow != null && focusedRow.RowState == DataRowState.Unchanged)
                 {
                     focusedRow.SetModified();
                 }
@@ -194,6 +195,12 @@ namespace TALTARIA
                                 return;
 
                             }
+                            if (string.IsNullOrWhiteSpace(id))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                Istool = false;
+                                return;
+                            }
                             r["QDR_ID"] = id;
                             r["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                             r["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -201,6 +208,7 @@ namespace TALTARIA
                             r["QDR_RELATIONID"] = "1";
                             r["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             r["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(r);
                             dr["QDA_QDRID"] = id;
                             Dictionary<string, string> params1 = new Dictionary<string, string>();
                             params1.Add("QSA_QSRID", dr["QSA_QSRID"].ToString());
@@ -492,6 +500,7 @@ namespace TALTARIA
                 txt_SendArea.EditValue = seld;
             }
 
+            frm.Dispose();
         }
 
         private void btn_AddDisArea_Click(object sender, EventArgs e)
@@ -508,6 +517,7 @@ namespace TALTARIA
                     dt = frm.dt_result;
                     seld = OfferHelper.DataSiteToString(dt);
                     this.me_SiteText.Text = seld;
+                    frm.Dispose();
                 }
                 if (tabInfo.SelectedTabPageIndex == 0)
                 {
@@ -660,7 +670,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
+            }
         }
     }
 }

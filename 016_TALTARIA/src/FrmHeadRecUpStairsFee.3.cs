@@ -152,6 +152,11 @@ namespace TALTARIA
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();                            
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch(Exception)
                     {
@@ -210,6 +215,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -323,11 +333,16 @@ namespace TALTARIA
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     dr["QDR_ID"] = dispID;
                     dr["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -342,7 +357,7 @@ namespace TALTARIA
                     if (NewName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     roww["QE_NAME"] = NewName;
                     indexCpoy = 0;
@@ -384,11 +399,16 @@ namespace TALTARIA
                         {
                             dispID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     dr["QDR_ID"] = dispID;
                     dr["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -403,7 +423,7 @@ namespace TALTARIA
                     if (NewName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     roww["QE_NAME"] = NewName;
                     indexCpoy = 0;
@@ -479,6 +499,7 @@ namespace TALTARIA
                 }
                 dicSelect = frm.dicSelect;
                 BindFormulas(0);
+                frm.Dispose();
             }
             else
             {
@@ -519,6 +540,7 @@ namespace TALTARIA
                 }
                 dicSelect = frm.dicSelect;
                 BindFormulas(1);
+                frm.Dispose();
             }
         }
         #endregion

@@ -29,9 +29,13 @@ namespace TALTARIA
 
                     if (!string.IsNullOrWhiteSpace(strText))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strText;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -217,6 +221,10 @@ namespace TALTARIA
                         this.gc_UsingQprice.DataSource = dt_usingResult;
 
                     }
+                    else if (!Utility.IsTranOK(dsResult))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -264,6 +272,10 @@ namespace TALTARIA
 
                         this.gc_OverDueQprice.DataSource = dt_overResult;
 
+                    }
+                    else if (!Utility.IsTranOK(dsResult))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
@@ -440,15 +452,13 @@ namespace TALTARIA
                     if (Utility.IsTranOK(dsPromptMsg))
                     {
                         XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        flagFormulas = 0;
+                        BindFormulas(0);
                     }
                     else
                     {
                         XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
-
-
-                    flagFormulas = 0;
-                    BindFormulas(0);
                 }
                 catch (Exception ex)
                 {
@@ -664,9 +674,13 @@ namespace TALTARIA
 
                     if (!string.IsNullOrWhiteSpace(strText))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strText;
                         row["ISLOAD"] = 1;
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else

@@ -343,7 +343,7 @@ namespace TALTARIA
                     decimal esWeight = 0;
                     if (decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out ssWeight) && decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out esWeight))
                     {
-                        if (startWeight < esWeight)
+                        if (startWeight < esWeight && endWeight > ssWeight)
                         {
                             if (flagFormulas == 1)//新增时
                             {

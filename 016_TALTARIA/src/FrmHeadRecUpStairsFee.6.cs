@@ -182,8 +182,13 @@ namespace TALTARIA
                             continue;
                         }
                         string startAndend = dr["FM_EXPRESSION"].ToString();//提取重量区间
-                        decimal tmpStartWeight = decimal.Parse(startAndend.Replace('＜', '<').Split('<')[0]);
-                        decimal tmpEndWeight = decimal.Parse(startAndend.Split('≤')[1]);
+                        decimal tmpStartWeight, tmpEndWeight;
+                        if (!decimal.TryParse(startAndend.Replace('＜', '<').Split('<')[0], out tmpStartWeight) || !decimal.TryParse(startAndend.Split('≤')[1], out tmpEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (preEndWeight != tmpStartWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -213,8 +218,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    object maxNumber = dt_Formulas.Compute("MAX(FM_NAME)", "");
-                    number = maxNumber.ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
 
                 //加载一条数据
@@ -262,6 +266,7 @@ namespace TALTARIA
             }
             else
             {
+                f.Dispose();
                 var frms = this.MdiParent.MdiChildren;
                 foreach (var frm in frms)
                 {
@@ -296,7 +301,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite frmAddPlus = new FrmAddSendSite("disp");
+                using (FrmAddSendSite frmAddPlus = new FrmAddSendSite("disp"))
+                {
                 frmAddPlus.ShowDialog();
                 if (frmAddPlus.dtDisp != null && frmAddPlus.dtDisp.Rows.Count > 0)
                 {
@@ -322,6 +328,11 @@ namespace TALTARIA
                                     qry.Add("UPDATESTATUS", "1");
                                     string strDataDic = JsonConvertHelper.DicToTableJson(qry, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.K9OFFER0, MethodName.qryT_FINANCE_DISAREA, strDataDic);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string mainSite = string.Empty;
@@ -349,12 +360,21 @@ namespace TALTARIA
                             }
                             else
                             {
-                                drDisp["DISPSITENAME"] = (drDisp["DISPSITENAME"].ToString().TrimEnd(';')) + strSite;
+                                string siteOld = drDisp["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmAddPlus.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drDisp["DISPSITENAME"] = siteOld;
                             }
                             drMain["QDR_RELATIONSITE"] = drDisp["DISPSITENAME"];
                             drMain["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
         }
@@ -362,7 +382,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite frmAddPlus = new FrmAddSendSite("disp");
+                using (FrmAddSendSite frmAddPlus = new FrmAddSendSite("disp"))
+                {
                 frmAddPlus.ShowDialog();
                 if (frmAddPlus.dtDisp != null && frmAddPlus.dtDisp.Rows.Count > 0)
                 {
@@ -383,6 +404,11 @@ namespace TALTARIA
                                     qry.Add("UPDATESTATUS", "1");
                                     string strDataDic = JsonConvertHelper.DicToTableJson(qry, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.K9OFFER0, MethodName.qryT_FINANCE_DISAREA, strDataDic);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string mainSite = string.Empty;
@@ -417,6 +443,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                             }
                             else
@@ -449,6 +476,7 @@ namespace TALTARIA
                             drMain["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
         }
