@@ -17,11 +17,12 @@ namespace TALTARIA
             this.ShowWait();
             date_Start.Focus();
             //结束最后一行编辑状态
-            if (this.gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                var dataRow = gv_UsingQprice.GetFocusedDataRow();
+                var dataRow = gvSelect.GetFocusedDataRow();
 
-                if (dataRow.RowState == DataRowState.Unchanged)
+                if (dataRow != null && dataRow.RowState == DataRowState.Unchanged)
                 {
                     dataRow.SetModified();
                 }
@@ -191,6 +192,12 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                return;
+                            }
+                            if (string.IsNullOrWhiteSpace(strid))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                Istool = false;
                                 return;
                             }
 
@@ -496,6 +503,7 @@ namespace TALTARIA
             {
                 txt_SendArea.EditValue = oDa;
             }
+            frm.Dispose();
         }
 
         private void btn_AddDisArea_Click(object sender, EventArgs e)
@@ -514,6 +522,7 @@ namespace TALTARIA
                     dtResult = frm.dt_result;
                     strText = OfferHelper.DataSiteToString(dtResult);
                     me_SiteText.Text = strText;
+                    frm.Dispose();
                 }
                 if (tabInfo.SelectedTabPageIndex == 0)
                 {
@@ -657,7 +666,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
 
     }

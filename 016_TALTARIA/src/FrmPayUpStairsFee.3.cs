@@ -157,6 +157,12 @@ namespace TALTARIA
                                      MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
+                    if (string.IsNullOrEmpty(id))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     dr["QDR_ID"] = id;
                     dr["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
@@ -215,6 +221,12 @@ namespace TALTARIA
                         }
                     }
                     catch
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(id))
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                      MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -325,7 +337,13 @@ namespace TALTARIA
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                          MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
+                        }
+                        if (string.IsNullOrEmpty(id))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
                         }
 
                         dr["QDR_ID"] = id;
@@ -340,7 +358,7 @@ namespace TALTARIA
                         if (tmpName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = tmpName;
                         indexCpoy = 0;
@@ -394,7 +412,13 @@ namespace TALTARIA
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                          MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
+                        }
+                        if (string.IsNullOrEmpty(id))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
                         }
 
                         dr["QDR_ID"] = id;
@@ -409,7 +433,7 @@ namespace TALTARIA
                         if (tmpName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = tmpName;
                         indexCpoy = 0;
@@ -489,6 +513,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(0);
                 }
+                frm.Dispose();
             }
             else
             {
@@ -534,6 +559,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(1);
                 }
+                frm.Dispose();
             }
         }
     }

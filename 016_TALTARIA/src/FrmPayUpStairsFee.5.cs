@@ -323,11 +323,15 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal tempStartWeight = new decimal(0);
                     decimal tempEndWeight = new decimal(0);
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out tempStartWeight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out tempEndWeight))
                     {
-                        if (startWeight < tempEndWeight)
+                        if (startWeight < tempEndWeight && endWeight > tempStartWeight)
                         {
                             if (flagFormulas == 1)
                             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -196,8 +197,12 @@ namespace TALTARIA
                         if (dr.RowState != DataRowState.Deleted)
                         {
                             string str = dr["FM_EXPRESSION"].ToString();
-                            weight1 = decimal.Parse(str.Replace('＜', '<').Split('<')[0]);
-                            weight2 = decimal.Parse(str.Split('≤')[1]);
+                            if (!decimal.TryParse(str.Replace('＜', '<').Split('<')[0], out weight1) || !decimal.TryParse(str.Split('≤')[1], out weight2))
+                            {
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.txt_FM_EXPRESSION.Focus();
+                                return false;
+                            }
                             if (beginWeight != weight1)
                             {
                                 XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -230,7 +235,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = this.dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = this.dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> col = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
@@ -294,7 +299,8 @@ namespace TALTARIA
         private void btn_AddPlus_Click(object sender, EventArgs e)
         {
             if (gv_UsingQprice.DataRowCount <= 0) return;
-            FrmAddSendSite frmSend = new FrmAddSendSite("disp");
+            using (FrmAddSendSite frmSend = new FrmAddSendSite("disp"))
+            {
             frmSend.ShowDialog();  //添加派送区
             if (frmSend.dtDisp != null && frmSend.dtDisp.Rows.Count > 0)
             {
@@ -320,6 +326,11 @@ namespace TALTARIA
                                 filter.Add("UPDATESTATUS", "1");
                                 string strJson = JsonConvertHelper.DicToTableJson(filter, "T_FINANCE_DISAREA_QRY");
                                 DataSet dsBackResults = HttpHelper.TransData(ServerName.MasterData, MethodName.qryT_FINANCE_DISAREA, strJson);
+                                if (!Utility.IsTranOK(dsBackResults))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
+                                }
                                 if (Utility.IsTranOK(dsBackResults) && Utility.GetRowCount(dsBackResults) > 0)
                                 {
                                     string strSite = string.Empty;
@@ -347,19 +358,29 @@ namespace TALTARIA
                         }
                         else
                         {
-                            dr["DISPSITENAME"] = dr["DISPSITENAME"].ToString().TrimEnd(';') + strCheckSite;
+                            string siteOld = dr["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                            foreach (DataRow drS in frmSend.dtDisp.Rows)
+                            {
+                                if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                {
+                                    siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                }
+                            }
+                            dr["DISPSITENAME"] = siteOld;
                         }
                         QuotationDr["QDR_RELATIONSITE"] = dr["DISPSITENAME"];
                         QuotationDr["ISLOAD"] = 1;
                     }
                 }
             }
+            }
         }
 
         private void btn_DelLess_Click(object sender, EventArgs e)
         {
             if (gv_UsingQprice.DataRowCount <= 0) return;
-            FrmAddSendSite frmSend = new FrmAddSendSite("disp");
+            using (FrmAddSendSite frmSend = new FrmAddSendSite("disp"))
+            {
             frmSend.ShowDialog();  //添加派送区
             if (frmSend.dtDisp != null && frmSend.dtDisp.Rows.Count > 0)
             {
@@ -380,6 +401,11 @@ namespace TALTARIA
                                 filter.Add("UPDATESTATUS", "1");
                                 string strJson = JsonConvertHelper.DicToTableJson(filter, "T_FINANCE_DISAREA_QRY");
                                 DataSet dsBackResults = HttpHelper.TransData(ServerName.MasterData, MethodName.qryT_FINANCE_DISAREA, strJson);
+                                if (!Utility.IsTranOK(dsBackResults))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
+                                }
                                 if (Utility.IsTranOK(dsBackResults) && Utility.GetRowCount(dsBackResults) > 0)  //与角色区域表中是否有相关（一行数据中）没有返回结果时DataSet中有一个表
                                 {
                                     string strSite = string.Empty;
@@ -412,6 +438,7 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                return;
                             }
                         }
                         else   //范围站点不为空，就将弹出框中有的站点排除出去
@@ -445,6 +472,7 @@ namespace TALTARIA
 
                     }
                 }
+            }
             }
         }
         #endregion
