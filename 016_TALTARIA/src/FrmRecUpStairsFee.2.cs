@@ -23,10 +23,11 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow dr = gv_UsingQprice.GetFocusedDataRow();
-                if (dr.RowState == DataRowState.Unchanged)
+                DataRow dr = gvSelect.GetFocusedDataRow();
+                if (dr != null && dr.RowState == DataRowState.Unchanged)
                 {
                     dr.SetModified();
                 }
@@ -184,6 +185,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(newId))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
+                                return;
+                            }
                             
                             dr_new["QDR_ID"] = newId;
                             dr_new["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -192,6 +199,7 @@ namespace TALTARIA
                             dr_new["QDR_RELATIONID"] = "1";
                             dr_new["QDR_RELATIONNAME"] = item["QDR_RELATIONNAME"];
                             dr_new["DISPSITENAME"] = item["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(dr_new);
                             item["QDA_QDRID"] = newId;
                             Dictionary<string, string> dicPam1 = new Dictionary<string, string>();
                             dicPam1.Add("QSA_QSRID", item["QSA_QSRID"].ToString());
@@ -468,6 +476,7 @@ namespace TALTARIA
             {
                 this.txt_SendArea.EditValue = oldPar;
             }
+            frmSend.Dispose();
         }
 
         private void btn_AddDisArea_Click(object sender, EventArgs e)
@@ -485,6 +494,7 @@ namespace TALTARIA
                     dtSite = frmSite.dt_result;
                     strDest = OfferHelper.DataSiteToString(dtSite);
                     me_SiteText.Text = strDest;
+                    frmSite.Dispose();
                 }
                 if (tabInfo.SelectedTabPageIndex == 0)
                 {
@@ -650,7 +660,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME,txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME,txt_SendArea.Text);
+            }
         }
 
        

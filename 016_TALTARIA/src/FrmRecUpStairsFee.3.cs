@@ -159,6 +159,11 @@ namespace TALTARIA
                         DataSet dsResult = HttpHelper.TransData(ServerName.SERVICE, MethodName.qryTAB_SEQUENCE, param);
                         if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                             ID = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -211,6 +216,11 @@ namespace TALTARIA
                         DataSet dsResult = HttpHelper.TransData(ServerName.SERVICE, MethodName.qryTAB_SEQUENCE, param);
                         if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                             ID = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -313,11 +323,16 @@ namespace TALTARIA
                         DataSet dsResult = HttpHelper.TransData(ServerName.SERVICE, MethodName.qryTAB_SEQUENCE, param);
                         if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                             ID = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     drRelation["QDR_ID"] = ID;
                     drRelation["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -331,7 +346,7 @@ namespace TALTARIA
                     if (newEQ_NAME.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     item["QE_NAME"] = newEQ_NAME;
                     indexCpoy = 0;
@@ -370,11 +385,16 @@ namespace TALTARIA
                         DataSet dsResult = HttpHelper.TransData(ServerName.SERVICE, MethodName.qryTAB_SEQUENCE, param);
                         if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                             ID = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     drRelation["QDR_ID"] = ID;
                     drRelation["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -388,7 +408,7 @@ namespace TALTARIA
                     if (newEQ_NAME.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     item["QE_NAME"] = newEQ_NAME;
                     indexCpoy = 0;
@@ -463,6 +483,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     this.BindFormulas(0);
                 }
+                frm.Dispose();
             }
             else
             {
@@ -504,6 +525,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     this.BindFormulas(1);
                 }
+                frm.Dispose();
             }
         }
 

@@ -329,11 +329,15 @@ namespace TALTARIA
             {
                 foreach (DataRow item in dt_Formulas.Rows)
                 {
+                    if (item.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal minW_maxW_startWeight = 0;
                     decimal minW_maxW_endWeight = 0;
                     if (decimal.TryParse(item["FM_BEGINWEIGHT"].ToString(), out minW_maxW_startWeight) && decimal.TryParse(item["FM_ENDWEIGHT"].ToString(), out minW_maxW_endWeight))
                     {
-                        if (startWeight < minW_maxW_endWeight)
+                        if (startWeight < minW_maxW_endWeight && endWeight > minW_maxW_startWeight)
                         {
                             if (flagFormulas == 1)
                             {

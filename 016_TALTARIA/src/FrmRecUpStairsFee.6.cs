@@ -191,8 +191,13 @@ namespace TALTARIA
                         }
 
                         string expre= drf["FM_EXPRESSION"].ToString();
-                        decimal tempStartWeight = decimal.Parse((expre.Replace('＜', '<')).Split('<')[0]);
-                        decimal tempEndWeight = decimal.Parse(expre.Split('≤')[1]);
+                        decimal tempStartWeight, tempEndWeight;
+                        if (!decimal.TryParse((expre.Replace('＜', '<')).Split('<')[0], out tempStartWeight) || !decimal.TryParse(expre.Split('≤')[1], out tempEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
 
                         if (tempDecimal != tempStartWeight)
                         {
@@ -236,7 +241,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
 
                 Dictionary<string, string> dic = new Dictionary<string, string>();
@@ -288,6 +293,7 @@ namespace TALTARIA
             }
             else
             {
+                frm.Dispose();
                 Form[] fm = this.MdiParent.MdiChildren;
                 foreach (Form form in fm)
                 {
@@ -323,7 +329,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite frmSend = new FrmAddSendSite("disp");
+                using (FrmAddSendSite frmSend = new FrmAddSendSite("disp"))
+                {
                 frmSend.ShowDialog();
                 if (frmSend.dtDisp != null && frmSend.dtDisp.Rows.Count > 0)
                 {
@@ -349,6 +356,11 @@ namespace TALTARIA
                                     dic8.Add("UPDATESTATUS", "1");
                                     string statusJson = JsonConvertHelper.DicToTableJson(dic8, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsStatus = HttpHelper.TransData(ServerName.QUERYDATA, MethodName.qryT_FINANCE_DISAREA, statusJson);
+                                    if (!Utility.IsTranOK(dsStatus))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsStatus) && Utility.GetRowCount(dsStatus) > 0)
                                     {
                                         string drSite = string.Empty;
@@ -376,12 +388,21 @@ namespace TALTARIA
                             }
                             else
                             {
-                                drStatus["DISPSITENAME"] = drStatus["DISPSITENAME"].ToString().TrimEnd(';') + selectedDest;
+                                string siteOld = drStatus["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmSend.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drStatus["DISPSITENAME"] = siteOld;
                             }
                             dr["QDR_RELATIONSITE"] = drStatus["DISPSITENAME"];
                             dr["ISLOAD"] = 1;//修改就将标志设为1
                         }
                     }
+                }
                 }
             }
         }
@@ -392,7 +413,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite frmSend = new FrmAddSendSite("disp");
+                using (FrmAddSendSite frmSend = new FrmAddSendSite("disp"))
+                {
                 frmSend.ShowDialog();
                 if (frmSend.dtDisp != null && frmSend.dtDisp.Rows.Count > 0)
                 {
@@ -413,6 +435,11 @@ namespace TALTARIA
                                     dic8.Add("UPDATESTATUS", "1");
                                     string statusJson = JsonConvertHelper.DicToTableJson(dic8, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsStatus = HttpHelper.TransData(ServerName.QUERYDATA, MethodName.qryT_FINANCE_DISAREA, statusJson);
+                                    if (!Utility.IsTranOK(dsStatus))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsStatus) && Utility.GetRowCount(dsStatus) > 0)
                                     {
                                         string drSite = string.Empty;
@@ -447,6 +474,7 @@ namespace TALTARIA
                                 catch (Exception ex)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                             }
                             else
@@ -481,6 +509,7 @@ namespace TALTARIA
 
                         }
                     }
+                }
                 }
             }
         }
