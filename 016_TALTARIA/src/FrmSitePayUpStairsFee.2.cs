@@ -168,6 +168,11 @@ namespace TALTARIA
                         {
                             sequenceCode = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
 
                     }
                     catch (System.Exception)
@@ -232,6 +237,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                         {
                             sequenceCode = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
 
                     }
@@ -351,13 +361,18 @@ namespace TALTARIA
                             {
                                 sequenceCode = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
 
                         }
                         catch (System.Exception)
                         {
 
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dr["QDR_ID"] = sequenceCode;
                         //当前页面录入内容UpStairsFee
@@ -375,7 +390,7 @@ namespace TALTARIA
                         if (repeatquerename.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dtAdd["QE_NAME"] = repeatquerename;
                         indexCpoy = 0;//自身
@@ -421,13 +436,18 @@ namespace TALTARIA
                             {
                                 sequenceCode = dsResult.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
 
                         }
                         catch (System.Exception)
                         {
 
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dr["QDR_ID"] = sequenceCode;
                         //当前页面录入内容UpStairsFee
@@ -445,7 +465,7 @@ namespace TALTARIA
                         if (repeatquerename.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dtAdd["QE_NAME"] = repeatquerename;
                         indexCpoy = 0;//自身
@@ -524,6 +544,7 @@ namespace TALTARIA
                     this.dicSelect = FrmSelect.dicSelect;
                     BindFormulas(0);
                 }
+                FrmSelect.Dispose();
             }
             else
             {
@@ -567,6 +588,7 @@ namespace TALTARIA
                     this.dicSelect = FrmSelect.dicSelect;
                     BindFormulas(1);
                 }
+                FrmSelect.Dispose();
             }
 
         }

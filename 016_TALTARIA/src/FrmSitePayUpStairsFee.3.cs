@@ -33,9 +33,13 @@ namespace TALTARIA
                     string strReturnName = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strReturnName))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strReturnName;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -209,6 +213,11 @@ namespace TALTARIA
                             dt_usingResult.AcceptChanges();
                             this.gc_UsingQprice.DataSource = dt_usingResult;
                         }
+                        else if (!Utility.IsTranOK(dsResult))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK,
+                                MessageBoxIcon.Asterisk);
+                        }
                         else
                         {
                             XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK,
@@ -251,6 +260,11 @@ namespace TALTARIA
                             dt_overResult.Columns.Add("ISLOAD");
                             dt_overResult.AcceptChanges();
                             this.gc_OverDueQprice.DataSource = dt_overResult;
+                        }
+                        else if (!Utility.IsTranOK(dsResult))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK,
+                                MessageBoxIcon.Asterisk);
                         }
                         else
                         {
@@ -406,13 +420,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(result))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
@@ -623,9 +637,13 @@ namespace TALTARIA
                     string strReturnName = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strReturnName))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strReturnName;
                         row["ISLOAD"] = 1;
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else

@@ -322,7 +322,7 @@ namespace TALTARIA
                     decimal start = 0, end = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out start) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out end))
                     {//判断重量范围是否有交叉
-                        if (startWeight < end)
+                        if (startWeight < end && endWeight > start)
                         {
                             if (flagFormulas == 1)
                             {

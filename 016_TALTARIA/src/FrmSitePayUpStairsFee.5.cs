@@ -171,8 +171,13 @@ namespace TALTARIA
                         if (dr.RowState == DataRowState.Deleted)
                             continue;
                         var formula = dr["FM_EXPRESSION"].ToString();
-                        decimal begin = decimal.Parse(formula.Replace('＜', '<').Split('<')[0]);
-                        decimal end = decimal.Parse(formula.Split('≤')[1]);
+                        decimal begin, end;
+                        if (!decimal.TryParse(formula.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(formula.Split('≤')[1], out end))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (lastWeight != begin)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -203,7 +208,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = (dt_Formulas.Compute("MAX(FM_NAME)", "")).ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dicFormulas = new Dictionary<string, string>();
                 if (!String.IsNullOrEmpty(number))
@@ -261,6 +266,7 @@ namespace TALTARIA
             }
             else
             {
+                frm.Dispose();
                 foreach (Form f in MdiParent.MdiChildren)
                 {
                     if (f.GetType().ToString() == frmPageName)
@@ -296,7 +302,8 @@ namespace TALTARIA
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite addsitedisp = new FrmAddSendSite("disp");
+                using (FrmAddSendSite addsitedisp = new FrmAddSendSite("disp"))
+                {
                 addsitedisp.ShowDialog();
                 if (addsitedisp.dtDisp!=null&&addsitedisp.dtDisp.Rows.Count > 0)
                 {
@@ -327,6 +334,11 @@ namespace TALTARIA
                             
                             string strWhere = JsonConvertHelper.DicToTableJson(dicArea, "T_FINANCE_DISAREA_QRY");
                             DataSet DsData = HttpHelper.TransData(ServerName.T_FINANCSERVER, MethodName.qryT_FINANCE_DISAREA, strWhere);
+                            if (!Utility.IsTranOK(DsData))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                return;
+                            }
                             if (Utility.IsTranOK(DsData) && Utility.GetRowCount(DsData) > 0)//数据库已存在存在此区域的配送网点
                             {
                                 string strResult = string.Empty;
@@ -354,7 +366,15 @@ namespace TALTARIA
                             }
 							else {
 							
-							drDispRelationOne["DISPSITENAME"] = drDispRelationOne["DISPSITENAME"].ToString().TrimEnd(new char[] { ';' }) + strSiteDisp;
+							string siteOld = drDispRelationOne["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+							foreach (DataRow drS in addsitedisp.dtDisp.Rows)
+							{
+							    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+							    {
+							        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+							    }
+							}
+							drDispRelationOne["DISPSITENAME"] = siteOld;
 							}
 							
 							
@@ -363,13 +383,15 @@ namespace TALTARIA
                         }
                     }
                 }
+                }
             }
         }
         private void btn_DelLess_Click(object sender, EventArgs e)
         {
             if (gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite addsitedisp = new FrmAddSendSite("disp");
+                using (FrmAddSendSite addsitedisp = new FrmAddSendSite("disp"))
+                {
                 addsitedisp.ShowDialog();
                 if (addsitedisp.dtDisp != null && addsitedisp.dtDisp.Rows.Count > 0)
                 {
@@ -391,6 +413,11 @@ namespace TALTARIA
                                 dicArea.Add("UPDATESTATUS", "1");
                                 string strWhere = JsonConvertHelper.DicToTableJson(dicArea, "T_FINANCE_DISAREA_QRY");
                                 DataSet DsData = HttpHelper.TransData(ServerName.T_FINANCSERVER, MethodName.qryT_FINANCE_DISAREA, strWhere);
+                                if (!Utility.IsTranOK(DsData))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
+                                }
                                 if (Utility.IsTranOK(DsData) && Utility.GetRowCount(DsData) > 0)//数据库已存在存在此区域的配送网点
                                 {
                                     string strResult = string.Empty;
@@ -427,6 +454,7 @@ namespace TALTARIA
                                 {
 
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk); 
+                                    return;
 
 
                                 }
@@ -464,6 +492,7 @@ namespace TALTARIA
 							drQpirce["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
         }

@@ -26,11 +26,12 @@ namespace TALTARIA
 
             this.date_Start.Focus();
 
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow row = gv_UsingQprice.GetFocusedDataRow();
+                DataRow row = gvSelect.GetFocusedDataRow();
 
-                if (row.RowState == DataRowState.Unchanged) //解决点击保存时当前行状态为UnChanged
+                if (row != null && row.RowState == DataRowState.Unchanged) //解决点击保存时当前行状态为UnChanged
                 {
                     row.SetModified();
                 }
@@ -211,6 +212,12 @@ namespace TALTARIA
                             }
                             #endregion
                             #endregion
+                            if (string.IsNullOrWhiteSpace(id))
+                            {
+                                XtraMessageBox.Show("访问服务器失败",ShowMessage.SystemTips,MessageBoxButtons.OK,MessageBoxIcon.Information);
+                                Istool = false;
+                                return;
+                            }
 
                             dr_SendAreaAndDis["QDR_ID"] = id;
                             dr_SendAreaAndDis["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -532,6 +539,7 @@ namespace TALTARIA
             {
                 this.txt_SendArea.EditValue = op;
             }
+            frm.Dispose();
         }
 
         private void btn_AddDisArea_Click(object sender, EventArgs e)
@@ -551,6 +559,7 @@ namespace TALTARIA
                     tabResult = frm.dt_result;
                     strSiteName = OfferHelper.DataSiteToString(tabResult);
                     this.me_SiteText.Text = strSiteName;
+                    frm.Dispose();
                 }
 
                 //当在收费页面时
@@ -656,7 +665,7 @@ namespace TALTARIA
                 for (int i = 0; i < strs.Length; i++)
                 {
                     string strOne = strs[i];
-                    DataRow[] drs = this.dt_Site.Select(" SITE_NAME='" + strOne + "'");
+                    DataRow[] drs = this.dt_Site.Select(" SITE_NAME='" + strOne.Replace("'", "''") + "'");
 
                     if (drs != null && drs.Length > 0)
                     {
@@ -714,7 +723,14 @@ namespace TALTARIA
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
             //同步更新表中对应发货区域名称
-            gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(this.QSR_RELATIONNAME, this.txt_SendArea.Text);
+            }
         }
     }
 }
