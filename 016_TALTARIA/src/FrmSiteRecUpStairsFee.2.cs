@@ -19,10 +19,11 @@ namespace TALTARIA
             ShowWait();
             date_Start.Focus();
 
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow dr_focus = gv_UsingQprice.GetFocusedDataRow();
-                if (dr_focus.RowState == DataRowState.Unchanged)
+                DataRow dr_focus = gvSelect.GetFocusedDataRow();
+                if (dr_focus != null && dr_focus.RowState == DataRowState.Unchanged)
                 {
                     dr_focus.SetModified();
                 }
@@ -182,6 +183,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(ID))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
+                                return;
+                            }
 
                             dtdis["QDR_ID"] = ID;
                             dtdis["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -190,6 +197,7 @@ namespace TALTARIA
                             dtdis["QDR_RELATIONID"] = "1";
                             dtdis["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             dtdis["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(dtdis);
                             dr["QDA_QDRID"] = ID;
 
                             Dictionary<string, string> DisSendarea = new Dictionary<string, string>();
@@ -483,6 +491,7 @@ namespace TALTARIA
             {
                 txt_SendArea.EditValue = strsendarea;
             }
+            rsu.Dispose();
         }
         //新增费用范围
         private void btn_AddDisArea_Click(object sender, EventArgs e)
@@ -499,6 +508,7 @@ namespace TALTARIA
                     dt = ndi.dt_result;
                     strsite = OfferHelper.DataSiteToString(dt);
                     me_SiteText.Text = strsite;
+                    ndi.Dispose();
                 }
                 //增加费用范围
                 if (tabInfo.SelectedTabPageIndex == 0)
@@ -589,7 +599,7 @@ namespace TALTARIA
                 for (int i = 0; i < str.Length; i++)
                 {
                     string strsitecode = str[i];
-                    DataRow[] drs = dt_Site.Select(" SITE_NAME='" + strsitecode + "'");
+                    DataRow[] drs = dt_Site.Select(" SITE_NAME='" + strsitecode.Replace("'", "''") + "'");
                     if (drs != null && drs.Length > 0)
                     {
                         dt.ImportRow(drs[0]);
@@ -641,7 +651,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

@@ -172,6 +172,11 @@ namespace TALTARIA
                             strSequence = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
 
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -231,6 +236,11 @@ namespace TALTARIA
                         {
                             strSequence = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
 
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -347,11 +357,16 @@ namespace TALTARIA
                         {
                             strSequence = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
 
                     }
 
@@ -366,7 +381,7 @@ namespace TALTARIA
                     if (strInsertName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                                       
                     dr["QE_NAME"] = strInsertName;                 
@@ -408,11 +423,16 @@ namespace TALTARIA
                         {
                             strSequence = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
 
                     }
 
@@ -427,7 +447,7 @@ namespace TALTARIA
                     if (strInsertName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                  
                     
@@ -512,6 +532,7 @@ namespace TALTARIA
 
                 BindFormulas(0);
 
+                fm.Dispose();
             }
             else //过期报价
             {
@@ -552,6 +573,7 @@ namespace TALTARIA
                 //记录选中的状态
                 dicSelect = fm.dicSelect;
                 BindFormulas(1);
+                fm.Dispose();
             }
         }
         #endregion 外部方式 选择报价

@@ -25,9 +25,13 @@ namespace TALTARIA
                     string str = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(str))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = str;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                    
                 }
@@ -164,9 +168,13 @@ namespace TALTARIA
                     string str = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(str))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = str;
                         row["ISLOAD"] = 1;
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -290,6 +298,10 @@ namespace TALTARIA
                             dt_usingResult.AcceptChanges();
                             gc_UsingQprice.DataSource = dt_usingResult;
                         }
+                        else if (!Utility.IsTranOK(ds))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        }
                         else
                         {
                             XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -330,6 +342,10 @@ namespace TALTARIA
                             dt_overResult.Columns.Add("ISLOAD");
                             dt_overResult.AcceptChanges();
                             gc_OverDueQprice.DataSource = dt_overResult;
+                        }
+                        else if (!Utility.IsTranOK(ds))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         else
                         {
@@ -491,14 +507,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(dsResult))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {

@@ -320,11 +320,15 @@ namespace TALTARIA
                 {
                     foreach (DataRow dr in dt_Formulas.Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         decimal startWeightInt = 0;
                         decimal endWeightInt = 0;
                         if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out startWeightInt) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out endWeightInt))
                         {
-                            if (startWeight < endWeightInt)
+                            if (startWeight < endWeightInt && endWeight > startWeightInt)
                             {
                                 if (flagFormulas == 1)
                                 {

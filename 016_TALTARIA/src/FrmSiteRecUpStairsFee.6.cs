@@ -207,8 +207,12 @@ namespace TALTARIA
                         }
                         string tmpWeight = dr["FM_EXPRESSION"].ToString();
                         decimal tmp1, tmp2;
-                        tmp1= decimal.Parse(tmpWeight.Replace('＜', '<').Split('<')[0]);
-                        tmp2= decimal.Parse(tmpWeight.Split('≤')[1]);
+                        if (!decimal.TryParse(tmpWeight.Replace('＜', '<').Split('<')[0], out tmp1) || !decimal.TryParse(tmpWeight.Split('≤')[1], out tmp2))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (sum!=tmp1)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -248,7 +252,7 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = this.dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = this.dt_Formulas.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dictionary = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
@@ -303,6 +307,7 @@ namespace TALTARIA
             }
             else
             {
+                frm.Dispose();
                 foreach (Form form2 in this.MdiParent.MdiChildren)
                 {
                     if (form2.GetType().ToString() == childTypeString)
@@ -337,7 +342,8 @@ namespace TALTARIA
             #region 加站
             if (this.gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite site = new FrmAddSendSite("disp");
+                using (FrmAddSendSite site = new FrmAddSendSite("disp"))
+                {
                 site.ShowDialog();
                 if ((site.dtDisp != null) && (site.dtDisp.Rows.Count > 0))
                 {
@@ -363,6 +369,11 @@ namespace TALTARIA
                                     di.Add("UPDATESTATUS", "1");
                                     string strJson = JsonConvertHelper.DicToTableJson(di, "T_FINANCE_DISAREA_QRY");
                                     DataSet query = HttpHelper.TransData(ServerName.CommonServer, MethodName.qryT_FINANCE_DISAREA, strJson);
+                                    if (!Utility.IsTranOK(query))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(query) && Utility.GetRowCount(query) > 0)
                                     {
                                         string siteName = string.Empty;
@@ -387,12 +398,21 @@ namespace TALTARIA
                             }
                             else
                             {
-                                drdiarea["DISPSITENAME"] = drdiarea["DISPSITENAME"].ToString().TrimEnd(';') + strdisp;
+                                string siteOld = drdiarea["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in site.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drdiarea["DISPSITENAME"] = siteOld;
                             }
                             focuseddr["QDR_RELATIONSITE"] = drdiarea["DISPSITENAME"];
                             focuseddr["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
             #endregion
@@ -403,7 +423,8 @@ namespace TALTARIA
             #region 减站
             if (this.gv_UsingQprice.DataRowCount > 0)
             {
-                FrmAddSendSite site = new FrmAddSendSite("disp");
+                using (FrmAddSendSite site = new FrmAddSendSite("disp"))
+                {
                 site.ShowDialog();
                 if ((site.dtDisp != null) && (site.dtDisp.Rows.Count > 0))
                 {
@@ -424,6 +445,11 @@ namespace TALTARIA
                                     di.Add("UPDATESTATUS", "1");
                                     string strJson = JsonConvertHelper.DicToTableJson(di, "T_FINANCE_DISAREA_QRY");
                                     DataSet query = HttpHelper.TransData(ServerName.CommonServer, MethodName.qryT_FINANCE_DISAREA, strJson);
+                                    if (!Utility.IsTranOK(query))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(query) && Utility.GetRowCount(query) > 0)
                                     {
                                         string siteName = string.Empty;
@@ -458,6 +484,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                             }
                             else
@@ -491,6 +518,7 @@ namespace TALTARIA
                             focuseddr["ISLOAD"] = 1;
                         }
                     }
+                }
                 }
             }
             #endregion
