@@ -580,7 +580,7 @@ namespace TALTARIA
                 for (int i = 0; i < siteArr.Length; i++)
                 {
                     string s = siteArr[i];
-                    DataRow[] dr = dt_Emp.Select(" EMPLOYEE_NAME like '%" + s + "%'");
+                    DataRow[] dr = dt_Emp.Select(" EMPLOYEE_NAME like '%" + System.Text.RegularExpressions.Regex.Replace(s, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
                     if (dr != null && dr.Length > 0)
                     {
                         dt.ImportRow(dr[0]);
