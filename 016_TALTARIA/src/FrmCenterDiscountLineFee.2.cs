@@ -472,6 +472,7 @@ namespace TALTARIA
         FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, obj.ToString());
         frm.Owner = this;
         frm.ShowDialog();
+        frm.Dispose();
         BindSendArea();
         if (!string.IsNullOrWhiteSpace(obj.ToString()))
         {
@@ -492,6 +493,7 @@ namespace TALTARIA
                 f.dt_result = dt_resultSite;
                 f.ShowDialog();
                 dt_resultSite = f.dt_result;
+                f.Dispose();
                 result = OfferHelper.DataSiteToString(dt_resultSite);
                 me_SiteText.Text = result;
             }
@@ -532,6 +534,7 @@ namespace TALTARIA
                 f.dt_result = dt_resultSite;
                 f.ShowDialog();
                 dt_resultSite = f.dt_result;
+                f.Dispose();
                 result = DataSiteToString(dt_resultSite);
                 memo_Center.Text = result;
             }

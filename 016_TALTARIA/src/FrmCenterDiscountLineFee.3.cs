@@ -339,7 +339,7 @@ namespace TALTARIA
                         catch (Exception ex)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dspRow["QDR_ID"] = relationid;
                         dspRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -408,7 +408,7 @@ namespace TALTARIA
                         catch (Exception ex)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dspRow["QDR_ID"] = relationid;
                         dspRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;

@@ -232,6 +232,11 @@ namespace TALTARIA
 
                         curDataSource1.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                                        MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips,
@@ -272,6 +277,11 @@ namespace TALTARIA
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         curDataSource2.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                                        MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
                     {

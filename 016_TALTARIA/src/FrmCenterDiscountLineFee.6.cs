@@ -24,6 +24,7 @@
         }
         else
         {
+          center.Dispose();
           foreach (var mdiChildForm in this.MdiParent.MdiChildren)
           {
             if (mdiChildForm.GetType().ToString()
@@ -86,6 +87,12 @@
                     jsonObj.Add("UPDATESTATUS", "1");
                     String json = JsonConvertHelper.DicToTableJson(jsonObj, "T_FINANCE_DISAREA_QRY");
                     DataSet resDs = HttpHelper.TransData(ServerName.DATADISPATCH, MethodName.qryT_FINANCE_DISAREA, json);
+                    if (!Utility.IsTranOK(resDs))
+                    {
+                      XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                      fas.Dispose();
+                      return;
+                    }
                     if (Utility.IsTranOK(resDs) && Utility.GetRowCount(resDs) > 0)
                     {
                       string combDisp = string.Empty;
@@ -108,12 +115,21 @@
                   catch (Exception)
                   {
                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    fas.Dispose();
                     return;
                   }
                 }
                 else
                 {
-                  dRow["DISPSITENAME"] = dRow["DISPSITENAME"].ToString().TrimEnd(';') + strAppend;
+                  string siteOld = dRow["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                  foreach (DataRow drS in fas.dtDisp.Rows)
+                  {
+                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                    {
+                      siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                    }
+                  }
+                  dRow["DISPSITENAME"] = siteOld;
                 }
                 gRow["QDR_RELATIONSITE"] = dRow["DISPSITENAME"];
                 gRow["ISLOAD"] = 1;
@@ -121,6 +137,7 @@
             }
 
           }
+          fas.Dispose();
         }
       }
 
@@ -151,6 +168,12 @@
                     jsonObj.Add("UPDATESTATUS", "1");
                     String json = JsonConvertHelper.DicToTableJson(jsonObj, "T_FINANCE_DISAREA_QRY");
                     DataSet resDs = HttpHelper.TransData(ServerName.DATADISPATCH, MethodName.qryT_FINANCE_DISAREA, json);
+                    if (!Utility.IsTranOK(resDs))
+                    {
+                      XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                      fas.Dispose();
+                      return;
+                    }
                     if (Utility.IsTranOK(resDs) && Utility.GetRowCount(resDs) > 0)
                     {
                       string combDisp = string.Empty;
@@ -185,6 +208,7 @@
                   catch (Exception)
                   {
                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    fas.Dispose();
                     return;
                   }
                 }
@@ -220,6 +244,7 @@
               }
             }
           }
+          fas.Dispose();
         }
       }
       /// <summary>
