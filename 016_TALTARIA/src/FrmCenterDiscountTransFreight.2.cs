@@ -465,6 +465,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, receive.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(receive.ToString()))
             {
@@ -485,6 +486,7 @@ namespace TALTARIA
                     frm.dt_result = dt;
                     frm.ShowDialog();
                     dt = frm.dt_result;
+                    frm.Dispose();
                     strDate = OfferHelper.DataSiteToString(dt);
                     me_SiteText.Text = strDate;
                 }
@@ -524,6 +526,7 @@ namespace TALTARIA
                     frm.dt_result = dt;
                     frm.ShowDialog();
                     dt = frm.dt_result;
+                    frm.Dispose();
                     strDate = DataSiteToString(dt);
                     memo_Center.Text = strDate;
                 }

@@ -320,7 +320,7 @@ namespace TALTARIA
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK,MessageBoxIcon.Information );
-                        return;
+                        break;
                     }
                     //为报价关系赋值
                     drRelation["QDR_ID"] = quoteId;
@@ -388,7 +388,7 @@ namespace TALTARIA
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }                       //为报价关系赋值
                     drRelation["QDR_ID"] = quoteId;
                     drRelation["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;

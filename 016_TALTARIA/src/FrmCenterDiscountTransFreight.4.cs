@@ -198,6 +198,10 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         curDataSource1.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(result))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -237,6 +241,10 @@ namespace TALTARIA
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         curDataSource2.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(result))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {

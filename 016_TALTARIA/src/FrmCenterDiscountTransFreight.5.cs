@@ -51,6 +51,7 @@ namespace TALTARIA
             }
             else
             {
+                frm.Dispose();
                 // 窗体已经打开过，遍历所有父窗体下的(MdiChildren子窗体)然后激活
                 Form[] MyChild = this.MdiParent.MdiChildren;
                 foreach (Form ChildItem in MyChild)
@@ -126,6 +127,12 @@ namespace TALTARIA
                                     dicSendCustWhere.Add("UPDATESTATUS", "1");
                                     string strDataSendCust = JsonConvertHelper.DicToTableJson(dicSendCustWhere, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.T_FINANCE_DISAREA_SERVICE, MethodName.qryT_FINANCE_DISAREA, strDataSendCust);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAdd.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string strgetSite = string.Empty;
@@ -148,18 +155,28 @@ namespace TALTARIA
                                 catch (Exception ex)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAdd.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                dr["DISPSITENAME"] = dr["DISPSITENAME"].ToString().TrimEnd(';') + strDisp;
+                                string siteOld = dr["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmAdd.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                dr["DISPSITENAME"] = siteOld;
                             }
                             drMast["QDR_RELATIONSITE"] = dr["DISPSITENAME"];
                             drMast["ISLOAD"] = 1;
                         }
                     }
                 }
+                frmAdd.Dispose();
             }
         }
 
@@ -196,6 +213,12 @@ namespace TALTARIA
                                     dicSendCustWhere.Add("UPDATESTATUS", "1");
                                     string strDataSendCust = JsonConvertHelper.DicToTableJson(dicSendCustWhere, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.T_FINANCE_DISAREA_SERVICE, MethodName.qryT_FINANCE_DISAREA, strDataSendCust);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAdd.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string strgetSite = string.Empty;
@@ -227,6 +250,7 @@ namespace TALTARIA
                                 catch (Exception ex)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAdd.Dispose();
                                     return;
                                 }
                             }
@@ -258,6 +282,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmAdd.Dispose();
             }
         }
 
