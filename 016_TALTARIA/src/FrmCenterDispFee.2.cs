@@ -490,6 +490,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, objInitValue.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(objInitValue.ToString()))
             {
@@ -512,6 +513,7 @@ namespace TALTARIA
                     frm.dt_result = dtResult;
                     frm.ShowDialog();
                     dtResult = frm.dt_result;
+                    frm.Dispose();
                     strSite = OfferHelper.DataSiteToString(dtResult);
                     me_SiteText.Text = strSite;
                 }
@@ -556,6 +558,7 @@ namespace TALTARIA
                     frm.dt_result = dtResult;
                     frm.ShowDialog();
                     dtResult = frm.dt_result;
+                    frm.Dispose();
                     strSite = DataSiteToString(dtResult);
                     memo_Center.Text = strSite;
                 }
@@ -599,7 +602,7 @@ namespace TALTARIA
                 for (int i = 0; i < result.Length; i++)
                 {
                     string site = result[i];
-                    DataRow[] drSite = dt_Site.Select(" SITE_NAME='" + site + "'");
+                    DataRow[] drSite = dt_Site.Select(" SITE_NAME='" + site.Replace("'", "''") + "'");
                     if (drSite != null && drSite.Length > 0)
                     {
                         dt.ImportRow(drSite[0]);

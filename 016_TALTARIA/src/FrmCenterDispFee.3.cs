@@ -343,7 +343,11 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            if (temp.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
                         }
                         drDisp["QDR_ID"] = dispId;
                         drDisp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -424,7 +428,11 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            if (temp.Rows.IndexOf(dr) == 0)
+                            {
+                                return;
+                            }
+                            break;
                         }
                         drDisp["QDR_ID"] = dispId;
                         drDisp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
