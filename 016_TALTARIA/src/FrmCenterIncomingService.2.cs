@@ -28,7 +28,7 @@ namespace TALTARIA
             {
                 DataRow focusedRow = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice.GetFocusedDataRow() : gv_UsingQprice.GetFocusedDataRow();
 
-                if (focusedRow.RowState == DataRowState.Unchanged)
+                if (focusedRow != null && focusedRow.RowState == DataRowState.Unchanged)
                 {
                     focusedRow.SetModified();
                 }
@@ -533,6 +533,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm_Send = new FrmSendAreaMaintain(strFeeType, strData.ToString());
             frm_Send.Owner = this;
             frm_Send.ShowDialog();
+            frm_Send.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(strData.ToString()))
             {
@@ -558,6 +559,7 @@ namespace TALTARIA
                     frm_Disp.ShowDialog();
 
                     dtResult = frm_Disp.dt_result;
+                    frm_Disp.Dispose();
                     sData = OfferHelper.DataSiteToString(dtResult);
                     me_SiteText.Text = sData;
                 }
@@ -605,6 +607,7 @@ namespace TALTARIA
                     frm_Disp.ShowDialog();
 
                     dtResult = frm_Disp.dt_result;
+                    frm_Disp.Dispose();
                     sData = DataSiteToString(dtResult);
                     memo_Center.Text = sData;
                 }
@@ -654,7 +657,7 @@ namespace TALTARIA
                 while (row < strparamArray.Length)
                 {
                     string site = strparamArray[row];
-                    drDispSite = dt_Site.Select(" SITE_NAME='" + site + "'");
+                    drDispSite = dt_Site.Select(" SITE_NAME='" + site.Replace("'", "''") + "'");
                     if (drDispSite != null && drDispSite.Length > 0)
                     {
                         dt.ImportRow(drDispSite[0]);

@@ -326,7 +326,7 @@ namespace TALTARIA
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     //生成报价对应关系
                     newRow["QDR_ID"] = seqID;
@@ -392,7 +392,7 @@ namespace TALTARIA
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
                     //生成报价对应关系
                     newRow["QDR_ID"] = seqID;

@@ -22,6 +22,7 @@ namespace TALTARIA
             }
             else
             {
+                FrmCenterRecTransXFreight.Dispose();
                 //遍历所有MdiChildren
                 foreach (Form mdiChildrenForm in MdiParent.MdiChildren)
                 {
@@ -100,6 +101,12 @@ namespace TALTARIA
                                 string queryJson = JsonConvertHelper.DicToTableJson(dic_Query, "T_FINANCE_DISAREA_QRY");
 
                                 DataSet ds_Query = HttpHelper.TransData(ServerName.ACCP, MethodName.qryT_FINANCE_DISAREA, queryJson);
+                                if (!Utility.IsTranOK(ds_Query))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    FrmAdd.Dispose();
+                                    return;
+                                }
                                 //如果回传有数据
                                 if (Utility.IsTranOK(ds_Query) && Utility.GetRowCount(ds_Query) > 0)
                                 {
@@ -129,7 +136,15 @@ namespace TALTARIA
                         }
                         else
                         {
-                            drdisp["DISPSITENAME"] = (drdisp["DISPSITENAME"].ToString().TrimEnd(';') + addDispSite);//原始发送站
+                            string siteOld = drdisp["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                            foreach (DataRow drS in FrmAdd.dtDisp.Rows)
+                            {
+                                if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                {
+                                    siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                }
+                            }
+                            drdisp["DISPSITENAME"] = siteOld;//原始发送站
                         }
 
                         dr["QDR_RELATIONSITE"] = drdisp["DISPSITENAME"];
@@ -168,6 +183,12 @@ namespace TALTARIA
                                 string queryJson = JsonConvertHelper.DicToTableJson(dic_Query, "T_FINANCE_DISAREA_QRY");
 
                                 DataSet ds_Query = HttpHelper.TransData(ServerName.ACCP, MethodName.qryT_FINANCE_DISAREA, queryJson);
+                                if (!Utility.IsTranOK(ds_Query))
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    FrmAdd.Dispose();
+                                    return;
+                                }
                                 //如果回传有数据
                                 if (Utility.IsTranOK(ds_Query) && Utility.GetRowCount(ds_Query) > 0)
                                 {
