@@ -28,7 +28,7 @@ namespace TALTARIA
             if ((tabInfo.SelectedTabPageIndex == 0 ? gv_UsingQprice.SelectedRowsCount : gv_OverDueQprice.SelectedRowsCount) > 0)
             {
                 DataRow dr_rowV = tabInfo.SelectedTabPageIndex == 0 ? gv_UsingQprice.GetFocusedDataRow() : gv_OverDueQprice.GetFocusedDataRow();
-                if (dr_rowV.RowState == DataRowState.Unchanged)
+                if (dr_rowV != null && dr_rowV.RowState == DataRowState.Unchanged)
                 {
                     dr_rowV.SetModified();
                 }
@@ -463,6 +463,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, strSendSite.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
 
             if (!string.IsNullOrWhiteSpace(strSendSite.ToString()))
@@ -484,6 +485,7 @@ namespace TALTARIA
                     frm.dt_result = dt_Site;
                     frm.ShowDialog();
                     dt_Site = frm.dt_result;
+                    frm.Dispose();
                     strSite = OfferHelper.DataSiteToString(dt_Site);
                     me_SiteText.Text = strSite;
                 }
@@ -524,6 +526,7 @@ namespace TALTARIA
                     frm.dt_result = dt_Site;
                     frm.ShowDialog();
                     dt_Site = frm.dt_result;
+                    frm.Dispose();
                     strSite = DataSiteToString(dt_Site);
                     memo_Center.Text = strSite;
                 }
@@ -561,7 +564,7 @@ namespace TALTARIA
                 for (int i = 0; i < strArr.Length; i++)
                 {
                     string strInfo = strArr[i];
-                    DataRow[] dr_rowInfo = dt_Site.Select(" SITE_NAME='" + strInfo + "'");
+                    DataRow[] dr_rowInfo = dt_Site.Select(" SITE_NAME='" + strInfo.Replace("'", "''") + "'");
                     if (dr_rowInfo != null && dr_rowInfo.Length > 0)
                     {
                         dtResult.ImportRow(dr_rowInfo[0]);

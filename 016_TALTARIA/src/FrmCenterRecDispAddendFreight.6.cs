@@ -22,9 +22,12 @@ namespace TALTARIA
                    frm.Show();
                }
                else
+               {
+                   frm.Dispose();
                    foreach (Form MDIchild in this.MdiParent.MdiChildren)
                        if (MDIchild.GetType().ToString() == FrmTypeName)
                            MDIchild.Activate();
+               }
         }
 
         internal bool ContainMDIChild(string ChildTypeString)
@@ -77,6 +80,12 @@ namespace TALTARIA
                                     string parJson = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
 
                                     DataSet dataDispPer = HttpHelper.TransData(ServerName.base_server, MethodName.qryT_FINANCE_DISAREA, parJson);
+                                    if (!Utility.IsTranOK(dataDispPer))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAddSendSite.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dataDispPer) && Utility.GetRowCount(dataDispPer) > 0)
                                     {
                                         string strDisp = string.Empty;
@@ -97,18 +106,28 @@ namespace TALTARIA
                                 catch (System.Exception ex)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAddSendSite.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                dr["DISPSITENAME"] = dr["DISPSITENAME"].ToString().TrimEnd(';') + getSite;
+                                string siteOld = dr["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmAddSendSite.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                dr["DISPSITENAME"] = siteOld;
                             }
                             drq["QDR_RELATIONSITE"] = dr["DISPSITENAME"];
                             drq["ISLOAD"] = 1;
                         }
                     }
                 }
+                frmAddSendSite.Dispose();
             }
         }
 
@@ -140,6 +159,12 @@ namespace TALTARIA
                                     string parJson = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
 
                                     DataSet dataDispPer = HttpHelper.TransData(ServerName.base_server, MethodName.qryT_FINANCE_DISAREA, parJson);
+                                    if (!Utility.IsTranOK(dataDispPer))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAddSendSite.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dataDispPer) && Utility.GetRowCount(dataDispPer) > 0)
                                     {
                                         string strDisp = string.Empty;
@@ -174,6 +199,7 @@ namespace TALTARIA
                                 catch (System.Exception ex)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAddSendSite.Dispose();
                                     return;
                                 }
                             }
@@ -206,6 +232,7 @@ namespace TALTARIA
                             drq["ISLOAD"] = 1;
                         }
                     }
+                frmAddSendSite.Dispose();
             }
         }
 
