@@ -23,10 +23,11 @@ namespace TALTARIA
             date_Start.Focus();
 
             #region　当选中一行时。判断该行是否修改。如果没有修改。给该行赋值为修改状态。 提交数据库会经过判断SETISMODIFED
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow row = gv_UsingQprice.GetFocusedDataRow();
-                if (row.RowState == DataRowState.Unchanged)
+                DataRow row = gvSelect.GetFocusedDataRow();
+                if (row != null && row.RowState == DataRowState.Unchanged)
                 {
                     row.SetModified();
                 }
@@ -193,6 +194,12 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                return;
+                            }
+                            if (string.IsNullOrWhiteSpace(qdrId))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
                                 return;
                             }
 
@@ -500,6 +507,7 @@ namespace TALTARIA
             FrmEmployeeMaintain frmSite = new FrmEmployeeMaintain(strFeeType, Destination_id.ToString()); ;
             frmSite.Owner = this;
             frmSite.ShowDialog();
+            frmSite.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(Destination_id.ToString()))
             {
@@ -520,6 +528,7 @@ namespace TALTARIA
                     frmSite.dt_result = dt;
                     frmSite.ShowDialog();
                     dt = frmSite.dt_result;
+                    frmSite.Dispose();
                     dispSite = OfferHelper.DataSiteToString(dt);
                     me_SiteText.Text = dispSite;
                 }
@@ -571,7 +580,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            this.gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
+            if (this.tabInfo.SelectedTabPageIndex == 1)
+            {
+                this.gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, this.txt_SendArea.Text);
+            }
+            else
+            {
+                this.gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, this.txt_SendArea.Text);
+            }
         }
     }
 }

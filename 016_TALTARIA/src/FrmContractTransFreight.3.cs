@@ -160,6 +160,11 @@ namespace TALTARIA
                         {
                             freesequence_qdrid = result.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -217,6 +222,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(result) && Utility.GetRowCount(result) > 0)
                         {
                             freesequence_qdrid = result.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception ex)
@@ -327,11 +337,16 @@ namespace TALTARIA
                             {
                                 freesequence_qdrid = dsSequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception ex)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         relationrow["QDR_ID"] = freesequence_qdrid;
                         relationrow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -346,7 +361,7 @@ namespace TALTARIA
                         if (qE_NAME.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = qE_NAME;
                        
@@ -392,11 +407,16 @@ namespace TALTARIA
                             {
                                 freesequence_qdrid = dsSequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception ex)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         relationrow["QDR_ID"] = freesequence_qdrid;
                         relationrow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -411,7 +431,7 @@ namespace TALTARIA
                         if (qE_NAME.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         row["QE_NAME"] = qE_NAME;
                         //新复制的都为1
@@ -452,6 +472,7 @@ namespace TALTARIA
                 frm.ShowDialog();
                 if (frm.flag == 0)
                 {
+                    frm.Dispose();
                     BindGridData();
                     return;
                 }
@@ -484,6 +505,7 @@ namespace TALTARIA
                 dicSelect = frm.dicSelect;
 
                 BindFormulas(0);
+                frm.Dispose();
             }
             else
             {
@@ -492,6 +514,7 @@ namespace TALTARIA
                 frm.ShowDialog();
                 if (frm.flag == 0)
                 {
+                    frm.Dispose();
                     BindGridData();
                     return;
                 }
@@ -524,6 +547,7 @@ namespace TALTARIA
                 dicSelect = frm.dicSelect;
 
                 BindFormulas(1);
+                frm.Dispose();
             }
         }
      

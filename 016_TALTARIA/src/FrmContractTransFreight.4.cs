@@ -24,9 +24,13 @@ namespace TALTARIA
                     string yy = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(yy))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = yy;
                         row["ISLOAD"]= "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -185,6 +189,10 @@ namespace TALTARIA
                             dt_usingResult.AcceptChanges();
                             gc_UsingQprice.DataSource = dt_usingResult;
                         }
+                        else if (!Utility.IsTranOK(ds))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        }
                         else
                         {
                             XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -224,6 +232,10 @@ namespace TALTARIA
                             dt_overResult.Columns.Add("ISLOAD");
                             dt_overResult.AcceptChanges();
                             gc_OverDueQprice.DataSource = dt_overResult;
+                        }
+                        else if (!Utility.IsTranOK(ds))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         else
                         {
@@ -367,13 +379,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(dsRes))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
@@ -545,9 +557,13 @@ namespace TALTARIA
                     string yy = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(yy))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = yy;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else

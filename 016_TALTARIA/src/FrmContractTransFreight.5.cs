@@ -333,7 +333,7 @@ namespace TALTARIA
                     //开始重量大于已存在的的开始重量 并且 开始重量小于已存在结束重量
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out twoWeight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out threeWeight))
                     {
-                        if (startWeight < threeWeight)
+                        if (startWeight < threeWeight && endWeight > twoWeight)
                         {
                             if (flagFormulas == 1)
                             {

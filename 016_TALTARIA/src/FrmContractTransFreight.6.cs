@@ -214,8 +214,13 @@ namespace TALTARIA
                     {
                         if (dr.RowState == DataRowState.Deleted) continue;
                         string expression = dr["FM_EXPRESSION"].ToString(); //重量范围
-                        decimal st = decimal.Parse(expression.Replace('＜', '<').Split('<')[0]);
-                        decimal ed = decimal.Parse(expression.Split('≤')[1]);
+                        decimal st, ed;
+                        if (!decimal.TryParse(expression.Replace('＜', '<').Split('<')[0], out st) || !decimal.TryParse(expression.Split('≤')[1], out ed))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (endweight != st)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -250,7 +255,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                            .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                            .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                            .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> row = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
