@@ -15,10 +15,11 @@ namespace TALTARIA
             //使保存的那一行离焦
             date_Start.Focus();
             //此带操作失败时避免强制选中第一行，定位在当前行
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            ColumnView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow rowold = gv_UsingQprice.GetFocusedDataRow();
-                if (rowold.RowState == DataRowState.Unchanged)
+                DataRow rowold = gvSelect.GetFocusedDataRow();
+                if (rowold != null && rowold.RowState == DataRowState.Unchanged)
                 {
                     rowold.SetModified();
                 }
@@ -162,6 +163,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(INT_DELIVER))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
+                                return;
+                            }
                             row_disp["QDR_ID"] = INT_DELIVER;
                             row_disp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                             row_disp["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -169,6 +176,7 @@ namespace TALTARIA
                             row_disp["QDR_RELATIONID"] = "1";
                             row_disp["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             row_disp["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(row_disp);
                             dr["QDA_QDRID"] = INT_DELIVER;
                             //上判断发车区域
                             Dictionary<string, string> dic_temp = new Dictionary<string, string>();
@@ -441,6 +449,7 @@ namespace TALTARIA
             FrmEmployeeMaintain frmemp = new FrmEmployeeMaintain(strFeeType, txtarea.ToString());
             frmemp.Owner = this;
             frmemp.ShowDialog();
+            frmemp.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(txtarea.ToString()))
             {
@@ -459,6 +468,7 @@ namespace TALTARIA
                     frmdis.dt_result = result;
                     frmdis.ShowDialog();
                     result = frmdis.dt_result;
+                    frmdis.Dispose();
                     dialog = OfferHelper.DataSiteToString(result);
                     me_SiteText.Text = dialog;
                 }
@@ -507,7 +517,14 @@ namespace TALTARIA
         }
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

@@ -143,6 +143,11 @@ namespace TALTARIA
                             {
                                 strDispId = ds_TAB_SEQUENCE.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
+                            }
                         }
                         catch (Exception)
                         {
@@ -194,6 +199,11 @@ namespace TALTARIA
                             if (Utility.IsTranOK(ds_TAB_SEQUENCE) && Utility.GetRowCount(ds_TAB_SEQUENCE) > 0)
                             {
                                 strDispId = ds_TAB_SEQUENCE.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                            }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
                             }
                         }
                         catch (Exception)
@@ -298,11 +308,16 @@ namespace TALTARIA
                                 {
                                     strDispId = ds_TAB_SEQUENCE.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    break;
+                                }
                             }
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                return;
+                                break;
                             }
                             dr_dispId["QDR_ID"] = strDispId;
                             dr_dispId["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -317,7 +332,7 @@ namespace TALTARIA
                             if (strDealName.Length > 25)
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                return;
+                                break;
                             }
                             dr["QE_NAME"] = strDealName;
                             indexCpoy = 0;
@@ -364,11 +379,16 @@ namespace TALTARIA
                                 {
                                     strDispId = ds_TAB_SEQUENCE.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    break;
+                                }
                             }
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                return;
+                                break;
                             }
                             dr_dispId["QDR_ID"] = strDispId;
                             dr_dispId["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -383,7 +403,7 @@ namespace TALTARIA
                             if (strDealName.Length > 25)
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                return;
+                                break;
                             }
                             dr["QE_NAME"] = strDealName;
                             indexCpoy = 0;
@@ -457,6 +477,7 @@ namespace TALTARIA
                     dicSelect = fs.dicSelect;
                     BindFormulas(0);
                 }
+                fs.Dispose();
             }
             else//过期报价
             {
@@ -498,6 +519,7 @@ namespace TALTARIA
                     dicSelect = fs.dicSelect;
                     BindFormulas(1);
                 }
+                fs.Dispose();
             }
         }
     }

@@ -19,9 +19,12 @@ namespace TALTARIA {
                 if (drArry[0].RowState != DataRowState.Added) {
                     string str = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(str)) {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = str;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged) {
+                            row.AcceptChanges();
+                        }
                     }
                 } else {
                     row["QDR_RELATIONSITE"] = drArry[0]["DISPSITENAME"].ToString();
@@ -153,6 +156,8 @@ namespace TALTARIA {
                         dt_usingResult.Columns.Add("ISLOAD");
                         dt_usingResult.AcceptChanges();
                         gc_UsingQprice.DataSource = dt_usingResult;
+                    } else if (!Utility.IsTranOK(dsRetrun)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     } else {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -188,6 +193,8 @@ namespace TALTARIA {
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         gc_OverDueQprice.DataSource = dt_overResult;
+                    } else if (!Utility.IsTranOK(dsRetrun)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     } else {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -325,12 +332,11 @@ namespace TALTARIA {
 
                         if (Utility.IsTranOK(dsRetrun)) {
                             XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.flagFormulas = 0;
+                            BindFormulas(0);
                         } else {
                             XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
-
-                        this.flagFormulas = 0;
-                        BindFormulas(0);
 
                     } catch (Exception ex) {
                         XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -478,9 +484,12 @@ namespace TALTARIA {
                 if (drArry[0].RowState != DataRowState.Added) {
                     string str = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(str)) {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = str;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged) {
+                            row.AcceptChanges();
+                        }
                     }
                 } else {
                     row["QDR_RELATIONSITE"] = drArry[0]["DISPSITENAME"].ToString();

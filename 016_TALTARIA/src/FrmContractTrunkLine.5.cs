@@ -296,11 +296,15 @@ namespace TALTARIA
             {
                 foreach (DataRow row in dt_Formulas.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal begin_1 = 0;
                     decimal end_1 = 0;
                     if (decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out begin_1) && decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out end_1))
                     {
-                        if (startWeight < end_1)
+                        if (startWeight < end_1 && endWeight > begin_1)
                         {
                             //增加
                             if (flagFormulas == 1)

@@ -192,8 +192,13 @@ namespace TALTARIA
                             continue;
                         }
                         string exp = dr["FM_EXPRESSION"].ToString();
-                        decimal beginw = decimal.Parse(exp.Replace('＜', '<').Split('<')[0]);
-                        decimal endw = decimal.Parse(exp.Split('≤')[1]);
+                        decimal beginw, endw;
+                        if (!decimal.TryParse(exp.Replace('＜', '<').Split('<')[0], out beginw) || !decimal.TryParse(exp.Split('≤')[1], out endw))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (endv != beginw)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -227,7 +232,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                            .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                            .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                            .DefaultIfEmpty(0).Max().ToString();
                 }
 
                 Dictionary<string, string> addCurData = new Dictionary<string, string>();
