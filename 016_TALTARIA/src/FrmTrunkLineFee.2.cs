@@ -17,11 +17,12 @@ namespace TALTARIA
             // 派送费用
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow drSelect = gv_UsingQprice.GetFocusedDataRow();
+                DataRow drSelect = gvSelect.GetFocusedDataRow();
 
-                if (drSelect.RowState == DataRowState.Unchanged) drSelect.SetModified();
+                if (drSelect != null && drSelect.RowState == DataRowState.Unchanged) drSelect.SetModified();
             }
 
             try
@@ -200,6 +201,13 @@ namespace TALTARIA
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(strSequence))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                    MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
+                                return;
+                            }
 
                             drDisp["QDR_ID"] = strSequence;
                             drDisp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -208,6 +216,7 @@ namespace TALTARIA
                             drDisp["QDR_RELATIONID"] = "1";
                             drDisp["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             drDisp["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drDisp);
                             dr["QDA_QDRID"] = strSequence;
                         }
                         else
@@ -469,6 +478,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frmSendArea = new FrmSendAreaMaintain(strFeeType, obValue.ToString());
             frmSendArea.Owner = this;
             frmSendArea.ShowDialog();
+            frmSendArea.Dispose();
             BindSendArea();
 
             if (!string.IsNullOrWhiteSpace(obValue.ToString()))
@@ -492,6 +502,7 @@ namespace TALTARIA
                     frmDisp.ShowDialog();
 
                     dt = frmDisp.dt_result;
+                    frmDisp.Dispose();
 
 
                     rText = OfferHelper.DataSiteToString(dt);
@@ -549,7 +560,14 @@ namespace TALTARIA
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
             //使数据集中显示输入的新数据
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

@@ -180,6 +180,11 @@ namespace TALTARIA
                         {
                             nextVal = ds_result.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -242,6 +247,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds_result) && Utility.GetRowCount(ds_result) > 0)
                         {
                             nextVal = ds_result.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -365,12 +375,17 @@ namespace TALTARIA
                         {
                             nextVal = ds_result.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                        return;
+                        break;
                     }
                     drNew["QDR_ID"] = nextVal;
                     drNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -385,7 +400,7 @@ namespace TALTARIA
                     if (strSourceName.Length > 100)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
 
 
@@ -439,12 +454,17 @@ namespace TALTARIA
                         {
                             nextVal = ds_result.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                        return;
+                        break;
                     }
                     drNew["QDR_ID"] = nextVal;
                     drNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -458,7 +478,7 @@ namespace TALTARIA
                     if (strSourceName.Length > 100)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        return;
+                        break;
                     }
 
 
@@ -503,6 +523,7 @@ namespace TALTARIA
                 newForm.ShowDialog();
                 if (newForm.flag == 0)
                 {
+                    newForm.Dispose();
                     BindGridData();
                     return;
                 }
@@ -538,6 +559,7 @@ namespace TALTARIA
                 dicSelect = newForm.dicSelect;
 
                 BindFormulas(0);
+                newForm.Dispose();
 
 
             }
@@ -548,6 +570,7 @@ namespace TALTARIA
                 newForm.ShowDialog();
                 if (newForm.flag == 0)
                 {
+                    newForm.Dispose();
                     BindGridData();
                     return;
                 }
@@ -583,6 +606,7 @@ namespace TALTARIA
                 dicSelect = newForm.dicSelect;
 
                 BindFormulas(1);
+                newForm.Dispose();
 
 
             }

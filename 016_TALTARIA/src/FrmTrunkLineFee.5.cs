@@ -279,11 +279,15 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal bw = 0;
                     decimal ew = 0;
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out bw) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out ew))
                     {
-                        if (startWeight < ew)
+                        if (startWeight < ew && endWeight > bw)
                         {
                             if (flagFormulas == 1)  //增加
                             {
@@ -529,8 +533,13 @@ namespace TALTARIA
                     {
                         if (drevery.RowState == DataRowState.Deleted) { continue; }
                         string textT = drevery["FM_EXPRESSION"].ToString();
-                        decimal begin = decimal.Parse(textT.Replace('＜', '<').Split('<')[0]);
-                        decimal ennd = decimal.Parse(textT.Split('≤')[1]);
+                        decimal begin, ennd;
+                        if (!decimal.TryParse(textT.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(textT.Split('≤')[1], out ennd))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (end != begin)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -562,7 +571,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                            .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                            .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                            .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dict = new Dictionary<string, string>();
 

@@ -81,6 +81,12 @@ namespace TALTARIA
                                     // Any exception from building or sending the request is caught
                                     // below.
                                     DataSet ds = HttpHelper.TransData(ServerName.Q9User, MethodName.qryT_FINANCE_DISAREA, josnInfo);
+                                    if (!ds.IsTranOK())
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmSendSite.Dispose();
+                                        return;
+                                    }
 
                                     //处理结果
                                     if (ds.IsTranOK() && ds.GetRowCount() > 0)
@@ -105,8 +111,8 @@ namespace TALTARIA
                                     }
                                     else
                                     {
-                                        // When IsTranOK is false or no rows come back, the list
-                                        // becomes just the picked outlets.
+                                        // When no rows come back, the list becomes just the
+                                        // picked outlets.
                                         row["DISPSITENAME"] = userSite;
                                     }
                                     #endregion
@@ -117,6 +123,7 @@ namespace TALTARIA
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     // Returning abandons the remaining quotes, while rows already
                                     // processed in this loop keep their new lists.
+                                    frmSendSite.Dispose();
                                     return;
                                 }
                             }
@@ -124,8 +131,16 @@ namespace TALTARIA
                             {
                                 // The trailing separator is trimmed before appending so the join
                                 // has one ';': ";X;" plus ";A;" gives ";X;A;". A picked outlet
-                                // already on the list is appended again.
-                                row["DISPSITENAME"] = row["DISPSITENAME"].ToString().TrimEnd(';') + userSite;
+                                // already on the list is not appended again.
+                                string siteOld = row["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmSendSite.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                row["DISPSITENAME"] = siteOld;
                             }
                             // The quote row mirrors the outlet list, and ISLOAD is set to 1 on
                             // every quote whose outlet row was found.
@@ -134,6 +149,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmSendSite.Dispose();
             }
 
         }
@@ -178,6 +194,12 @@ namespace TALTARIA
                                     qv.Add("UPDATESTATUS", "1");
                                     string josnInfo = JsonConvertHelper.DicToTableJson(qv, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.Q9User, MethodName.qryT_FINANCE_DISAREA, josnInfo);
+                                    if (!ds.IsTranOK())
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmSendSite.Dispose();
+                                        return;
+                                    }
 
                                     //处理结果
                                     if (ds.IsTranOK() && ds.GetRowCount() > 0)
@@ -224,10 +246,9 @@ namespace TALTARIA
                                 }
                                 catch (Exception)
                                 {
-                                    // Unlike the add handler there is no return: the message
-                                    // appears once for each quote whose query fails, and the loop
-                                    // goes on, still copying the blank list to the quote below.
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmSendSite.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -260,11 +281,11 @@ namespace TALTARIA
 
                             //显示值
                             quoRow["QDR_RELATIONSITE"] = row["DISPSITENAME"];
-                            // Reached on every branch, including after a failed query.
                             quoRow["ISLOAD"] = 1;
                         }
                     }
                 }
+                frmSendSite.Dispose();
             }
 
         }

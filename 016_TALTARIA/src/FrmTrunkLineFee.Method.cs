@@ -30,9 +30,13 @@ namespace TALTARIA
 
                     if (!string.IsNullOrWhiteSpace(strSite))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strSite;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -212,6 +216,11 @@ namespace TALTARIA
 
                         gc_UsingQprice.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(ds_result))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                        MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips,
@@ -258,6 +267,11 @@ namespace TALTARIA
                         dt_overResult.AcceptChanges();
 
                         gc_OverDueQprice.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(ds_result))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                        MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
@@ -427,14 +441,14 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips,
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips,
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
