@@ -19,11 +19,12 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();//先将焦点设置在上边，保证BOX的数据丢失时能及时更新
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
                 //当选中行是默认的一条数据时，就设置为修改状态
-                DataRow currentRow = gv_UsingQprice.GetFocusedDataRow();
-                if (currentRow.RowState == DataRowState.Unchanged)
+                DataRow currentRow = gvSelect.GetFocusedDataRow();
+                if (currentRow != null && currentRow.RowState == DataRowState.Unchanged)
                     currentRow.SetModified();
             } 
             try
@@ -166,6 +167,12 @@ namespace TALTARIA
                                 if (Utility.IsTranOK(dsTabSequence) && Utility.GetRowCount(dsTabSequence) > 0)
                                 {
                                     primaryKey = dsTabSequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                                }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    Istool = false;
+                                    return;
                                 }
                             }
                             catch (Exception)
@@ -444,6 +451,7 @@ namespace TALTARIA
             FrmSendAreaMaintain sendArea = new FrmSendAreaMaintain(strFeeType, txtSendArea.ToString());
             sendArea.Owner = this;
             sendArea.ShowDialog();
+            sendArea.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(txtSendArea.ToString()))
             {
@@ -468,6 +476,7 @@ namespace TALTARIA
                     tree.dt_result = site_Table;
                     tree.ShowDialog();
                     site_Table = tree.dt_result;
+                    tree.Dispose();
                     site = OfferHelper.DataSiteToString(site_Table);
                     me_SiteText.Text = site;
                 }
@@ -516,7 +525,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

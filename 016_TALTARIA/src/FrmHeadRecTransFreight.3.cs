@@ -165,6 +165,11 @@ namespace TALTARIA
                         {
                             id = dtGetID.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -233,6 +238,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(dtGetID) && Utility.GetRowCount(dtGetID) > 0)
                         {
                             id = dtGetID.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -353,11 +363,16 @@ namespace TALTARIA
                             {
                                 id = dtGetID.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         #endregion
 
@@ -374,7 +389,7 @@ namespace TALTARIA
                         if (newQEName.Length > 100)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
 
                         _row["QE_NAME"] = newQEName;
@@ -430,11 +445,16 @@ namespace TALTARIA
                             {
                                 id = dtGetID.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         #endregion
 
@@ -451,7 +471,7 @@ namespace TALTARIA
                         if (newQEName.Length > 100)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
 
                         _row["QE_NAME"] = newQEName;
@@ -537,6 +557,7 @@ namespace TALTARIA
 
                     BindFormulas(0);
                 }
+                frmSelected.Dispose();
             }
             else
             {
@@ -586,6 +607,7 @@ namespace TALTARIA
 
                     BindFormulas(1);
                 }
+                frmSelected.Dispose();
             }
         }
 

@@ -255,7 +255,7 @@ namespace TALTARIA
                     decimal drendWeight = new decimal(0);
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out drstartWeight) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out drendWeight))
                     {
-                        if (startWeight < drendWeight)
+                        if (startWeight < drendWeight && endWeight > drstartWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -473,8 +473,14 @@ namespace TALTARIA
                         if (dr.RowState == DataRowState.Deleted)
                         { continue; }
                         string startandend = dr["FM_EXPRESSION"].ToString();
-                        decimal tempstartWeight = decimal.Parse(startandend.Replace('＜', '<').Split('<')[0]);
-                        decimal tempendWeight = decimal.Parse(startandend.Split('≤')[1]);
+                        decimal tempstartWeight;
+                        decimal tempendWeight;
+                        if (!decimal.TryParse(startandend.Replace('＜', '<').Split('<')[0], out tempstartWeight) || !decimal.TryParse(startandend.Split('≤')[1], out tempendWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (tempdendWeight != tempstartWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -511,7 +517,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> HT = new Dictionary<string, string>();
                 if (!String.IsNullOrEmpty(number))

@@ -43,6 +43,12 @@ namespace TALTARIA
                                     wheres.Add("UPDATESTATUS", "1");
                                     string JsonStr = JsonConvertHelper.DicToTableJson(wheres, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.W9000, MethodName.qryT_FINANCE_DISAREA, JsonStr);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string alwarDisp = string.Empty;
@@ -64,18 +70,28 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                drv["DISPSITENAME"] = drv["DISPSITENAME"].ToString().TrimEnd(';') + destination_name;
+                                string siteOld = drv["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frm.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drv["DISPSITENAME"] = siteOld;
                             }
                             AddDrv["QDR_RELATIONSITE"] = drv["DISPSITENAME"];
                             AddDrv["ISLOAD"] = 1;
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
@@ -104,6 +120,12 @@ namespace TALTARIA
                                     wheres.Add("UPDATESTATUS", "1");
                                     string JsonStr = JsonConvertHelper.DicToTableJson(wheres, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.W9000, MethodName.qryT_FINANCE_DISAREA, JsonStr);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string alwarDisp = string.Empty;
@@ -137,6 +159,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -171,6 +195,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
         private void sbt_QE_STARTUP_Click(object sender, EventArgs e)
