@@ -19,10 +19,11 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                System.Data.DataRow focusedData = gv_UsingQprice.GetFocusedDataRow();
-                if (focusedData.RowState == System.Data.DataRowState.Unchanged)
+                System.Data.DataRow focusedData = gvSelect.GetFocusedDataRow();
+                if (focusedData != null && focusedData.RowState == System.Data.DataRowState.Unchanged)
                 {
                     focusedData.SetModified();
                 }
@@ -174,6 +175,12 @@ namespace TALTARIA
                                 {
                                     strNewIDUpp = ds1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    Istool = false;
+                                    return;
+                                }
                             }
                             catch (Exception)
                             {
@@ -187,6 +194,7 @@ namespace TALTARIA
                             drDispRelationUpp["QDR_RELATIONID"] = "1";
                             drDispRelationUpp["QDR_RELATIONNAME"] = drQP["QDR_RELATIONNAME"];
                             drDispRelationUpp["DISPSITENAME"] = drQP["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drDispRelationUpp);
                             drQP["QDA_QDRID"] = strNewIDUpp;
 
                             #region 判断是发货区域是否存在
@@ -487,6 +495,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, id.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(id.ToString()))
             {
@@ -510,6 +519,7 @@ namespace TALTARIA
                     frm.dt_result = dtSelectSite;
                     frm.ShowDialog();
                     dtSelectSite = frm.dt_result;
+                    frm.Dispose();
                     strSelectSite = OfferHelper.DataSiteToString(dtSelectSite);
                     me_SiteText.Text = strSelectSite;
                 }
@@ -572,7 +582,14 @@ namespace TALTARIA
         /// <param name="e"></param>
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

@@ -141,6 +141,11 @@ namespace TALTARIA
                         {
                             strID = ds1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -191,6 +196,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds1) && Utility.GetRowCount(ds1) > 0)
                         {
                             strID = ds1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -291,11 +301,16 @@ namespace TALTARIA
                         {
                             strID = ds1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     dr_Disp["QDR_ID"] = strID;
                     dr_Disp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -308,7 +323,7 @@ namespace TALTARIA
                     if (newName.Length > 100)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     dr_Copy["QE_NAME"] = newName;
                     indexCpoy = 0;
@@ -350,11 +365,16 @@ namespace TALTARIA
                         {
                             strID = ds1.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            break;
+                        }
                     }
                     catch (Exception)
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     dr_Disp["QDR_ID"] = strID;
                     dr_Disp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -367,7 +387,7 @@ namespace TALTARIA
                     if (newName.Length > 100)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        break;
                     }
                     dr_Copy["QE_NAME"] = newName;
                     indexCpoy = 0;
@@ -438,6 +458,7 @@ namespace TALTARIA
                     this.dicSelect = frm.dicSelect;
                     BindFormulas(0);
                 }
+                frm.Dispose();
             }
             else
             {
@@ -478,6 +499,7 @@ namespace TALTARIA
                     this.dicSelect = frm.dicSelect;
                     BindFormulas(1);
                 }
+                frm.Dispose();
             }
         }
     }

@@ -31,9 +31,13 @@ namespace TALTARIA
                         string strDispSite = GetDispSite(row["QDA_QDRID"].ToString());
                         if (!string.IsNullOrWhiteSpace(strDispSite))
                         {
+                            bool isUnchanged = row.RowState == DataRowState.Unchanged;
                             row["QDR_RELATIONSITE"] = strDispSite;
                             row["ISLOAD"] = "1";
-                            row.AcceptChanges();
+                            if (isUnchanged)
+                            {
+                                row.AcceptChanges();
+                            }
                         }
                     }
                 }
@@ -201,6 +205,10 @@ namespace TALTARIA
                         gc_UsingQprice.DataSource = dt_usingResult;
 
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                     else
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -239,6 +247,10 @@ namespace TALTARIA
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         gc_OverDueQprice.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
                     {
@@ -386,13 +398,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(mulitResult))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception err)
             {
@@ -581,9 +593,13 @@ namespace TALTARIA
                         string strDispSite = GetDispSite(row["QDA_QDRID"].ToString());
                         if (!string.IsNullOrWhiteSpace(strDispSite))
                         {
+                            bool isUnchanged = row.RowState == DataRowState.Unchanged;
                             row["QDR_RELATIONSITE"] = strDispSite;
                             row["ISLOAD"] = "1";
-                            row.AcceptChanges();
+                            if (isUnchanged)
+                            {
+                                row.AcceptChanges();
+                            }
                         }
                     }
                 }

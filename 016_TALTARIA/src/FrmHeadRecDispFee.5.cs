@@ -269,12 +269,16 @@ namespace TALTARIA
                 {
                     foreach (DataRow dr in dt_Formulas.Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         decimal decDbBeginWeight = 0;
                         decimal decDbEndWeight = 0;
                         if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out decDbBeginWeight)
                             && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out decDbEndWeight))
                         {
-                            if (startWeight < decDbEndWeight)
+                            if (startWeight < decDbEndWeight && endWeight > decDbBeginWeight)
                             {
                                 //新增
                                 if (flagFormulas == 1)
@@ -585,8 +589,14 @@ namespace TALTARIA
                         }
 
                         string strFormulas = dr["FM_EXPRESSION"].ToString();
-                        decimal decDbBeginWeight = decimal.Parse(strFormulas.Replace('＜', '<').Split('<')[0]);
-                        decimal decDbEndWeight = decimal.Parse(strFormulas.Split('≤')[1]);
+                        decimal decDbBeginWeight;
+                        decimal decDbEndWeight;
+                        if (!decimal.TryParse(strFormulas.Replace('＜', '<').Split('<')[0], out decDbBeginWeight) || !decimal.TryParse(strFormulas.Split('≤')[1], out decDbEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (decCurEndWeight != decDbBeginWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips,
@@ -620,7 +630,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> insertCon = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))

@@ -62,24 +62,36 @@ namespace TALTARIA
                                     }
                                     else
                                     {
-                                        pDr["DISPSITENAME"] = FileName;
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
                                     }
                                 }
                                 catch (Exception ex)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                pDr["DISPSITENAME"] = pDr["DISPSITENAME"].ToString().TrimEnd(';') + FileName;
+                                string siteOld = pDr["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frm.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                pDr["DISPSITENAME"] = siteOld;
                             }
                             gDr["QDR_RELATIONSITE"] = pDr["DISPSITENAME"];
                             gDr["ISLOAD"] = 1;
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
@@ -108,6 +120,12 @@ namespace TALTARIA
 
                                     string strjson = JsonConvertHelper.DicToTableJson(dicCondition, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.KEYINHOST, MethodName.qryT_FINANCE_DISAREA, strjson);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string strDispsitename = string.Empty;
@@ -143,6 +161,8 @@ namespace TALTARIA
                                 catch (Exception ex)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -178,6 +198,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
