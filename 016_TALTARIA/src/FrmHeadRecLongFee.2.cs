@@ -16,10 +16,11 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow dr = gv_UsingQprice.GetFocusedDataRow();
-                if (dr.RowState == DataRowState.Unchanged)
+                DataRow dr = gvSelect.GetFocusedDataRow();
+                if (dr != null && dr.RowState == DataRowState.Unchanged)
                 {
                     dr.SetModified();
                 }
@@ -183,6 +184,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(strQDRID))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                Istool = false;
+                                return;
+                            }
 
                             disRow["QDR_ID"] = strQDRID;
                             disRow["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -191,6 +198,7 @@ namespace TALTARIA
                             disRow["QDR_RELATIONID"] = "1";
                             disRow["QDR_RELATIONNAME"] = row["QDR_RELATIONNAME"];
                             disRow["DISPSITENAME"] = row["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(disRow);
                             row["QDA_QDRID"] = strQDRID;
 
 
@@ -460,6 +468,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, obj.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(obj.ToString()))
                 txt_SendArea.EditValue = obj;
@@ -478,6 +487,7 @@ namespace TALTARIA
                     frmDisp.dt_result = dt;
                     frmDisp.ShowDialog();
                     dt = frmDisp.dt_result;
+                    frmDisp.Dispose();
                     strDisp = OfferHelper.DataSiteToString(dt);
                     me_SiteText.Text = strDisp;
                 }
@@ -526,7 +536,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
 
 

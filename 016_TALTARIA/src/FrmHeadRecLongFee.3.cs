@@ -157,6 +157,11 @@ namespace TALTARIA
                         {
                             newDispId = dsTab.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -210,6 +215,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(dsTab) && Utility.GetRowCount(dsTab) > 0)
                         {
                             newDispId = dsTab.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -311,11 +321,16 @@ namespace TALTARIA
                             {
                                 newDispId = dsTab.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         drDispsite["QDR_ID"] = newDispId;
                         drDispsite["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -329,7 +344,7 @@ namespace TALTARIA
                         if (strtitle.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = strtitle;
                         indexCpoy = 0;
@@ -367,11 +382,16 @@ namespace TALTARIA
                             {
                                 newDispId = dsTab.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         drDispsite["QDR_ID"] = newDispId;
                         drDispsite["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -385,7 +405,7 @@ namespace TALTARIA
                         if (strtitle.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return;
+                            break;
                         }
                         dr["QE_NAME"] = strtitle;
                         indexCpoy = 0;
@@ -457,6 +477,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(0);
                 }
+                frm.Dispose();
             }
             else
             {
@@ -499,6 +520,7 @@ namespace TALTARIA
                     dicSelect = frm.dicSelect;
                     BindFormulas(1);
                 }
+                frm.Dispose();
             }
         }
         #endregion

@@ -31,9 +31,13 @@ namespace TALTARIA
 
                     if (!string.IsNullOrWhiteSpace(site))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = site;
                         row["ISLOAD"] = "1";  //--加载网点
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else
@@ -186,6 +190,8 @@ namespace TALTARIA
                             dt_usingResult.AcceptChanges();
                             gc_UsingQprice.DataSource = dt_usingResult;
                         }
+                        else if (!Utility.IsTranOK(tran))
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         else
                             XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -222,6 +228,8 @@ namespace TALTARIA
                             dt_overResult.AcceptChanges();
                             gc_OverDueQprice.DataSource = dt_overResult;
                         }
+                        else if (!Utility.IsTranOK(tran))
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         else
                             XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -384,14 +392,14 @@ namespace TALTARIA
                 if (Utility.IsTranOK(tran))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    //--使用表达式
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                //--使用表达式
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
@@ -597,9 +605,13 @@ namespace TALTARIA
 
                     if (!string.IsNullOrWhiteSpace(site))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = site;
                         row["ISLOAD"] = "1";  //--加载网点
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else

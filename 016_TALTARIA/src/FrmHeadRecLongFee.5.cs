@@ -122,6 +122,13 @@ namespace TALTARIA
                                     paramater.Add("UPDATESTATUS", "1");
                                     string json = JsonConvertHelper.DicToTableJson(paramater, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.FEE, MethodName.qryT_FINANCE_DISAREA, json);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
+
 
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
@@ -146,18 +153,28 @@ namespace TALTARIA
                                 catch
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                dataRow["DISPSITENAME"] = dataRow["DISPSITENAME"].ToString().TrimEnd(';') + plusNewSite;//需要保证前面行数据的"DISPSITENAME"都是以分号结尾的
+                                string siteOld = dataRow["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frm.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                dataRow["DISPSITENAME"] = siteOld;//需要保证前面行数据的"DISPSITENAME"都是以分号结尾的
                             }
                             gv_row["QDR_RELATIONSITE"] = dataRow["DISPSITENAME"];
                             gv_row["ISLOAD"] = 1;
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
@@ -190,6 +207,13 @@ namespace TALTARIA
                                     paramater.Add("UPDATESTATUS", "1");
                                     string json = JsonConvertHelper.DicToTableJson(paramater, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.FEE, MethodName.qryT_FINANCE_DISAREA, json);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
+
 
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
@@ -222,6 +246,8 @@ namespace TALTARIA
                                 catch
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -254,6 +280,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 

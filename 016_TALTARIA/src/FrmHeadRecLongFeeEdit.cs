@@ -255,11 +255,15 @@ namespace TALTARIA
             {
                 foreach (DataRow drFormula in dt_Formulas.Rows)
                 {
+                    if (drFormula.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal drstartWeight = 0;
                     decimal drendWeight = 0;
                     if (decimal.TryParse(drFormula["FM_BEGINWEIGHT"].ToString(), out drstartWeight) && decimal.TryParse(drFormula["FM_ENDWEIGHT"].ToString(), out drendWeight))
                     {
-                        if (startWeight < drendWeight)
+                        if (startWeight < drendWeight && endWeight > drstartWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -489,8 +493,14 @@ namespace TALTARIA
                             continue;
                         }
                         string exp = drFormulas["FM_EXPRESSION"].ToString();
-                        decimal beginWeight = decimal.Parse(exp.Replace('＜', '<').Split(new char[] { '<' })[0]);
-                        decimal endWeight = decimal.Parse(exp.Split(new char[] { '≤' })[1]);
+                        decimal beginWeight;
+                        decimal endWeight;
+                        if (!decimal.TryParse(exp.Replace('＜', '<').Split(new char[] { '<' })[0], out beginWeight) || !decimal.TryParse(exp.Split(new char[] { '≤' })[1], out endWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (maxEndWeight != beginWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -519,7 +529,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> list = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))
