@@ -26,11 +26,12 @@ namespace TALTARIA
         {
             base.ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
 
-                DataRow dr = gv_UsingQprice.GetFocusedDataRow();
-                if (dr.RowState == DataRowState.Unchanged)
+                DataRow dr = gvSelect.GetFocusedDataRow();
+                if (dr != null && dr.RowState == DataRowState.Unchanged)
                 {
                     dr.SetModified();
                 }
@@ -186,6 +187,13 @@ namespace TALTARIA
                                 if (Utility.IsTranOK(ds_ID) && Utility.GetRowCount(ds_ID) > 0)
                                 {
                                     strRelationID = ds_ID.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                                }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
+                                            MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    Istool = false;
+                                    return;
                                 }
                             }
                             catch (Exception)
@@ -489,6 +497,7 @@ namespace TALTARIA
             FrmSendAreaMaintain Frm = new FrmSendAreaMaintain(strFeeType, strSite.ToString());
             Frm.Owner = this;
             Frm.ShowDialog();
+            Frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(strSite.ToString()))
             {
@@ -508,6 +517,7 @@ namespace TALTARIA
                     frm.dt_result = dt;
                     frm.ShowDialog();
                     dt = frm.dt_result;
+                    frm.Dispose();
                     strDispAreaText = OfferHelper.DataSiteToString(dt);
                     me_SiteText.Text = strDispAreaText;
                 }
@@ -558,7 +568,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

@@ -147,6 +147,11 @@ namespace TALTARIA
                         {
                             newDispId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();                   
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -204,6 +209,11 @@ namespace TALTARIA
                         {
                             newDispId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -305,11 +315,16 @@ namespace TALTARIA
                                 newDispId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         rDisp["QDR_ID"] = newDispId;
                         rDisp["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
@@ -324,7 +339,7 @@ namespace TALTARIA
                         if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         r["QE_NAME"] = newName;
                         indexCpoy = 0;
@@ -367,11 +382,16 @@ namespace TALTARIA
                                 newDispId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         rDisp["QDR_ID"] = newDispId;
                         rDisp["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
@@ -386,7 +406,7 @@ namespace TALTARIA
                         if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         r["QE_NAME"] = newName;
                         indexCpoy = 0;
@@ -458,6 +478,7 @@ namespace TALTARIA
                     this.dicSelect = frmSelect.dicSelect;
                     BindFormulas(0);
                 }
+                frmSelect.Dispose();
             }
             else
             {
@@ -506,6 +527,7 @@ namespace TALTARIA
                     this.dicSelect = frmSelect.dicSelect;
                     BindFormulas(1);
                 }
+                frmSelect.Dispose();
   
               
             }

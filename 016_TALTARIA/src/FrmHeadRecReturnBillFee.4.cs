@@ -36,9 +36,13 @@ namespace TALTARIA
                     string str = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(str))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = str;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
             }
@@ -199,6 +203,10 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges();
                         gc_UsingQprice.DataSource = dt_usingResult as DataTable;
                     }
+                    else if (!Utility.IsTranOK(ds_result))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -238,6 +246,10 @@ namespace TALTARIA
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         gc_OverDueQprice.DataSource = dt_overResult as DataTable;
+                    }
+                    else if (!Utility.IsTranOK(ds_result))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
                     {
@@ -386,14 +398,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds_Result))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
@@ -590,9 +601,13 @@ namespace TALTARIA
                     string str = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(str))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = str;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
             }

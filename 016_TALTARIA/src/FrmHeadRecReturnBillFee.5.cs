@@ -265,7 +265,7 @@ namespace TALTARIA
                     decimal endWeight = 0;
                     if (decimal.TryParse(item["FM_BEGINWEIGHT"].ToString(), out beginWeight) && decimal.TryParse(item["FM_ENDWEIGHT"].ToString(), out endWeight))
                     {
-                        if (startWeight < endWeight)
+                        if (startWeight < endWeight && this.endWeight > beginWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -490,8 +490,14 @@ namespace TALTARIA
                             continue;
                         }
                         string strExp = item["FM_EXPRESSION"].ToString();
-                        decimal beginWeight = decimal.Parse(strExp.Replace('＜', '<').Split('<')[0]);
-                        decimal endWeight = decimal.Parse(strExp.Split('≤')[1]);
+                        decimal beginWeight;
+                        decimal endWeight;
+                        if (!decimal.TryParse(strExp.Replace('＜', '<').Split('<')[0], out beginWeight) || !decimal.TryParse(strExp.Split('≤')[1], out endWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (lastendWeight != beginWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -522,7 +528,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))

@@ -39,6 +39,12 @@ namespace TALTARIA
                                     dicParm.Add("UPDATESTATUS", "1");
                                     string strjsonParm = JsonConvertHelper.DicToTableJson(dicParm, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsResult = HttpHelper.TransData(ServerName.WMS, MethodName.qryT_FINANCE_DISAREA, strjsonParm);
+                                    if (!Utility.IsTranOK(dsResult))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAddSendSite.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                                     {
                                         string strDispSiteName = string.Empty;
@@ -61,6 +67,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAddSendSite.Dispose();
                                     return;
                                 }
 
@@ -68,7 +75,15 @@ namespace TALTARIA
                             }
                             else
                             {
-                                rowD["DISPSITENAME"] = rowD["DISPSITENAME"].ToString().TrimEnd(';') + DispSiteData;
+                                string siteOld = rowD["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmAddSendSite.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                rowD["DISPSITENAME"] = siteOld;
                             }
 
                             row["QDR_RELATIONSITE"] = rowD["DISPSITENAME"];
@@ -76,6 +91,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmAddSendSite.Dispose();
             }
         }
 
@@ -104,6 +120,12 @@ namespace TALTARIA
                                     dicParm.Add("UPDATESTATUS", "1");
                                     string strjsonParm = JsonConvertHelper.DicToTableJson(dicParm, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsResult = HttpHelper.TransData(ServerName.WMS, MethodName.qryT_FINANCE_DISAREA, strjsonParm);
+                                    if (!Utility.IsTranOK(dsResult))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAddSendSite.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                                     {
                                         string strDispSiteName = string.Empty;
@@ -139,6 +161,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAddSendSite.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -176,6 +200,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmAddSendSite.Dispose();
             }
         }
 
