@@ -19,10 +19,11 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                DataRow dr = gv_UsingQprice.GetFocusedDataRow();
-                if (dr.RowState == DataRowState.Unchanged)
+                DataRow dr = gvSelect.GetFocusedDataRow();
+                if (dr != null && dr.RowState == DataRowState.Unchanged)
                 {
                     dr.SetModified();
                 }
@@ -185,6 +186,12 @@ namespace TALTARIA
                                 {
                                     disarestr = ds_ID.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    Istool = false;
+                                    return;
+                                }
                             }
                             catch (Exception)
                             {
@@ -198,6 +205,7 @@ namespace TALTARIA
                             addsendarea["QDR_RELATIONID"] = "1";//供应商
                             addsendarea["QDR_RELATIONNAME"] = dataRow["QDR_RELATIONNAME"];
                             addsendarea["DISPSITENAME"] = dataRow["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(addsendarea);
                             dataRow["QDA_QDRID"] = disarestr;
 
                             Dictionary<string, string> dic = new Dictionary<string, string>();
@@ -484,6 +492,7 @@ namespace TALTARIA
             FrmSendAreaMaintain sendAreaM = new FrmSendAreaMaintain(strFeeType, txt_sendarea.ToString());
             sendAreaM.Owner = this;
             sendAreaM.ShowDialog();
+            sendAreaM.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(txt_sendarea.ToString()))
             {
@@ -505,6 +514,7 @@ namespace TALTARIA
                     disp.ShowDialog();
 
                     dt_Site = disp.dt_result;
+                    disp.Dispose();
                     data = OfferHelper.DataSiteToString(dt_Site);
                     me_SiteText.Text = data;
                 }
@@ -545,6 +555,7 @@ namespace TALTARIA
                     disp.ShowDialog();
 
                     dt_Site = disp.dt_result;
+                    disp.Dispose();
                     data = DataSiteToString(dt_Site);
                     memo_Center.Text = data;
                 }
@@ -635,7 +646,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
 
     }

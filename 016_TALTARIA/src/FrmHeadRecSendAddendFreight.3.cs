@@ -170,6 +170,11 @@ namespace TALTARIA
                         {
                             disp_ID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -233,6 +238,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             disp_ID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -354,11 +364,16 @@ namespace TALTARIA
                                 {
                                     disp_ID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    break;
+                                }
                             }
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                return;
+                                break;
                             } 
                             #endregion
 
@@ -375,7 +390,7 @@ namespace TALTARIA
                             if (newQuoteName.Length > 100)
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                return;
+                                break;
                             }
                             dr["QE_NAME"] = newQuoteName;
                             indexCpoy = 0;
@@ -423,11 +438,16 @@ namespace TALTARIA
                                 {
                                     disp_ID = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                                 }
+                                else
+                                {
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    break;
+                                }
                             }
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                return;
+                                break;
                             } 
                             #endregion
 
@@ -444,7 +464,7 @@ namespace TALTARIA
                             if (newQuoteName.Length > 100)
                             {
                                 XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                return;
+                                break;
                             }
                             dr["QE_NAME"] = newQuoteName;
                             indexCpoy = 0;
@@ -530,6 +550,7 @@ namespace TALTARIA
                     dicSelect = fsp.dicSelect;
                     BindFormulas(0);
                 }
+                fsp.Dispose();
 
 
             }
@@ -574,6 +595,7 @@ namespace TALTARIA
                     dicSelect = fsp.dicSelect;
                     BindFormulas(1);
                 }
+                fsp.Dispose();
                 
             }
         }

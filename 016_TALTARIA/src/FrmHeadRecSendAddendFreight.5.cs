@@ -254,12 +254,16 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     decimal beginWeight = 0;
                     decimal endWW = 0;
                     if (decimal.TryParse(dr[ColFormulas.FM_BEGINWEIGHT.ToString()].ToString(), out beginWeight)
                         && decimal.TryParse(dr[ColFormulas.FM_ENDWEIGHT.ToString()].ToString(), out endWW))
                     {
-                        if (startWeight < endWW)
+                        if (startWeight < endWW && endWeight > beginWeight)
                         {
                             if (flagFormulas == 1)
                             {
@@ -523,8 +527,14 @@ namespace TALTARIA
                             continue;
                         }
                         string strWeight = dr[ColFormulas.FM_EXPRESSION.ToString()].ToString();
-                        decimal beginWeight = decimal.Parse(strWeight.Replace('＜', '<').Split('<')[0]);
-                        decimal endWeight = decimal.Parse(strWeight.Split('≤')[1]);
+                        decimal beginWeight;
+                        decimal endWeight;
+                        if (!decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out beginWeight) || !decimal.TryParse(strWeight.Split('≤')[1], out endWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (maxenddWeight != beginWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -563,7 +573,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 if (!string.IsNullOrEmpty(number))

@@ -27,6 +27,7 @@ namespace TALTARIA
             }
             else
             {
+                Frm.Dispose();
                 Form[] frmArr = this.MdiParent.MdiChildren;
                 foreach (Form frm in frmArr)
                 {
@@ -104,6 +105,12 @@ namespace TALTARIA
                                     };
                                     string txtWhere = JsonConvertHelper.DicToTableJson(dicParam, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsReceipt = HttpHelper.TransData(ServerName.K9FREIGHT, MethodName.qryT_FINANCE_DISAREA, txtWhere);
+                                    if (!Utility.IsTranOK(dsReceipt))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmADD.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsReceipt) && Utility.GetRowCount(dsReceipt) > 0)
                                     {
                                         string publicDBRelation = string.Empty;
@@ -127,12 +134,21 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmADD.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                distrow["DISPSITENAME"] = distrow["DISPSITENAME"].ToString().TrimEnd(';') + publicDobatch;
+                                string siteOld = distrow["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmADD.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                distrow["DISPSITENAME"] = siteOld;
                             }
 
                             row["QDR_RELATIONSITE"] = distrow["DISPSITENAME"];
@@ -140,6 +156,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmADD.Dispose();
             }
         }
 
@@ -176,6 +193,12 @@ namespace TALTARIA
                                     };
                                     string txtWhere = JsonConvertHelper.DicToTableJson(dicParam, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsReceipt = HttpHelper.TransData(ServerName.K9FREIGHT, MethodName.qryT_FINANCE_DISAREA, txtWhere);
+                                    if (!Utility.IsTranOK(dsReceipt))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmADD.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsReceipt) && Utility.GetRowCount(dsReceipt) > 0)
                                     {
                                         string publicDBRelation = string.Empty;
@@ -212,6 +235,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmADD.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -253,6 +278,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmADD.Dispose();
             }
 
         }
