@@ -17,10 +17,11 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            if (gv_UsingQprice.SelectedRowsCount > 0)
+            GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            if (gvSelect.SelectedRowsCount > 0)
             {
-                var dr = gv_UsingQprice.GetFocusedDataRow();
-                if (dr.RowState == DataRowState.Unchanged)
+                var dr = gvSelect.GetFocusedDataRow();
+                if (dr != null && dr.RowState == DataRowState.Unchanged)
                 {
                     dr.SetModified();
                 }
@@ -195,6 +196,12 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
+                            if (string.IsNullOrWhiteSpace(sDID))
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
+                                return;
+                            }
                             drn["QDR_ID"] = sDID;
                             drn["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
                             drn["QDR_USESITECODE"] = ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
@@ -202,6 +209,7 @@ namespace TALTARIA
                             drn["QDR_RELATIONID"] = "1";//代理商
                             drn["QDR_RELATIONNAME"] = dr["QDR_RELATIONNAME"];
                             drn["DISPSITENAME"] = dr["QDR_RELATIONSITE"];
+                            dt_Disp.Rows.Add(drn);
 
                             dr["QDA_QDRID"] = sDID;
 
@@ -486,6 +494,7 @@ namespace TALTARIA
             FrmSendAreaMaintain dlg = new FrmSendAreaMaintain(strFeeType, sendArea.ToString());
             dlg.Owner = this;
             dlg.ShowDialog();
+            dlg.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(sendArea.ToString()))
             {
@@ -507,6 +516,7 @@ namespace TALTARIA
                     frm.dt_result = dt;
                     frm.ShowDialog();
                     dt = frm.dt_result;
+                    frm.Dispose();
 
                     text = OfferHelper.DataSiteToString(dt);
                     me_SiteText.Text = text; 
@@ -576,7 +586,14 @@ namespace TALTARIA
 
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

@@ -159,6 +159,11 @@ namespace TALTARIA
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
+                    if (string.IsNullOrEmpty(qdrID))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     dp["QDR_ID"] = qdrID;
                     dp["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -219,6 +224,11 @@ namespace TALTARIA
                         }
                     }
                     catch (Exception)
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    if (string.IsNullOrEmpty(qdrID))
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -334,7 +344,12 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
+                        }
+                        if (string.IsNullOrEmpty(qdrID))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
                         }
 
                         dp["QDR_ID"] = qdrID;
@@ -349,7 +364,7 @@ namespace TALTARIA
                         if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         copydr["QE_NAME"] = newName;
                         indexCpoy = 0; //清除标识
@@ -403,7 +418,12 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
+                        }
+                        if (string.IsNullOrEmpty(qdrID))
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            break;
                         }
 
                         dp["QDR_ID"] = qdrID;
@@ -418,7 +438,7 @@ namespace TALTARIA
                         if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         copydr["QE_NAME"] = newName;
                         indexCpoy = 0;//清除标识
@@ -499,6 +519,7 @@ namespace TALTARIA
 
                     BindFormulas(0);
                 }
+                frm.Dispose();
             }
              else
             {
@@ -546,6 +567,7 @@ namespace TALTARIA
 
                     BindFormulas(1);
                 }
+                frm.Dispose();
             }
         }
     }

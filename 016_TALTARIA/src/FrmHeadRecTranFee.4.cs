@@ -22,9 +22,12 @@ namespace TALTARIA {
 
                     string siteName = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(siteName)) {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = siteName;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged) {
+                            row.AcceptChanges();
+                        }
                     }
                 } else {
                     row["QDR_RELATIONSITE"] = drs[0]["DISPSITENAME"].ToString();
@@ -121,9 +124,12 @@ namespace TALTARIA {
                 if (drs[0].RowState != DataRowState.Added) {
                     string siteName = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(siteName)) {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = siteName;
                         row["ISLOAD"] = "1";
-                        row.AcceptChanges();
+                        if (isUnchanged) {
+                            row.AcceptChanges();
+                        }
                     }
                 } else {
                     row["QDR_RELATIONSITE"] = drs[0]["DISPSITENAME"].ToString();
@@ -222,6 +228,8 @@ namespace TALTARIA {
 
                         gc_UsingQprice.DataSource = dt_usingResult;
 
+                    } else if (!Utility.IsTranOK(returnData)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     } else {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -260,6 +268,8 @@ namespace TALTARIA {
                         dt_overResult.AcceptChanges();
 
                         gc_OverDueQprice.DataSource = dt_overResult;
+                    } else if (!Utility.IsTranOK(returnData)) {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     } else {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -382,11 +392,11 @@ namespace TALTARIA {
                 DataSet returnData = HttpHelper.TransData(ServerName.BMS, MethodName.saveFormulas, strData);
                 if (Utility.IsTranOK(returnData)) {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 } else {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             } catch (Exception ex) {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -291,7 +291,7 @@ namespace TALTARIA
 
                     if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out usbattr1) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out usbattr2))
                     {
-                        if (startWeight < usbattr2)
+                        if (startWeight < usbattr2 && endWeight > usbattr1)
                         {
                             if (flagFormulas == 1)
                             {
@@ -543,8 +543,14 @@ namespace TALTARIA
                         }
 
                         string strExpression = dr["FM_EXPRESSION"].ToString();
-                        decimal begin = decimal.Parse(strExpression.Replace('＜', '<').Split('<')[0]);
-                        decimal end = decimal.Parse(strExpression.Split('≤')[1]);
+                        decimal begin;
+                        decimal end;
+                        if (!decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(strExpression.Split('≤')[1], out end))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
 
                         if (str != begin)
                         {
@@ -579,7 +585,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
                 #endregion
 

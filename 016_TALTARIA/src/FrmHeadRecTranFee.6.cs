@@ -74,6 +74,12 @@ namespace TALTARIA
                                     strDic_Purc.Add("UPDATESTATUS", "1");
                                     string strJson = JsonConvertHelper.DicToTableJson(strDic_Purc, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsh = HttpHelper.TransData(ServerName.Bi, MethodName.qryT_FINANCE_DISAREA, strJson);
+                                    if (!Utility.IsTranOK(dsh))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        dlg.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsh) && Utility.GetRowCount(dsh) > 0)
                                     {
                                         string stra = string.Empty;
@@ -100,12 +106,21 @@ namespace TALTARIA
                                 {
 
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    dlg.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                ndr["DISPSITENAME"] = ndr["DISPSITENAME"].ToString().TrimEnd(';') + str;
+                                string siteOld = ndr["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in dlg.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                ndr["DISPSITENAME"] = siteOld;
                             }
 
                                dr["QDR_RELATIONSITE"] = ndr["DISPSITENAME"];
@@ -113,6 +128,7 @@ namespace TALTARIA
                         }
                      }
                 }
+                dlg.Dispose();
             }
 
         }
@@ -151,6 +167,12 @@ namespace TALTARIA
                                     strDic_Purc.Add("UPDATESTATUS", "1");
                                     string strJson = JsonConvertHelper.DicToTableJson(strDic_Purc, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsh = HttpHelper.TransData(ServerName.Bi, MethodName.qryT_FINANCE_DISAREA, strJson);
+                                    if (!Utility.IsTranOK(dsh))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        dlg.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsh) && Utility.GetRowCount(dsh) > 0)
                                     {
                                         string str = string.Empty;
@@ -189,8 +211,8 @@ namespace TALTARIA
                                 {
 
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
-
-
+                                    dlg.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -233,6 +255,7 @@ namespace TALTARIA
                     }
 
                 }
+                dlg.Dispose();
             }
 
         }
