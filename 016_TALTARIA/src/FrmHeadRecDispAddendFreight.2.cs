@@ -29,9 +29,13 @@ namespace TALTARIA
                     string strRelationSite = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strRelationSite) )
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strRelationSite;
                         row["ISLOAD"] = Const.gStr_One;
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else {
@@ -205,6 +209,10 @@ namespace TALTARIA
                         dt_usingResult.AcceptChanges(); 
                         curDataSource1.DataSource = dt_usingResult;
                     }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                     else
                     {
                         XtraMessageBox.Show("没有重复报价！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -245,6 +253,10 @@ namespace TALTARIA
                         dt_overResult.AcceptChanges();
                         
                         curDataSource2.DataSource = dt_overResult;
+                    }
+                    else if (!Utility.IsTranOK(ds))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
@@ -383,13 +395,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(ds))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {
@@ -534,9 +546,13 @@ namespace TALTARIA
                     string strRelationSite = GetDispSite(row["QDA_QDRID"].ToString());
                     if (!string.IsNullOrWhiteSpace(strRelationSite))
                     {
+                        bool isUnchanged = row.RowState == DataRowState.Unchanged;
                         row["QDR_RELATIONSITE"] = strRelationSite;
                         row["ISLOAD"] = Const.gStr_One;
-                        row.AcceptChanges();
+                        if (isUnchanged)
+                        {
+                            row.AcceptChanges();
+                        }
                     }
                 }
                 else

@@ -265,11 +265,15 @@ namespace TALTARIA
                 {
                     foreach (DataRow dr in dt_Formulas.Rows)
                     {
+                        if (dr.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         decimal bwt = 0;
                         decimal ewt = 0;
                         if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out bwt) && decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out ewt))
                         {
-                            if (startWeight < ewt)
+                            if (startWeight < ewt && endWeight > bwt)
                             {
                                 if (flagFormulas == 1)
                                 {
@@ -547,8 +551,14 @@ namespace TALTARIA
                         }
                         string express = dr["FM_EXPRESSION"].ToString();
                         string tmpstr1 = express.Replace('＜', '<');
-                        decimal startCompute = decimal.Parse(tmpstr1.Split('<')[0]);
-                        decimal endCompute = decimal.Parse(express.Split('≤')[1]);
+                        decimal startCompute;
+                        decimal endCompute;
+                        if (!decimal.TryParse(tmpstr1.Split('<')[0], out startCompute) || !decimal.TryParse(express.Split('≤')[1], out endCompute))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (flag != startCompute)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -580,7 +590,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                        .Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => { int n; return int.TryParse(r["FM_NAME"].ToString(), out n) ? n : 0; })
+                        .DefaultIfEmpty(0).Max().ToString();
                 }
 
                 Dictionary<string, string> dic = new Dictionary<string, string>();

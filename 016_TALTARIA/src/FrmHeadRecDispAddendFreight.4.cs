@@ -27,6 +27,7 @@ namespace TALTARIA
             }
             else //要打开的子窗体已经打开，则不加载 
             {
+                frm.Dispose();
                 foreach (System.Windows.Forms.Form childForm in this.MdiParent.MdiChildren)
                 {
                     if (childForm.GetType().ToString() == fullname) //当前子窗体的名称等于要打开窗 体的名称，  
@@ -86,6 +87,12 @@ namespace TALTARIA
                                     qryDic.Add("UPDATESTATUS", "1");
                                     string qryJson = JsonConvertHelper.DicToTableJson(qryDic, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.SERVER, MethodName.qryT_FINANCE_DISAREA, qryJson);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string dispName = string.Empty;
@@ -109,13 +116,22 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
                                     return;
 
                                 }
                             }
                             else
                             {
-                                drs["DISPSITENAME"] = drs["DISPSITENAME"].ToString().TrimEnd(';') + addSideName;
+                                string siteOld = drs["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frm.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drs["DISPSITENAME"] = siteOld;
                             }
                             drSelect["QDR_RELATIONSITE"] = drs["DISPSITENAME"];
                             drSelect["ISLOAD"] = 1;
@@ -123,6 +139,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
@@ -151,6 +168,12 @@ namespace TALTARIA
                                     qryDic.Add("UPDATESTATUS", "1");
                                     string qryJson = JsonConvertHelper.DicToTableJson(qryDic, "T_FINANCE_DISAREA_QRY");
                                     DataSet ds = HttpHelper.TransData(ServerName.SERVER, MethodName.qryT_FINANCE_DISAREA, qryJson);
+                                    if (!Utility.IsTranOK(ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                                     {
                                         string dispName = string.Empty;
@@ -185,6 +208,8 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
+                                    return;
                                 }
                             }
                             else
@@ -219,6 +244,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 

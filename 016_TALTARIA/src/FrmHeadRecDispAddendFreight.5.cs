@@ -15,8 +15,9 @@ namespace TALTARIA
         {
             ShowWait();
             date_Start.Focus();
-            DataRow focused = gv_UsingQprice.GetFocusedDataRow();
-            if (gv_UsingQprice.SelectedRowsCount > 0 && focused != null && focused.RowState == DataRowState.Unchanged)
+            DevExpress.XtraGrid.Views.Grid.GridView gvSelect = tabInfo.SelectedTabPageIndex == 1 ? gv_OverDueQprice : gv_UsingQprice;
+            DataRow focused = gvSelect.GetFocusedDataRow();
+            if (gvSelect.SelectedRowsCount > 0 && focused != null && focused.RowState == DataRowState.Unchanged)
             {
                 focused.SetModified();
             }
@@ -66,6 +67,12 @@ namespace TALTARIA
                         if (Utility.IsTranOK(dsSequence) && Utility.GetRowCount(dsSequence) > 0)
                         {
                             strQDR_ID = dsSequence.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            BaseFrm.Istool = false;
+                            return;
                         }
                         DataRow drAdd = dt_Disp.NewRow();
                         drAdd["QDR_ID"] = strQDR_ID;
@@ -285,6 +292,7 @@ namespace TALTARIA
             FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, id.ToString());
             frm.Owner = this;
             frm.ShowDialog();
+            frm.Dispose();
             BindSendArea();
             if (!string.IsNullOrWhiteSpace(id.ToString()))
             {
@@ -306,6 +314,7 @@ namespace TALTARIA
                     frm.dt_result = OfferHelper.TurnDataTable(strSelectSite);
                     frm.ShowDialog();
                     strSelectSite = OfferHelper.DataSiteToString(frm.dt_result);
+                    frm.Dispose();
                     me_SiteText.Text = strSelectSite;
                 }
                 DataRow dr = tabInfo.SelectedTabPageIndex == 0 ? gv_UsingQprice.GetFocusedDataRow() : gv_OverDueQprice.GetFocusedDataRow();
@@ -351,7 +360,14 @@ namespace TALTARIA
         /// </summary>
         private void txt_SendArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QSR_RELATIONNAME.FieldName, txt_SendArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QSR_RELATIONNAME, txt_SendArea.Text);
+            }
         }
     }
 }

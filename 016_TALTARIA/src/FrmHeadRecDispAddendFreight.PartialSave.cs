@@ -149,6 +149,11 @@ namespace TALTARIA
                         {
                             dispRelationId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -207,6 +212,11 @@ namespace TALTARIA
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             dispRelationId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     catch (Exception)
@@ -308,11 +318,16 @@ namespace TALTARIA
                             {
                                 dispRelationId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                         dtDispNew["QDR_ID"] = dispRelationId;
                         dtDispNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -328,7 +343,7 @@ namespace TALTARIA
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                            return;
+                            break;
                         }
                         copyRow["QE_NAME"] = result;
                         indexCpoy = 0;
@@ -372,12 +387,17 @@ namespace TALTARIA
                             {
                                 dispRelationId = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                             }
+                            else
+                            {
+                                XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                break;
+                            }
                         }
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                            return;
+                            break;
                         }
                         dtDispNew["QDR_ID"] = dispRelationId;
                         dtDispNew["QDR_USESITE"] = ube_QE_USERSITENAME.Text;
@@ -391,7 +411,7 @@ namespace TALTARIA
                         if (result.Length > 100)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            break;
                         }
                       
                         copyRow["QE_NAME"] = result;
@@ -431,6 +451,7 @@ namespace TALTARIA
 
                 if (fsp.flag == 0)
                 {
+                    fsp.Dispose();
                     BindGridData();
                     return;
                 }
@@ -461,6 +482,7 @@ namespace TALTARIA
                     dt_Formulas.Rows.Clear();
                 }
                 dicSelect = fsp.dicSelect;
+                fsp.Dispose();
                 BindFormulas(0);
             }
             else
@@ -470,6 +492,7 @@ namespace TALTARIA
                 fsp.ShowDialog();
                 if (fsp.flag == 0)
                 {
+                    fsp.Dispose();
                     BindGridData();
                     return;
                 }
@@ -499,6 +522,7 @@ namespace TALTARIA
                     dt_Formulas.Rows.Clear();
                 }
                 dicSelect = fsp.dicSelect;
+                fsp.Dispose();
                 BindFormulas(1);
             }
         }
