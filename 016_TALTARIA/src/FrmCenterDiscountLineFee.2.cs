@@ -174,6 +174,7 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            Istool = false;
                             return;
                         }
                         if (string.IsNullOrWhiteSpace(QDA_QDRID))
@@ -417,6 +418,7 @@ namespace TALTARIA
         {
             XtraMessageBox.Show(_e.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             LogHelper.Error("保存报价错误", _e);
+            Istool = false;
         }
         finally
         {

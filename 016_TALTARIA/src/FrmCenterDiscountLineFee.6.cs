@@ -295,7 +295,7 @@
             }
           }
 
-          flag = true;
+          flag = rows.Length > 0;
           if (flag)
           {
             XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
