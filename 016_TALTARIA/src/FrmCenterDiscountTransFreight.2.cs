@@ -187,6 +187,7 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(QDR_ID))
@@ -412,6 +413,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(err.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", err);
+                Istool = false;
             }
             finally
             {

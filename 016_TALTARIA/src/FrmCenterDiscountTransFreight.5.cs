@@ -339,7 +339,7 @@ namespace TALTARIA
                         drMast["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                blFlag = true;
+                blFlag = selected.Length > 0;
                 if (blFlag)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
