@@ -198,6 +198,7 @@ namespace TALTARIA
 	                        catch (Exception)
 	                        {
 	                            XtraMessageBox.Show("访问服务器失败",ShowMessage.SystemTips,MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
+                                Istool = false;
                                 return;
 	                        }
                             drDisArea["QDR_ID"]=seqValue;
@@ -423,6 +424,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 TALTARIA.LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

@@ -689,7 +689,7 @@ namespace TALTARIA
                         datar["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag = true;
+                flag = selectrow.Length > 0;
                 if (flag)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
