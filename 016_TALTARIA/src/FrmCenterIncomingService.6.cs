@@ -311,7 +311,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isCanSave = true;
+                isCanSave = ints.Length > 0;
                 if (isCanSave)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
