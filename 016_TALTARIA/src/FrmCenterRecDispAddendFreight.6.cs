@@ -287,7 +287,7 @@ namespace TALTARIA
                     }
 
                 }
-                isChange = true;
+                isChange = rowIndexs.Length > 0;
                 if (isChange)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
