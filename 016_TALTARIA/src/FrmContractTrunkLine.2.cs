@@ -138,6 +138,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (upt_qp.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in upt_qp.Rows)
@@ -161,11 +162,14 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(INT_DELIVER))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -366,10 +370,11 @@ namespace TALTARIA
                 DataTable dt_disd = dt_Formulas.Clone();
                 if (del_qp.GetRowCount() > 0)
                 {
-                    DataRow dr1 = dt_disd.NewRow();
                     foreach (DataRow dr in del_qp.Rows)
                     {
+                        DataRow dr1 = dt_disd.NewRow();
                         dr1["FM_QEID"] = dr["QE_ID"];
+                        dt_disd.Rows.Add(dr1);
                     }
                 }
                 dt_disd.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -387,6 +392,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }
@@ -395,6 +401,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {
