@@ -175,6 +175,7 @@ namespace TALTARIA
                     }
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (dtEdit.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in dtEdit.Rows)
@@ -199,12 +200,15 @@ namespace TALTARIA
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(strSequence))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -390,10 +394,11 @@ namespace TALTARIA
                 DataTable dtFormulasDel = dt_Formulas.Clone();
                 if (dtDel.GetRowCount() > 0)
                 {
-                    DataRow drTem = dtFormulasDel.NewRow();
                     foreach (DataRow dr in dtDel.Rows)
                     {
+                        DataRow drTem = dtFormulasDel.NewRow();
                         drTem["FM_QEID"] = dr["QE_ID"];
+                        dtFormulasDel.Rows.Add(drTem);
                     }
                 }
                 dtFormulasDel.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -418,6 +423,7 @@ namespace TALTARIA
 
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips,
                                             MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }
@@ -427,6 +433,7 @@ namespace TALTARIA
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
         }
 

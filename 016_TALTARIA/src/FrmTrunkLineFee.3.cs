@@ -490,10 +490,10 @@ namespace TALTARIA
                     DataRow[] disp = dt_Disp.Select(" QDR_ID='" + drCopy["QDA_QDRID"].ToString() + "'");
 
                     drCopy["QDA_QDRID"] = nextVal;
-                    drCopy["QDR_RELATIONSITE"] = disp[0]["DISPSITENAME"];
 
                     if (null != disp && disp.Length > 0)
                     {
+                        drCopy["QDR_RELATIONSITE"] = disp[0]["DISPSITENAME"];
                         drNew["DISPSITENAME"] = disp[0]["DISPSITENAME"];
                     }
                     #endregion

@@ -358,7 +358,7 @@ namespace TALTARIA
                         rowList["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isFinised = true;
+                isFinised = ssNangIndex.Length > 0;
                 if (isFinised)
                 {
                     //修改成功提示消息
