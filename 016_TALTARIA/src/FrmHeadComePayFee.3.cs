@@ -264,7 +264,7 @@ namespace TALTARIA
                         seldr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                SaveSign = true;
+                SaveSign = rows.Length > 0;
                 if (SaveSign)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
