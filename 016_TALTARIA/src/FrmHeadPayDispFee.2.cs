@@ -180,6 +180,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (modData.GetRowCount() > 0)
                 {
                     foreach (DataRow r in modData.Rows)
@@ -205,6 +206,7 @@ namespace TALTARIA
                                 else
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     BaseFrm.Istool = false;
                                     return;
                                 }
@@ -212,6 +214,8 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                BaseFrm.Istool = false;
                                 return;
                             }
 
@@ -424,10 +428,11 @@ namespace TALTARIA
                 DataTable tbFormulas = dt_Formulas.Clone();
                 if (delData.GetRowCount() > 0)
                 {
-                    DataRow formula = tbFormulas.NewRow();
                     foreach (DataRow r in delData.Rows)
                     {
+                        DataRow formula = tbFormulas.NewRow();
                         formula["FM_QEID"] = r["QE_ID"];
+                        tbFormulas.Rows.Add(formula);
                     }
                 }
                 tbFormulas.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -450,6 +455,7 @@ namespace TALTARIA
                 else //保存失败
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     BaseFrm.Istool = false;
                     return;
                 }
@@ -459,6 +465,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                BaseFrm.Istool = false;
             }
             finally
             {

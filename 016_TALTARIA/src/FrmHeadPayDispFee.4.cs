@@ -239,13 +239,13 @@ namespace TALTARIA
                         if (drs.Length > 0)
                         {
                             str.Append("详细：报价数据重复." + "\n");
-                            str.Append("报价名称：" + dt_overResult.Rows[0]["QE_NAME"].ToString() + "\n");
-                            str.Append("寄件区域：" + dt_overResult.Rows[0]["QSA_QSRNAME"].ToString() + "\n");
-                            str.Append("寄件网点：" + dt_overResult.Rows[0]["QSA_SITE"].ToString() + "\n");
-                            str.Append("派件网点：" + dt_overResult.Rows[0]["QDA_SITE"].ToString() + "\n");
-                            str.Append("运输方式：" + dt_overResult.Rows[0]["QE_CLASS"].ToString() + "\n");
-                            str.Append("项目客户：" + dt_overResult.Rows[0]["UPDATEMAN"].ToString() + "\n");
-                            str.Append("使用网点：" + dt_overResult.Rows[0]["QE_USERSITENAME"].ToString() + "\n");
+                            str.Append("报价名称：" + drs[0]["QE_NAME"].ToString() + "\n");
+                            str.Append("寄件区域：" + drs[0]["QSA_QSRNAME"].ToString() + "\n");
+                            str.Append("寄件网点：" + drs[0]["QSA_SITE"].ToString() + "\n");
+                            str.Append("派件网点：" + drs[0]["QDA_SITE"].ToString() + "\n");
+                            str.Append("运输方式：" + drs[0]["QE_CLASS"].ToString() + "\n");
+                            str.Append("项目客户：" + drs[0]["UPDATEMAN"].ToString() + "\n");
+                            str.Append("使用网点：" + drs[0]["QE_USERSITENAME"].ToString() + "\n");
                             XtraMessageBox.Show(str.ToString(), ShowMessage.SystemTips,
                             MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             dt_overResult.Rows.Remove(drs[0]);

@@ -238,7 +238,7 @@ namespace TALTARIA
                         frdRow["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                IsSave = true;
+                IsSave = SelectedRowsIndex.Length > 0;
                 if (IsSave)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
