@@ -172,6 +172,7 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                Istool = false;
                                 return;
                             }
                             newRow["QDR_ID"] = areaId;
@@ -381,6 +382,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

@@ -316,7 +316,7 @@ namespace TALTARIA
                     }
                 }
 
-                f = true;
+                f = indexs.Length > 0;
 
                 if (f)
                 {
