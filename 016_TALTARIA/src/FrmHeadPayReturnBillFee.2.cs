@@ -158,6 +158,7 @@ namespace TALTARIA
                     }
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dt_Result_Upt) > 0)
                 {
                     foreach (DataRow drResult in dt_Result_Upt.Rows)
@@ -180,6 +181,7 @@ namespace TALTARIA
                                 else
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
@@ -188,6 +190,8 @@ namespace TALTARIA
                             {
 
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
 
@@ -377,10 +381,11 @@ namespace TALTARIA
                 DataTable dt_Formulas_Del = dt_Formulas.Clone();
                 if (Utility.GetRowCount(dt_Result_Del) > 0)
                 {
-                    DataRow drFormulas = dt_Formulas_Del.NewRow();
                     foreach (DataRow drResult in dt_Result_Del.Rows)
                     {
+                        DataRow drFormulas = dt_Formulas_Del.NewRow();
                         drFormulas["FM_QEID"] = drResult["QE_ID"];
+                        dt_Formulas_Del.Rows.Add(drFormulas);
                     }
                 }
                 dt_Formulas_Del.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -398,6 +403,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }
@@ -407,6 +413,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

@@ -426,9 +426,9 @@ namespace TALTARIA
                     DataRow[] drs = dt_Disp.Select(" QDR_ID='" + drResutl["QDA_QDRID"].ToString() + "'");
                     drResutl["QDA_QDRID"] = strRelationOfferID;
 
-                    drResutl["QDR_RELATIONSITE"] = drs[0]["DISPSITENAME"];
                     if (drs != null && drs.Length > 0)
                     {
+                        drResutl["QDR_RELATIONSITE"] = drs[0]["DISPSITENAME"];
                         drNews["DISPSITENAME"] = drs[0]["DISPSITENAME"];
                     }
                     drResutl["QE_OLD_ID"] = drResutl["QE_ID"].ToString();
