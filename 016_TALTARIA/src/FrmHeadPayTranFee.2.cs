@@ -174,6 +174,7 @@ namespace TALTARIA
                     }
 
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 //将启运地维护修改的同时更换启运地
                 if (UptTable.GetRowCount() > 0)
                 {
@@ -199,6 +200,7 @@ namespace TALTARIA
                                 else
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     BaseFrm.Istool = false;
                                     return;
                                 }
@@ -207,6 +209,8 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                BaseFrm.Istool = false;
                                 return;
                             }
 
@@ -418,10 +422,11 @@ namespace TALTARIA
 
                 if (DelTable.GetRowCount() > 0)
                 {
-                    var del = formulasDel.NewRow();
                     foreach (DataRow row1 in DelTable.Rows)
                     {
+                        var del = formulasDel.NewRow();
                         del["FM_QEID"] = row1["QE_ID"];
+                        formulasDel.Rows.Add(del);
                     }
                 }
                 formulasDel.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -446,6 +451,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     BaseFrm.Istool = false;
                     return;
                 }
@@ -455,6 +461,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                BaseFrm.Istool = false;
             }
             finally
             {

@@ -62,7 +62,7 @@ namespace TALTARIA
                     }
                 }
 
-                isModify = true;
+                isModify = rows.Length > 0;
 
                 if (isModify)
                 {
