@@ -206,6 +206,7 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                BaseFrm.Istool = false;
                                 return;
                             }
 
@@ -438,6 +439,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                BaseFrm.Istool = false;
             }
             finally
             {

@@ -245,7 +245,7 @@ namespace TALTARIA
                     }
 
                 }
-                bool blnCheck = true;
+                bool blnCheck = rowArr.Length > 0;
 
                 if (blnCheck)
                 {
