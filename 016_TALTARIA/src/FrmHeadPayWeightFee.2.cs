@@ -163,6 +163,7 @@ namespace TALTARIA
                     }
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (dtChanged.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in dtChanged.Rows)
@@ -187,6 +188,7 @@ namespace TALTARIA
                                 else
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     BaseFrm.Istool = false;
                                     return;
                                 }
@@ -194,6 +196,8 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                BaseFrm.Istool = false;
                                 return;
                             }
 
@@ -411,11 +415,11 @@ namespace TALTARIA
                 DataTable dtFormulasdel = dt_Formulas.Clone();
                 if (dtDeleted.GetRowCount() > 0)
                 {
-                    DataRow dr1 = dtFormulasdel.NewRow();
                     foreach (DataRow dr in dtDeleted.Rows)
                     {
-
+                        DataRow dr1 = dtFormulasdel.NewRow();
                         dr1["FM_QEID"] = dr["QE_ID"];
+                        dtFormulasdel.Rows.Add(dr1);
                     }
                 }
                 dtFormulasdel.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -436,6 +440,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     BaseFrm.Istool = false;
                     return;
                 }
@@ -446,6 +451,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                BaseFrm.Istool = false;
             }
             finally
             {

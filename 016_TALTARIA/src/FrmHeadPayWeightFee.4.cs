@@ -218,6 +218,7 @@ namespace TALTARIA
                 if (tabInfo.SelectedTabPageIndex == 0)
                 {
                     int[] rows = gv_UsingQprice.GetSelectedRows();
+                    resultSave = rows.Length > 0;
                     foreach (var row in rows)
                     {
                         DataRow dr = gv_UsingQprice.GetDataRow(row);
@@ -237,6 +238,7 @@ namespace TALTARIA
                 else
                 {
                     int[] rows = gv_OverDueQprice.GetSelectedRows();
+                    resultSave = rows.Length > 0;
                     foreach (var row in rows)
                     {
                         DataRow dr = gv_OverDueQprice.GetDataRow(row);
@@ -253,7 +255,6 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                resultSave = true;
                 if (resultSave)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
