@@ -291,7 +291,7 @@ namespace TALTARIA
                         drSelect["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                count = 1;//标识用于判断
+                count = (tabInfo.SelectedTabPageIndex == 0 ? gv_UsingQprice.SelectedRowsCount : gv_OverDueQprice.SelectedRowsCount) > 0 ? 1 : 0;//标识用于判断
                 if (count == 1)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK,

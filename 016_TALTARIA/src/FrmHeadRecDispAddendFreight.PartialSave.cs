@@ -418,9 +418,11 @@ namespace TALTARIA
                         indexCpoy = 0;
                         DataRow[] drs = dt_Disp.Select(" QDR_ID='" + copyRow["QDA_QDRID"].ToString() + "'");
                         copyRow["QDA_QDRID"] = dispRelationId;
-                        copyRow["QDR_RELATIONSITE"] = drs[0]["DISPSITENAME"];
                         if (drs != null && drs.Length > 0)
+                        {
+                            copyRow["QDR_RELATIONSITE"] = drs[0]["DISPSITENAME"];
                             dtDispNew["DISPSITENAME"] = drs[0]["DISPSITENAME"];
+                        }
 
                         copyRow["QE_OLD_ID"] = copyRow["QE_ID"].ToString();
                         copyRow["QE_COPY_INDEX"] = "1";
