@@ -156,6 +156,7 @@ namespace TALTARIA
                         #endregion
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dtUpp) > 0)
                 {
                     foreach (System.Data.DataRow drQP in dtUpp.Rows)
@@ -178,6 +179,7 @@ namespace TALTARIA
                                 else
                                 {
                                     DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
@@ -185,6 +187,8 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 DevExpress.XtraEditors.XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             drDispRelationUpp["QDR_ID"] = strNewIDUpp;
@@ -417,6 +421,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }
@@ -425,6 +430,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

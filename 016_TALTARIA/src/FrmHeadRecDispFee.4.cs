@@ -232,13 +232,13 @@ namespace TALTARIA
                         if (rows.Length > 0)
                         {
                             str.Append("详细：报价数据重复.\n");
-                            str.Append("报价名称：" + dt_overResult.Rows[0]["QE_NAME"].ToString() + "\n");
-                            str.Append("寄件区域：" + dt_overResult.Rows[0]["QSA_QSRNAME"].ToString() + "\n");
-                            str.Append("寄件网点：" + dt_overResult.Rows[0]["QSA_SITE"].ToString() + "\n");
-                            str.Append("派件网点：" + dt_overResult.Rows[0]["QDA_SITE"].ToString() + "\n");
-                            str.Append("运输方式：" + dt_overResult.Rows[0]["QE_CLASS"].ToString() + "\n");
-                            str.Append("项目客户：" + dt_overResult.Rows[0]["UPDATEMAN"].ToString() + "\n");
-                            str.Append("使用网点：" + dt_overResult.Rows[0]["QE_USERSITENAME"].ToString() + "\n");
+                            str.Append("报价名称：" + rows[0]["QE_NAME"].ToString() + "\n");
+                            str.Append("寄件区域：" + rows[0]["QSA_QSRNAME"].ToString() + "\n");
+                            str.Append("寄件网点：" + rows[0]["QSA_SITE"].ToString() + "\n");
+                            str.Append("派件网点：" + rows[0]["QDA_SITE"].ToString() + "\n");
+                            str.Append("运输方式：" + rows[0]["QE_CLASS"].ToString() + "\n");
+                            str.Append("项目客户：" + rows[0]["UPDATEMAN"].ToString() + "\n");
+                            str.Append("使用网点：" + rows[0]["QE_USERSITENAME"].ToString() + "\n");
                             DevExpress.XtraEditors.XtraMessageBox.Show(str.ToString(), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             dt_overResult.Rows.Remove(rows[0]);
                         }

@@ -246,7 +246,7 @@ namespace TALTARIA
                         drCurrent["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isSuccess = true;
+                isSuccess = selectRowIndexList.Length > 0;
                 if (isSuccess)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
