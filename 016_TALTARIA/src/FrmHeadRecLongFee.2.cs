@@ -156,6 +156,7 @@ namespace TALTARIA
 
 
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(qpriceUpt) > 0)
                 {
                     foreach (DataRow row in qpriceUpt.Rows)
@@ -182,11 +183,14 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(strQDRID))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -380,11 +384,11 @@ namespace TALTARIA
                 DataTable dtFormulasDel = dt_Formulas.Clone();
                 if (Utility.GetRowCount(qpriceDel) > 0)
                 {
-                    DataRow drFormulas = dtFormulasDel.NewRow();
-
                     foreach (DataRow row in qpriceDel.Rows)
                     {
+                        DataRow drFormulas = dtFormulasDel.NewRow();
                         drFormulas["FM_QEID"] = row["QE_ID"];
+                        dtFormulasDel.Rows.Add(drFormulas);
                     }
                 }
                 dtFormulasDel.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -402,6 +406,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     BaseFrm.Istool = false;
                     return;
                 }
@@ -412,6 +417,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                BaseFrm.Istool = false;
             }
             finally
             {

@@ -212,13 +212,13 @@ namespace TALTARIA
                             if (dr.Length > 0)
                             {
                                 stri.Append("详细：报价数据重复.\n");
-                                stri.Append("报价名称：" + dt_overResult.Rows[0]["QE_NAME"].ToString() + "\n");
-                                stri.Append("寄件区域：" + dt_overResult.Rows[0]["QSA_QSRNAME"].ToString() + "\n");
-                                stri.Append("寄件网点：" + dt_overResult.Rows[0]["QSA_SITE"].ToString() + "\n");
-                                stri.Append("派件网点：" + dt_overResult.Rows[0]["QDA_SITE"].ToString() + "\n");
-                                stri.Append("运输方式：" + dt_overResult.Rows[0]["QE_CLASS"].ToString() + "\n");
-                                stri.Append("项目客户：" + dt_overResult.Rows[0]["UPDATEMAN"].ToString() + "\n");
-                                stri.Append("使用网点：" + dt_overResult.Rows[0]["QE_USERSITENAME"].ToString() + "\n");
+                                stri.Append("报价名称：" + dr[0]["QE_NAME"].ToString() + "\n");
+                                stri.Append("寄件区域：" + dr[0]["QSA_QSRNAME"].ToString() + "\n");
+                                stri.Append("寄件网点：" + dr[0]["QSA_SITE"].ToString() + "\n");
+                                stri.Append("派件网点：" + dr[0]["QDA_SITE"].ToString() + "\n");
+                                stri.Append("运输方式：" + dr[0]["QE_CLASS"].ToString() + "\n");
+                                stri.Append("项目客户：" + dr[0]["UPDATEMAN"].ToString() + "\n");
+                                stri.Append("使用网点：" + dr[0]["QE_USERSITENAME"].ToString() + "\n");
                                 XtraMessageBox.Show(stri.ToString(), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 dt_overResult.Rows.Remove(dr[0]);
                             }

@@ -75,7 +75,7 @@ namespace TALTARIA
                 }
             }
 
-            isSuccessfull = true;
+            isSuccessfull = (tabInfo.SelectedTabPageIndex == 0 ? gv_UsingQprice.SelectedRowsCount : gv_OverDueQprice.SelectedRowsCount) > 0;
             if (isSuccessfull)
             {
                 XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
