@@ -200,6 +200,7 @@ namespace TALTARIA
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                Istool = false;
                                 return;
                             }                     
                             drAdd["QDR_ID"] = strRelationID;
@@ -406,10 +407,11 @@ namespace TALTARIA
                 DataTable dt_Formulas = this.dt_Formulas.Clone(); //报价公式
                 if (Utility.GetRowCount(dt_Del) > 0)
                 {
-                    DataRow drformulasDel = dt_Formulas.NewRow();
                     foreach (DataRow dr in dt_Del.Rows)
                     {
+                        DataRow drformulasDel = dt_Formulas.NewRow();
                         drformulasDel["FM_QEID"] = dr["QE_ID"];
+                        dt_Formulas.Rows.Add(drformulasDel);
                     }
                 }
                 dt_Formulas.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -441,6 +443,7 @@ namespace TALTARIA
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips,
                                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                FrmHeadRecReturnBillFee.Istool = false;
             }
             finally
             {
