@@ -166,6 +166,7 @@ namespace TALTARIA
                     }
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (table2.GetRowCount() > 0)
                 {
                     foreach (DataRow dataRow in table2.Rows)
@@ -189,6 +190,7 @@ namespace TALTARIA
                                 else
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
@@ -196,6 +198,8 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             addsendarea["QDR_ID"] = disarestr;
@@ -403,10 +407,11 @@ namespace TALTARIA
                 DataTable delforms = dt_Formulas.Clone();
                 if (table3.GetRowCount() > 0)
                 {
-                    DataRow newrow = delforms.NewRow();
                     foreach (DataRow dr in table3.Rows)
                     {
+                        DataRow newrow = delforms.NewRow();
                         newrow["FM_QEID"] = dr["QE_ID"];
+                        delforms.Rows.Add(newrow);
                     }
                 }
                 delforms.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -427,6 +432,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     //保存失败
                     Istool = false;
                     return;
@@ -436,6 +442,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

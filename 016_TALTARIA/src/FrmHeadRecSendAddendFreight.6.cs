@@ -343,7 +343,7 @@ namespace TALTARIA
                     }
                 }
 
-                UpdateSaveyn = true;
+                UpdateSaveyn = Rowhandles.Length > 0;
 
                 if (UpdateSaveyn)
                 {
