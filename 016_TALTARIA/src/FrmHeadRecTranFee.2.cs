@@ -166,6 +166,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (dtUpdate.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in dtUpdate.Rows)
@@ -194,11 +195,14 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(sDID))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -409,10 +413,11 @@ namespace TALTARIA
                 DataTable dt_Formulas1 = dt_Formulas.Clone();
                 if (dtDelete.GetRowCount() > 0)
                 {
-                    DataRow dr = dt_Formulas1.NewRow();
                     foreach (DataRow row in dtDelete.Rows)
                     {
+                        DataRow dr = dt_Formulas1.NewRow();
                         dr["FM_QEID"] = row["QE_ID"];
+                        dt_Formulas1.Rows.Add(dr);
                     }
                 }
 
@@ -433,6 +438,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }
@@ -441,6 +447,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

@@ -310,7 +310,7 @@ namespace TALTARIA
                     }
                 }
 
-                flag = true;
+                flag = aInt.Length > 0;
                 if (flag)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
