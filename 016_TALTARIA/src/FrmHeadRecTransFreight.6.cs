@@ -242,7 +242,7 @@ namespace TALTARIA
                          drv["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                      }
                 }
-                blRes=true;
+                blRes=SelectRows.Length > 0;
                 if (blRes)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
