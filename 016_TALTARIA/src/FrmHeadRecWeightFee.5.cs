@@ -258,7 +258,7 @@ namespace TALTARIA
                     }
                 }
 
-                optr = true;
+                optr = selectno.Length > 0;
 
                 if ( optr )
                 {
