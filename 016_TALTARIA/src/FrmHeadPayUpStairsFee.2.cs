@@ -211,6 +211,7 @@ namespace TALTARIA
                                         ShowMessage.SystemTips,
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(id))
@@ -427,10 +428,11 @@ namespace TALTARIA
                 DataTable dt_delForData = dt_Formulas.Clone();
                 if (Utility.GetRowCount(upt_Del) > 0)
                 {
-                    DataRow delForRow = dt_delForData.NewRow();
                     foreach (DataRow delRow in upt_Del.Rows)
                     {
+                        DataRow delForRow = dt_delForData.NewRow();
                         delForRow["FM_QEID"] = delRow["QE_ID"];
+                        dt_delForData.Rows.Add(delForRow);
                     }
                 }
                 dt_delForData.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -471,6 +473,7 @@ namespace TALTARIA
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

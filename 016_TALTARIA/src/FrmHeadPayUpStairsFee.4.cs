@@ -214,13 +214,13 @@ namespace TALTARIA
                         if (dr.Length > 0)
                         {
                             strMsg.Append("详细：报价数据重复.\n");
-                            strMsg.Append("报价名称：" + this.dt_overResult.Rows[0]["QE_NAME"].ToString() + "\n");
-                            strMsg.Append("寄件区域：" + this.dt_overResult.Rows[0]["QSA_QSRNAME"].ToString() + "\n");
-                            strMsg.Append("寄件网点：" + this.dt_overResult.Rows[0]["QSA_SITE"].ToString() + "\n");
-                            strMsg.Append("派件网点：" + this.dt_overResult.Rows[0]["QDA_SITE"].ToString() + "\n");
-                            strMsg.Append("运输方式：" + this.dt_overResult.Rows[0]["QE_CLASS"].ToString() + "\n");
-                            strMsg.Append("项目客户：" + this.dt_overResult.Rows[0]["UPDATEMAN"].ToString() + "\n");
-                            strMsg.Append("使用网点：" + this.dt_overResult.Rows[0]["QE_USERSITENAME"].ToString() + "\n");
+                            strMsg.Append("报价名称：" + dr[0]["QE_NAME"].ToString() + "\n");
+                            strMsg.Append("寄件区域：" + dr[0]["QSA_QSRNAME"].ToString() + "\n");
+                            strMsg.Append("寄件网点：" + dr[0]["QSA_SITE"].ToString() + "\n");
+                            strMsg.Append("派件网点：" + dr[0]["QDA_SITE"].ToString() + "\n");
+                            strMsg.Append("运输方式：" + dr[0]["QE_CLASS"].ToString() + "\n");
+                            strMsg.Append("项目客户：" + dr[0]["UPDATEMAN"].ToString() + "\n");
+                            strMsg.Append("使用网点：" + dr[0]["QE_USERSITENAME"].ToString() + "\n");
                             XtraMessageBox.Show(strMsg.ToString(), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             dt_overResult.Rows.Remove(dr[0]);
                         }

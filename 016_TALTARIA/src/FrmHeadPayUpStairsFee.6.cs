@@ -535,7 +535,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                IsOK = true;
+                IsOK = cutRowHandle.Length > 0;
 
                 if (IsOK)
                 {
