@@ -168,6 +168,7 @@ namespace TALTARIA
                     }
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(updateResult) > 0)
                 {
                     foreach (DataRow dr in updateResult.Rows)
@@ -192,12 +193,15 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
 
                             }
                             if (string.IsNullOrWhiteSpace(id))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -398,10 +402,11 @@ namespace TALTARIA
                 DataTable dtFormulas = dt_Formulas.Clone();
                 if (Utility.GetRowCount(deleteResult) > 0)
                 {
-                    DataRow rdel = dtFormulas.NewRow();
                     foreach (DataRow dr in deleteResult.Rows)
                     {
+                        DataRow rdel = dtFormulas.NewRow();
                         rdel["FM_QEID"] = dr["QE_ID"];
+                        dtFormulas.Rows.Add(rdel);
                     }
                 }
                 dtFormulas.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -420,6 +425,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }
@@ -428,6 +434,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

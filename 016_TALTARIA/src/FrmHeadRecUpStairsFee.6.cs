@@ -545,7 +545,7 @@ namespace TALTARIA
                         drOPricingMain["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isSuccess = true;
+                isSuccess = selectIndexArray.Length > 0;
                 if (isSuccess)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
