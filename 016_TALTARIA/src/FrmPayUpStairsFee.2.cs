@@ -192,6 +192,7 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(strid))
@@ -406,11 +407,11 @@ namespace TALTARIA
 
                 if (Utility.GetRowCount(dtDelete) > 0)
                 {
-                    DataRow dr_formula = dt_formula.NewRow();
-
                     foreach (DataRow dr in dtDelete.Rows)
                     {
+                        DataRow dr_formula = dt_formula.NewRow();
                         dr_formula["FM_QEID"] = dr["QE_ID"];
+                        dt_formula.Rows.Add(dr_formula);
                     }
                 }
 
@@ -442,6 +443,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                BaseFrm.Istool = false;
             }
             finally
             {
