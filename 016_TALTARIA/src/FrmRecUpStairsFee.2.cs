@@ -158,6 +158,7 @@ namespace TALTARIA
                     }
                 }
                 //修改报价时新增或更新派送区域
+                int dispCount = dt_Disp.Rows.Count;
                 if (dt_qpriceUpt.GetRowCount() > 0)
                 {
                     foreach (DataRow item in dt_qpriceUpt.Rows)
@@ -183,11 +184,14 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(newId))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -381,10 +385,11 @@ namespace TALTARIA
                 DataTable dt_formualDel = dt_Formulas.Clone();
                 if (dt_qpriceDel.GetRowCount() > 0)
                 { 
-                    DataRow dr_fm=dt_formualDel.NewRow();
                     foreach (DataRow item in dt_qpriceDel.Rows)
                     {
+                        DataRow dr_fm=dt_formualDel.NewRow();
                         dr_fm["FM_QEID"] = item["QE_ID"];
+                        dt_formualDel.Rows.Add(dr_fm);
                     }
                 }
             
@@ -402,6 +407,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                 }
             }
@@ -410,6 +416,7 @@ namespace TALTARIA
 
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

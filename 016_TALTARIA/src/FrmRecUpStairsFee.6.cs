@@ -591,7 +591,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag = true;
+                flag = handles.Length > 0;
                 if (flag)
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
