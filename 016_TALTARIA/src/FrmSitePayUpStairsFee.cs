@@ -208,6 +208,7 @@ namespace TALTARIA
                             catch(Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败",ShowMessage.SystemTips,MessageBoxButtons.OK,MessageBoxIcon.Information);
+                                Istool = false;
                                 return;
                             }
                             #endregion
@@ -464,6 +465,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {
