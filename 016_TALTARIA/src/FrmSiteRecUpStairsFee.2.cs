@@ -155,6 +155,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (dtUpdate.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in dtUpdate.Rows)
@@ -181,11 +182,14 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(ID))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -400,10 +404,11 @@ namespace TALTARIA
                 DataTable dt_Formu = dt_Formulas.Clone();
                 if (dtDelete.GetRowCount() > 0)
                 {
-                    DataRow dfor = dt_Formu.NewRow();
                     foreach (DataRow dr in dtDelete.Rows)
                     {
+                        DataRow dfor = dt_Formu.NewRow();
                         dfor["FM_QEID"] = dr["QE_ID"];
+                        dt_Formu.Rows.Add(dfor);
                     }
                 }
                 dt_Formu.TableName = "T_FINANCE_FORMULAS_DEL";
@@ -421,6 +426,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
 
                     BaseFrm.Istool = false;
                     return;
@@ -431,6 +437,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                BaseFrm.Istool = false;
             }
             finally
             {

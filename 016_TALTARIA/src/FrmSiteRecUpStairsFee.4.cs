@@ -327,13 +327,13 @@ namespace TALTARIA
                             if (drs.Length > 0)
                             {
                                 sb.Append("详细：报价数据重复." + "\n");
-                                sb.Append("报价名称：" + dt_overResult.Rows[0]["QE_NAME"].ToString() + "\n");
-                                sb.Append("寄件区域：" + dt_overResult.Rows[0]["QSA_QSRNAME"].ToString() + "\n");
-                                sb.Append("寄件网点：" + dt_overResult.Rows[0]["QSA_SITE"].ToString() + "\n");
-                                sb.Append("派件网点：" + dt_overResult.Rows[0]["QDA_SITE"].ToString() + "\n");
-                                sb.Append("运输方式：" + dt_overResult.Rows[0]["QE_CLASS"].ToString() + "\n");
-                                sb.Append("项目客户：" + dt_overResult.Rows[0]["UPDATEMAN"].ToString() + "\n");
-                                sb.Append("使用网点：" + dt_overResult.Rows[0]["QE_USERSITENAME"].ToString() + "\n");
+                                sb.Append("报价名称：" + drs[0]["QE_NAME"].ToString() + "\n");
+                                sb.Append("寄件区域：" + drs[0]["QSA_QSRNAME"].ToString() + "\n");
+                                sb.Append("寄件网点：" + drs[0]["QSA_SITE"].ToString() + "\n");
+                                sb.Append("派件网点：" + drs[0]["QDA_SITE"].ToString() + "\n");
+                                sb.Append("运输方式：" + drs[0]["QE_CLASS"].ToString() + "\n");
+                                sb.Append("项目客户：" + drs[0]["UPDATEMAN"].ToString() + "\n");
+                                sb.Append("使用网点：" + drs[0]["QE_USERSITENAME"].ToString() + "\n");
                                 XtraMessageBox.Show(sb.ToString(), ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 dt_overResult.Rows.Remove(drs[0]);
                             }
