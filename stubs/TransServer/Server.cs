@@ -469,6 +469,8 @@ namespace TransServer
                 JToken v = o != null && Text(Value(o)) != "" ? o : Field(row, k);
                 if (v != null) match.Add(Pair(k, Value(v)));
             }
+            // a delete that brings part of its key empty deletes by the rest (FM_QEID alone: all the formulas of a deleted quote)
+            if (op == "_DEL" && kc != null && match.Any(m => Text(m.Value) != "")) match.RemoveAll(m => Text(m.Value) == "");
             bool exists = op != "_INS" && match.Count > 0 && Count(t, match) > 0;
             if (op == "_ADD" && exists) throw new DuplicateKeyException();
             if (op == "_INS" || op == "_ADD" || op == "" && !exists)
