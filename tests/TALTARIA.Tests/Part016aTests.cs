@@ -194,13 +194,15 @@ namespace TALTARIA.Tests
             {
                 AddQuote(frm, name);
                 frm.Save();
-                Focus(frm, r => r["QE_NAME"].ToString() == name);
+                string id = AddFormula(frm, "w*3", r => r["QE_NAME"].ToString() == name);
+                Assert.NotEmpty(Rows("T_FINANCE_FORMULAS", "FM_QEID", id));
                 int before = Quotes(frm).RowCount;
                 frm.Delete();
                 Assert.Equal(before - 1, Quotes(frm).RowCount);
                 frm.Save();
                 Assert.Equal(new[] { "保存成功", "你确定要删除选中的数据吗？", "保存成功" }, TestEnv.Messages);
                 Assert.Empty(Stored(name));
+                Assert.Empty(Rows("T_FINANCE_FORMULAS", "FM_QEID", id));
             });
         }
 
@@ -322,21 +324,21 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Focuses the second quote and turns to its formulas. The center screens mark the loaded quote changed
+        /// <summary>Focuses the second quote (or the one that matches) and turns to its formulas. The center screens mark the loaded quote changed
         /// (their LoadDetail writes the dispatch sites again), and under Mono leaving a quote editor writes its value again;
         /// the screens then ask to save the quotes first, which is done here.</summary>
-        static void FormulasOfSecondQuote(BaseFrm frm)
+        static void FormulasOfSecondQuote(BaseFrm frm, Func<DataRow, bool> quote = null)
         {
             Field<Control>(frm, "gc_Formulas").Focus();
             if (Field<DataTable>(frm, "dt_usingResult").GetChanges() != null) frm.Save();
-            Quotes(frm).FocusedRowHandle = 1;
+            if (quote == null) Quotes(frm).FocusedRowHandle = 1; else Focus(frm, quote);
             TestEnv.Messages.Clear();
         }
 
-        /// <summary>Adds a formula to the second quote (after its last weight range) and saves it; returns the quote's id.</summary>
-        static string AddFormula(BaseFrm frm, string text)
+        /// <summary>Adds a formula to the second quote, or the one that matches (after its last weight range), and saves it; returns the quote's id.</summary>
+        static string AddFormula(BaseFrm frm, string text, Func<DataRow, bool> quote = null)
         {
-            FormulasOfSecondQuote(frm);
+            FormulasOfSecondQuote(frm, quote);
             Click(frm, "btn_AddFormulas");
             TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
             decimal from = decimal.Parse(range.Text.Split('<')[0]);
