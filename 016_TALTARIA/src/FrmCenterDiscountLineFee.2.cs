@@ -151,6 +151,7 @@ namespace TALTARIA
                     #endregion
                 }
             }
+            int dispCount = dt_Disp.Rows.Count;
             if (dtu.GetRowCount() > 0)
             {
                 foreach (DataRow dr in dtu.Rows)
@@ -174,12 +175,14 @@ namespace TALTARIA
                         catch (Exception)
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                             Istool = false;
                             return;
                         }
                         if (string.IsNullOrWhiteSpace(QDA_QDRID))
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                             Istool = false;
                             return;
                         }
@@ -409,6 +412,7 @@ namespace TALTARIA
             else
             {
                 XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                 Istool = false;
                 return;
             }

@@ -167,6 +167,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(upt) > 0)
                 {
                     foreach (DataRow drQprice in upt.Rows)
@@ -191,6 +192,7 @@ namespace TALTARIA
                                 if (string.IsNullOrWhiteSpace(seqValue))
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
@@ -198,6 +200,7 @@ namespace TALTARIA
 	                        catch (Exception)
 	                        {
 	                            XtraMessageBox.Show("访问服务器失败",ShowMessage.SystemTips,MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
+	                            while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
 	                        }
@@ -416,6 +419,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

@@ -185,6 +185,7 @@ namespace TALTARIA
                         #endregion
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (uptDT.GetRowCount() > 0)//修改
                 {
                     foreach (DataRow dr in uptDT.Rows)
@@ -208,6 +209,7 @@ namespace TALTARIA
                                 else
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
@@ -215,6 +217,7 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -457,6 +460,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

@@ -145,6 +145,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (dt_Upt.GetRowCount() > 0)
                 {
                     foreach (DataRow updRow in dt_Upt.Rows)
@@ -169,12 +170,14 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 return;
                             }
                             #endregion
                             if (string.IsNullOrWhiteSpace(newid))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -389,6 +392,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

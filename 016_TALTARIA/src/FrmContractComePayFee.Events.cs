@@ -172,6 +172,7 @@ namespace TALTARIA
 
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dt_UsingUptResult) > 0) {
                     foreach (System.Data.DataRow drResult in dt_UsingUptResult.Rows)
                     {
@@ -196,12 +197,14 @@ namespace TALTARIA
                                 if (string.IsNullOrWhiteSpace(strSequenceValue))
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
                             }
                             catch (Exception) {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 return;
                             }
 
@@ -477,6 +480,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

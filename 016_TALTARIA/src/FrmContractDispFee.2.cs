@@ -156,6 +156,7 @@ namespace TALTARIA
                     }
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dt1_Upt) > 0)
                 {
                     foreach (DataRow row in dt1_Upt.Rows)
@@ -179,6 +180,7 @@ namespace TALTARIA
                                 if (string.IsNullOrWhiteSpace(strSeCode))
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     BaseFrm.Istool = false;
                                     return;
                                 }
@@ -186,6 +188,7 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 return;
                             }
                             rows["QDR_ID"] = strSeCode;
@@ -417,6 +420,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     BaseFrm.Istool = false;
                     return;
                 }

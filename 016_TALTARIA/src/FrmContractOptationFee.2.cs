@@ -131,6 +131,7 @@ namespace TALTARIA {
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dtUpdate) > 0) {
                     foreach (DataRow dr in dtUpdate.Rows) {
                         if (String.IsNullOrWhiteSpace(dr["QDA_QDRID"].ToString()) || dr["QDA_QDRID"].ToString() == "0") {
@@ -150,6 +151,7 @@ namespace TALTARIA {
                                 else throw new Exception("访问服务器失败");
                             } catch (Exception) {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 BaseFrm.Istool = false;
                                 return;
                             }
@@ -321,6 +323,7 @@ namespace TALTARIA {
                     BindGridData();
                 } else {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     BaseFrm.Istool = false;
                     return;
                 }

@@ -152,6 +152,7 @@ namespace TALTARIA
                     }
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (dt_upt.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in dt_upt.Rows)
@@ -177,11 +178,13 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(strQDR_ID))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -399,6 +402,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

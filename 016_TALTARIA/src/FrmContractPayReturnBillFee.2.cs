@@ -146,6 +146,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (dtUpd.GetRowCount() > 0)
                 {
                     foreach (DataRow drUpd in dtUpd.Rows)
@@ -169,11 +170,13 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(ID))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -379,6 +382,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

@@ -153,6 +153,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (dt_usingModfid.GetRowCount() > 0)//修改
                 {
                     foreach (DataRow dr in dt_usingModfid.Rows)
@@ -176,11 +177,13 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(qdrId))
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -396,6 +399,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

@@ -187,6 +187,7 @@ namespace TALTARIA
                     }
                 }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dt_Result_Upt) > 0)
                 {
                     foreach (DataRow drUpt in dt_Result_Upt.Rows)
@@ -216,6 +217,7 @@ namespace TALTARIA
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
@@ -225,6 +227,7 @@ namespace TALTARIA
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 return;
                             }
 
@@ -466,6 +469,7 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK,
                         MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

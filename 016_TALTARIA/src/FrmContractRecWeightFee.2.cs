@@ -159,6 +159,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dt_Qprice_Edit) > 0)
                 {
                     foreach (DataRow dr in dt_Qprice_Edit.Rows)
@@ -182,6 +183,7 @@ namespace TALTARIA
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK,
                                             MessageBoxIcon.Information);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
@@ -190,6 +192,7 @@ namespace TALTARIA
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK,
                                             MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 return;
                             }
 
@@ -413,6 +416,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }
