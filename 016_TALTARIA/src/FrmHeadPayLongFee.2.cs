@@ -144,6 +144,7 @@ namespace TALTARIA
                         #endregion
                     }
 
+                int dispCount = dt_Disp.Rows.Count;
                 if (dt_QpriceUpt.GetRowCount() > 0)
                     foreach (DataRow dr in dt_QpriceUpt.Rows)
                     {
@@ -165,6 +166,7 @@ namespace TALTARIA
                                 else
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
@@ -172,6 +174,7 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -374,6 +377,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk); 
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

@@ -175,6 +175,7 @@ namespace TALTARIA
                     }
                 }
                 //修改
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dt_usingPrice_Update) > 0)
                 {
                     foreach (DataRow dr in dt_usingPrice_Update.Rows)
@@ -198,6 +199,7 @@ namespace TALTARIA
                                 else
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     BaseFrm.Istool = false;
                                     return;
                                 }
@@ -206,6 +208,7 @@ namespace TALTARIA
                             catch (Exception)
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 BaseFrm.Istool = false;
                                 return;
                             }
@@ -431,6 +434,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     BaseFrm.Istool = false;
                     return;
                 }

@@ -181,6 +181,7 @@ namespace TALTARIA
                 }
                 #endregion
                 #region 修改关联地区
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(upt_Upd) > 0)
                 {
                     foreach (DataRow updRow in upt_Upd.Rows)
@@ -211,6 +212,7 @@ namespace TALTARIA
                                         ShowMessage.SystemTips,
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -220,6 +222,7 @@ namespace TALTARIA
                                         ShowMessage.SystemTips,
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }
@@ -461,6 +464,7 @@ namespace TALTARIA
                                         ShowMessage.SystemTips,
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     Istool = false;
                     return;
                 }

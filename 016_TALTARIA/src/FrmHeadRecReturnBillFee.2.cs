@@ -169,6 +169,7 @@ namespace TALTARIA
                         }                       
                     }                  
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 if (Utility.GetRowCount(dt_Upt) > 0)
                 {
                     foreach (DataRow drNew in dt_Upt.Rows)
@@ -192,6 +193,7 @@ namespace TALTARIA
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                             MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                     Istool = false;
                                     return;
                                 }
@@ -200,6 +202,7 @@ namespace TALTARIA
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips,
                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                                 Istool = false;
                                 return;
                             }                     
@@ -434,6 +437,7 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips,
                                        MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     FrmHeadRecReturnBillFee.Istool = false;
                     return;
                 }

@@ -55,6 +55,7 @@ namespace TALTARIA
                     SetDispRelation(dr);
                     SetSiteCenterCode(dr);
                 }
+                int dispCount = dt_Disp.Rows.Count;
                 foreach (DataRow dr in dtUpt.Rows)
                 {
                     if (string.IsNullOrWhiteSpace(dr["QDA_QDRID"].ToString()) || dr["QDA_QDRID"].ToString() == "0")
@@ -71,6 +72,7 @@ namespace TALTARIA
                         else
                         {
                             XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                             BaseFrm.Istool = false;
                             return;
                         }
@@ -185,6 +187,7 @@ namespace TALTARIA
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                     BaseFrm.Istool = false;
                 }
             }
