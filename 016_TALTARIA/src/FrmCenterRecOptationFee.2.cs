@@ -452,6 +452,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

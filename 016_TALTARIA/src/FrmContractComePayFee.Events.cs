@@ -205,6 +205,7 @@ namespace TALTARIA
                             catch (Exception) {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
 
@@ -490,6 +491,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

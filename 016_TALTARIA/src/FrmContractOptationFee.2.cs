@@ -330,6 +330,7 @@ namespace TALTARIA {
             } catch (Exception ex) {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                BaseFrm.Istool = false;
             } finally {
                 base.CloseWait();
             }

@@ -179,6 +179,7 @@ namespace TALTARIA
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(strQDR_ID))

@@ -171,6 +171,7 @@ namespace TALTARIA
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(ID))
@@ -391,6 +392,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                Istool = false;
             }
             finally
             {

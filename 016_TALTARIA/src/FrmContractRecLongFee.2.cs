@@ -178,6 +178,7 @@ namespace TALTARIA
                             {
                                 XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
+                                Istool = false;
                                 return;
                             }
                             if (string.IsNullOrWhiteSpace(qdrId))
@@ -408,6 +409,7 @@ namespace TALTARIA
             catch (Exception ex)
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Istool = false;
                
                 LogHelper.Error("保存报价错误", ex);
             }
