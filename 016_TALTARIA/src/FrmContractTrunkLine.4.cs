@@ -152,7 +152,7 @@ namespace TALTARIA {
                         dt_usingResult.Columns.Add("QDR_RELATIONNAME");
                         dt_usingResult.Columns.Add("QE_OLD_ID");
                         dt_usingResult.Columns.Add("QE_COPY_INDEX");
-                        dt_usingResult.Columns.Add("HINT_INDEX");
+                        if (!dt_usingResult.Columns.Contains("HINT_INDEX")) dt_usingResult.Columns.Add("HINT_INDEX");
                         dt_usingResult.Columns.Add("ISLOAD");
                         dt_usingResult.AcceptChanges();
                         gc_UsingQprice.DataSource = dt_usingResult;
@@ -189,7 +189,7 @@ namespace TALTARIA {
                         dt_overResult.Columns.Add("QDR_RELATIONNAME");
                         dt_overResult.Columns.Add("QE_OLD_ID");
                         dt_overResult.Columns.Add("QE_COPY_INDEX");
-                        dt_overResult.Columns.Add("HINT_INDEX");
+                        if (!dt_overResult.Columns.Contains("HINT_INDEX")) dt_overResult.Columns.Add("HINT_INDEX");
                         dt_overResult.Columns.Add("ISLOAD");
                         dt_overResult.AcceptChanges();
                         gc_OverDueQprice.DataSource = dt_overResult;
