@@ -215,7 +215,7 @@ namespace TALTARIA
                         if (dr.RowState == DataRowState.Deleted) continue;
                         string expression = dr["FM_EXPRESSION"].ToString(); //重量范围
                         decimal st, ed;
-                        if (!decimal.TryParse(expression.Replace('＜', '<').Split('<')[0], out st) || !decimal.TryParse(expression.Split('≤')[1], out ed))
+                        if (expression.Split('≤').Length < 2 || !decimal.TryParse(expression.Replace('＜', '<').Split('<')[0], out st) || !decimal.TryParse(expression.Split('≤')[1], out ed))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();

@@ -469,6 +469,26 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>The same, the new range's ≤ taken out.</summary>
+        [Theory]
+        [InlineData(typeof(FrmContractTransFreight))]
+        [InlineData(typeof(FrmContractTrunkLine))]
+        public void FormulaSaveFromAnotherFormulaRefusesANewRangeWithoutItsEnd(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                FormulasOfSecondQuote(frm);
+                Click(frm, "btn_AddFormulas");
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
+                Input(range, range.Text.TrimEnd('≤'));
+                Field<GridView>(frm, "gv_Formulas").FocusedRowHandle = 0;
+                Click(frm, "btn_SaveFormulas");
+                Assert.Equal(new[] { "重量范围输入格式错误" }, TestEnv.Messages);
+                Click(frm, "btn_Cancel");
+            });
+        }
+
         [Theory]
         [MemberData(nameof(Formulas))]
         public void SymbolButtonsWriteIntoTheFormula(Type screen)
