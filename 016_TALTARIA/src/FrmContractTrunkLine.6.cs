@@ -193,7 +193,7 @@ namespace TALTARIA
                         }
                         string exp = dr["FM_EXPRESSION"].ToString();
                         decimal beginw, endw;
-                        if (!decimal.TryParse(exp.Replace('＜', '<').Split('<')[0], out beginw) || !decimal.TryParse(exp.Split('≤')[1], out endw))
+                        if (exp.Split('≤').Length < 2 || !decimal.TryParse(exp.Replace('＜', '<').Split('<')[0], out beginw) || !decimal.TryParse(exp.Split('≤')[1], out endw))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
