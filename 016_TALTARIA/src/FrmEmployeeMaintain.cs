@@ -580,6 +580,7 @@ namespace TALTARIA
                 for (int i = 0; i < siteArr.Length; i++)
                 {
                     string s = siteArr[i];
+                    if (string.IsNullOrWhiteSpace(s)) continue;
                     DataRow[] dr = dt_Emp.Select(" EMPLOYEE_NAME like '%" + System.Text.RegularExpressions.Regex.Replace(s, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
                     if (dr != null && dr.Length > 0)
                     {
@@ -605,7 +606,7 @@ namespace TALTARIA
                 List<string> listName = new List<string>();
                 foreach (string s in eName)
                 {
-                    DataRow[] dr = dt_siteAll.Select(" SITE_NAME='" + s + "'");
+                    DataRow[] dr = dt_Emp.Rows.Cast<DataRow>().Where(r => r["EMPLOYEE_NAME"].ToString() == s).ToArray();
                     if (dr != null && dr.Length > 0)
                     {
                         if (listName.Contains(s))
