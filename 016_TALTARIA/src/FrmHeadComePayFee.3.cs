@@ -62,6 +62,10 @@ namespace TALTARIA
                                         string dwdp = string.Empty;
                                         foreach (DataRow myr in mysdt.Tables[0].Rows)
                                         {
+                                            if (disp.Contains(";" + myr["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(disp))
                                             {
                                                 dwdp += ";";
