@@ -51,6 +51,10 @@ namespace TALTARIA
                                         DataTable dt = dsRes.Tables[0];
                                         foreach (DataRow row in dt.Rows)
                                         {
+                                            if (reStr.Contains(";" + row["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(reStr))
                                             {
                                                 RelationSite += ";";

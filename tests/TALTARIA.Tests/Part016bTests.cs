@@ -592,6 +592,27 @@ namespace TALTARIA.Tests
 
         [Theory]
         [MemberData(nameof(One))]
+        public void AppendingASiteAQuoteHasKeepsItOnce(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                OnDialog<FrmAddSendSite>(d =>
+                {
+                    Field<TextEdit>(d, "txtSendSite").Text = "上海;广州";
+                    d.GetType().GetMethod("textEdit1_Validating", Any).Invoke(d, new object[] { d, new System.ComponentModel.CancelEventArgs() });
+                    ((IButtonControl)Field<SimpleButton>(d, "simpleButton1")).PerformClick();
+                });
+                Call(frm, "btn_AddPlus_Click");
+                Assert.All(Rows(Quotes(frm)).Select(r => r["QDR_RELATIONSITE"].ToString().Split(';').Where(s => s != "").ToList()),
+                    sites => Assert.Equal(sites.Distinct(), sites));
+                Assert.Contains("广州", Quotes(frm).GetDataRow(1)["QDR_RELATIONSITE"].ToString());
+                frm.Revocation();
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(One))]
         public void PrintSiteCodePreviewsTheSitesAndRefusesNone(Type screen)
         {
             BaseFrm frm = Open(screen);
