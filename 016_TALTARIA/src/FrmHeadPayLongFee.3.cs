@@ -66,7 +66,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = indexs.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -110,7 +110,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = flag || indexs.Length > 0;
                 }
                 if (flag)
                 {
