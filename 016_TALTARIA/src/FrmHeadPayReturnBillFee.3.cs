@@ -68,7 +68,7 @@ namespace TALTARIA
                     }
                 }
 
-                blnResult = true;
+                blnResult = intIndexs.Length > 0;
             }
 
             if (ck_End.Checked)
@@ -114,7 +114,7 @@ namespace TALTARIA
                     }
                 }
 
-                blnResult = true;
+                blnResult = blnResult || intIndexs.Length > 0;
             }
 
             if (blnResult)
