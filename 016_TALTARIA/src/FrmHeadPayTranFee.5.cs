@@ -553,7 +553,7 @@ namespace TALTARIA
                             continue;
                         string weightEx = dr["FM_EXPRESSION"].ToString();
                         decimal drBeginWeight, drEndWeight;
-                        if (!decimal.TryParse(weightEx.Replace('＜', '<').Split('<')[0], out drBeginWeight) || !decimal.TryParse(weightEx.Split('≤')[1], out drEndWeight))
+                        if (weightEx.Split('≤').Length < 2 || !decimal.TryParse(weightEx.Replace('＜', '<').Split('<')[0], out drBeginWeight) || !decimal.TryParse(weightEx.Split('≤')[1], out drEndWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
