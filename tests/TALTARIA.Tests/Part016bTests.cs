@@ -45,6 +45,7 @@ namespace TALTARIA.Tests
         public static IEnumerable<object[]> Modifying => With(new[] { Head, typeof(FrmHeadRecWeightFee), typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> Searching => With(new[] { typeof(FrmPayUpStairsFee) });
         public static IEnumerable<object[]> Formulas => With(new[] { Head, typeof(FrmHeadComePayFee) });
+        public static IEnumerable<object[]> Unfinished => With(new[] { typeof(FrmHeadPayTranFee), typeof(FrmHeadPayWeightFee) });
         public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
         public static IEnumerable<object[]> One => With(new[] { Head });
@@ -397,6 +398,24 @@ namespace TALTARIA.Tests
                 Call(frm, "btn_AddFormulas_Click");
                 Assert.Equal(new[] { "详细：请先保存左边的数据！！！" }, TestEnv.Messages);
                 frm.Revocation();
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(Unfinished))]
+        public void FormulaSaveRefusesAnUnfinishedRangeLeftInAnotherRow(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                Call(frm, "btn_AddFormulas_Click");
+                Input(Field<TextEdit>(frm, "txt_FM_EXPRESSION"), "5<w");
+                FormulaRows(frm).FocusedRowHandle = 0;
+                Input(Field<TextEdit>(frm, "txt_FM_TEXT"), "w*2+4");
+                TestEnv.Messages.Clear();
+                Call(frm, "btn_SaveFormulas_Click");
+                Assert.Equal(new[] { "重量范围输入格式错误" }, TestEnv.Messages);
+                Call(frm, "btn_Cancel_Click");
             });
         }
 
