@@ -153,7 +153,7 @@ namespace TALTARIA
                 {
                     System.Text.RegularExpressions.Regex regx =
                    new System.Text.RegularExpressions.Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$",
-               System.Text.RegularExpressions.RegexOptions.IgnorePatternWhitespace);
+               System.Text.RegularExpressions.RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                     if (!regx.IsMatch(text))
                     {
                         XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -186,7 +186,7 @@ namespace TALTARIA
                         decimal beginWeightTemp, endWeightTemp;
 
                         string[] filterArr = expression.Replace('＜', '<').Split('<');
-                        if (!decimal.TryParse(filterArr[0], out beginWeightTemp) || !decimal.TryParse(expression.Split('≤')[1], out endWeightTemp))
+                        if (!decimal.TryParse(filterArr[0], out beginWeightTemp) || expression.Split('≤').Length < 2 || !decimal.TryParse(expression.Split('≤')[1], out endWeightTemp))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();

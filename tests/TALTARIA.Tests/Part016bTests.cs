@@ -45,7 +45,7 @@ namespace TALTARIA.Tests
         public static IEnumerable<object[]> Modifying => With(new[] { Head, typeof(FrmHeadRecWeightFee), typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> Searching => With(new[] { typeof(FrmPayUpStairsFee) });
         public static IEnumerable<object[]> Formulas => With(new[] { Head, typeof(FrmHeadComePayFee) });
-        public static IEnumerable<object[]> Unfinished => With(new[] { typeof(FrmHeadPayTranFee), typeof(FrmHeadPayWeightFee) });
+        public static IEnumerable<object[]> Unfinished => With(new[] { typeof(FrmHeadPayTranFee), typeof(FrmHeadPayWeightFee), typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadPayTransFreight) });
         public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
         public static IEnumerable<object[]> One => With(new[] { Head });
