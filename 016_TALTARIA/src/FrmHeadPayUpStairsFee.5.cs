@@ -397,7 +397,7 @@ namespace TALTARIA
             {
                 const string parserRegex = @"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$";
 
-                Regex parser = new Regex(parserRegex, RegexOptions.IgnorePatternWhitespace);
+                Regex parser = new Regex(parserRegex, RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
 
                 if (!parser.IsMatch(formulas))
                 {
