@@ -361,7 +361,7 @@ namespace TALTARIA
                             
 		                )*                                              
 		                (?(o)(?!))(?<=[0-9)]\s*)\s*$                    # Check matching of opening and closings parentheses
-                ", RegexOptions.IgnorePatternWhitespace);
+                ", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                 if (!re.IsMatch(strFormulas))
                 {
                     XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -561,7 +561,7 @@ namespace TALTARIA
                     
 		        )*                                              
 		        (?(o)(?!))(?<=[0-9)]\s*)\s*$                    # Check matching of opening and closings parentheses
-                ", RegexOptions.IgnorePatternWhitespace);
+                ", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                     if (!re.IsMatch(strFormulas))
                     {
                         XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -270,7 +270,7 @@ namespace TALTARIA
  (?(o)(?!)) # Fail if the brackets we opened are not balanced.
  (?<=[0-9)]\s*)     #  assert that the string ends with a digit or a close bracket.
  \s*$     #   Trailing whitespace and end of string
-  ", RegexOptions.IgnorePatternWhitespace);
+  ", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
 
                 if (!regex.IsMatch(describe))
                 {
@@ -496,7 +496,7 @@ namespace TALTARIA
  (?(o)(?!)) # Fail if the brackets we opened are not balanced.
  (?<=[0-9)]\s*)     #  assert that the string ends with a digit or a close bracket.
  \s*$     #   Trailing whitespace and end of string
-  ", RegexOptions.IgnorePatternWhitespace);
+  ", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
 
                     if (!regex.IsMatch(describe))
                     {

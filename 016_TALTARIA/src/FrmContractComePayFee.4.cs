@@ -352,7 +352,7 @@ namespace TALTARIA
                 {
                     //格式验证
                     string pattern = @"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$";
-                    Regex regex = new Regex(pattern, RegexOptions.IgnorePatternWhitespace);
+                    Regex regex = new Regex(pattern, RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                     if (!regex.IsMatch(calString))
                     {
                         XtraMessageBox.Show("计算公式错误",ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -549,7 +549,7 @@ namespace TALTARIA
                     {
                         //格式验证
                         string pattern = @"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$";
-                        Regex regex = new Regex(pattern, RegexOptions.IgnorePatternWhitespace);
+                        Regex regex = new Regex(pattern, RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                         if (!regex.IsMatch(calString))
                         {
                             XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -343,7 +343,7 @@ namespace TALTARIA
             try
             {
                 Regex rex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$",
-             RegexOptions.IgnorePatternWhitespace);
+             RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                 bool isMatch = rex.IsMatch(strFM_TEXT);
                 if (!isMatch)
                 {
@@ -523,7 +523,7 @@ namespace TALTARIA
                 try
                 {
                     Regex rex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$",
-                 RegexOptions.IgnorePatternWhitespace);
+                 RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                     bool isMatch = rex.IsMatch(strFM_TEXT);
                     if (!isMatch)
                     {

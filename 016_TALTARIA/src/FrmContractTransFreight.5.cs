@@ -393,7 +393,7 @@ namespace TALTARIA
  (\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*             # 后续表达式
 (?(o)(?!))  # 表达式最后检查是否含有不匹配的左括号，如果捕获栈中还含有未关闭的捕获组（左括号），那么这里会失败，否则成功
 (?<=[0-9)]\s*)\s*$
-", System.Text.RegularExpressions.RegexOptions.IgnorePatternWhitespace);
+", System.Text.RegularExpressions.RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                 if (!reg.IsMatch(strnow))
                 {
 
