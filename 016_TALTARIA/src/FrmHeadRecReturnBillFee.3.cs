@@ -64,7 +64,7 @@ namespace TALTARIA
                              dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                          }
                      }
-                     isUse = true;
+                     isUse = oSRows.Length > 0;
                  }
                  if (ck_End.Checked)
                  {
@@ -108,7 +108,7 @@ namespace TALTARIA
                              dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                          }
                      }
-                     isUse = true;
+                     isUse = isUse || oSRows.Length > 0;
                  }
                  if (isUse)
                  {
