@@ -71,7 +71,7 @@ namespace TALTARIA
                             }
                         }
 
-                        flag = true;
+                        flag = intArrayColumn.Length > 0;
                     }
                     //判断截至时间复选框有没有选中
                     if (ck_End.Checked == true)
@@ -119,7 +119,7 @@ namespace TALTARIA
                             }
                         }
 
-                        flag = true;
+                        flag = flag || intArrayColumn.Length > 0;
                     }
 
                     if (flag == true)

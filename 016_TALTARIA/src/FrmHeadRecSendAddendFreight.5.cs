@@ -319,7 +319,7 @@ namespace TALTARIA
                     ((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) 
                     (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*
                     (?(o)(?!))(?<=[0-9)]\s*)\s*$"
-                    , System.Text.RegularExpressions.RegexOptions.IgnorePatternWhitespace);
+                    , System.Text.RegularExpressions.RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                 if (!r.IsMatch(sWF))
                 {
                     XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -492,7 +492,7 @@ namespace TALTARIA
                     ((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) 
                     (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*
                     (?(o)(?!))(?<=[0-9)]\s*)\s*$"
-                        , System.Text.RegularExpressions.RegexOptions.IgnorePatternWhitespace);
+                        , System.Text.RegularExpressions.RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                     if (!r.IsMatch(sWF))
                     {
                         XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
