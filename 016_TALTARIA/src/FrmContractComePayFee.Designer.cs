@@ -105,6 +105,7 @@ namespace TALTARIA
                 string[] sn_Array = sn_results.Split(';').Distinct().ToArray();
                 foreach (string str_Employee in sn_Array)
                 {
+                    if (string.IsNullOrWhiteSpace(str_Employee)) continue;
                     DataRow[] row = dt_Emp.Select(" EMPLOYEE_NAME = '" + str_Employee.Replace("'", "''") + "'");
                     if (row.Length == 0)
                     {

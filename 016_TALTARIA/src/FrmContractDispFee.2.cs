@@ -549,7 +549,8 @@ namespace TALTARIA
                 for (int i = 0; i < strlist.Length; i++)
                 {
                     string str_new = strlist[i];
-                    DataRow[] rows = dt_Emp.Select(" EMPLOYEE_NAME like '%" + str_new + "%'");
+                    if (string.IsNullOrWhiteSpace(str_new)) continue;
+                    DataRow[] rows = dt_Emp.Select(" EMPLOYEE_NAME like '%" + System.Text.RegularExpressions.Regex.Replace(str_new, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
                     if (rows != null && rows.Length > 0)
                     {
                         dt.ImportRow(rows[0]);

@@ -524,6 +524,7 @@ namespace TALTARIA
                 for (int i = 0; i < strArray.Length; i++)
                 {
                     string name = strArray[i];
+                    if (string.IsNullOrWhiteSpace(name)) continue;
                     DataRow[] emps = dt_Emp.Select(" EMPLOYEE_NAME = '" + name.Replace("'", "''") + "'");
                     if (emps == null || emps.Length == 0)
                     {

@@ -557,6 +557,7 @@ namespace TALTARIA
 
                 foreach (string strEmp in sArray)
                 {
+                    if (string.IsNullOrWhiteSpace(strEmp)) continue;
                     DataRow[] dr = dt_Emp.Select(" EMPLOYEE_NAME like '%" + EscapeLikeValue(strEmp) + "%'");
 
                     if (dr != null && dr.Length > 0)

@@ -532,6 +532,7 @@ namespace TALTARIA
                 for (int i = 0; i < arrUnique.Length; i++)
                 {
                     string uniName = arrUnique[i];
+                    if (string.IsNullOrWhiteSpace(uniName)) continue;
                     DataRow[] drs = dt_Emp.Select(" EMPLOYEE_NAME like '%" + System.Text.RegularExpressions.Regex.Replace(uniName, @"[\[\]*%]", "[$0]").Replace("'", "''") + "%'");
                     if (drs != null && drs.Length > 0)
                     {
