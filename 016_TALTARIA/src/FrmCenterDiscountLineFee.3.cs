@@ -64,7 +64,7 @@ namespace TALTARIA
                     }
                 }
 
-                blSave = true;
+                blSave = intRows.Length > 0;
             }
 
             if (ck_End.Checked)
@@ -107,7 +107,7 @@ namespace TALTARIA
                         row["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                blSave = true;
+                blSave = blSave || intRows.Length > 0;
             }
 
             if (blSave)
