@@ -58,7 +58,7 @@ namespace TALTARIA
                             row["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = rows.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -102,7 +102,7 @@ namespace TALTARIA
                             row["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = flag || rows.Length > 0;
                 }
                 if (flag)
                 {
