@@ -71,7 +71,7 @@ namespace TALTARIA
                         }
 
                     }
-                    allflag = true;
+                    allflag = selectIndex.Length > 0;
                     #endregion
                 }
                 if (ck_End.Checked)
@@ -115,7 +115,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    allflag = true;
+                    allflag = allflag || selectIndex.Length > 0;
                     #endregion
                 }
                 if (allflag)
