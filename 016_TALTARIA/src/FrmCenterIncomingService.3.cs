@@ -61,7 +61,7 @@ namespace TALTARIA
                         theRow["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag=true;
+                flag = rowIndex.Length > 0;
             }
             if (ck_End.Checked)
             {
@@ -105,7 +105,7 @@ namespace TALTARIA
                         theRow["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag=true;
+                flag = flag || rowIndex.Length > 0;
             }
             if (flag)
             {
