@@ -65,7 +65,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isUpdate = true;
+                isUpdate = arr.Length > 0;
             }
             if (ck_End.Checked)
             {
@@ -108,7 +108,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isUpdate = true;
+                isUpdate = isUpdate || arr.Length > 0;
             }
             if (isUpdate)
             {
