@@ -68,7 +68,7 @@ namespace TALTARIA
                         r["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isChange = true;
+                isChange = selectRows.Length > 0;
             }
 
             if (ck_End.Checked)//表示选中结束时间的时候
@@ -113,7 +113,7 @@ namespace TALTARIA
                         r["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isChange = true;
+                isChange = isChange || selectRows.Length > 0;
             }
 
             if (isChange)
