@@ -57,7 +57,7 @@ namespace TALTARIA
                         }
                     }
                     
-                    isEdit = true;
+                    isEdit = iRows.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -100,7 +100,7 @@ namespace TALTARIA
                         }
                     }
                     
-                    isEdit = true;
+                    isEdit = isEdit || iRows.Length > 0;
                 }
                 if (isEdit)
                 {
