@@ -65,7 +65,7 @@ namespace TALTARIA
                             orderDataRow["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = rows.Length > 0;
                 }
                 if (ck_End.Checked == true)
                 {
@@ -107,7 +107,7 @@ namespace TALTARIA
                             orderDataRow["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = flag || rows.Length > 0;
                 }
                 if (flag == true)
                 {
