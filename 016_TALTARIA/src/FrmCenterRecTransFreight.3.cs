@@ -65,7 +65,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = index.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -110,7 +110,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = flag || index.Length > 0;
                 }
                 if (flag)
                 {
