@@ -65,7 +65,7 @@ namespace TALTARIA
                             row["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    isChange = true;
+                    isChange = indexs.Length > 0;
                 }
                 //勾选截止日期时，将选中报价的截止日期改为所选日期
                 if (ck_End.Checked == true)
@@ -109,7 +109,7 @@ namespace TALTARIA
                             row["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    isChange = true;
+                    isChange = isChange || indexs.Length > 0;
                 }
                 if (isChange)
                 {
