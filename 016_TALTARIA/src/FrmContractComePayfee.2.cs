@@ -64,7 +64,7 @@ namespace TALTARIA
                         }
                     }
                    
-                    isUpdate = true;
+                    isUpdate = rows.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -107,7 +107,7 @@ namespace TALTARIA
                         }
                     }
                  
-                    isUpdate = true;
+                    isUpdate = isUpdate || rows.Length > 0;
                 }
 
                 if (isUpdate)
