@@ -60,7 +60,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = selectRows.Length > 0;
                 }
 
                 if (ck_End.Checked)
@@ -104,7 +104,7 @@ namespace TALTARIA
                         }
                     }
 
-                    flag = true;
+                    flag = flag || selectRows.Length > 0;
                 }
 
                 if (flag)
