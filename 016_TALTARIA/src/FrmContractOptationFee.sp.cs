@@ -59,7 +59,7 @@ namespace TALTARIA {
                 }
 
 
-                flgTimeEdt = true;
+                flgTimeEdt = selectRow.Length > 0;
             }
 
             if (ck_End.Checked) {
@@ -104,7 +104,7 @@ namespace TALTARIA {
                     }
                 }
                 #endregion
-                flgTimeEdt = true;
+                flgTimeEdt = flgTimeEdt || selectRow.Length > 0;
             }
 
             if (flgTimeEdt) {
