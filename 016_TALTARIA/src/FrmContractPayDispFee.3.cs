@@ -62,7 +62,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = index.Length > 0;
                 }
                 //是否选中
                 if (ck_End.Checked)
@@ -106,7 +106,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = flag || index.Length > 0;
                 }
                 if (flag)
                 {
