@@ -72,7 +72,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                ret = true;
+                ret = indexs.Length > 0;
             }
             #endregion
 
@@ -122,7 +122,7 @@ namespace TALTARIA
 
                 }
 
-                ret = true;
+                ret = ret || indexs.Length > 0;
             }
             #endregion
 
