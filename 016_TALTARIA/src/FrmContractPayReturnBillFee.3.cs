@@ -62,7 +62,7 @@ namespace TALTARIA
                         }
                     }
 
-                    seccsess = true;
+                    seccsess = index.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -105,7 +105,7 @@ namespace TALTARIA
                         }
                     }
 
-                    seccsess = true;
+                    seccsess = seccsess || index.Length > 0;
                 }
                 if (seccsess)
                 {
