@@ -68,7 +68,7 @@ namespace TALTARIA
                         }
                     }
 
-                    flag = true;
+                    flag = rows.Length > 0;
                 }
                 #endregion
                 #region 修改截至时间
@@ -115,7 +115,7 @@ namespace TALTARIA
                         }
                     }
 
-                    flag = true;
+                    flag = flag || rows.Length > 0;
                 }
                 #endregion
 
