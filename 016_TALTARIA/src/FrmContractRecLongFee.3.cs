@@ -61,7 +61,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = intArr.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -103,7 +103,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = flag || intArr.Length > 0;
                 }
                 if (flag)
                 {
