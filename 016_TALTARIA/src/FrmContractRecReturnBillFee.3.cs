@@ -66,7 +66,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = rowHandles.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -109,7 +109,7 @@ namespace TALTARIA
                         }
                     }
                     
-                    flag = true;
+                    flag = flag || rowHandles.Length > 0;
                 }
                 if (flag)
                 {
