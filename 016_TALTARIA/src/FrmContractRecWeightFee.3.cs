@@ -69,7 +69,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    marker = true;
+                    marker = idex.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -111,7 +111,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    marker = true;
+                    marker = marker || idex.Length > 0;
                 }
                 if (marker)
                 {
