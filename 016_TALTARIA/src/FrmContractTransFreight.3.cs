@@ -65,7 +65,7 @@ namespace TALTARIA
                         }
 
                     }
-                    isModify = true;
+                    isModify = rows.Length > 0;
                 }
 
                 if (ck_End.Checked)
@@ -117,7 +117,7 @@ namespace TALTARIA
                         }
 
                     }
-                    isModify = true;
+                    isModify = isModify || rows.Length > 0;
                 }
 
                 if (isModify)
