@@ -65,7 +65,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = rowids.Length > 0;
 
                 }
                 if (ck_End.Checked)
@@ -108,7 +108,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = flag || rowids.Length > 0;
                 }
                 if (flag)
                 {
