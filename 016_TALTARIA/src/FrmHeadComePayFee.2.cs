@@ -81,7 +81,7 @@ namespace TALTARIA
                                 }
                             }
                         }
-                        isUpdate = true;
+                        isUpdate = indexs.Length > 0;
                     }
 
                     if (ck_End.Checked == true)
@@ -133,7 +133,7 @@ namespace TALTARIA
                                 }
                             }
                         }
-                        isUpdate = true;
+                        isUpdate = isUpdate || indexs.Length > 0;
                     }
                     if (isUpdate)
                     {
