@@ -63,7 +63,7 @@ namespace TALTARIA
                             drEdit["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = selectindex.Length > 0;
                 }
                 if (ck_End.Checked == true)
                 {
@@ -107,7 +107,7 @@ namespace TALTARIA
                             drEdit["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = flag || selectindex.Length > 0;
                 }
                 if (flag)
                 {
