@@ -80,7 +80,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    IsChange = true;
+                    IsChange = rows.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -132,7 +132,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    IsChange = true;
+                    IsChange = IsChange || rows.Length > 0;
                 }
                 //执行修改操作
                 if (IsChange)
