@@ -69,7 +69,7 @@ namespace TALTARIA
                         drFocus["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag = true;
+                flag = selectRows.Length > 0;
             }
             if (ck_End.Checked == true)
             {
@@ -115,7 +115,7 @@ namespace TALTARIA
                         drFocus["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag = true;
+                flag = flag || selectRows.Length > 0;
             }
             if (flag == true)
             {
