@@ -65,7 +65,7 @@ namespace TALTARIA
                         row["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                changedFlag = true;
+                changedFlag = arr.Length > 0;
             }
 
             if (ck_End.Checked)//截至时间
@@ -109,7 +109,7 @@ namespace TALTARIA
                         row["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                changedFlag = true;
+                changedFlag = changedFlag || arr.Length > 0;
             }
 
             if (changedFlag)
