@@ -49,7 +49,7 @@ namespace TALTARIA {
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    isQuery = true;
+                    isQuery = rowIndexs.Length > 0;
                 }
                 if (ck_End.Checked) {
                     if (tabInfo.SelectedTabPageIndex == 0) {
@@ -79,7 +79,7 @@ namespace TALTARIA {
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    isQuery = true;
+                    isQuery = isQuery || rowIndexs.Length > 0;
                 }
                 if (isQuery) {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
