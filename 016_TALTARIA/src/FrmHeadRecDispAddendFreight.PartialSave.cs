@@ -69,7 +69,7 @@ namespace TALTARIA
                         }
                     }
 
-                    isUpdate = true;
+                    isUpdate = rows.Length > 0;
                 }
                 if (ck_End.Checked)//批量截止
                 {
@@ -111,7 +111,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    isUpdate = true;
+                    isUpdate = isUpdate || rows.Length > 0;
                 }
                 if (isUpdate)
                 {
