@@ -60,7 +60,7 @@ namespace TALTARIA
                         GridData["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isOk = true;
+                isOk = rows.Length > 0;
             }
             if (ck_End.Checked)
             {
@@ -102,7 +102,7 @@ namespace TALTARIA
                         GridData["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isOk = true;
+                isOk = isOk || rows.Length > 0;
             }
             if (isOk)
             {
