@@ -71,7 +71,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    result = true;
+                    result = selrows.Length > 0;
                 }
                 if (ck_End.Checked == true)
                 {
@@ -115,7 +115,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    result = true;
+                    result = result || selrows.Length > 0;
                 }
                 if (result == true)
                 {
