@@ -61,7 +61,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         } 
                     }
-                    flag = true;
+                    flag = rowHandles.Length > 0;
                 }
 
                 //截止时间
@@ -106,7 +106,7 @@ namespace TALTARIA
                         }
                     }
 
-                    flag = true;
+                    flag = flag || rowHandles.Length > 0;
                 }
 
                 if (flag)
