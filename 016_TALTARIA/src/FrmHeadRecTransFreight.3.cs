@@ -72,7 +72,7 @@ namespace TALTARIA
                         }
                     }
 
-                    bool_Flag = true;
+                    bool_Flag = selectedRows.Length > 0;
                 }
 
                 if (ck_End.Checked == true)
@@ -120,7 +120,7 @@ namespace TALTARIA
                             currentRow["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    bool_Flag = true;
+                    bool_Flag = bool_Flag || selectedRows.Length > 0;
                 }
 
                 if (bool_Flag == true)
