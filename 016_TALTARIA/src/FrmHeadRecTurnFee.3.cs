@@ -65,7 +65,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = rowhandle.Length > 0;
                 }
                 if (ck_End.Checked)
                 {
@@ -107,7 +107,7 @@ namespace TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    flag = true;
+                    flag = flag || rowhandle.Length > 0;
                 }
                 if (flag)
                 {
