@@ -63,7 +63,7 @@ namespace TALTARIA
                     }
                 }
 
-                isUpdate = true;
+                isUpdate = rowIndexs.Length > 0;
             }
 
             if (ck_End.Checked)
@@ -106,7 +106,7 @@ namespace TALTARIA
                         row["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isUpdate = true;
+                isUpdate = isUpdate || rowIndexs.Length > 0;
             }
             if (isUpdate)
             {
