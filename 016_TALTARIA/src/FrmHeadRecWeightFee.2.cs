@@ -66,7 +66,7 @@ namespace  TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    res = true;
+                    res = rowHandle.Length > 0;
                 }
                 if (ck_End.Checked) //修改截止时间 
                 {
@@ -110,7 +110,7 @@ namespace  TALTARIA
                             dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    res = true;
+                    res = res || rowHandle.Length > 0;
                 }
 
                 if (res)
