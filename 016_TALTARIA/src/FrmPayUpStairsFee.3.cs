@@ -62,7 +62,7 @@ namespace TALTARIA
                     }
                 }
 
-                isMark = true;
+                isMark = rowMarks.Length > 0;
             }
 
             //修改截止时间
@@ -107,7 +107,7 @@ namespace TALTARIA
                     }
                 }
 
-                isMark = true;
+                isMark = isMark || rowMarks.Length > 0;
             }
 
             if (isMark)
