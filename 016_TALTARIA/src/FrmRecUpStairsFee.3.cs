@@ -77,7 +77,7 @@ namespace TALTARIA
                         dataRow["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isChange = true;
+                isChange = selectIndex.Length > 0;
             }
 
             if (ck_End.Checked)
@@ -122,7 +122,7 @@ namespace TALTARIA
                         dataRow["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                isChange = true;
+                isChange = isChange || selectIndex.Length > 0;
             }
 
             if (isChange)
