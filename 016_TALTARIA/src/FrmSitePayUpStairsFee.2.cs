@@ -75,7 +75,7 @@ namespace TALTARIA
                             drNew["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    bEnd = true;
+                    bEnd = selectRows.Length > 0;
                 }
                 if (ck_End.Checked == true)
                 {
@@ -121,7 +121,7 @@ namespace TALTARIA
                             drNew["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         }
                     }
-                    bEnd = true;
+                    bEnd = bEnd || selectRows.Length > 0;
                 }
 
                 if (bEnd == true)
