@@ -79,7 +79,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag = true;
+                flag = selectedRows.Length > 0;
             }
 
             if (ck_End.Checked)
@@ -125,7 +125,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag = true;
+                flag = flag || selectedRows.Length > 0;
             }
 
             if (flag)
