@@ -81,7 +81,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag = true;
+                flag = seletedIndex.Length > 0;
             }
 
             if (ck_End.Checked)
@@ -132,7 +132,7 @@ namespace TALTARIA
                         dr["UPDATEMANCODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     }
                 }
-                flag = true;
+                flag = flag || seletedIndex.Length > 0;
 
             }
             if (flag)
