@@ -537,7 +537,7 @@ namespace TALTARIA
                             continue;
                         }
                         string weightExp = dr["FM_EXPRESSION"].ToString();
-                        if (!decimal.TryParse(weightExp.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(weightExp.Split('≤')[1], out end))
+                        if (weightExp.Split('≤').Length < 2 || !decimal.TryParse(weightExp.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(weightExp.Split('≤')[1], out end))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
