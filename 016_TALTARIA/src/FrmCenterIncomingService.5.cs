@@ -512,7 +512,7 @@ namespace TALTARIA
                         }
                         string expression = dr["FM_EXPRESSION"].ToString();
                         decimal s, e;
-                        if (!decimal.TryParse(expression.Replace('＜', '<').Split('<')[0], out s) || !decimal.TryParse(expression.Split('≤')[1], out e))
+                        if (expression.Split('≤').Length < 2 || !decimal.TryParse(expression.Replace('＜', '<').Split('<')[0], out s) || !decimal.TryParse(expression.Split('≤')[1], out e))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.txt_FM_EXPRESSION.Focus();
