@@ -392,7 +392,7 @@ namespace TALTARIA
                         string str_EXPRESSION = dr["FM_EXPRESSION"].ToString();
                         decimal strBeginWeight;
                         decimal strEndWeight;
-                        if (!decimal.TryParse(str_EXPRESSION.Replace('＜', '<').Split('<')[0], out strBeginWeight)//i<x<j  或者  i<x≤j    进行提取前面数字两个符号左右的
+                        if (str_EXPRESSION.Split('≤').Length < 2 || !decimal.TryParse(str_EXPRESSION.Replace('＜', '<').Split('<')[0], out strBeginWeight)//i<x<j  或者  i<x≤j    进行提取前面数字两个符号左右的
                             || !decimal.TryParse(str_EXPRESSION.Split('≤')[1], out strEndWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk); txt_FM_EXPRESSION.Focus(); return false;
