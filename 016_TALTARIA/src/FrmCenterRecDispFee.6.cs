@@ -183,7 +183,7 @@ namespace TALTARIA
                         }
                         string FM_Expression = dr["FM_EXPRESSION"].ToString();
                         decimal tempStart, tempEnd;
-                        if (!decimal.TryParse(FM_Expression.Replace('＜', '<').Split('<')[0], out tempStart) || !decimal.TryParse(FM_Expression.Split('≤')[1], out tempEnd))
+                        if (FM_Expression.Split('≤').Length < 2 || !decimal.TryParse(FM_Expression.Replace('＜', '<').Split('<')[0], out tempStart) || !decimal.TryParse(FM_Expression.Split('≤')[1], out tempEnd))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
