@@ -463,8 +463,13 @@ namespace TALTARIA
                         if (row.RowState != DataRowState.Deleted)
                         {
                             string str7 = row["FM_EXPRESSION"].ToString();
-                            decimal d = decimal.Parse(str7.Replace('＜', '<').Split(new char[] { '<' })[0]);
-                            decimal num2 = decimal.Parse(str7.Split(new char[] { '≤' })[1]);
+                            decimal d, num2;
+                            if (str7.Split(new char[] { '≤' }).Length < 2 || !decimal.TryParse(str7.Replace('＜', '<').Split(new char[] { '<' })[0], out d) || !decimal.TryParse(str7.Split(new char[] { '≤' })[1], out num2))
+                            {
+                                XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                this.txt_FM_EXPRESSION.Focus();
+                                return false;
+                            }
                             if (num3 != d)
                             {
                                 XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
