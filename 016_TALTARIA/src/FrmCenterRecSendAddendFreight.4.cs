@@ -582,7 +582,7 @@ namespace TALTARIA
                         string strWeight = dr["FM_EXPRESSION"].ToString();
                         decimal startValue;
                         decimal endValue;
-                        if (!decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out startValue) || !decimal.TryParse(strWeight.Split('≤')[1], out endValue))
+                        if (strWeight.Split('≤').Length < 2 || !decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out startValue) || !decimal.TryParse(strWeight.Split('≤')[1], out endValue))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
