@@ -549,7 +549,7 @@ namespace TALTARIA
                          string result = row["FM_EXPRESSION"].ToString();
                          decimal startWeight;
                          decimal endWeight;
-                         if (!decimal.TryParse(result.Replace('＜', '<').Split('<')[0], out startWeight) || !decimal.TryParse(result.Split('≤')[1], out endWeight))
+                         if (result.Split('≤').Length < 2 || !decimal.TryParse(result.Replace('＜', '<').Split('<')[0], out startWeight) || !decimal.TryParse(result.Split('≤')[1], out endWeight))
                          {
                              XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                              txt_FM_EXPRESSION.Focus();
