@@ -379,8 +379,13 @@ namespace TALTARIA
                     { continue; }
                     string express = row["FM_EXPRESSION"].ToString();
                     var exps = express.Replace('＜', '<').Split('<');
-                    decimal beginWeight = decimal.Parse(exps[0]);
-                    decimal endWeight = decimal.Parse(express.Split('≤')[1]);
+                    decimal beginWeight, endWeight;
+                    if (express.Split('≤').Length < 2 || !decimal.TryParse(exps[0], out beginWeight) || !decimal.TryParse(express.Split('≤')[1], out endWeight))
+                    {
+                        XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        txt_FM_EXPRESSION.Focus();
+                        return false;
+                    }
 
                     if (total != beginWeight)
                     {

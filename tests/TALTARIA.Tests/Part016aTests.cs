@@ -455,6 +455,7 @@ namespace TALTARIA.Tests
         [Theory]
         [InlineData(typeof(FrmCenterRecSendAddendFreight))]
         [InlineData(typeof(FrmCenterRecTransFreight))]
+        [InlineData(typeof(FrmCenterRecTransXFreight))]
         [InlineData(typeof(FrmCenterRecOptationFee))]
         public void FormulaSaveFromAnotherFormulaRefusesTheUnfinishedNewRange(Type screen)
         {
