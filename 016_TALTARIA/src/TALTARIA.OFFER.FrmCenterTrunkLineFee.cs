@@ -618,8 +618,13 @@ namespace TALTARIA
                             continue;
                         }
                         string expression = row["FM_EXPRESSION"].ToString();
-                        decimal tmpBegin = decimal.Parse(expression.Replace('＜', '<').Split('<')[0]);
-                        decimal tmpEnd = decimal.Parse(expression.Split('≤')[1]);
+                        decimal tmpBegin, tmpEnd;
+                        if (expression.Split('≤').Length < 2 || !decimal.TryParse(expression.Replace('＜', '<').Split('<')[0], out tmpBegin) || !decimal.TryParse(expression.Split('≤')[1], out tmpEnd))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (max != tmpBegin)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

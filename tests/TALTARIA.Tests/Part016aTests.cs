@@ -457,6 +457,7 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmCenterRecTransFreight))]
         [InlineData(typeof(FrmCenterRecTransXFreight))]
         [InlineData(typeof(FrmCenterRecOptationFee))]
+        [InlineData(typeof(FrmCenterTrunkLineFee))]
         public void FormulaSaveFromAnotherFormulaRefusesTheUnfinishedNewRange(Type screen)
         {
             BaseFrm frm = Open(screen);
