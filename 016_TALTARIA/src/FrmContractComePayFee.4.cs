@@ -581,8 +581,13 @@ namespace TALTARIA
                     {
                         if (dr.RowState == DataRowState.Deleted) continue;
                         string tempw = dr["FM_EXPRESSION"].ToString().Replace('＜', '<');
-                        decimal beginWeight = decimal.Parse(tempw.Split('<')[0]);
-                        decimal tempEndWeight = decimal.Parse(dr["FM_EXPRESSION"].ToString().Split('≤')[1]);
+                        decimal beginWeight, tempEndWeight;
+                        if (tempw.Split('≤').Length < 2 || !decimal.TryParse(tempw.Split('<')[0], out beginWeight) || !decimal.TryParse(tempw.Split('≤')[1], out tempEndWeight))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (endWeight != beginWeight)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);

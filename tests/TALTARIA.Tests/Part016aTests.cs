@@ -458,6 +458,7 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmCenterRecTransXFreight))]
         [InlineData(typeof(FrmCenterRecOptationFee))]
         [InlineData(typeof(FrmCenterTrunkLineFee))]
+        [InlineData(typeof(FrmContractComePayFee))]
         public void FormulaSaveFromAnotherFormulaRefusesTheUnfinishedNewRange(Type screen)
         {
             BaseFrm frm = Open(screen);
