@@ -519,10 +519,14 @@ namespace TALTARIA
                             continue;
                         }
                         string str = dr["FM_EXPRESSION"].ToString();
-                        //获取起始重量
-                        decimal btw = decimal.Parse(str.Replace('＜', '<').Split('<')[0]);
-                        //获取结束重量
-                        decimal ew = decimal.Parse(str.Split('≤')[1]);
+                        //获取起始重量、结束重量
+                        decimal btw, ew;
+                        if (str.Split('≤').Length < 2 || !decimal.TryParse(str.Replace('＜', '<').Split('<')[0], out btw) || !decimal.TryParse(str.Split('≤')[1], out ew))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (begin != btw)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -459,6 +459,7 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmCenterRecOptationFee))]
         [InlineData(typeof(FrmCenterTrunkLineFee))]
         [InlineData(typeof(FrmContractComePayFee))]
+        [InlineData(typeof(FrmContractDispFee))]
         public void FormulaSaveFromAnotherFormulaRefusesTheUnfinishedNewRange(Type screen)
         {
             BaseFrm frm = Open(screen);
