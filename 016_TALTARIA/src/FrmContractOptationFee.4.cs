@@ -593,7 +593,7 @@ namespace TALTARIA
 
                         string strExpression = dr["FM_EXPRESSION"].ToString();
                         decimal startTemp, endTemp;
-                        if (!decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out startTemp) || !decimal.TryParse(strExpression.Split('≤')[1], out endTemp))
+                        if (strExpression.Split('≤').Length < 2 || !decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out startTemp) || !decimal.TryParse(strExpression.Split('≤')[1], out endTemp))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
