@@ -550,7 +550,7 @@ namespace TALTARIA
                         }
                         string strExpression = rowData["FM_EXPRESSION"].ToString();
                         decimal startW, endW;
-                        if (!decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out startW) || !decimal.TryParse(strExpression.Split('≤')[1], out endW))
+                        if (strExpression.Split('≤').Length < 2 || !decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out startW) || !decimal.TryParse(strExpression.Split('≤')[1], out endW))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
