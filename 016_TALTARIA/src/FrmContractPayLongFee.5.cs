@@ -540,8 +540,13 @@ namespace TALTARIA
                         }
 
                         string expressionTxt = dr["FM_EXPRESSION"].ToString();
-                        Decimal beginW = decimal.Parse(expressionTxt.Replace('＜', '<').Split('<')[0]);
-                        Decimal endW = decimal.Parse(expressionTxt.Split('≤')[1]);
+                        Decimal beginW, endW;
+                        if (expressionTxt.Split('≤').Length < 2 || !decimal.TryParse(expressionTxt.Replace('＜', '<').Split('<')[0], out beginW) || !decimal.TryParse(expressionTxt.Split('≤')[1], out endW))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
 
                         if (startWeight2 != beginW)
                         {

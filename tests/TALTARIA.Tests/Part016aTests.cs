@@ -460,6 +460,7 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmCenterTrunkLineFee))]
         [InlineData(typeof(FrmContractComePayFee))]
         [InlineData(typeof(FrmContractDispFee))]
+        [InlineData(typeof(FrmContractPayLongFee))]
         public void FormulaSaveFromAnotherFormulaRefusesTheUnfinishedNewRange(Type screen)
         {
             BaseFrm frm = Open(screen);
