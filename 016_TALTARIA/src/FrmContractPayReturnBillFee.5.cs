@@ -532,8 +532,13 @@ namespace TALTARIA
                             continue;
                         }
                         string strExpression = dr["FM_EXPRESSION"].ToString();
-                        decimal beginExp = decimal.Parse(strExpression.Replace('＜', '<').Split('<')[0]);
-                        decimal endExp = decimal.Parse(strExpression.Split('≤')[1]);
+                        decimal beginExp, endExp;
+                        if (strExpression.Split('≤').Length < 2 || !decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out beginExp) || !decimal.TryParse(strExpression.Split('≤')[1], out endExp))
+                        {
+                            XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            this.txt_FM_EXPRESSION.Focus();
+                            return false;
+                        }
                         if (endWeight !=beginExp)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -461,6 +461,7 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmContractComePayFee))]
         [InlineData(typeof(FrmContractDispFee))]
         [InlineData(typeof(FrmContractPayLongFee))]
+        [InlineData(typeof(FrmContractPayReturnBillFee))]
         public void FormulaSaveFromAnotherFormulaRefusesTheUnfinishedNewRange(Type screen)
         {
             BaseFrm frm = Open(screen);
