@@ -509,7 +509,7 @@ namespace TALTARIA
                             continue;
                         string strExpression = dr["FM_EXPRESSION"].ToString();
                         decimal tempStartWeight, tempEndWeight;
-                        if (!decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out tempStartWeight) || !decimal.TryParse(strExpression.Split('≤')[1], out tempEndWeight))
+                        if (strExpression.Split('≤').Length < 2 || !decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out tempStartWeight) || !decimal.TryParse(strExpression.Split('≤')[1], out tempEndWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
