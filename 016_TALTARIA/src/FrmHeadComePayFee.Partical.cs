@@ -534,7 +534,7 @@ namespace TALTARIA
 
                         string revalue = dr["FM_EXPRESSION"].ToString();
                         decimal begin, end;
-                        if (!decimal.TryParse(revalue.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(revalue.Split('≤')[1], out end))
+                        if (revalue.Split('≤').Length < 2 || !decimal.TryParse(revalue.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(revalue.Split('≤')[1], out end))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
