@@ -434,7 +434,7 @@ namespace TALTARIA
                         }
                         string str = dr["FM_EXPRESSION"].ToString();
                         decimal begin, end;
-                        if (!decimal.TryParse(str.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(str.Split('≤')[1], out end))
+                        if (str.Split('≤').Length < 2 || !decimal.TryParse(str.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(str.Split('≤')[1], out end))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
