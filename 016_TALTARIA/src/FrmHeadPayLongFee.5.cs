@@ -577,7 +577,7 @@ namespace TALTARIA
                         }
                         string strWeight = dr["FM_EXPRESSION"].ToString();
                         Decimal strbeginWeight, strendWeight;
-                        if (!Decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out strbeginWeight) || !Decimal.TryParse(strWeight.Split('≤')[1], out strendWeight))
+                        if (strWeight.Split('≤').Length < 2 || !Decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out strbeginWeight) || !Decimal.TryParse(strWeight.Split('≤')[1], out strendWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
