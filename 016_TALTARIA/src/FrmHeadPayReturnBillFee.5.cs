@@ -504,7 +504,7 @@ namespace TALTARIA
                         string strExpression = dr["FM_EXPRESSION"].ToString();
                         string s = strExpression.Replace('＜', '<');
                         decimal decBegin, decWeight;
-                        if (!decimal.TryParse(s.Split('<')[0], out decBegin) || !decimal.TryParse(strExpression.Split('≤')[1], out decWeight))
+                        if (strExpression.Split('≤').Length < 2 || !decimal.TryParse(s.Split('<')[0], out decBegin) || !decimal.TryParse(strExpression.Split('≤')[1], out decWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
