@@ -553,7 +553,7 @@ namespace TALTARIA
                         string tmpstr1 = express.Replace('＜', '<');
                         decimal startCompute;
                         decimal endCompute;
-                        if (!decimal.TryParse(tmpstr1.Split('<')[0], out startCompute) || !decimal.TryParse(express.Split('≤')[1], out endCompute))
+                        if (express.Split('≤').Length < 2 || !decimal.TryParse(tmpstr1.Split('<')[0], out startCompute) || !decimal.TryParse(express.Split('≤')[1], out endCompute))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
