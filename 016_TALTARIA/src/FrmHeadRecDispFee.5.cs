@@ -591,7 +591,7 @@ namespace TALTARIA
                         string strFormulas = dr["FM_EXPRESSION"].ToString();
                         decimal decDbBeginWeight;
                         decimal decDbEndWeight;
-                        if (!decimal.TryParse(strFormulas.Replace('＜', '<').Split('<')[0], out decDbBeginWeight) || !decimal.TryParse(strFormulas.Split('≤')[1], out decDbEndWeight))
+                        if (strFormulas.Split('≤').Length < 2 || !decimal.TryParse(strFormulas.Replace('＜', '<').Split('<')[0], out decDbBeginWeight) || !decimal.TryParse(strFormulas.Split('≤')[1], out decDbEndWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
