@@ -495,7 +495,7 @@ namespace TALTARIA
                         string exp = drFormulas["FM_EXPRESSION"].ToString();
                         decimal beginWeight;
                         decimal endWeight;
-                        if (!decimal.TryParse(exp.Replace('＜', '<').Split(new char[] { '<' })[0], out beginWeight) || !decimal.TryParse(exp.Split(new char[] { '≤' })[1], out endWeight))
+                        if (exp.Split(new char[] { '≤' }).Length < 2 || !decimal.TryParse(exp.Replace('＜', '<').Split(new char[] { '<' })[0], out beginWeight) || !decimal.TryParse(exp.Split(new char[] { '≤' })[1], out endWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
