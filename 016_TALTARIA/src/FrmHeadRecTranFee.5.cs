@@ -545,7 +545,7 @@ namespace TALTARIA
                         string strExpression = dr["FM_EXPRESSION"].ToString();
                         decimal begin;
                         decimal end;
-                        if (!decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(strExpression.Split('≤')[1], out end))
+                        if (strExpression.Split('≤').Length < 2 || !decimal.TryParse(strExpression.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(strExpression.Split('≤')[1], out end))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
