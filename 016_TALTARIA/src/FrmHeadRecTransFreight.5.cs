@@ -475,7 +475,7 @@ namespace TALTARIA
                         string startandend = dr["FM_EXPRESSION"].ToString();
                         decimal tempstartWeight;
                         decimal tempendWeight;
-                        if (!decimal.TryParse(startandend.Replace('＜', '<').Split('<')[0], out tempstartWeight) || !decimal.TryParse(startandend.Split('≤')[1], out tempendWeight))
+                        if (startandend.Split('≤').Length < 2 || !decimal.TryParse(startandend.Replace('＜', '<').Split('<')[0], out tempstartWeight) || !decimal.TryParse(startandend.Split('≤')[1], out tempendWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
