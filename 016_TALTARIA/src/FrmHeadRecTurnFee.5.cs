@@ -501,7 +501,7 @@ namespace TALTARIA
                         }
                         string strWeight = dr["FM_EXPRESSION"].ToString();
                         decimal TempBeginWeight, TempEndWeight;
-                        if (!decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out TempBeginWeight) || !decimal.TryParse(strWeight.Split('≤')[1], out TempEndWeight))
+                        if (strWeight.Split('≤').Length < 2 || !decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out TempBeginWeight) || !decimal.TryParse(strWeight.Split('≤')[1], out TempEndWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
