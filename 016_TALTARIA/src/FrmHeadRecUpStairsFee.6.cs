@@ -183,7 +183,7 @@ namespace TALTARIA
                         }
                         string startAndend = dr["FM_EXPRESSION"].ToString();//提取重量区间
                         decimal tmpStartWeight, tmpEndWeight;
-                        if (!decimal.TryParse(startAndend.Replace('＜', '<').Split('<')[0], out tmpStartWeight) || !decimal.TryParse(startAndend.Split('≤')[1], out tmpEndWeight))
+                        if (startAndend.Split('≤').Length < 2 || !decimal.TryParse(startAndend.Replace('＜', '<').Split('<')[0], out tmpStartWeight) || !decimal.TryParse(startAndend.Split('≤')[1], out tmpEndWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
