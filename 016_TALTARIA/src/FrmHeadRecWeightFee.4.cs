@@ -542,7 +542,7 @@ namespace TALTARIA
                     }
                     string express = row["FM_EXPRESSION"].ToString();
                     decimal beginW, endW;
-                    if (!decimal.TryParse(express.Replace('＜', '<').Split('<')[0], out beginW) || !decimal.TryParse(express.Split('≤')[1], out endW))
+                    if (express.Split('≤').Length < 2 || !decimal.TryParse(express.Replace('＜', '<').Split('<')[0], out beginW) || !decimal.TryParse(express.Split('≤')[1], out endW))
                     {
                         XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_EXPRESSION.Focus();
