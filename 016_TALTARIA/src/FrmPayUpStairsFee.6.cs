@@ -197,7 +197,7 @@ namespace TALTARIA
                         if (dr.RowState != DataRowState.Deleted)
                         {
                             string str = dr["FM_EXPRESSION"].ToString();
-                            if (!decimal.TryParse(str.Replace('＜', '<').Split('<')[0], out weight1) || !decimal.TryParse(str.Split('≤')[1], out weight2))
+                            if (str.Split('≤').Length < 2 || !decimal.TryParse(str.Replace('＜', '<').Split('<')[0], out weight1) || !decimal.TryParse(str.Split('≤')[1], out weight2))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 this.txt_FM_EXPRESSION.Focus();
