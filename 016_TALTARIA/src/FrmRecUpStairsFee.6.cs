@@ -192,7 +192,7 @@ namespace TALTARIA
 
                         string expre= drf["FM_EXPRESSION"].ToString();
                         decimal tempStartWeight, tempEndWeight;
-                        if (!decimal.TryParse((expre.Replace('＜', '<')).Split('<')[0], out tempStartWeight) || !decimal.TryParse(expre.Split('≤')[1], out tempEndWeight))
+                        if (expre.Split('≤').Length < 2 || !decimal.TryParse((expre.Replace('＜', '<')).Split('<')[0], out tempStartWeight) || !decimal.TryParse(expre.Split('≤')[1], out tempEndWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
