@@ -172,7 +172,7 @@ namespace TALTARIA
                             continue;
                         var formula = dr["FM_EXPRESSION"].ToString();
                         decimal begin, end;
-                        if (!decimal.TryParse(formula.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(formula.Split('≤')[1], out end))
+                        if (formula.Split('≤').Length < 2 || !decimal.TryParse(formula.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(formula.Split('≤')[1], out end))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
