@@ -207,7 +207,7 @@ namespace TALTARIA
                         }
                         string tmpWeight = dr["FM_EXPRESSION"].ToString();
                         decimal tmp1, tmp2;
-                        if (!decimal.TryParse(tmpWeight.Replace('＜', '<').Split('<')[0], out tmp1) || !decimal.TryParse(tmpWeight.Split('≤')[1], out tmp2))
+                        if (tmpWeight.Split('≤').Length < 2 || !decimal.TryParse(tmpWeight.Replace('＜', '<').Split('<')[0], out tmp1) || !decimal.TryParse(tmpWeight.Split('≤')[1], out tmp2))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.txt_FM_EXPRESSION.Focus();
