@@ -534,7 +534,7 @@ namespace TALTARIA
                         if (drevery.RowState == DataRowState.Deleted) { continue; }
                         string textT = drevery["FM_EXPRESSION"].ToString();
                         decimal begin, ennd;
-                        if (!decimal.TryParse(textT.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(textT.Split('≤')[1], out ennd))
+                        if (textT.Split('≤').Length < 2 || !decimal.TryParse(textT.Replace('＜', '<').Split('<')[0], out begin) || !decimal.TryParse(textT.Split('≤')[1], out ennd))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
