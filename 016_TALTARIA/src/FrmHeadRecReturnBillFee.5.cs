@@ -492,7 +492,7 @@ namespace TALTARIA
                         string strExp = item["FM_EXPRESSION"].ToString();
                         decimal beginWeight;
                         decimal endWeight;
-                        if (!decimal.TryParse(strExp.Replace('＜', '<').Split('<')[0], out beginWeight) || !decimal.TryParse(strExp.Split('≤')[1], out endWeight))
+                        if (!decimal.TryParse(strExp.Replace('＜', '<').Split('<')[0], out beginWeight) || strExp.Split('≤').Length < 2 || !decimal.TryParse(strExp.Split('≤')[1], out endWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
