@@ -529,7 +529,7 @@ namespace TALTARIA
                         string strWeight = dr[ColFormulas.FM_EXPRESSION.ToString()].ToString();
                         decimal beginWeight;
                         decimal endWeight;
-                        if (!decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out beginWeight) || !decimal.TryParse(strWeight.Split('≤')[1], out endWeight))
+                        if (!decimal.TryParse(strWeight.Replace('＜', '<').Split('<')[0], out beginWeight) || strWeight.Split('≤').Length < 2 || !decimal.TryParse(strWeight.Split('≤')[1], out endWeight))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
