@@ -99,6 +99,10 @@
                       DataTable dt = resDs.Tables[0];
                       foreach (DataRow dr in dt.Rows)
                       {
+                        if (strAppend.Contains(";" + dr["QDA_SITE"].ToString() + ";"))
+                        {
+                          continue;
+                        }
                         if (!string.IsNullOrWhiteSpace(strAppend))
                         {
                           combDisp += ";";

@@ -782,6 +782,26 @@ namespace TALTARIA.Tests
         }
 
         [Theory]
+        [MemberData(nameof(Has), "btn_AddPlus")]
+        public void AddSitesKeepsASiteTheQuoteHasOnce(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                Focus(frm, r => true);
+                Quotes(frm).SelectRow(1);
+                DataRow row = Quotes(frm).GetDataRow(1);
+                string site = Rows("T_FINANCE_DISAREA", "QDA_QDRID", row["QDA_QDRID"]).First()["QDA_SITE"].ToString();
+                ChooseDestination(site);
+                Click(frm, "btn_AddPlus");
+                List<string> sites = row["QDR_RELATIONSITE"].ToString().Split(';').Where(s => s != "").ToList();
+                Assert.Equal(sites.Distinct(), sites);
+                Assert.Contains(site, sites);
+                frm.Revocation();
+            });
+        }
+
+        [Theory]
         [MemberData(nameof(Has), "btn_DelLess")]
         public void RemoveSitesTakesTheChosenSiteOutOfTheQuotes(Type screen)
         {
