@@ -139,6 +139,10 @@ namespace TALTARIA
                                         DataTable dtSite = ds.Tables[0];
                                         foreach (DataRow drSite in dtSite.Rows)
                                         {
+                                            if (strDisp.Contains(";" + drSite["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(strDisp))
                                             {
                                                 strgetSite += ";";
