@@ -114,6 +114,10 @@ namespace TALTARIA
                                     DataTable dt_Query = ds_Query.Tables[0];
                                     foreach (DataRow querydr in dt_Query.Rows)
                                     {
+                                        if (addDispSite.Contains(";" + querydr["QDA_SITE"].ToString() + ";"))
+                                        {
+                                            continue;
+                                        }
                                         if (!string.IsNullOrWhiteSpace(addDispSite))
                                         {
                                             oldDispSite += ";";
