@@ -92,6 +92,8 @@ namespace TALTARIA
                                         DataTable dtDispPer = dataDispPer.Tables[0];
                                         foreach (DataRow drDis in dtDispPer.Rows)
                                         {
+                                            if (getSite.Contains(";" + drDis["QDA_SITE"].ToString() + ";"))
+                                                continue;
                                             if (!string.IsNullOrWhiteSpace(getSite))
                                                 strDisp += ";";
                                             strDisp += drDis["QDA_SITE"].ToString();
