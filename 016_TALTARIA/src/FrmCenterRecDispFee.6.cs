@@ -298,6 +298,10 @@ namespace TALTARIA
                                         DataTable dtFindSite = dsNewReturn.Tables[0];
                                         foreach (DataRow item in dtFindSite.Rows)
                                         {
+                                            if (tempSite.Contains(";" + item["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(tempSite))
                                             {
                                                 tempStr1 += ";";
@@ -314,12 +318,21 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
                                     return;
                                 } 
                             }
                             else
                             {
-                                drDis["DISPSITENAME"] = drDis["DISPSITENAME"].ToString().TrimEnd(';') + tempSite;
+                                string siteOld = drDis["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frm.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drDis["DISPSITENAME"] = siteOld;
 
                             }
 
@@ -328,6 +341,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
@@ -394,6 +408,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frm.Dispose();
                                     return;
                                 }
 
@@ -432,6 +447,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frm.Dispose();
             }
         }
 
