@@ -61,6 +61,10 @@ namespace TALTARIA
                                         DataTable dt = reqResult.Tables[0];
                                         foreach (DataRow dataRow2 in dt.Rows)
                                         {
+                                            if (strSite.Contains(";" + dataRow2["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(strSite))
                                             {
                                                 disName += ";";
@@ -77,12 +81,21 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAddSendSite.Dispose();
                                     return;
                                 }
                             }
                             else
                             {
-                                row["DISPSITENAME"] = row["DISPSITENAME"].ToString().TrimEnd(';') + strSite;
+                                string siteOld = row["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in frmAddSendSite.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                row["DISPSITENAME"] = siteOld;
                             }
 
                             rowUsingQprice["QDR_RELATIONSITE"] = row["DISPSITENAME"];
@@ -90,6 +103,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmAddSendSite.Dispose();
             }
 
         }
@@ -162,6 +176,7 @@ namespace TALTARIA
                                 catch (Exception)
                                 {
                                     XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    frmAddSendSite.Dispose();
                                     return;
                                 }
 
@@ -200,6 +215,7 @@ namespace TALTARIA
                         }
                     }
                 }
+                frmAddSendSite.Dispose();
             }
 
         }
