@@ -106,6 +106,10 @@ namespace TALTARIA
                                         DataTable dt = dataSet.Tables[0];
                                         foreach (DataRow drc in dt.Rows)
                                         {
+                                            if (s.Contains(";" + drc["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(s))
                                             {
                                                 strSite += ";";
