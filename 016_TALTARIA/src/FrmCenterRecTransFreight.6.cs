@@ -120,6 +120,10 @@ namespace TALTARIA
                                         DataTable tmpDt = ds.Tables[0];
                                         foreach (DataRow tmpDr in tmpDt.Rows)
                                         {
+                                            if (siteName.Contains(";" + tmpDr["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(siteName))
                                             {
                                                 siteN += ";";
