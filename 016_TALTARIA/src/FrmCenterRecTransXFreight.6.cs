@@ -50,6 +50,10 @@ namespace TALTARIA
                                         DataTable dt = l_ds.Tables[0];
                                         foreach (DataRow dr in dt.Rows)
                                         {
+                                            if (addSite.Contains(";" + dr["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(addSite))
                                             {
                                                 existsDes += ";";
@@ -74,7 +78,15 @@ namespace TALTARIA
                             }
                             else
                             {
-                                dRow["DISPSITENAME"] = dRow["DISPSITENAME"].ToString().TrimEnd(';') + addSite;
+                                string siteOld = dRow["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in f.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                dRow["DISPSITENAME"] = siteOld;
                             }
                             l_dr["QDR_RELATIONSITE"] = dRow["DISPSITENAME"];
                             l_dr["ISLOAD"] = 1;
