@@ -95,6 +95,10 @@ namespace TALTARIA
                                         DataTable tblDisp = dt.Tables[0];
                                         foreach (DataRow dr2 in tblDisp.Rows)
                                         {
+                                            if (str_AddSiteName.Contains(";" + dr2["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(str_AddSiteName))
                                             {
                                                 disp += ";";
@@ -118,7 +122,15 @@ namespace TALTARIA
                             }
                             else
                             {
-                                row1["DISPSITENAME"] = row1["DISPSITENAME"].ToString().TrimEnd(';') + str_AddSiteName.ToString();
+                                string siteOld = row1["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in fas.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                row1["DISPSITENAME"] = siteOld;
                             }
                             dr["QDR_RELATIONSITE"] = row1["DISPSITENAME"];
                             dr["ISLOAD"] = 1;
