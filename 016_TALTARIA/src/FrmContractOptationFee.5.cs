@@ -50,6 +50,10 @@ namespace TALTARIA
                                         DataTable dtResult = dsResult.Tables[0];
                                         foreach (DataRow row in dtResult.Rows)
                                         {
+                                            if (AddSendSite.Contains(";" + row["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(AddSendSite))
                                             {
                                                 strSendSite += ";";
@@ -71,7 +75,15 @@ namespace TALTARIA
                             }
                             else
                             {
-                                drFind["DISPSITENAME"] = (drFind["DISPSITENAME"].ToString().TrimEnd(';')) + AddSendSite;
+                                string siteOld = drFind["DISPSITENAME"].ToString().TrimEnd(';') + ";";
+                                foreach (DataRow drS in SendSite.dtDisp.Rows)
+                                {
+                                    if (!(";" + siteOld).Contains(";" + drS["DESTINATION_NAME"].ToString() + ";"))
+                                    {
+                                        siteOld += drS["DESTINATION_NAME"].ToString() + ";";
+                                    }
+                                }
+                                drFind["DISPSITENAME"] = siteOld;
                             }
                             QuotationRow["QDR_RELATIONSITE"] = drFind["DISPSITENAME"];
                             QuotationRow["ISLOAD"] = 1;
