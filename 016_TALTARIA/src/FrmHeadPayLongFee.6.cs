@@ -71,6 +71,10 @@ namespace TALTARIA
                                         DataTable dtret = dsret.Tables[0];
                                         foreach (DataRow drq in dtret.Rows)
                                         {
+                                            if (site.Contains(";" + drq["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(site))
                                             {
                                                 relationsite += ";";
