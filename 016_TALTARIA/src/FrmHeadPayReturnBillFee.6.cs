@@ -67,6 +67,10 @@ namespace TALTARIA
                                         DataTable temp = ds.Tables[0];
                                         foreach (DataRow row in temp.Rows)
                                         {
+                                            if (disp.Contains(";" + row["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(disp))
                                             {
                                                 disPgh += ";";
