@@ -124,6 +124,10 @@ namespace TALTARIA
                                         DataTable dtDisparea = dsDisp.Tables[0];
                                         foreach (DataRow drDisparea in dtDisparea.Rows)
                                         {
+                                            if (NewSite.Contains(";" + drDisparea["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(NewSite))
                                             {
                                                 str += ";";
