@@ -59,6 +59,8 @@ namespace TALTARIA
                                         DataTable dt = ds.Tables[0];
                                         foreach (DataRow row in dt.Rows)
                                         {
+                                            if (allDest.Contains(";" + row["QDA_SITE"].ToString() + ";"))
+                                                continue;
                                             if (!string.IsNullOrWhiteSpace(allDest))
                                                 oldArea += ";";
                                             oldArea += row["QDA_SITE"].ToString();
