@@ -317,6 +317,10 @@ namespace TALTARIA
                                         DataTable tb = ds.Tables[0];
                                         foreach (DataRow item in tb.Rows)
                                         {
+                                            if (add.Contains(";" + item["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(add))
                                             {
                                                 deleteTemp += ";";
