@@ -64,6 +64,10 @@ namespace TALTARIA
                                     DataTable dt = ds.Tables[0];
                                     foreach (DataRow dr1 in dt.Rows)
                                     {
+                                        if (newSite.Contains(";" + dr1["QDA_SITE"].ToString() + ";"))
+                                        {
+                                            continue;
+                                        }
                                         if (!string.IsNullOrWhiteSpace(newSite))
                                         {
                                             tempSiteName += ";";
