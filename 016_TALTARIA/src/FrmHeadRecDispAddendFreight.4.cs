@@ -99,6 +99,10 @@ namespace TALTARIA
                                         DataTable dt = ds.Tables[0];
                                         foreach (DataRow dra in dt.Rows)
                                         {
+                                            if (addSideName.Contains(";" + dra["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(addSideName))
                                             {
                                                 dispName += ";";
