@@ -50,6 +50,7 @@ namespace TALTARIA
                                             DataTable dtFinance_Disarea = ds.Tables[0];
                                             foreach (DataRow item in dtFinance_Disarea.Rows)
                                             {
+                                                if (FileName.Contains(";" + item["QDA_SITE"].ToString() + ";")) continue;
                                                 if (!string.IsNullOrWhiteSpace(FileName)) strDispsitename += ";";
                                                 strDispsitename += item["QDA_SITE"].ToString();
                                             }
