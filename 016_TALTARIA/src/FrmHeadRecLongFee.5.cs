@@ -136,6 +136,10 @@ namespace TALTARIA
                                         DataTable destination = ds.Tables[0];
                                         foreach (DataRow far in destination.Rows)
                                         {
+                                            if (plusNewSite.Contains(";" + far["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(plusNewSite))
                                             {
                                                 relationsitename += ";";
