@@ -87,6 +87,10 @@ namespace TALTARIA
 
                                         foreach (DataRow drr in dta.Rows)
                                         {
+                                            if (str.Contains(";" + drr["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(str))
                                             {
                                                 stra += ";";
