@@ -54,6 +54,10 @@ namespace TALTARIA
                                         string alwarDisp = string.Empty;
                                         foreach (DataRow db in ds.Tables[0].Rows)
                                         {
+                                            if (destination_name.Contains(";" + db["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(destination_name))
                                             {
                                                 alwarDisp += ";";
