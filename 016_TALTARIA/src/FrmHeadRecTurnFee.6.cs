@@ -62,6 +62,10 @@ namespace TALTARIA
 
                                         foreach (DataRow drsite in dt.Rows)
                                         {
+                                            if (addstr.Contains(";" + drsite["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(addstr))
                                             {
                                                 strdata += ";";
