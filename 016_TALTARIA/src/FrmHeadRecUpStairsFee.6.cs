@@ -339,6 +339,10 @@ namespace TALTARIA
                                         DataTable dtMain = ds.Tables[0];
                                         foreach (DataRow drM in dtMain.Rows)
                                         {
+                                            if (strSite.Contains(";" + drM["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(strSite))
                                             {
                                                 mainSite += ";";
