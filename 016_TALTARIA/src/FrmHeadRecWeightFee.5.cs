@@ -59,6 +59,10 @@ namespace TALTARIA
                                         DataTable dt = result.Tables[ 0 ];
                                         foreach ( DataRow iDataRow in dt.Rows )
                                         {
+                                            if ( dis.Contains( ";" + iDataRow[ "QDA_SITE" ].ToString() + ";" ) )
+                                            {
+                                                continue;
+                                            }
                                             if ( !string.IsNullOrWhiteSpace( dis ) )
                                             {
                                                 strdis = strdis + ";";
