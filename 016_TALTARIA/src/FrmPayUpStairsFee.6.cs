@@ -337,6 +337,10 @@ namespace TALTARIA
                                     DataTable dtSite = dsBackResults.Tables[0];
                                     foreach (DataRow dr0 in dtSite.Rows)
                                     {
+                                        if (strCheckSite.Contains(";" + dr0["QDA_SITE"].ToString() + ";"))
+                                        {
+                                            continue;
+                                        }
                                         if (!string.IsNullOrWhiteSpace(strCheckSite))
                                         {
                                             strSite += ";";
