@@ -366,6 +366,10 @@ namespace TALTARIA
                                         string drSite = string.Empty;
                                         foreach (DataRow drStatu in dsStatus.Tables[0].Rows)
                                         {
+                                            if (selectedDest.Contains(";" + drStatu["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(selectedDest))
                                             {
                                                 drSite += ";";
