@@ -345,6 +345,10 @@ namespace TALTARIA
                                 DataTable dt = DsData.Tables[0];
                                 foreach (DataRow dr in dt.Rows)
                                 {
+                                    if (strSiteDisp.Contains(";" + dr["QDA_SITE"].ToString() + ";"))
+                                    {
+                                        continue;
+                                    }
                                     if (!string.IsNullOrWhiteSpace(strSiteDisp))
                                     {
                                         strResult += ";";//添加在网点前面
