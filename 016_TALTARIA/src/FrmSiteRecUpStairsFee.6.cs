@@ -380,6 +380,7 @@ namespace TALTARIA
                                         DataTable dtsite = query.Tables[0];
                                         foreach (DataRow dr in dtsite.Rows)
                                         {
+                                            if (strdisp.Contains(";" + dr["QDA_SITE"].ToString() + ";")) continue;
                                             if (!string.IsNullOrWhiteSpace(strdisp)) siteName += ";";//拼接站点显示用分割符号
                                             siteName += dr["QDA_SITE"].ToString();
                                         }
