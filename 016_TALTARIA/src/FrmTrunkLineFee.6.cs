@@ -95,6 +95,10 @@ namespace TALTARIA
                                         DataTable dtdis = ds.Tables[0];
                                         foreach (DataRow destRow in dtdis.Rows)
                                         {
+                                            if (userSite.Contains(";" + destRow["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             // userSite always starts with ';' here, so every
                                             // fetched site gets a leading separator: fetched X and
                                             // Y give ";X;Y", and with picks ";A;" the stored list
