@@ -51,6 +51,10 @@ namespace TALTARIA
                                         DataTable dt = dsResult.Tables[0];
                                         foreach (DataRow row1 in dt.Rows)
                                         {
+                                            if (DispSiteData.Contains(";" + row1["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(DispSiteData))
                                             {
                                                 strDispSiteName += ";";
