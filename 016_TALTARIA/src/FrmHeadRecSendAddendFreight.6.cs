@@ -117,6 +117,10 @@ namespace TALTARIA
                                         DataTable dt = dsReceipt.Tables[0];
                                         foreach (DataRow dr in dt.Rows)
                                         {
+                                            if (publicDobatch.Contains(";" + dr["QDA_SITE"].ToString() + ";"))
+                                            {
+                                                continue;
+                                            }
                                             if (!string.IsNullOrWhiteSpace(publicDobatch))
                                             {
                                                 publicDBRelation += ";";
