@@ -292,6 +292,12 @@ namespace TALTARIA
                                     string strActionSendData = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsNewReturn = HttpHelper.TransData(ServerName.TranSServer, MethodName.qryT_FINANCE_DISAREA,
                                         strActionSendData);
+                                    if (!Utility.IsTranOK(dsNewReturn))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsNewReturn) && Utility.GetRowCount(dsNewReturn) > 0)
                                     {
                                         string tempStr1 = string.Empty;
@@ -372,6 +378,12 @@ namespace TALTARIA
                                     string strActionSendData = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsNewReturn = HttpHelper.TransData(ServerName.TranSServer, MethodName.qryT_FINANCE_DISAREA,
                                         strActionSendData);
+                                    if (!Utility.IsTranOK(dsNewReturn))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frm.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsNewReturn) && Utility.GetRowCount(dsNewReturn) > 0)
                                     {
                                         string tempStr = string.Empty;
