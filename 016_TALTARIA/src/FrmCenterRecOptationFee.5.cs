@@ -54,6 +54,12 @@ namespace TALTARIA
                                     dicCondition.Add("UPDATESTATUS", "1");//查询接口条件过滤-1为全部，0为删除状态2为正常状态
                                     string reqJSON = JsonConvertHelper.DicToTableJson(dicCondition, "T_FINANCE_DISAREA_QRY");
                                     DataSet reqResult = HttpHelper.TransData(ServerName.QUOTEDPRICE, MethodName.qryT_FINANCE_DISAREA, reqJSON);
+                                    if (!Utility.IsTranOK(reqResult))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAddSendSite.Dispose();
+                                        return;
+                                    }
 
                                     if (Utility.IsTranOK(reqResult) && Utility.GetRowCount(reqResult) > 0)
                                     {
@@ -141,6 +147,12 @@ namespace TALTARIA
                                     dicCondition.Add("UPDATESTATUS", "1");//查询接口条件过滤-1为全部，0为删除状态2为正常状态
                                     string reqJSON = JsonConvertHelper.DicToTableJson(dicCondition, "T_FINANCE_DISAREA_QRY");
                                     DataSet reqResult = HttpHelper.TransData(ServerName.QUOTEDPRICE, MethodName.qryT_FINANCE_DISAREA, reqJSON);
+                                    if (!Utility.IsTranOK(reqResult))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        frmAddSendSite.Dispose();
+                                        return;
+                                    }
 
                                     if (Utility.IsTranOK(reqResult) && Utility.GetRowCount(reqResult) > 0)
                                     {
