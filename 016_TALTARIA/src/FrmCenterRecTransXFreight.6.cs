@@ -44,6 +44,12 @@ namespace TALTARIA
                                     paramUrl.Add("UPDATESTATUS", "1");
                                     string l_whereKey = JsonConvertHelper.DicToTableJson(paramUrl, "T_FINANCE_DISAREA_QRY");
                                     DataSet l_ds = HttpHelper.TransData(ServerName.TranCentralWebServer, MethodName.qryT_FINANCE_DISAREA, l_whereKey);
+                                    if (!Utility.IsTranOK(l_ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        f.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(l_ds) && Utility.GetRowCount(l_ds) > 0)
                                     {
                                         string existsDes = string.Empty;
@@ -123,6 +129,12 @@ namespace TALTARIA
                                     paramUrl.Add("UPDATESTATUS", "1");
                                     string l_whereKey = JsonConvertHelper.DicToTableJson(paramUrl, "T_FINANCE_DISAREA_QRY");
                                     DataSet l_ds = HttpHelper.TransData(ServerName.TranCentralWebServer, MethodName.qryT_FINANCE_DISAREA, l_whereKey);
+                                    if (!Utility.IsTranOK(l_ds))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        f.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(l_ds) && Utility.GetRowCount(l_ds) > 0)
                                     {
                                         string proDis = string.Empty;
