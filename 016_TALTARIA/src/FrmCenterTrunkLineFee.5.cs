@@ -89,6 +89,12 @@ namespace TALTARIA
                                     dic.Add("UPDATESTATUS", "1");
                                     string qda = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
                                     DataSet dt = HttpHelper.TransData(ServerName.PDA, MethodName.qryT_FINANCE_DISAREA, qda);
+                                    if (!Utility.IsTranOK(dt))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        fas.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dt) && Utility.GetRowCount(dt) > 0)
                                     {
                                         string disp = string.Empty;
@@ -167,6 +173,12 @@ namespace TALTARIA
                                     dic.Add("UPDATESTATUS", "1");
                                     string qda = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISAREA_QRY");
                                     DataSet dt = HttpHelper.TransData(ServerName.PDA, MethodName.qryT_FINANCE_DISAREA, qda);
+                                    if (!Utility.IsTranOK(dt))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        fas.Dispose();
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dt) && Utility.GetRowCount(dt) > 0)
                                     {
                                         string disp = string.Empty;
