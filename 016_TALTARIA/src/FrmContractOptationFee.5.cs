@@ -43,6 +43,11 @@ namespace TALTARIA
                                     param.Add("UPDATESTATUS", "1");
                                     string jsonConfig = JsonConvertHelper.DicToTableJson(param, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsResult = HttpHelper.TransData(ServerName.MOSA, MethodName.qryT_FINANCE_DISAREA, jsonConfig);
+                                    if (!Utility.IsTranOK(dsResult))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                                     {
                                         //表中已有数据
@@ -121,6 +126,11 @@ namespace TALTARIA
                                     param.Add("UPDATESTATUS", "1");
                                     string jsonConfig = JsonConvertHelper.DicToTableJson(param, "T_FINANCE_DISAREA_QRY");
                                     DataSet dsResult = HttpHelper.TransData(ServerName.MOSA, MethodName.qryT_FINANCE_DISAREA, jsonConfig);
+                                    if (!Utility.IsTranOK(dsResult))
+                                    {
+                                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                        return;
+                                    }
                                     if (Utility.IsTranOK(dsResult) && Utility.GetRowCount(dsResult) > 0)
                                     {
                                         //表中已有数据
