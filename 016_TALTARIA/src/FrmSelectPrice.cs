@@ -134,7 +134,7 @@ namespace TALTARIA
                 foreach (DataColumn dc in dt.Columns)
                 {
                     //复制数据
-                    drNew[dc.ColumnName] = dr[dc.ColumnName].ToString();
+                    drNew[dc.ColumnName] = lst.Contains(dc.ColumnName) ? (object)dr[dc.ColumnName].ToString() : dr[dc.ColumnName];
                 }
                 dtNew.Rows.Add(drNew);//将DataRow对象添加到每个DataTable对象的行集合中　
             }
