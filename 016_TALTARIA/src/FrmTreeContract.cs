@@ -99,7 +99,7 @@ namespace TALTARIA
             {
                 foreach (TreeListNode node in tree_Contract.Nodes)
                 {
-                    if (node.GetValue(1).ToString() == dr["EMPLOYEE_NAME"].ToString())
+                    if (node.GetValue(0).ToString() == dr["EMPLOYEE_NAME"].ToString())
                     {
                         node.Checked = true;
                     }
@@ -107,7 +107,7 @@ namespace TALTARIA
                     {
                         foreach (TreeListNode cnode in node.Nodes)
                         {
-                            if (cnode.GetValue(1).ToString() == dr["EMPLOYEE_NAME"].ToString())
+                            if (cnode.GetValue(0).ToString() == dr["EMPLOYEE_NAME"].ToString())
                             {
                                 cnode.Checked = true;
                             }
