@@ -199,6 +199,12 @@ namespace TALTARIA
 
                     dtCopyData.ImportRow(dr);
 
+                    if (string.IsNullOrEmpty(nextVal))
+                    {
+                        XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
+
                     DataRow[] disp = dt_Disp.Select(" QDR_ID='" + dtCopyData.Rows[0]["QDA_QDRID"].ToString() + "'");
 
                     string strCopyName = dr["QE_NAME"].ToString();
