@@ -524,7 +524,7 @@ namespace TALTARIA
             DataTable dt = dtAll.Clone();
             string strDesSite = strDate.Trim();
             strDesSite = strDesSite.Trim(';');
-            if (!string.IsNullOrWhiteSpace(strDesSite))
+            if (!string.IsNullOrWhiteSpace(strDesSite) && dtAll.Columns.Contains("DESTINATION_NAME"))
             {
                 string[] strDesSiteArray = strDesSite.Split(';').Distinct().ToArray();
 
