@@ -389,8 +389,8 @@ WHERE T.LIST_CODE = '{0}' AND T.SCAN_SITE='{1}' ) T WHERE T.r_num = 1  ", listCo
                 Send3.Visible = true;
 
                 // Unlike the stop 1 arrival query, ARRIVE_TIME here is copied from the list
-                // itself. SJ_DATE is the whole list's arrival minus departure, in days without the
-                // ×24, so the same label name carries a different unit and span for this stop.
+                // itself. SJ_DATE is the whole list's arrival minus departure in hours (×24), so it
+                // is not limited to the leg that ends at stop 2.
                 DataSet ds4 = Utility.GetQueryResult(string.Format
                               (@"  SELECT T.* FROM (
 SELECT T.COME_CODE,
@@ -408,7 +408,7 @@ SELECT T.COME_CODE,
        L.ARRIVE_TIME,
        T.LOAD_SITUATION,
        T.DRIVER_SCAN_DATE,
-       ROUND(L.COME_DATE - L.SEND_DATE, 2) AS SJ_DATE,
+       ROUND((L.COME_DATE - L.SEND_DATE)*24, 2) AS SJ_DATE,
        row_number() over(partition by t.LIST_CODE order by t.SCAN_DATE desc) as r_num
   FROM TAB_TRUCK_COME T
   LEFT JOIN TAB_TRUCK_LIST L
