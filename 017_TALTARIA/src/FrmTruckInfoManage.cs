@@ -58,6 +58,7 @@ namespace TALTARIA
         }
         public override void Revocation()
         {
+            flag = 0;
             curDataSource1.CancelData();
         }
         public override void Exit()
