@@ -156,7 +156,10 @@ namespace TALTARIA
                 {
                     DataTable dtDel = ((DataTable)curDataSource1.DataSource).GetChanges(DataRowState.Deleted);
                     //如果没有更改，退出
-                    dtDel.RejectChanges();
+                    if (dtDel != null)
+                    {
+                        dtDel.RejectChanges();
+                    }
                     if (Utility.GetRowCount(dtDel) <= 0)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("没有数据改变，不需要保存!");
@@ -715,14 +718,14 @@ SELECT LINE_CODE,
                 return false;
             }
             DateTime sendtime = Convert.ToDateTime(date_SendTime.Text.ToString().Trim());
-            DateTime stop_site1_sendtime = Convert.ToDateTime(date_STOP_SITE1_SEND_DATE.Text.ToString().Trim());
-            DateTime stop_site2_sendtime = Convert.ToDateTime(date_STOP_SITE2_SEND_DATE.Text.ToString().Trim());
-            DateTime stop_site3_sendtime = Convert.ToDateTime(date_STOP_SITE3_SEND_DATE.Text.ToString().Trim());
+            DateTime stop_site1_sendtime = string.IsNullOrWhiteSpace(date_STOP_SITE1_SEND_DATE.Text.ToString().Trim()) ? Convert.ToDateTime("2001-01-01 00:00:00") : Convert.ToDateTime(date_STOP_SITE1_SEND_DATE.Text.ToString().Trim());
+            DateTime stop_site2_sendtime = string.IsNullOrWhiteSpace(date_STOP_SITE2_SEND_DATE.Text.ToString().Trim()) ? Convert.ToDateTime("2001-01-01 00:00:00") : Convert.ToDateTime(date_STOP_SITE2_SEND_DATE.Text.ToString().Trim());
+            DateTime stop_site3_sendtime = string.IsNullOrWhiteSpace(date_STOP_SITE3_SEND_DATE.Text.ToString().Trim()) ? Convert.ToDateTime("2001-01-01 00:00:00") : Convert.ToDateTime(date_STOP_SITE3_SEND_DATE.Text.ToString().Trim());
 
             DateTime cometime = Convert.ToDateTime(text_COME_DATE.Text.ToString().Trim());
-            DateTime stop_site1_cometime = Convert.ToDateTime(date_STOP_SITE1_COME_DATE.Text.ToString().Trim());
-            DateTime stop_site2_cometime = Convert.ToDateTime(date_STOP_SITE2_COME_DATE.Text.ToString().Trim());
-            DateTime stop_site3_cometime = Convert.ToDateTime(date_STOP_SITE3_COME_DATE.Text.ToString().Trim());
+            DateTime stop_site1_cometime = string.IsNullOrWhiteSpace(date_STOP_SITE1_COME_DATE.Text.ToString().Trim()) ? Convert.ToDateTime("2001-01-01 00:00:00") : Convert.ToDateTime(date_STOP_SITE1_COME_DATE.Text.ToString().Trim());
+            DateTime stop_site2_cometime = string.IsNullOrWhiteSpace(date_STOP_SITE2_COME_DATE.Text.ToString().Trim()) ? Convert.ToDateTime("2001-01-01 00:00:00") : Convert.ToDateTime(date_STOP_SITE2_COME_DATE.Text.ToString().Trim());
+            DateTime stop_site3_cometime = string.IsNullOrWhiteSpace(date_STOP_SITE3_COME_DATE.Text.ToString().Trim()) ? Convert.ToDateTime("2001-01-01 00:00:00") : Convert.ToDateTime(date_STOP_SITE3_COME_DATE.Text.ToString().Trim());
 
             if (!sendtime.ToString("yyyy-MM-dd").Equals("2001-01-01"))
             {
