@@ -85,6 +85,12 @@ namespace TALTARIA
             {
                 this.txt_ScanCard.Focus();
                 XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                List<string> s_savedlist = new List<string>();
+                foreach (DataRow row in dt_info.Rows)
+                {
+                    s_savedlist.Add(row["SCAN_CARD"].ToString());
+                }
+                sqLite.DeleteData(s_savedlist, "TAB_TRUCK_COME1", "SCAN_CARD");
                 dt_info.Clear();
             }
             else
@@ -112,9 +118,8 @@ namespace TALTARIA
                         s_numlist.Add(num);
                     }
                     sqLite.DeleteData(s_numlist, "TAB_TRUCK_COME1", "SCAN_CARD");
-                    dt_info = sqLite.GetSqliteData("TAB_TRUCK_COME1", null);
-
                     gv_SendScan.DeleteSelectedRows();
+                    BindScanRec();
                 }
             }
             else
@@ -147,7 +152,7 @@ namespace TALTARIA
             DataTable dt_source = sqLite.GetSqliteData("TAB_TRUCK_COME1");
             if (Utility.GetRowCount(dt_source) > 0)
             {
-                foreach (DataRow dr in dt_info.Rows)
+                foreach (DataRow dr in dt_source.Rows)
                 {
                     dr["SCAN_DATE"] = Convert.ToDateTime(dr["SCAN_DATE"]).ToString("yyyy-MM-dd HH:mm:ss");
                 }
@@ -204,7 +209,7 @@ namespace TALTARIA
             }
             Dictionary<string, string> dic = new Dictionary<string, string>();
             StringBuilder sbSql = new StringBuilder();
-            sbSql.AppendFormat("SELECT CARD_CODE from TAB_TRUCK_INFO WHERE  TRUCK_NUM='" + this.txt_ScanCard.Text.Trim().Replace("'", "''") + "'");
+            sbSql.Append("SELECT CARD_CODE from TAB_TRUCK_INFO WHERE  TRUCK_NUM='" + this.txt_ScanCard.Text.Trim().Replace("'", "''") + "'");
             dic.Add("SQL", sbSql.ToString().Replace("\r", "").Replace("\t", "").Replace("\n", ""));
             string json = JsonConvertHelper.DicToTableJson(dic, "DATABASE_QRY");//转换为json
             DataSet ds = HttpHelper.TransData(ServerName.PdaServices, MethodName.qryDATABASE_INTERFACE, json);
@@ -216,6 +221,12 @@ namespace TALTARIA
                     this.txt_ScanCard.Focus();
                     return;
                 }
+            }
+            else
+            {
+                XtraMessageBox.Show("查询车牌号失败！", "系统提示", MessageBoxButtons.OK);
+                this.txt_ScanCard.Focus();
+                return;
             }
             if (string.IsNullOrWhiteSpace(this.cur_ScanSite.Text))
             {
@@ -234,7 +245,10 @@ namespace TALTARIA
             sqLite.AddNewTable(dt_info, "TAB_TRUCK_COME1");
             this.txt_ScanCard.Text = string.Empty;
             this.txt_ScanCard.Focus();
-            this.cur_ScanSite.Text = string.Empty;
+            if (this.cur_ScanSite.Enabled)
+            {
+                this.cur_ScanSite.Text = string.Empty;
+            }
 
             curDataSource1.DataSource = dt_info;
         }
