@@ -64,6 +64,12 @@ namespace TALTARIA
                     return;
                 }
             }
+            else
+            {
+                XtraMessageBox.Show("查询车牌号失败！", "系统提示", MessageBoxButtons.OK);
+                this.txt_ScanCard.Focus();
+                return;
+            }
 
             if (string.IsNullOrWhiteSpace(this.cur_ScanSite.Text))
             {
@@ -92,7 +98,7 @@ namespace TALTARIA
             DataTable dt_normInfo = this.sqLite.GetSqliteData("TAB_TRUCK_SEND1");
             if (Utility.GetRowCount(dt_normInfo) > 0)
             {
-                foreach (DataRow item in dt_info.Rows)
+                foreach (DataRow item in dt_normInfo.Rows)
                 {
                     item["SCAN_DATE"] = Convert.ToDateTime(item["SCAN_DATE"]).ToString("yyyy-MM-dd HH:mm:ss"); 
                 }
@@ -164,13 +170,19 @@ namespace TALTARIA
 
             itemJosn.Clear();
             strSql.Clear();
-            strSql.AppendFormat("SELECT * FROM TAB_TRUCK_LIST where LIST_CARD='" + dt_info.Rows[0]["SCAN_CARD"].ToString().Replace("'", "''") +
-                "'  AND SENDSEAL_SCAN_SITE='" + BaseInfoCommon.CurrentUser.OWNER_SITE.Replace("'", "''") + "'  ");
+            List<string> cards = dt_info.Rows.Cast<DataRow>().Select(r => r["SCAN_CARD"].ToString()).Distinct().ToList();
+            strSql.AppendFormat("SELECT * FROM TAB_TRUCK_LIST where LIST_CARD IN ('" + string.Join("','", cards.Select(c => c.Replace("'", "''")).ToArray()) +
+                "')  AND SENDSEAL_SCAN_SITE='" + BaseInfoCommon.CurrentUser.OWNER_SITE.Replace("'", "''") + "'  ");
             strSql.AppendFormat(" and  IS_DONE=0");//已经完成的不允许修改
             itemJosn.Add("SQL", strSql.ToString().Replace("\r", "").Replace("\t", "").Replace("\n", ""));
             string jsonData1 = JsonConvertHelper.DicToTableJson(itemJosn, "DATABASE_QRY");
             DataSet dataSet = HttpHelper.TransData(ServerName.HQ, MethodName.qryDATABASE_INTERFACE, jsonData1);
-            if (dataSet.Tables[0].Rows.Count > 0)
+            if (!Utility.IsTranOK(dataSet))
+            {
+                XtraMessageBox.Show("查询封签扫描失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            if (ContainsAllCards(dataSet.Tables[0], cards))
             {
                 string jsonDataSend = JsonConvertHelper.DicToTableJson(dt_info, "TAB_TRUCK_SEND_ADD");
                 DataSet requestDataSend = HttpHelper.TransData(ServerName.HQ, "saveTAB_TABLES", jsonDataSend);
@@ -178,6 +190,7 @@ namespace TALTARIA
                 {
                     this.txt_ScanCard.Focus();
                     XtraMessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    sqLite.DeleteData(dt_info.Rows.Cast<DataRow>().Select(r => r["SCAN_DATE"].ToString()).ToList(), "TAB_TRUCK_SEND1", "SCAN_DATE");
                     dt_info.Clear();
                 }
                 else
@@ -191,6 +204,20 @@ namespace TALTARIA
                 return;
             }
             
+        }
+
+        private static bool ContainsAllCards(DataTable table, List<string> cards)
+        {
+            foreach (string card in cards)
+            {
+                bool found = false;
+                foreach (DataRow row in table.Rows)
+                {
+                    if (row["LIST_CARD"].ToString() == card) { found = true; break; }
+                }
+                if (!found) return false;
+            }
+            return true;
         }
 
         public override void Delete()
