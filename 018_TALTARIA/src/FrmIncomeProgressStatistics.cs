@@ -47,7 +47,7 @@ namespace TALTARIA
             date_Start.Text = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd 08:00:00");
             date_End.Text = DateTime.Now.ToString("yyyy-MM-dd 07:59:59");
 
-            InitColumns();
+            dt_data = InitColumns();
             curDataSource1.DataSource = dt_data;
 
         }
