@@ -70,7 +70,7 @@ namespace TALTARIA
             {
                 Dictionary<string, string> WebParaDic = new Dictionary<string, string>();
                 #region 查询参数
-                string startDate = date_start.Text + " " + (ck_date1.Checked ? date_start2.Text + ":00" : "00:00:01");
+                string startDate = date_start.Text + " " + (ck_date1.Checked ? date_start2.Text + ":00" : "00:00:00");
                 string endDate = date_end.Text + " " + (ck_date2.Checked ? date_end2.Text + ":59" : "23:59:59");
                 if (string.IsNullOrWhiteSpace(date_start.Text) || string.IsNullOrWhiteSpace(date_end.Text))
                 {
