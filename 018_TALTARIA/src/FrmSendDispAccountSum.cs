@@ -113,6 +113,7 @@ namespace TALTARIA
         /// </summary>
         public override void Serach()
         {
+            bool waitShown = false;
             try
             {
                 Dictionary<string, string> dic = new Dictionary<string, string>();
@@ -449,7 +450,7 @@ namespace TALTARIA
                 }
                 if (BaseInfoCommon.CurrentUser.OWNER_SITE != "总部")
                 {
-                    sbSql.AppendFormat(@"AND A.DISPATCH_SITE IN (SELECT SITE_NAME
+                    sbSql.AppendFormat(@" AND A.DISPATCH_SITE IN (SELECT SITE_NAME
                                      FROM TAB_SITE A
                                     START WITH SITE_NAME = '{0}'
                                    CONNECT BY PRIOR SITE_NAME = (CASE SITE_NAME
@@ -465,11 +466,13 @@ namespace TALTARIA
                 sbSql.AppendFormat(" GROUP BY B.SITE_NAME, B.SUPERIOR_SITE, B.SITE_CODE");
                 dic.Add("SQL", sbSql.ToString());
                 this.ShowWait();
+                waitShown = true;
                 string strResult = JsonConvertHelper.DicToTableJson(dic, "DATABASE_QRY");
 
                 var ds = HttpHelper.TransData(ServerName.OSA_API, MethodName.qryDATABASE_INTERFACE, strResult);
 
                 this.CloseWait();
+                waitShown = false;
                 if (Utility.IsTranOK(ds))
                 {
                     if (Utility.GetRowCount(ds.Tables[0]) == 0)
@@ -494,6 +497,10 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                if (waitShown)
+                {
+                    this.CloseWait();
+                }
                 Istool = false;
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
