@@ -155,7 +155,7 @@ namespace TALTARIA
 
                 if (!string.IsNullOrWhiteSpace(cbe_SEND_SITE.Text))
                 {
-                    strBuilder.AppendFormat(" AND S.SITE_NAME = '" + EscapeSql(cbe_SEND_SITE.Text) + "' ");
+                    strBuilder.Append(" AND S.SITE_NAME = '" + EscapeSql(cbe_SEND_SITE.Text) + "' ");
                 }
                 if (!string.IsNullOrWhiteSpace(cbe_CENTER_SITE.Text))
                 {
@@ -171,7 +171,7 @@ namespace TALTARIA
                 }
                 if (!string.IsNullOrWhiteSpace(cbx_CITY.Text))
                 {
-                    strBuilder.AppendFormat(" AND S.CITY = '" + EscapeSql(cbx_CITY.Text.Trim()) + "' ");
+                    strBuilder.Append(" AND S.CITY = '" + EscapeSql(cbx_CITY.Text.Trim()) + "' ");
                 }
 
                 strBuilder.AppendFormat(" GROUP BY S.PROVINCE, S.SUPERIOR_SITE,S.SITE_NAME, S.CITY, S.JOIN_EMPLOYEE_NAME, E.DEPT_NAME");
