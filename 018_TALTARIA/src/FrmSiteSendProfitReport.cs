@@ -347,6 +347,8 @@ namespace TALTARIA
                         else//访问服务器失败
                         {
                             dt_Detail.Clear();
+                            XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
                         }
                         xtraTabControl2.SelectedTabPageIndex = 1;
                     }
