@@ -15,6 +15,7 @@ namespace TALTARIA
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.txt_REMARK = new DevExpress.XtraEditors.TextEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
@@ -42,7 +43,7 @@ namespace TALTARIA
             this.SCAN_SITE = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SCAN_MAN = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SCAN_MAN_CODE = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.timer1 = new System.Windows.Forms.Timer();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.SourceReturnBill = new CurDataSource();
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
