@@ -384,7 +384,7 @@ namespace TALTARIA
             this.SUMMONEY.FieldName = "SUMMONEY";
             this.SUMMONEY.Name = "SUMMONEY";
             this.SUMMONEY.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SumMoney", "{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SUMMONEY", "{0}")});
             this.SUMMONEY.Visible = true;
             this.SUMMONEY.VisibleIndex = 3;
             this.SUMMONEY.Width = 137;
