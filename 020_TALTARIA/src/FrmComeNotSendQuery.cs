@@ -202,40 +202,40 @@ namespace TALTARIA
                 {
                     return;
                 }
-                sb.AppendFormat("and a.scan_date between to_date('" + SqlEscape(date_Start.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss') and to_date('" + SqlEscape(date_end_time.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss')", new object[0]);
+                sb.Append("and a.scan_date between to_date('" + SqlEscape(date_Start.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss') and to_date('" + SqlEscape(date_end_time.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss')");
                 if (!string.IsNullOrWhiteSpace(cub_SCAN_SITES.Text.Trim()))
                 {
-                    sb.AppendFormat("and SCAN_SITE='" + SqlEscape(cub_SCAN_SITES.Text.Trim()) + "'", new object[0]);
+                    sb.Append("and SCAN_SITE='" + SqlEscape(cub_SCAN_SITES.Text.Trim()) + "'");
                 }
                 if (cbx_goods_type.Text.Trim() != "全部" && !string.IsNullOrWhiteSpace(cbx_goods_type.Text.Trim()))
                 {
-                    sb.AppendFormat("and a.GOODS_TYPE='" + SqlEscape(cbx_goods_type.Text.Trim()) + "'", new object[0]);
+                    sb.Append("and a.GOODS_TYPE='" + SqlEscape(cbx_goods_type.Text.Trim()) + "'");
                 }
                 // 寄件网点
                 if (!string.IsNullOrWhiteSpace(cbe_insite.Text.Trim()))
                 {
-                    sb.AppendFormat("and a.SEND_SITE='" + SqlEscape(cbe_insite.Text.Trim()) + "'", new object[0]);
+                    sb.Append("and a.SEND_SITE='" + SqlEscape(cbe_insite.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(cbe_class.Text.Trim()) && cbe_class.Text.Trim() != "全部")
                 {
-                    sb.AppendFormat("and a.CLASS='" + SqlEscape(cbe_class.Text.Trim()) + "'", new object[0]);
+                    sb.Append("and a.CLASS='" + SqlEscape(cbe_class.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(cmb_fast_type.Text.Trim()) && cmb_fast_type.Text.Trim() != "全部")
                 {
-                    sb.AppendFormat("and a.FAST_TYPE='" + SqlEscape(cmb_fast_type.Text.Trim()) + "'", new object[0]);
+                    sb.Append("and a.FAST_TYPE='" + SqlEscape(cmb_fast_type.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(cbe_intent_site.Text.Trim()))
                 {
-                    sb.AppendFormat("and a.DISPATCH_SITE='" + SqlEscape(cbe_intent_site.Text.Trim()) + "'", new object[0]);
+                    sb.Append("and a.DISPATCH_SITE='" + SqlEscape(cbe_intent_site.Text.Trim()) + "'");
                 }
 
                 if (check_site.Checked)//按相同网点查询
                 {
-                    sb.AppendFormat(" and a.PRE_OR_NEXT_STATION in(select same_site from tab_site) ", new object[0]);
+                    sb.Append(" and a.PRE_OR_NEXT_STATION in(select same_site from tab_site where site_name='" + SqlEscape(cub_next_site.Text.Trim()) + "') ");
                 }
                 else
                 {
-                    sb.AppendFormat(" and a.PRE_OR_NEXT_STATION='" + SqlEscape(cub_next_site.Text.Trim()) + "'", new object[0]);
+                    sb.Append(" and a.PRE_OR_NEXT_STATION='" + SqlEscape(cub_next_site.Text.Trim()) + "'");
                 }
                 sb.AppendFormat(" Order By a.Bill_Code", new object[0]);
             }
