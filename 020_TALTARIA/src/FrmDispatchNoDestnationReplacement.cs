@@ -77,7 +77,7 @@ namespace TALTARIA
         public override void Exit()
         {
             gv_cc1.UpdateCurrentRow();
-            if (Utility.GetRowCount(dtInfo.GetChanges()) > 0)
+            if (Utility.GetRowCount(dtInfo.GetChanges()) > 0 || Utility.GetRowCount(dtnew) > 0)
             {
                 if (DialogResult.Cancel == XtraMessageBox.Show("有数据未保存，确定关闭吗？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))//确定关闭吗？  
                     return;
@@ -111,9 +111,11 @@ namespace TALTARIA
             Dictionary<string, string> dic = new Dictionary<string, string>();
             string scanDateStart = this.date_Start.Text.Trim();
             string scanDateEnd = this.date_End.Text.Trim();
-            DateTime dts = Convert.ToDateTime(this.date_Start.Text);
+            DateTime dts;
+            DateTime.TryParse(this.date_Start.Text, out dts);
             DateTime timeAdd = dts.AddDays(31);
-            DateTime EndTime = Convert.ToDateTime(this.date_End.Text);
+            DateTime EndTime;
+            DateTime.TryParse(this.date_End.Text, out EndTime);
             string SCAN_SITE = this.ube_SCAN_SITE.Text.Trim();
             string CLASS = this.luo_CLASS.Text.Trim();
             string GOODS_TYPE = this.luo_GOODS_TYPE.Text.Trim();
@@ -339,7 +341,7 @@ namespace TALTARIA
                     ShowWait();
                     DataSet ds = HttpHelper.TransData(ServerName.JAVA_SERVER, MethodName.qryBILL_INTERFACE, json);
                     CloseWait();
-                    if (Utility.IsTranOK(ds))
+                    if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds.Tables[0]) > 0)
                     {
                         dr["WEIGHT"] = ds.Tables[0].Rows[0]["SETTLEMENT_WEIGHT"].ToString();
                     }
@@ -383,6 +385,10 @@ namespace TALTARIA
                 billCodes += "'" + EscapeSql(billCode.ToUpper().Trim()) + "',";
                 i++;
             }
+            if (string.IsNullOrEmpty(billCodes))
+            {
+                return;
+            }
             sb.AppendFormat("select * from tab_bill t where t.bill_code in ({0})", billCodes.TrimEnd(','));//通过运单编号查询这些运单的信息
             dic.Add("SQL", sb.ToString());
             string json1 = JsonConvertHelper.DicToTableJson(dic, "BILL_QRY");
@@ -395,6 +401,11 @@ namespace TALTARIA
             DataSet ds = HttpHelper.TransData(ServerName.JAVA_SERVER, MethodName.qrySCAN_INTERFACE, json);
             sb.Clear();
             dic.Clear();
+            if (!Utility.IsTranOK(ds_bill) || !Utility.IsTranOK(ds))
+            {
+                XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             if (Utility.GetRowCount(ds.Tables[0]) > 0)
             {
                 DataTable dt1 = ds_bill.Tables[0];
@@ -403,15 +414,20 @@ namespace TALTARIA
                 int j = 0;
                 foreach (DataRow dr in dtnew.Rows)
                 {
-                    if (ds_bill.Tables[0].Rows[j]["BILL_CODE"].Equals(dr["BILL_CODE"]))
+                    string code = EscapeSql(dr["BILL_CODE"].ToString());
+                    DataRow[] billRows = dt1.Select("BILL_CODE='" + code + "'");
+                    DataRow[] scanRows = dt2.Select("BILL_CODE='" + code + "'");
+                    DataRow billRow = billRows.Length > 0 ? billRows[0] : null;
+                    DataRow scanRow = scanRows.Length > 0 ? scanRows[0] : null;
+                    if (billRow != null && scanRow != null && billRow["BILL_CODE"].Equals(dr["BILL_CODE"]))
                     {
-                        if (dt1.Rows[j]["SEND_FINANCE_CENTER"].Equals(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER))
+                        if (billRow["SEND_FINANCE_CENTER"].Equals(BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER))
                         {
-                            if (dt2.Rows[j]["SCAN_SITE"].Equals(BaseInfoCommon.CurrentUser.OWNER_SITE))
+                            if (scanRow["SCAN_SITE"].Equals(BaseInfoCommon.CurrentUser.OWNER_SITE))
                             {
-                                dr["PRE_OR_NEXT_STATION"] = dt2.Rows[j]["PRE_OR_NEXT_STATION"].ToString();
-                                dr["WEIGHT"] = ds_bill.Tables[0].Rows[j]["SETTLEMENT_WEIGHT"].ToString();
-                                dr["BILL_CODE"] = ds_bill.Tables[0].Rows[j]["BILL_CODE"].ToString();
+                                dr["PRE_OR_NEXT_STATION"] = scanRow["PRE_OR_NEXT_STATION"].ToString();
+                                dr["WEIGHT"] = billRow["SETTLEMENT_WEIGHT"].ToString();
+                                dr["BILL_CODE"] = billRow["BILL_CODE"].ToString();
                                 dr["REMARK"] = "补录到件";
                                 dr["SCAN_TYPE"] = "发件";
                                 dr["SCAN_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
@@ -422,10 +438,10 @@ namespace TALTARIA
                         }
                         else
                         {
-                            if (ds_bill.Tables[0].Rows[j]["BILL_CODE"].Equals(dr["BILL_CODE"]))
+                            if (billRow["BILL_CODE"].Equals(dr["BILL_CODE"]))
                             {
-                                dr["PRE_OR_NEXT_STATION"] = dt2.Rows[j]["PRE_OR_NEXT_STATION"].ToString();
-                                dr["WEIGHT"] = ds_bill.Tables[0].Rows[j]["SETTLEMENT_WEIGHT"].ToString();
+                                dr["PRE_OR_NEXT_STATION"] = scanRow["PRE_OR_NEXT_STATION"].ToString();
+                                dr["WEIGHT"] = billRow["SETTLEMENT_WEIGHT"].ToString();
                                 dr["BILL_CODE"] = dtnew.Rows[j]["BILL_CODE"].ToString();
                                 dr["REMARK"] = "补录到件";
                                 dr["SCAN_TYPE"] = "发件";
@@ -472,6 +488,11 @@ namespace TALTARIA
                         dtnew.Clear();
                         dtInfo.Clear();
                     }
+                    else
+                    {
+                        XtraMessageBox.Show("保存失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        BaseFrm.Istool = false;
+                    }
                     #endregion
                 }
                 else
@@ -482,6 +503,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 LogHelper.Error("补录发件记录保存报错：", ex);
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 BaseFrm.Istool = false;
@@ -993,7 +1015,7 @@ namespace TALTARIA
             this.BILL_CODE.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
             this.BILL_CODE.Name = "BILL_CODE";
             this.BILL_CODE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "BILL_CODE", "总行数:{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "BILL_CODE", "总行数:{0}")});
             this.BILL_CODE.Visible = true;
             this.BILL_CODE.VisibleIndex = 0;
             this.BILL_CODE.Width = 70;
