@@ -15,6 +15,7 @@ namespace TALTARIA
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.de_SCAN_DATE = new DevExpress.XtraEditors.DateEdit();
             this.cbo_PAYMENT_TYPE = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -80,9 +81,9 @@ namespace TALTARIA
             this.BL_MESSAGE = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemCheckEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.SEND_MAN_PHONE = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.timer1 = new System.Windows.Forms.Timer();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.curDataSource1 = new CurDataSource();
-            this.timer2 = new System.Windows.Forms.Timer();
+            this.timer2 = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.de_SCAN_DATE.Properties.CalendarTimeProperties)).BeginInit();
