@@ -103,12 +103,15 @@ namespace TALTARIA
             {
                 foreach (DataRow row in dt_bill.Rows)
                 {
-                    row["SEND_DATE"] = Convert.ToDateTime(row["SEND_DATE"]).ToString("yyyy-MM-dd hh:mm:ss"); //格式转移时间轴会出现乱码，需要截取
+                    row["SEND_DATE"] = Convert.ToDateTime(row["SEND_DATE"]).ToString("yyyy-MM-dd HH:mm:ss"); //格式转移时间轴会出现乱码，需要截取
                 }
             }
 
-            dt_bill = new DataTable();
-            InitColumns();
+            if (Utility.GetRowCount(dt_bill) <= 0)
+            {
+                dt_bill = new DataTable();
+                InitColumns();
+            }
             this.curDataSource1.DataSource = dt_bill;
         }
 
