@@ -352,6 +352,11 @@ namespace TALTARIA
                 }
                 currentBillCode = code;
             }
+            else if (!code.Equals(currentBillCode))
+            {
+                rowBillInfo = null;
+                currentBillCode = null;
+            }
             if (ck_TAKE_PIECE_EMPLOYEE.Checked)
             {
                 if (rowBillInfo != null && code.Equals(rowBillInfo["BILL_CODE"].ToString()))
@@ -665,6 +670,7 @@ namespace TALTARIA
                 {
                     dt_Code = dt_scan.Clone();
                     dt_Code.ImportRow(rows[0]);
+                    dt_scan.Rows.Remove(rows[0]);
                 }
             }
             if (Utility.GetRowCount(dt_Code) > 0)
