@@ -124,6 +124,7 @@ namespace TALTARIA
             }
             catch (Exception exp)
             {
+                base.CloseWait();
                 XtraMessageBox.Show(exp.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
