@@ -604,6 +604,11 @@ namespace TALTARIA
                                 this.curDataSource1.DataSource = this.dt;
                                 this.curDataSource1.RemoveFilter();
                             }
+                            else
+                            {
+                                this.dt.Clear();
+                                this.curDataSource1.DataSource = this.dt;
+                            }
                         }
                         else
                         {
@@ -615,6 +620,7 @@ namespace TALTARIA
                     catch (Exception ex)
                     {
                         LogHelper.Error("查询报错！", ex);
+                        XtraMessageBox.Show("查询报错！", "系统提示", MessageBoxButtons.OK);
                     }
                 }
             }
