@@ -120,8 +120,8 @@ namespace TALTARIA
                 if (this.check_site.Checked)
                 {
                     sql.AppendFormat("And a.Scan_Site In(select same_site from tab_site where site_name='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "')");
-                    sql.AppendFormat(" And (Not Exists (Select /*+index(b,TAB_SCAN_COME_I)*/ 1 From Tab_Scan_Come b Where Bill_Code = a.Bill_Code And Scan_Site In(select same_site from tab_site)))");
-                    sql.AppendFormat(" And (Not Exists (Select /*+index(b,TAB_SCAN_COME_I2)*/ 1 From Tab_Scan_Come b Where Sub_Bill_Code = a.Bill_Code And Scan_Site In(select same_site from tab_site)))");
+                    sql.AppendFormat(" And (Not Exists (Select /*+index(b,TAB_SCAN_COME_I)*/ 1 From Tab_Scan_Come b Where Bill_Code = a.Bill_Code And Scan_Site In(select same_site from tab_site where site_name='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "')))");
+                    sql.AppendFormat(" And (Not Exists (Select /*+index(b,TAB_SCAN_COME_I2)*/ 1 From Tab_Scan_Come b Where Sub_Bill_Code = a.Bill_Code And Scan_Site In(select same_site from tab_site where site_name='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "')))");
                 }
                 else
                 {
@@ -141,7 +141,7 @@ namespace TALTARIA
                 
                 if (this.check_site.Checked)
                 {
-                    sql.AppendFormat("  And a.Scan_Site In('" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "')");
+                    sql.AppendFormat("  And a.Scan_Site In(select same_site from tab_site where site_name='" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "')");
                 }
                 else
                 {
