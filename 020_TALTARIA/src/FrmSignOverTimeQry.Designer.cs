@@ -390,7 +390,7 @@ namespace TALTARIA
             this.SumMoney.FieldName = "SUMMONEY";
             this.SumMoney.Name = "SumMoney";
             this.SumMoney.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SumMoney", "{0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SUMMONEY", "{0}")});
             this.SumMoney.Visible = true;
             this.SumMoney.VisibleIndex = 3;
             this.SumMoney.Width = 137;
