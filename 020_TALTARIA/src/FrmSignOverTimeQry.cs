@@ -128,6 +128,10 @@ namespace TALTARIA
                 {
                     s.AppendFormat("and a.SIGN_TIME_NAME='{0}'", SqlValue(signTime1));
                 }
+                if (!string.IsNullOrWhiteSpace(site_name))
+                {
+                    s.AppendFormat(" and a.Site_Name = '{0}'", SqlValue(site_name));
+                }
                 if (!string.IsNullOrWhiteSpace(province))
                 {
                     s.AppendFormat(" and exists (select /*+index(s,TAB_SITE_U)+*/ 1 from tab_site s where s.site_name=a.site_name and s.PROVINCE='{0}')", SqlValue(province));
@@ -170,6 +174,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 LogHelper.Error("超时签收罚款查询：查询操作报错", ex);
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -181,7 +186,7 @@ namespace TALTARIA
         {
             try
             {
-                if (this.gv_Count_Sign.SelectedRowsCount == 0)
+                if (sir && this.gv_Count_Sign.SelectedRowsCount == 0)
                 {
                     this.gc_Detail_Sign.DataSource = null;
                     return;
@@ -253,6 +258,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 LogHelper.Error("超时签收罚款明细查询：查询操作报错", ex);
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 throw;
@@ -263,7 +269,14 @@ namespace TALTARIA
         {
             if (this.tabInfo.SelectedTabPage.Text == "明细数据")
             {
-                GetDetail(true);
+                try
+                {
+                    GetDetail(true);
+                }
+                catch (Exception)
+                {
+                    //GetDetail中已记录日志并提示
+                }
             }
         }
 
