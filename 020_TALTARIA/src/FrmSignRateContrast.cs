@@ -314,10 +314,10 @@ namespace TALTARIA {
  (SELECT 1
           FROM TAB_SIGN C
          WHERE C.BILL_CODE = S.BILL_CODE
-           AND C.SIGN_SITE = S.PRE_OR_NEXT_STATION
+           AND C.SIGN_SITE = S.PRE_OR_NEXT_STATION{1}
            AND C.SIGN_DATE <
                TO_DATE('{0}', 'yyyy-mm-dd hh24:mi:ss'))",
-EscapeSql(this.de_Sign_End.Text.Trim()));
+EscapeSql(this.de_Sign_End.Text.Trim()), xtraTabControl1.SelectedTabPageIndex == 1 ? " AND C.INSERT_DATE > S.REGISTER_DATE" : "");
                 }
 
                 #region 提交服务器查询数据
