@@ -278,6 +278,7 @@ namespace TALTARIA
             dt_add.Columns.Add("FAST_TYPE");
             dt_add.Columns.Add("TRANSFERE_BILL_CODE");
             dt_add.Columns.Add("TRUCK_NUM");
+            dt_add.Columns.Add("REMARK");
             dt_add.Columns.Add("SCAN_SITE");
             dt_add.Columns.Add("SCAN_MAN");
             dt_add.Columns.Add("SCAN_MAN_CODE");

@@ -360,7 +360,11 @@ namespace TALTARIA
                 // row removed and the grid rebound, and the code is added to dt_code. A code that
                 // is not found needs the user's confirmation; Cancel clears the box and stops the
                 // scan.
-                if (ck_SendForecast.Checked)
+                // A code already stored as a send scan skips forecast matching and is rejected by
+                // the duplicate check below.
+                DataSet ds_sent = sqlitebs.GetSqliteDataSet(TableName, string.Format(" and SCAN_MAN_CODE='{0}' and SCAN_TYPE='{1}' order by SCAN_DATE DESC ", BaseInfoCommon.CurrentUser.EMPLOYEE_CODE.ToString().Replace("'", "''"), "发件"));
+                bool sent = Utility.GetRowCount(ds_sent) > 0 && !RowFilter(ds_sent.Tables[0], bill_code);
+                if (ck_SendForecast.Checked && !sent)
                 {
                     // The quote check above keeps bill_code from ending the quoted literal in this
                     // filter expression.
@@ -381,10 +385,9 @@ namespace TALTARIA
                             txt_SEND_BILLCODE.Focus();
                             return;
                         }
-                        // ds_first still holds the last load, which came from whichever tab saved
-                        // last. If the code appears there, the method returns with no message,
-                        // sound or save.
-                        if (Utility.GetRowCount(ds_first) > 0 && ds_first.Tables[0].Select("BILL_CODE='" + bill_code + "'").Length > 0) { return; }
+                        // ds_sent holds this user's send scans only, so codes stored by other
+                        // scan types do not stop the scan here.
+                        if (Utility.GetRowCount(ds_sent) > 0 && ds_sent.Tables[0].Select("BILL_CODE='" + bill_code + "'").Length > 0) { return; }
                         // The unmatched code is added to txt_SendText, one code per line. For
                         // example, "A1" becomes "A1\r\nB2\r\n" after B2. The next time, Trim drops
                         // that trailing newline first, so adding C3 gives "A1\r\nB2\r\nC3\r\n"
@@ -494,6 +497,7 @@ namespace TALTARIA
                 row["FAST_TYPE"] = cbo_SEND_FAST_TYPE.Text;//快件类型
                 row["TRANSFERE_BILL_CODE"] = txt_SEND_TRANSFERE_BILL_CODE.Text;
                 row["TRUCK_NUM"] = ube_SEND_TRUCK_NUM.Text;
+                row["REMARK"] = txt_SEND_REMARK.Text;
             }
             else if (scanType == "回单发件扫描")
             {
@@ -505,6 +509,7 @@ namespace TALTARIA
                 row["TRANSFERE_BILL_CODE"] = txt_ReturnSend_TRANSFERE_BILL_CODE.Text;
                 row["FAST_TYPE"] = cbo_ReturnSend_FAST_TYPE.Text;//快件类型
                 row["TRUCK_NUM"] = ube_ReturnSend_TRUCK_NUM.Text;
+                row["REMARK"] = txt_ReturnSend_REMARK.Text;
             }
             // User fields are set the same way for both send tabs.
             row["SCAN_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
