@@ -163,7 +163,7 @@ namespace TALTARIA
                     try
                     {
                         // If TableInsert throws, the exception propagates out of this method.
-                        // dt_add then still holds both rows, and the grid, bill code and remark
+                        // dt_add is emptied first, but the grid, bill code and remark
                         // are not reset.
                         sqlitebs.TableInsert(dt_add, TableName);
                         rint = 1;
@@ -171,6 +171,7 @@ namespace TALTARIA
                     catch (Exception e)
                     {
                         rint = 0;
+                        dt_add.Clear();
                         throw e;
                     }
                     if (rint > 0)
@@ -451,7 +452,7 @@ namespace TALTARIA
                 int rint = 0;
                 try
                 {
-                    // A TableInsert failure propagates, leaving row queued in dt_add and the
+                    // A TableInsert failure empties dt_add and propagates, leaving the
                     // inputs unchanged.
                     sqlitebs.TableInsert(dt_add, TableName);
                     rint = 1;
@@ -459,6 +460,7 @@ namespace TALTARIA
                 catch (Exception e)
                 {
                     rint = 0;
+                    dt_add.Clear();
                     throw e;
                 }
                 if (rint > 0)
@@ -627,7 +629,7 @@ namespace TALTARIA
                     int rint = 0;
                     try
                     {
-                        // If TableInsert throws, both rows stay queued in dt_add and the grid and
+                        // If TableInsert throws, dt_add is emptied and the grid and
                         // inputs are not refreshed.
                         sqlitebs.TableInsert(dt_add, TableName);
                         rint = 1;
@@ -635,6 +637,7 @@ namespace TALTARIA
                     catch (Exception e)
                     {
                         rint = 0;
+                        dt_add.Clear();
                         throw e;
                     }
                     if (rint > 0)
