@@ -652,8 +652,9 @@ namespace TALTARIA
             row["SCAN_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
             row["SCAN_MAN_CODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
 
-            // From here, dt_add holds the row being saved. It is cleared further down so that the
-            // next call writes only its own scan.
+            // From here, dt_add holds only the row being saved. Any row left by an earlier write
+            // that threw is removed first, and it is cleared again further down after a save.
+            dt_add.Clear();
             dt_add.Rows.Add(row);
 
             // The returned value picks the write path. A value of 0 passes dt_add to AddNewTable;
