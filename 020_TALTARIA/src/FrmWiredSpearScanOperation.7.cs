@@ -65,10 +65,10 @@ namespace TALTARIA
                 // path separator for the file to be found.
                 string sourceFile = string.Format("{0}BussInfo.db", Utility.dataPath);
                 // The backup name is 32 uppercase hex digits (a GUID with its dashes removed), a
-                // dash, then the current time as yyyyMMddhhmmss. The GUID keeps names unique even
+                // dash, then the current time as yyyyMMddHHmmss. The GUID keeps names unique even
                 // when two saves happen in the same second. Save has no try block, so if the copy
                 // throws, the exception leaves Save and no upload is attempted.
-                File.Copy(sourceFile, Application.StartupPath + @"\Scan\Back\" + Guid.NewGuid().ToString().Replace("-", "").ToUpper() + "-" + System.DateTime.Now.ToString("yyyyMMddhhmmss") + ".db");
+                File.Copy(sourceFile, Application.StartupPath + @"\Scan\Back\" + Guid.NewGuid().ToString().Replace("-", "").ToUpper() + "-" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".db");
                 #endregion
 
                 // The cases match the page Name. The two combined tabs get their own routines, and
