@@ -199,6 +199,15 @@ namespace TALTARIA
                     string tablesjson = JsonConvertHelper.DicToTableJson(listpkg, "TAB_ACCOUNT_CONTROL_UPT");
 
                     dsRes = HttpHelper.TransData(ServerName.pubServer, "saveTAB_TABLES", tablesjson);
+                    if (Utility.IsTranOK(dsRes) && Utility.GetRowCount(dtInfo.GetChanges(DataRowState.Added)) > 0)
+                    {
+                        foreach (DataRow row in dtInfo.Rows)
+                        {
+                            if (row.RowState == DataRowState.Modified)
+                                row.AcceptChanges();
+                        }
+                        dsRes = curDataSource1.CommitData("TAB_ACCOUNT_CONTROL", "saveTAB_TABLES", "SCAN_SITE");
+                    }
                 }
                 else
                 {
