@@ -182,7 +182,9 @@ namespace TALTARIA
         public override void Serach()
         {
             BindGrid();
+            ck_AllLock.CheckedChanged -= ck_AllLock_CheckedChanged;
             ck_AllLock.Checked = false;
+            ck_AllLock.CheckedChanged += ck_AllLock_CheckedChanged;
             this.curDataSource1.ModifyData();
         }
         /// <summary>
@@ -197,6 +199,7 @@ namespace TALTARIA
             {
                 BindGrid();
             }
+            frm.Dispose();
             Istool = false;
             ((BaseFrm)this.MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.Edit.ToString());
         }
@@ -236,7 +239,7 @@ namespace TALTARIA
                         {
                             if (column.ColumnName.Equals("CENTER_NAME") || column.ColumnName.Equals("SITE_NAME"))//主键
                                 model.Add(column.ColumnName, dr[column.ColumnName].ToString());
-                            if (!dr[column.ColumnName, DataRowVersion.Current].Equals(dr[column.ColumnName, DataRowVersion.Original]))
+                            else if (!dr[column.ColumnName, DataRowVersion.Current].Equals(dr[column.ColumnName, DataRowVersion.Original]))
                             {
                                 model.Add(column.ColumnName, dr[column.ColumnName].ToString());
                             }
@@ -275,7 +278,9 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("保存成功！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     dtInfo.AcceptChanges();
+                    this.ck_AllLock.CheckedChanged -= ck_AllLock_CheckedChanged;
                     this.ck_AllLock.Checked = false;
+                    this.ck_AllLock.CheckedChanged += ck_AllLock_CheckedChanged;
                     Istool = false;
                     flag = 0;
                     ((BaseFrm)this.MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.Edit.ToString());
@@ -329,6 +334,8 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dtInfo.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     dr["BL_LOCK"] = ck_AllLock.Checked ? 1 : 0;
                 }
             }
