@@ -202,7 +202,9 @@ namespace TALTARIA
         public override void Serach()
         {
             BindGrid();
+            ck_AllLock.CheckedChanged -= ck_AllLock_CheckedChanged;
             ck_AllLock.Checked = false;
+            ck_AllLock.CheckedChanged += ck_AllLock_CheckedChanged;
             this.curDataSource1.ModifyData();
         }
 
@@ -307,7 +309,9 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("保存成功！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     dtInfo.AcceptChanges();
+                    ck_AllLock.CheckedChanged -= ck_AllLock_CheckedChanged;
                     ck_AllLock.Checked = false;
+                    ck_AllLock.CheckedChanged += ck_AllLock_CheckedChanged;
                     Istool = false;
                     ((BaseFrm)this.MdiParent).SetMenuStatus(FrmName, MenuStatus.Save.ToString());
                 }
@@ -327,7 +331,9 @@ namespace TALTARIA
         public override void Revocation()
         {
             curDataSource1.CancelData();
+            ck_AllLock.CheckedChanged -= ck_AllLock_CheckedChanged;
             ck_AllLock.Checked = false;
+            ck_AllLock.CheckedChanged += ck_AllLock_CheckedChanged;
         }
 
         public override void Exit()
@@ -384,7 +390,7 @@ namespace TALTARIA
             {
                 if (dr["SITE_NAME"].ToString() != "")
                 {
-                    if (dr["SITE_NAME"].ToString().Contains(BaseInfoCommon.CurrentUser.OWNER_SITE))
+                    if (dr["SITE_NAME"].ToString() == BaseInfoCommon.CurrentUser.OWNER_SITE)
                     {
                         this.BL_OPEN.OptionsColumn.AllowEdit = false;
                         this.WATCH_MONEY.OptionsColumn.AllowEdit = false;
