@@ -90,6 +90,10 @@ namespace TALTARIA
                         return;
                     }
                 }
+                else
+                {
+                    return;
+                }
                 #endregion
                 dic.Add(txt_site.Tag.ToString(), txt_site.Text);
                 dic.Add(cbe_SE_BLFENAME.Tag.ToString(), cbe_SE_BLFENAME.Text);
