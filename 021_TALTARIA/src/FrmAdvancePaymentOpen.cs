@@ -188,7 +188,7 @@ namespace TALTARIA
                                 dicSazi.Add(column.ColumnName, dr[column.ColumnName].ToString());
                             }
 
-                            if (!dr[column.ColumnName, DataRowVersion.Current].Equals(dr[column.ColumnName, DataRowVersion.Original]))
+                            else if (!dr[column.ColumnName, DataRowVersion.Current].Equals(dr[column.ColumnName, DataRowVersion.Original]))
                             {
                                 dicSazi.Add(column.ColumnName, dr[column.ColumnName].ToString());
                             }
