@@ -437,6 +437,7 @@ namespace TALTARIA
             frmExcelImport.Gdt = dt;
             frmExcelImport.View = gv_Recharge;
             frmExcelImport.ShowDialog();
+            frmExcelImport.Dispose();
 
             dt.AcceptChanges();
 
@@ -473,6 +474,7 @@ namespace TALTARIA
                     FrmExcelTip frmExcelTip = new FrmExcelTip(str);
                     frmExcelTip.StartPosition = FormStartPosition.CenterParent;
                     frmExcelTip.ShowDialog();
+                    frmExcelTip.Dispose();
                 }
             }
         }
