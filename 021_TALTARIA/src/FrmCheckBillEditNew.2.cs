@@ -168,6 +168,7 @@ namespace TALTARIA
                 feeCalcRes[FeeCalcParam.分拨中心] = destinationC;
                 fee = cc.Calculate(feeCalcRes, ref statu);
                 row["DISPATCH_FEE"] = fee;
+                feeCalcRes[FeeCalcParam.分拨中心] = billCenter;
             }
             //计算超重收费
             if (checkEdit18.Checked)
@@ -257,7 +258,8 @@ namespace TALTARIA
                 }
             }
             //计算到付手续费
-            if (decimal.Parse(row["TOPAYMENT"].ToString()) > 0)
+            decimal topayValue;
+            if (decimal.TryParse(topay, out topayValue) && topayValue > 0)
             {
                 //收费
                 if (checkEdit26.Checked)
