@@ -225,7 +225,7 @@ namespace TALTARIA
                 {
                     if (f.Result != null)
                     {
-                        gv4.SetFocusedRowCellValue(SEND_SITE, f.Result["SITE_NAME"].ToString());
+                        gv4.SetFocusedRowCellValue(DISPATCH_SITE, f.Result["SITE_NAME"].ToString());
                         gv4.SetFocusedRowCellValue(DISPATCH_FINANCE_CENTER, f.Result["SUPERIOR_FINANCE_CENTER"].ToString());
                     }
                 }
@@ -517,7 +517,7 @@ namespace TALTARIA
                     if (single > 200)
                     {
                         int timep = (single / 1000);
-                        if ((single % 100) != 0) timep++;
+                        if ((single % 1000) != 0) timep++;
                         XtraMessageBox.Show("重算完成！请于" + timep + "分钟后重新查询", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
