@@ -369,6 +369,8 @@ namespace TALTARIA
             {
                 int[] rowHandles = gv4.GetSelectedRows();
                 this.ShowWait();
+                try
+                {
                 if (mes == "运单发放刷新寄件网点")
                 {
                     foreach (int i in rowHandles)
@@ -398,7 +400,7 @@ namespace TALTARIA
                         DataRow row = gv4.GetDataRow(i);
                         if (row != null)
                         {
-                            if (row[Bvalue].ToString() != "")
+                            if (Bvalue == "1" || row[Bvalue].ToString() != "")
                             {
                                 if (Bvalue == "1")
                                 {
@@ -412,7 +414,11 @@ namespace TALTARIA
                         }
                     }
                 }
-                this.CloseWait();
+                }
+                finally
+                {
+                    this.CloseWait();
+                }
             }
             gv4.RefreshData();
             gv4.OptionsBehavior.ImmediateUpdateRowPosition = true;
