@@ -208,7 +208,8 @@ namespace TALTARIA
             }
 
 
-            if (decimal.Parse(row["TOPAYMENT"].ToString()) > (decimal)0)
+            decimal topayAmount = 0;
+            if (decimal.TryParse(row["TOPAYMENT"].ToString(), out topayAmount) && topayAmount > (decimal)0)
             {
 
                 if (checkEdit26.Checked)
