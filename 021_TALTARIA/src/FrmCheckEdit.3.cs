@@ -81,7 +81,7 @@ namespace TALTARIA
                 {
                     if (f.Result != null)
                     {
-                        gv4.SetFocusedRowCellValue(SEND_SITE, f.Result["SITE_NAME"].ToString());
+                        gv4.SetFocusedRowCellValue(DISPATCH_SITE, f.Result["SITE_NAME"].ToString());
                         gv4.SetFocusedRowCellValue(DISPATCH_FINANCE_CENTER, f.Result["SUPERIOR_FINANCE_CENTER"].ToString());
                     }
                 }
@@ -171,7 +171,7 @@ namespace TALTARIA
             {
                 if (Utility.GetRowCount(des) > 0)
                 {
-                    DataRow[] drs = des.Select("DESTINATION_NAME" + " ='" + txtValue + "'");
+                    DataRow[] drs = des.Select("DESTINATION_NAME" + " ='" + txtValue.Replace("'", "''") + "'");
                     if (drs.Length > 0)
                     {
                         rdataRow = drs[0];
@@ -222,14 +222,14 @@ namespace TALTARIA
             {
                 if (Utility.GetRowCount(dt) > 0)
                 {
-                    DataRow[] drs = dt.Select(code + " ='" + txtValue + "'");
+                    DataRow[] drs = dt.Select(code + " ='" + txtValue.Replace("'", "''") + "'");
                     if (drs.Length > 0)
                     {
                         dr = drs[0];
                     }
                     else
                     {
-                        DataRow[] drs1 = dt.Select(name + " ='" + txtValue + "'");
+                        DataRow[] drs1 = dt.Select(name + " ='" + txtValue.Replace("'", "''") + "'");
                         if (drs1.Length > 0)
                         {
                             dr = drs1[0];
