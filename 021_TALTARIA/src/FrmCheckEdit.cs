@@ -429,7 +429,8 @@ namespace TALTARIA
                     int[] selectedrows = this.gv4.GetSelectedRows();
 
                     base.ShowWait();
-
+                    try
+                    {
                     if (mes == "运单发放刷新寄件网点")
                     {
                         foreach (var item in selectedrows)
@@ -471,12 +472,15 @@ namespace TALTARIA
 
 
 
-                    base.CloseWait();
+                    }
+                    finally
+                    {
+                        base.CloseWait();
+                    }
+                    DevExpress.XtraEditors.XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 }
                 this.gv4.RefreshData();
                 this.gv4.OptionsBehavior.ImmediateUpdateRowPosition = true;
-
-                DevExpress.XtraEditors.XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);               
 
             }
 
