@@ -519,7 +519,7 @@ namespace TALTARIA
                 {
                     if (frm.Result != null)
                     {
-                        this.gv4.SetFocusedRowCellValue(SEND_SITE, frm.Result["SITE_NAME"].ToString());
+                        this.gv4.SetFocusedRowCellValue(DISPATCH_SITE, frm.Result["SITE_NAME"].ToString());
                         this.gv4.SetFocusedRowCellValue(DISPATCH_FINANCE_CENTER, frm.Result["SUPERIOR_FINANCE_CENTER"].ToString());
                     }
                 }
@@ -827,7 +827,7 @@ namespace TALTARIA
                     int count = gv4.SelectedRowsCount;
                     if (count > 200)
                     {
-                        int m = count / 1000;
+                        int m = count / 100;
                         if (count % 100 != 0) m++;
                         XtraMessageBox.Show("重算完成！请于" + m + "分钟后重新查询", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
