@@ -438,6 +438,8 @@ namespace TALTARIA
                 int[] rows = gv4.GetSelectedRows();
 
                 ShowWait();
+                try
+                {
                 int row;
                 if (mes == "运单发放刷新寄件网点")
                 {
@@ -485,7 +487,16 @@ namespace TALTARIA
 
 
               
-                CloseWait();
+                }
+                catch
+                {
+                    this.gv4.OptionsBehavior.ImmediateUpdateRowPosition = true;
+                    throw;
+                }
+                finally
+                {
+                    CloseWait();
+                }
             }
             gv4.RefreshData();
             this.gv4.OptionsBehavior.ImmediateUpdateRowPosition = true;
