@@ -100,7 +100,7 @@ namespace TALTARIA
                 {
                     if (f.Result != null)
                     {
-                        gv4.SetFocusedRowCellValue(SEND_SITE, f.Result["SITE_NAME"].ToString());
+                        gv4.SetFocusedRowCellValue(DISPATCH_SITE, f.Result["SITE_NAME"].ToString());
                         gv4.SetFocusedRowCellValue(DISPATCH_FINANCE_CENTER, f.Result["SUPERIOR_FINANCE_CENTER"].ToString());
                     }
                 }
@@ -426,7 +426,7 @@ namespace TALTARIA
                         int cou = gv4.SelectedRowsCount;
                         if (cou > 200)
                         {
-                            int minu = cou / 1000;
+                            int minu = cou / 100;
                             if (cou % 100 != 0)
                                 minu++;
                             XtraMessageBox.Show("重算完成！请于" + minu + "分钟后重新查询", ShowMessage.SystemTips,
