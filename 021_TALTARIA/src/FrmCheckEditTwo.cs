@@ -524,7 +524,7 @@ namespace TALTARIA
                     foreach (int rowIndex in selectedrows)
                     {
                         DataRow dr = gv4.GetDataRow(rowIndex);
-                        if (dr != null && dr[Bvalue].ToString() != "")
+                        if (dr != null && (Bvalue == "1" || dr[Bvalue].ToString() != ""))
                         {
                             if (Bvalue == "1")
                             {
@@ -538,10 +538,10 @@ namespace TALTARIA
                     }
                 }
                 CloseWait();
+                gv4.RefreshData();
+                XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            gv4.RefreshData();
             gv4.OptionsBehavior.ImmediateUpdateRowPosition = true;
-            XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
 
