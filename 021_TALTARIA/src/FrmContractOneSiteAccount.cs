@@ -360,6 +360,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 BaseFrm.Istool = false;
                 LogHelper.Error("一级对二级网点对账：", ex);
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -484,7 +485,7 @@ namespace TALTARIA
             if (xtraTabControl1.SelectedTabPage.Text == "寄件明细")
             {
                 this.gv_Send.UpdateCurrentRow();
-                if (Utility.GetRowCount(dtInfo1.GetChanges()) > 0)
+                if (Utility.GetRowCount(dtInfo1.GetChanges()) > 0 || Utility.GetRowCount(dtInfo2.GetChanges()) > 0)
                 {
                     if (DialogResult.Cancel == XtraMessageBox.Show("有数据未保存，确定关闭吗？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                         return;
@@ -493,7 +494,7 @@ namespace TALTARIA
             else
             {
                 this.gv_Disp.UpdateCurrentRow();
-                if (Utility.GetRowCount(dtInfo2.GetChanges()) > 0)
+                if (Utility.GetRowCount(dtInfo1.GetChanges()) > 0 || Utility.GetRowCount(dtInfo2.GetChanges()) > 0)
                 {
                     if (DialogResult.Cancel == XtraMessageBox.Show("有数据未保存，确定关闭吗？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                         return;
