@@ -394,7 +394,7 @@ namespace TALTARIA
             this.TWO_DISPATCH_FEE.Name = "TWO_DISPATCH_FEE";
             this.TWO_DISPATCH_FEE.OptionsColumn.AllowEdit = false;
             this.TWO_DISPATCH_FEE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "PAY_DISPATCH_FEE", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TWO_DISPATCH_FEE", "")});
             this.TWO_DISPATCH_FEE.Visible = true;
             this.TWO_DISPATCH_FEE.Width = 93;
             // 
@@ -405,7 +405,7 @@ namespace TALTARIA
             this.TWO_PAY_OVERWEIGHT_FEE.Name = "TWO_PAY_OVERWEIGHT_FEE";
             this.TWO_PAY_OVERWEIGHT_FEE.OptionsColumn.AllowEdit = false;
             this.TWO_PAY_OVERWEIGHT_FEE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "REC_OVERWEIGHT_FEE", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TWO_PAY_OVERWEIGHT_FEE", "")});
             this.TWO_PAY_OVERWEIGHT_FEE.Visible = true;
             this.TWO_PAY_OVERWEIGHT_FEE.Width = 105;
             // 
@@ -494,7 +494,7 @@ namespace TALTARIA
             this.RANGE_TWO_PAY_OVERWEIGHT_FEE.FieldName = "RANGE_TWO_PAY_OVERWEIGHT_FEE";
             this.RANGE_TWO_PAY_OVERWEIGHT_FEE.Name = "RANGE_TWO_PAY_OVERWEIGHT_FEE";
             this.RANGE_TWO_PAY_OVERWEIGHT_FEE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_REC_OVERWEIGHT_FEE", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_TWO_PAY_OVERWEIGHT_FEE", "")});
             this.RANGE_TWO_PAY_OVERWEIGHT_FEE.Visible = true;
             this.RANGE_TWO_PAY_OVERWEIGHT_FEE.Width = 125;
             // 
@@ -544,7 +544,7 @@ namespace TALTARIA
             this.RANGE_TWO_DISPATCH_FEE2.FieldName = "RANGE_TWO_DISPATCH_FEE2";
             this.RANGE_TWO_DISPATCH_FEE2.Name = "RANGE_TWO_DISPATCH_FEE2";
             this.RANGE_TWO_DISPATCH_FEE2.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_PAY_DISPATCH_FEE_ADD", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_TWO_DISPATCH_FEE2", "")});
             this.RANGE_TWO_DISPATCH_FEE2.Visible = true;
             // 
             // RANGE_TWO_PAY_OVERWEIGHT_FEE2
