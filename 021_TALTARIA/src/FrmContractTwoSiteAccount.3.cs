@@ -137,6 +137,7 @@ namespace TALTARIA
                             row1["RANGE_TWO_REC_OVERWEIGHT_FEE"] = fee1;
                         }
                     }
+                    param[FeeCalcParam.结算重量] = strWeight;
                     if (ck_Schaochang.Checked)
                     {
                         param[FeeCalcParam.结算重量] = strWeight;
@@ -176,7 +177,8 @@ namespace TALTARIA
                     }
                     if (ck_Sdaofu.Checked)
                     {
-                        if (decimal.Parse(row1["TOPAYMENT"].ToString()) > 0)
+                        decimal toPayment = 0;
+                        if (decimal.TryParse(row1["TOPAYMENT"].ToString(), out toPayment) && toPayment > 0)
                         {
                             param[FeeCalcParam.上一站网点名称] = strRecMan2 + "(" + strRecManCode + ")";
                             param[FeeCalcParam.费用类型] = "二级承包区到付款手续费";
@@ -186,11 +188,11 @@ namespace TALTARIA
                             row1["RANGE_TWO_REC_CHARGE2"] = fee;
                             fee1 = 0;
                             double.TryParse(row1["TWO_REC_CHARGE"].ToString(), out fee1);
-                            row1["RANGE_TWO_REC_CHARG"] = fee1 + fee;
+                            row1["RANGE_TWO_REC_CHARGE"] = fee1 + fee;
                         }
                         else
                         {
-                            row1["RANGE_TWO_REC_CHARG"] = 0;
+                            row1["RANGE_TWO_REC_CHARGE"] = 0;
                         }
                     }
 
@@ -279,7 +281,8 @@ namespace TALTARIA
                     }
                     if (ck_Fdaofu.Checked)
                     {
-                        if (decimal.Parse(row1["TOPAYMENT"].ToString()) > 0)
+                        decimal toPayment = 0;
+                        if (decimal.TryParse(row1["TOPAYMENT"].ToString(), out toPayment) && toPayment > 0)
                         {
                             param[FeeCalcParam.费用类型] = "二级承包区到付款手续费";
                             param[FeeCalcParam.结算重量] = strGoodsPayment;
