@@ -136,7 +136,7 @@ namespace TALTARIA
             this.TWO_PAY_DISPATCH_FEE.Name = "TWO_PAY_DISPATCH_FEE";
             this.TWO_PAY_DISPATCH_FEE.OptionsColumn.AllowEdit = false;
             this.TWO_PAY_DISPATCH_FEE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TWO_PAY_DISPATCH_FEE2", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TWO_PAY_DISPATCH_FEE", "")});
             this.TWO_PAY_DISPATCH_FEE.Visible = true;
             this.TWO_PAY_DISPATCH_FEE.Width = 97;
             // 
@@ -204,7 +204,7 @@ namespace TALTARIA
             this.RANGE_TWO_TRANSFER_FEE.FieldName = "RANGE_TWO_TRANSFER_FEE";
             this.RANGE_TWO_TRANSFER_FEE.Name = "RANGE_TWO_TRANSFER_FEE";
             this.RANGE_TWO_TRANSFER_FEE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TRANSFER_FEE", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_TWO_TRANSFER_FEE", "")});
             this.RANGE_TWO_TRANSFER_FEE.Visible = true;
             this.RANGE_TWO_TRANSFER_FEE.Width = 130;
             // 
