@@ -184,7 +184,7 @@ namespace TALTARIA
                     {
                         if (rowEmp[0]["EMPLOYEE_TYPE"].ToString ()=="承包区")
                         {
-                            dic.Add("DISPATCH_MAN", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);//如为承包区查询只能查到本人的账单
+                            dic["DISPATCH_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;//如为承包区查询只能查到本人的账单
                         }
                     }
                 }
