@@ -121,8 +121,8 @@ namespace TALTARIA
                         }
                     }
                     base.CloseWait();
+                    XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -382,10 +382,11 @@ namespace TALTARIA
                         row["PAY_SIGNRECEIPT_FEE"] = 0;
                     }
                 }
-                // decimal.Parse throws on an empty or non-numeric TOPAYMENT, so this step needs a
-                // numeric value. When TOPAYMENT is 0 or less, both charge columns are set to 0
+                // An empty or non-numeric TOPAYMENT is treated like 0. When TOPAYMENT is 0 or
+                // less, both charge columns are set to 0
                 // even if their checkboxes are unticked.
-                if (decimal.Parse(row["TOPAYMENT"].ToString()) > 0)
+                decimal topayValue;
+                if (decimal.TryParse(row["TOPAYMENT"].ToString(), out topayValue) && topayValue > 0)
                 {
                     if (checkEdit18.Checked)
                     {
