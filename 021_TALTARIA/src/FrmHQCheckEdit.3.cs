@@ -372,6 +372,7 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
             }
             catch (Exception)
             {
+                base.CloseWait();
                 XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK,
                                 MessageBoxIcon.Warning);
             }
@@ -446,6 +447,7 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
             }
             catch (Exception exception)
             {
+                base.CloseWait();
                 LogHelper.Error("账单编辑保存报错：", exception);
                 XtraMessageBox.Show(exception.Message, ShowMessage.SystemTips, MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
@@ -616,7 +618,7 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
                     if(count > 200)
                     {
                         int time = count / 1000;
-                        if(count % 100 != 0)
+                        if(count % 1000 != 0)
                         {
                             time = time + 1;
                         }
