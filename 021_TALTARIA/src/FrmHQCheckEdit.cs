@@ -446,13 +446,13 @@ namespace TALTARIA
                 Utility.SetCombox(dispatch, "DISPATCH_NAME", rep_DISPATCH_MODE);
 
             }
-            // Items are added as plain text in a fixed order. The first three captions reappear
-            // word for word as the first argument in cms_click1, cms_click2 and cms_click3.
+            // Items are added as text in a fixed order. Each caption reappears word for word
+            // as the first argument in cms_click1 to cms_click4, which handle their clicks.
             cms.Name = "批量修改";
-            cms.Items.Add("运单发放刷新寄件网点");
-            cms.Items.Add("签收网点刷新派件网点");
-            cms.Items.Add("签收网点刷新目的地");
-            cms.Items.Add("派件站刷新目的地");
+            cms.Items.Add("运单发放刷新寄件网点", null, cms_click1);
+            cms.Items.Add("签收网点刷新派件网点", null, cms_click2);
+            cms.Items.Add("签收网点刷新目的地", null, cms_click3);
+            cms.Items.Add("派件站刷新目的地", null, cms_click4);
             #endregion
         }
 
