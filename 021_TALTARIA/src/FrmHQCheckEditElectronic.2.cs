@@ -47,6 +47,8 @@ namespace TALTARIA
                 if (XtraMessageBox.Show("是否重新计算费用？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.OK)
                 {
                     ShowWait();
+                    try
+                    {
                     // Every selected handle is turned into its dtInfo row before any fee is
                     // written, so the second loop works on a fixed list of rows rather than
                     // reading grid handles while rows are being updated.
@@ -78,7 +80,11 @@ namespace TALTARIA
                         }
 
                     }
-                    CloseWait();
+                    }
+                    finally
+                    {
+                        CloseWait();
+                    }
                     XtraMessageBox.Show("计算完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     
                 }
@@ -211,7 +217,7 @@ namespace TALTARIA
                 {
                     if (frm.Result != null)
                     {
-                        gv6.SetFocusedRowCellValue(SEND_SITE, frm.Result["SITE_NAME"].ToString());
+                        gv6.SetFocusedRowCellValue(DISPATCH_SITE, frm.Result["SITE_NAME"].ToString());
                         gv6.SetFocusedRowCellValue(DISPATCH_FINANCE_CENTER, frm.Result["SUPERIOR_FINANCE_CENTER"].ToString());
                     }
                 }
