@@ -360,6 +360,8 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                LogHelper.Error("账单查询报错：", ex);
+                base.CloseWait();
                 XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
@@ -427,6 +429,7 @@ namespace TALTARIA
             catch (Exception ex)
             {
                 LogHelper.Error("账单编辑保存报错：", ex);
+                base.CloseWait();
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Istool = false;
             }
@@ -586,7 +589,7 @@ namespace TALTARIA
                     hang = gv6.SelectedRowsCount;
                     if (hang > 200)
                     {
-                        int xs = hang / 1000;
+                        int xs = hang / 100;
                         if (hang % 100 != 0) xs++;
                         XtraMessageBox.Show("重算完成！请于" + xs + "分钟后重新查询", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
