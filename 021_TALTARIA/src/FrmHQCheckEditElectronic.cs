@@ -256,6 +256,8 @@ namespace TALTARIA
                 // The wait dialog opened here is closed at the end of the confirmed block, after
                 // every selected row has been handled.
                 ShowWait();
+                try
+                {
                 // Only this exact text chooses the server lookup; every other text takes the
                 // column-copy branch.
                 if (mes == "运单发放刷新寄件网点")
@@ -318,11 +320,15 @@ namespace TALTARIA
                         }
                     }
                 }
-                // Pairs with ShowWait above and closes the dialog once every selected row has been
-                // processed.
-                CloseWait();
+                }
+                finally
+                {
+                    // Pairs with ShowWait above and closes the dialog once the selected rows have
+                    // been processed, or when an error stops the loop.
+                    CloseWait();
+                }
+                XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
         #endregion
 
