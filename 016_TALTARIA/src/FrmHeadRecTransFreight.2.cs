@@ -27,6 +27,7 @@ namespace TALTARIA
                 if (currentRow != null && currentRow.RowState == DataRowState.Unchanged)
                     currentRow.SetModified();
             } 
+            int dispCount = dt_Disp.Rows.Count;
             try
             {
                 if (tabInfo.SelectedTabPageIndex == 0)
@@ -148,7 +149,6 @@ namespace TALTARIA
                         }
                     }
                 }
-                int dispCount = dt_Disp.Rows.Count;
                 if (update.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in update.Rows)
@@ -397,6 +397,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                 Istool = false;
             }
 
