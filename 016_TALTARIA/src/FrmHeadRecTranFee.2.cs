@@ -26,6 +26,7 @@ namespace TALTARIA
                     dr.SetModified();
                 }
             } 
+            int dispCount = dt_Disp.Rows.Count;
             try
             {
                 if (tabInfo.SelectedTabPageIndex == 0)
@@ -166,7 +167,6 @@ namespace TALTARIA
                         }
                     }
                 }
-                int dispCount = dt_Disp.Rows.Count;
                 if (dtUpdate.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in dtUpdate.Rows)
@@ -447,6 +447,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 LogHelper.Error("保存报价错误", ex);
+                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                 Istool = false;
             }
             finally
