@@ -26,6 +26,7 @@ namespace TALTARIA
                     dr_focus.SetModified();
                 }
             }
+            int dispCount = dt_Disp.Rows.Count;
             try
             {
                 if (tabInfo.SelectedTabPageIndex == 0)
@@ -150,7 +151,6 @@ namespace TALTARIA
                         }
                     }
                 }
-                int dispCount = dt_Disp.Rows.Count;
                 if (tb_upd.GetRowCount() > 0)
                 {
                     foreach (DataRow dr in tb_upd.Rows)
@@ -408,6 +408,7 @@ namespace TALTARIA
             {
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LogHelper.Error("保存报价错误", ex);
+                while (dt_Disp.Rows.Count > dispCount) dt_Disp.Rows.RemoveAt(dispCount);
                 Istool = false;
             }
             finally
