@@ -260,6 +260,7 @@ namespace TALTARIA
                     this.gv_OverDueQprice.MoveLast();
                 }
             }
+            if (row == null) { return; }
             BindFormulas(1);
             (this.MdiParent as BaseFrm).SetMenuStatus(FrmName, MenuStatus.copy.ToString());
             ube_QE_USERSITENAME.Enabled = false;
