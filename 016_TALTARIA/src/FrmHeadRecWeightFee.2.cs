@@ -188,6 +188,7 @@ namespace  TALTARIA
                     this.gv_UsingQprice.MoveLast();
                     #endregion
                 }
+                else return;
 
             }
             else     //逾期报价
@@ -249,6 +250,7 @@ namespace  TALTARIA
                     this.gv_OverDueQprice.MoveLast();
                     #endregion
                 }
+                else return;
             }
             BindFormulas(1);
             ((BaseFrm)MdiParent).SetMenuStatus(FrmName, MenuStatus.New.ToString());
