@@ -47,6 +47,7 @@ namespace TALTARIA.Tests
         public static IEnumerable<object[]> Formulas => With(new[] { Head, typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> Unfinished => With(new[] { typeof(FrmHeadPayTranFee), typeof(FrmHeadPayWeightFee), typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadPayTransFreight) });
         public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
+        public static IEnumerable<object[]> LeadingSpace => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmHeadRecWeightFee), typeof(FrmPayUpStairsFee) });
         public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
         public static IEnumerable<object[]> One => With(new[] { Head });
         public static IEnumerable<object[]> DispAreaPicked => With(new[] { typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadRecUpStairsFee), typeof(FrmPayUpStairsFee),
@@ -544,6 +545,27 @@ namespace TALTARIA.Tests
                 range.SelectionStart = 3;
                 Call(frm, "btn_LessThan_Click", Field<SimpleButton>(frm, "btn_LessThan"));
                 Assert.Equal("1w<", range.Text);
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(LeadingSpace))]
+        public void SymbolButtonAfterALeadingSpaceWritesAtTheCaret(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION"), text = Field<TextEdit>(frm, "txt_FM_TEXT");
+                range.Focus();
+                range.Text = " 1w";
+                range.SelectionStart = 2;
+                Call(frm, "btn_LessThan_Click", Field<SimpleButton>(frm, "btn_LessThan"));
+                Assert.Equal("1<w", range.Text);
+                text.Focus();
+                text.Text = "  w2";
+                text.SelectionStart = 3;
+                Call(frm, "btn_Plus_Click", Field<SimpleButton>(frm, "btn_Multiplication"));
+                Assert.Equal("w*2", text.Text);
             });
         }
 
