@@ -125,7 +125,6 @@ namespace TALTARIA
                 DataTable dt_DelAreaUpt = OfferHelper.CreateDispSite();
                 if (Utility.GetRowCount(addResult) > 0)
                 {
-                    addResult.Rows[0]["QE_SOONTYPE"] = comboBoxEdit1.Text.Trim();
                     foreach (DataRow dr in addResult.Rows)
                     {
                         DataRow[] rows = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
