@@ -126,8 +126,6 @@ namespace TALTARIA
 
                 if (Utility.GetRowCount(dtAdded) > 0)
                 {
-                    dtAdded.Rows[0]["QE_SOONTYPE"] = comboBoxEdit1.Text.Trim();
-
                     foreach (DataRow RelId in dtAdded.Rows)
                     {
                         var drs = dt_Disp.Select(" QDR_ID='" + RelId["QDA_QDRID"].ToString() + "'");
