@@ -48,6 +48,7 @@ namespace TALTARIA.Tests
         public static IEnumerable<object[]> Unfinished => With(new[] { typeof(FrmHeadPayTranFee), typeof(FrmHeadPayWeightFee), typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadPayTransFreight) });
         public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> LeadingSpace => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmHeadRecWeightFee), typeof(FrmPayUpStairsFee) });
+        public static IEnumerable<object[]> SoonType => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmPayUpStairsFee) });
         public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
         public static IEnumerable<object[]> One => With(new[] { Head });
         public static IEnumerable<object[]> DispAreaPicked => With(new[] { typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadRecUpStairsFee), typeof(FrmPayUpStairsFee),
@@ -201,6 +202,25 @@ namespace TALTARIA.Tests
                 frm.Save();
                 Assert.Equal(new[] { "保存成功" }, TestEnv.Messages);
                 Assert.Equal(id, Stored(name).Single()["QDA_QDRID"]);
+            });
+        }
+
+        [Theory]
+        [MemberData(nameof(SoonType))]
+        public void TwoAddedQuotesAreSavedEachWithItsOwnDispatchType(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            string first = Unique("航空报价"), second = Unique("铁路报价");
+            TestEnv.Ui(() =>
+            {
+                AddQuote(frm, first);
+                Input(Field<ComboBoxEdit>(frm, "comboBoxEdit1"), "航空");
+                AddQuote(frm, second);
+                Input(Field<ComboBoxEdit>(frm, "comboBoxEdit1"), "铁路");
+                frm.Save();
+                Assert.Equal(new[] { "保存成功" }, TestEnv.Messages);
+                Assert.Equal("航空", Stored(first).Single()["QE_SOONTYPE"]);
+                Assert.Equal("铁路", Stored(second).Single()["QE_SOONTYPE"]);
             });
         }
 
