@@ -268,7 +268,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
             //插入指针，光标位置输入
-            int currentRow = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int currentRow = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             //获取文本内容
             int nTextCount = txt_FM_EXPRESSION.Text.Trim().Length;
             //在当前光标位置插入，然后显示在文本中
@@ -287,7 +287,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
             //插入指针，光标位置输入
-            int currentRow = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int currentRow = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             //获取文本内容
             int nTextCount = txt_FM_TEXT.Text.Trim().Length;
             //在当前光标位置插入，然后显示在文本中
