@@ -289,7 +289,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, System.EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton btn = sender as DevExpress.XtraEditors.SimpleButton;
-            int startPosition = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
+            int startPosition = Math.Max(0, Math.Min(this.txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), this.txt_FM_EXPRESSION.Text.Trim().Length));
             int Lenth = this.txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, startPosition) + btn.Text +
                                      this.txt_FM_EXPRESSION.Text.Trim().Substring(startPosition, Lenth - startPosition);
@@ -302,7 +302,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, System.EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton btn = sender as DevExpress.XtraEditors.SimpleButton;
-            int startPosition = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
+            int startPosition = Math.Max(0, Math.Min(this.txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), this.txt_FM_TEXT.Text.Trim().Length));
             int Lenth = this.txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, startPosition) + btn.Text +
                                this.txt_FM_TEXT.Text.Trim().Substring(startPosition, Lenth - startPosition);
