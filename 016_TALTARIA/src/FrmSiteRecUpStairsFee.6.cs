@@ -538,7 +538,14 @@ namespace TALTARIA
         }
         private void txt_DispArea_Leave(object sender, EventArgs e)
         {
-            this.gv_UsingQprice.SetFocusedRowCellValue(this.QDR_RELATIONNAME, this.txt_DispArea.Text);
+            if (this.tabInfo.SelectedTabPageIndex == 1)
+            {
+                this.gv_OverDueQprice.SetFocusedRowCellValue(this.QDR_RELATIONNAME.FieldName, this.txt_DispArea.Text);
+            }
+            else
+            {
+                this.gv_UsingQprice.SetFocusedRowCellValue(this.QDR_RELATIONNAME, this.txt_DispArea.Text);
+            }
         }
 
         private void ube_QE_USERSITENAME_Leave(object sender, EventArgs e)
