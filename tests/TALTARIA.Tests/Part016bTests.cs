@@ -47,7 +47,8 @@ namespace TALTARIA.Tests
         public static IEnumerable<object[]> Formulas => With(new[] { Head, typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> Unfinished => With(new[] { typeof(FrmHeadPayTranFee), typeof(FrmHeadPayWeightFee), typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadPayTransFreight) });
         public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
-        public static IEnumerable<object[]> LeadingSpace => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmHeadRecWeightFee), typeof(FrmPayUpStairsFee) });
+        public static IEnumerable<object[]> LeadingSpace => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmHeadRecWeightFee), typeof(FrmPayUpStairsFee), typeof(FrmRecUpStairsFee),
+            typeof(FrmSitePayUpStairsFee), typeof(FrmSiteRecUpStairsFee) });
         public static IEnumerable<object[]> SoonType => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmPayUpStairsFee) });
         public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
         public static IEnumerable<object[]> One => With(new[] { Head });
@@ -264,6 +265,27 @@ namespace TALTARIA.Tests
                 Assert.Empty(Stored(name));
                 Assert.Contains(Stored("T_FINANCE_DISAREA", "QDA_QDRID", area), r => r["QDA_SITE"].ToString() == "上海");
                 Assert.All(Stored("T_FINANCE_DISPRELATION", "QDR_FEETYPE", Fee(frm)), r => Assert.NotEqual("", r["QDR_RELATIONNAME"].ToString()));
+            });
+        }
+
+        /// <summary>A dispatch area chosen on the out-of-date tab is not written into the in-use quote.</summary>
+        [Theory]
+        [InlineData(typeof(FrmRecUpStairsFee))]
+        [InlineData(typeof(FrmSitePayUpStairsFee))]
+        [InlineData(typeof(FrmSiteRecUpStairsFee))]
+        public void DispatchAreaOnTheOutOfDateTabLeavesTheInUseQuote(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                DataRow row = Quotes(frm).GetFocusedDataRow();
+                string before = row["QDR_RELATIONNAME"].ToString();
+                Field<DevExpress.XtraTab.XtraTabControl>(frm, "tabInfo").SelectedTabPageIndex = 1;
+                LookUpEdit disp = Field<LookUpEdit>(frm, "txt_DispArea");
+                Input(disp, ((DataTable)disp.Properties.DataSource).Rows.Cast<DataRow>().First(r => r["QDR_ID"].ToString() != "0" && r["QDR_RELATIONNAME"].ToString() != before)["QDR_ID"]);
+                Call(frm, "txt_DispArea_Leave");
+                Assert.Equal(before, row["QDR_RELATIONNAME"].ToString());
+                frm.Revocation();
             });
         }
 
