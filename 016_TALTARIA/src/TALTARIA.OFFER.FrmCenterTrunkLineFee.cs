@@ -669,7 +669,10 @@ namespace TALTARIA
                 }
                 else
                 {
-                    number = dt_Formulas.Compute("MAX(FM_NAME)", "").ToString();
+                    number = dt_Formulas.Rows.Cast<DataRow>()
+                            .Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(r["FM_NAME"].ToString()))
+                            .Select(r => int.Parse(r["FM_NAME"].ToString()))
+                            .DefaultIfEmpty(0).Max().ToString();
                 }
                 #endregion
                 dichow = new Dictionary<string, string>();
