@@ -252,7 +252,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton btn = sender as DevExpress.XtraEditors.SimpleButton;
-            int position = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int position = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int length = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, position) + btn.Text + txt_FM_EXPRESSION.Text.Trim().Substring(position, length - position);
             txt_FM_EXPRESSION.Focus();
@@ -263,7 +263,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton btn = sender as DevExpress.XtraEditors.SimpleButton;
-            int position = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int position = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int length = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, position) + btn.Text + txt_FM_TEXT.Text.Trim().Substring(position, length - position);
             txt_FM_TEXT.Focus();
