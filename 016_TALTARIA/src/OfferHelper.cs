@@ -630,7 +630,7 @@ namespace TALTARIA
                 DataRow drnew = dtnew.NewRow();
                 foreach (DataColumn col in dt.Columns)
                 {
-                    drnew[col.ColumnName] = dr[col.ColumnName].ToString();
+                    drnew[col.ColumnName] = dtnew.Columns[col.ColumnName].DataType == typeof(string) ? (object)dr[col.ColumnName].ToString() : dr[col.ColumnName];
                 }
                 dtnew.Rows.Add(drnew);
             }
