@@ -432,6 +432,24 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>A new formula takes the number after the highest one (after 9 and 10 comes 11, not 10 again).</summary>
+        [Fact]
+        public void FormulaAddNumbersTheNewFormulaAfterTheHighest()
+        {
+            BaseFrm frm = Open(typeof(FrmCenterTrunkLineFee));
+            TestEnv.Ui(() =>
+            {
+                FormulasOfSecondQuote(frm);
+                DataTable formulas = Field<DataTable>(frm, "dt_Formulas");
+                formulas.Rows[0]["FM_NAME"] = "9";
+                formulas.Rows[1]["FM_NAME"] = "10";
+                formulas.AcceptChanges();
+                Click(frm, "btn_AddFormulas");
+                Assert.Equal("11", Field<GridView>(frm, "gv_Formulas").GetFocusedDataRow()["FM_NAME"]);
+                Click(frm, "btn_Cancel");
+            });
+        }
+
         [Theory]
         [MemberData(nameof(Formulas))]
         public void FormulaSaveRefusesAnEmptyOrMalformedWeightRange(Type screen)
@@ -556,6 +574,25 @@ namespace TALTARIA.Tests
                 range.Text = "1w "; range.SelectionStart = 3;
                 Click(frm, "btn_LessThanOrEqual");
                 Assert.Equal("1w ≤", range.Text);
+                Click(frm, "btn_Cancel");
+            });
+        }
+
+        /// <summary>A symbol goes in at the caret also when the range starts with spaces.</summary>
+        [Theory]
+        [InlineData(" 1w", 2, "1<w")]
+        [InlineData("  1w  ", 4, "1w<")]
+        public void SymbolButtonAfterLeadingSpacesGoesInAtTheCaret(string text, int caret, string expected)
+        {
+            BaseFrm frm = Open(typeof(FrmCenterTrunkLineFee));
+            TestEnv.Ui(() =>
+            {
+                FormulasOfSecondQuote(frm);
+                Click(frm, "btn_AddFormulas");
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
+                range.Text = text; range.SelectionStart = caret;
+                Click(frm, "btn_LessThan");
+                Assert.Equal(expected, range.Text);
                 Click(frm, "btn_Cancel");
             });
         }
@@ -931,6 +968,31 @@ namespace TALTARIA.Tests
                 }));
                 Click(frm, "btn_AddSendSite");
                 Assert.Equal(new[] { "数据保存成功", "你确定要删除选中的数据吗？", "数据保存成功", "寄件网点编号不能为空" }, seen);
+                Assert.Empty(Rows("T_FINANCE_SENDRELATION", "QSR_RELATIONNAME", name));
+            });
+        }
+
+        /// <summary>A send area naming a site that does not exist is not saved (its sites would be dropped).</summary>
+        [Fact]
+        public void SendAreaMaintenanceRefusesASiteThatDoesNotExist()
+        {
+            BaseFrm frm = Open(typeof(FrmCenterTrunkLineFee));
+            string name = Unique("寄件区");
+            TestEnv.Ui(() =>
+            {
+                List<string> seen = null;
+                OnDialog<FrmSendAreaMaintain>(f => Later(f, () =>
+                {
+                    Click(f, "btn_Add");
+                    Input(Field<TextEdit>(f, "txt_QSR_RELATIONNAME"), name);
+                    Input(Field<MemoEdit>(f, "memo_SendSite"), "上海浦东网点;浦东网点");
+                    Click(f, "btn_Save");
+                    Click(f, "sb_Cancel");
+                    seen = TestEnv.Messages.ToList();
+                    f.Close();
+                }));
+                Click(frm, "btn_AddSendSite");
+                Assert.Equal(new[] { "详细：浦东网点寄件网点不存在" }, seen);
                 Assert.Empty(Rows("T_FINANCE_SENDRELATION", "QSR_RELATIONNAME", name));
             });
         }

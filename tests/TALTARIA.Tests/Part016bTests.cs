@@ -590,6 +590,38 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>The trunk line fee screen: a symbol goes in at the caret also when the range starts with spaces.</summary>
+        [Theory]
+        [InlineData(" 1w", 2, "1<w")]
+        [InlineData("  1w  ", 4, "1w<")]
+        public void SymbolButtonAfterLeadingSpacesGoesInAtTheCaret(string text, int caret, string expected)
+        {
+            BaseFrm frm = Open(typeof(FrmTrunkLineFee));
+            TestEnv.Ui(() =>
+            {
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
+                range.Focus();
+                range.Text = text;
+                range.SelectionStart = caret;
+                Call(frm, "btn_LessThan_Click", Field<SimpleButton>(frm, "btn_LessThan"));
+                Assert.Equal(expected, range.Text);
+            });
+        }
+
+        /// <summary>A quote table whose number column holds an empty value is copied (the columns not made text keep their values).</summary>
+        [Fact]
+        public void QuoteTableCopyKeepsAnEmptyNumber()
+        {
+            DataTable quotes = new DataTable();
+            quotes.Columns.Add("QE_STARTUP", typeof(decimal));
+            quotes.Columns.Add("QE_LEASTPRICE", typeof(decimal));
+            quotes.Rows.Add(1m, 5m);
+            quotes.Rows.Add(0m, DBNull.Value);
+            DataTable copy = OfferHelper.DtClone(quotes, new List<string> { "QE_STARTUP" });
+            Assert.Equal(new object[] { "1", 5m }, copy.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "0", DBNull.Value }, copy.Rows[1].ItemArray);
+        }
+
         [Theory]
         [MemberData(nameof(LeadingSpace))]
         public void SymbolButtonAfterALeadingSpaceWritesAtTheCaret(Type screen)
