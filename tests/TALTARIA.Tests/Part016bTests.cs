@@ -48,7 +48,7 @@ namespace TALTARIA.Tests
         public static IEnumerable<object[]> Unfinished => With(new[] { typeof(FrmHeadPayTranFee), typeof(FrmHeadPayWeightFee), typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadPayTransFreight) });
         public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> LeadingSpace => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmHeadRecWeightFee), typeof(FrmPayUpStairsFee), typeof(FrmRecUpStairsFee),
-            typeof(FrmSitePayUpStairsFee), typeof(FrmSiteRecUpStairsFee) });
+            typeof(FrmSitePayUpStairsFee), typeof(FrmSiteRecUpStairsFee), typeof(FrmTrunkLineFee) });
         public static IEnumerable<object[]> SoonType => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmPayUpStairsFee) });
         public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
         public static IEnumerable<object[]> One => With(new[] { Head });
@@ -587,24 +587,6 @@ namespace TALTARIA.Tests
                 range.SelectionStart = 3;
                 Call(frm, "btn_LessThan_Click", Field<SimpleButton>(frm, "btn_LessThan"));
                 Assert.Equal("1w<", range.Text);
-            });
-        }
-
-        /// <summary>The trunk line fee screen: a symbol goes in at the caret also when the range starts with spaces.</summary>
-        [Theory]
-        [InlineData(" 1w", 2, "1<w")]
-        [InlineData("  1w  ", 4, "1w<")]
-        public void SymbolButtonAfterLeadingSpacesGoesInAtTheCaret(string text, int caret, string expected)
-        {
-            BaseFrm frm = Open(typeof(FrmTrunkLineFee));
-            TestEnv.Ui(() =>
-            {
-                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
-                range.Focus();
-                range.Text = text;
-                range.SelectionStart = caret;
-                Call(frm, "btn_LessThan_Click", Field<SimpleButton>(frm, "btn_LessThan"));
-                Assert.Equal(expected, range.Text);
             });
         }
 
