@@ -307,6 +307,7 @@ namespace TALTARIA
             // SENDSITENAME
             // 
             this.SENDSITENAME.Caption = "寄件网点";
+            this.SENDSITENAME.FieldName = "SENDSITENAME";
             this.SENDSITENAME.Name = "SENDSITENAME";
             this.SENDSITENAME.OptionsColumn.AllowEdit = false;
             this.SENDSITENAME.Visible = true;

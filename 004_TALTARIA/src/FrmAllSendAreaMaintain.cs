@@ -385,6 +385,10 @@ namespace TALTARIA
                     XtraMessageBox.Show("寄件网点编号不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
+                if (!string.IsNullOrWhiteSpace(memo_SendSite.Text) && !memo_SendSite.Text.Contains("全部") && !ValdateSendSite())
+                {
+                    return;
+                }
             }
             else
             {
