@@ -244,6 +244,10 @@ namespace TALTARIA
                     XtraMessageBox.Show("寄件网点编号不能为空", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
+                if (!string.IsNullOrWhiteSpace(memo_SendSite.Text) && !memo_SendSite.Text.Contains("全部") && !ValdateSendSite())
+                {
+                    return;
+                }
             }
             else
             {
@@ -921,6 +925,7 @@ namespace TALTARIA
             // SENDSITENAME
             // 
             this.SENDSITENAME.Caption = "业务员";
+            this.SENDSITENAME.FieldName = "SENDSITENAME";
             this.SENDSITENAME.Name = "SENDSITENAME";
             this.SENDSITENAME.OptionsColumn.AllowEdit = false;
             this.SENDSITENAME.Visible = true;
