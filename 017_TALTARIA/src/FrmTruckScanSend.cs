@@ -50,7 +50,7 @@ namespace TALTARIA
             }
             itemJosn.Clear();
             strSql.Clear();
-            strSql.AppendFormat("SELECT CARD_CODE from TAB_TRUCK_INFO WHERE  TRUCK_NUM='" + txt_ScanCard.Text.Trim().Replace("'", "''") + "'");
+            strSql.Append("SELECT CARD_CODE from TAB_TRUCK_INFO WHERE  TRUCK_NUM='" + txt_ScanCard.Text.Trim().Replace("'", "''") + "'");
 
             itemJosn.Add("SQL", strSql.ToString().Replace("\r", "").Replace("\t", "").Replace("\n", ""));
             string jsonData = JsonConvertHelper.DicToTableJson(itemJosn, "DATABASE_QRY");
@@ -89,7 +89,10 @@ namespace TALTARIA
             sqLite.AddNewTable(dt_info, "TAB_TRUCK_SEND1");
             this.txt_ScanCard.Text = string.Empty;
             (this.txt_ScanCard as Control).Focus();
-            (this.cur_ScanSite as Control).Text = string.Empty;
+            if (this.cur_ScanSite.Enabled)
+            {
+                (this.cur_ScanSite as Control).Text = string.Empty;
+            }
             this.curDataSource1.DataSource = this.dt_info;
         }
 
@@ -234,8 +237,8 @@ namespace TALTARIA
                         lists.Add(packScanDate);
                     }
                     sqLite.DeleteData(lists, "TAB_TRUCK_SEND1", "SCAN_DATE");
-                    this.dt_info = sqLite.GetSqliteData("TAB_TRUCK_SEND1", null);
                     this.gv_SendScan.DeleteSelectedRows();
+                    this.BindScanRec();
                 }
             }
             else
