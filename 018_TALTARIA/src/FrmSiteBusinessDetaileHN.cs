@@ -159,7 +159,7 @@ namespace TALTARIA
                 }
                 if (!string.IsNullOrWhiteSpace(cbe_CENTER_SITE.Text))
                 {
-                    strBuilder.AppendFormat(" AND S.SITE_NAME IN (SELECT SITE_NAME FROM TAB_SITE A START WITH SITE_NAME = '" + EscapeSql(cbe_CENTER_SITE.Text) + "' CONNECT BY PRIOR SITE_NAME = (CASE TO_CHAR(SITE_NAME) WHEN '" + EscapeSql(cbe_CENTER_SITE.Text) + "' THEN '' ELSE TO_CHAR(SUPERIOR_SITE) END))");
+                    strBuilder.Append(" AND S.SITE_NAME IN (SELECT SITE_NAME FROM TAB_SITE A START WITH SITE_NAME = '" + EscapeSql(cbe_CENTER_SITE.Text) + "' CONNECT BY PRIOR SITE_NAME = (CASE TO_CHAR(SITE_NAME) WHEN '" + EscapeSql(cbe_CENTER_SITE.Text) + "' THEN '' ELSE TO_CHAR(SUPERIOR_SITE) END))");
                 }
 
                 if (string.IsNullOrWhiteSpace(cbe_SEND_SITE.Text) && string.IsNullOrWhiteSpace(cbe_CENTER_SITE.Text))
