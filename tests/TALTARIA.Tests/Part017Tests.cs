@@ -426,6 +426,74 @@ namespace TALTARIA.Tests
                 });
         }
 
+        /// <summary>A branch's user (上海浦东网点, its site box fixed) scans two trucks one after the other; the uploaded
+        /// arrivals are gone from the screen when it opens again, and deleted departures leave it empty.</summary>
+        [Fact]
+        public void TruckScans_ABranchScansTrucksInARowAndUploadedOrDeletedScansDoNotComeBack()
+        {
+            try
+            {
+                foreach (Func<BaseFrm> open in new Func<BaseFrm>[] { () => TestEnv.Open<FrmTruckScanSend>("WD001"), () => TestEnv.Open<FrmTruckScanCome>("WD001") })
+                {
+                    BaseFrm frm = open();
+                    TestEnv.Ui(() =>
+                    {
+                        TextEdit card = F<TextEdit>(frm, "txt_ScanCard");
+                        foreach (string plate in new[] { "沪B23456", "沪A12345" })
+                        {
+                            card.Text = plate;
+                            Call(frm, "txt_ScanCard_KeyDown", card, new KeyEventArgs(Keys.Enter));
+                        }
+                        Assert.Empty(TestEnv.Messages);
+                        GridView gv = F<GridView>(frm, "gv_SendScan");
+                        Assert.Equal(new[] { "上海浦东网点", "上海浦东网点" }, Col(gv, "SCAN_SITE"));
+                        if (frm is FrmTruckScanCome)
+                        {
+                            frm.Save();
+                            Assert.Equal(new[] { "保存成功！" }, TestEnv.Messages);
+                        }
+                        else
+                        {
+                            gv.SelectAll();
+                            frm.Delete();
+                            Assert.Equal(0, gv.DataRowCount);
+                        }
+                    });
+                    Assert.Equal(0, TestEnv.Ui(() => F<GridView>(open(), "gv_SendScan").DataRowCount));
+                }
+            }
+            finally
+            {
+                TestEnv.Ui(() => { new SQLiteBusiness().DelTable("TAB_TRUCK_SEND1"); new SQLiteBusiness().DelTable("TAB_TRUCK_COME1"); });
+            }
+        }
+
+        [Fact]
+        public void TruckLine_ALineWithItsUnusedStopDatesEmptyIsStored()
+        {
+            var frm = Open<FrmTruckLineManage>();
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                Type(F<TextEdit>(frm, "txtLine"), "L902");
+                Type(F<TextEdit>(frm, "txt_LineName"), "无经停线");
+                Type(F<CurButtonEdit>(frm, "cur_SendSite"), "上海中心");
+                Type(F<CurButtonEdit>(frm, "cur_ComeSite"), "上海张江网点");
+                Type(F<DateEdit>(frm, "text_COME_DATE"), "2001-01-01 04:00:00");
+                foreach (string stop in new[] { "1", "2", "3" })
+                {
+                    Type(F<DateEdit>(frm, "date_STOP_SITE" + stop + "_SEND_DATE"), "");
+                    Type(F<DateEdit>(frm, "date_STOP_SITE" + stop + "_COME_DATE"), "");
+                }
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                Focus(F<GridView>(frm, "gv_info1"), "LINE_CODE", "L902");
+                frm.Delete();
+                frm.Save();
+            });
+            Assert.Equal(0, Server("TAB_TRUCK_LINE", "LINE_CODE", "L902").Rows.Count);
+        }
+
         [Fact]
         public void ShuttleBus_LegsOfAListAreSplitAtItsStopsWithTheirLateness()
         {
