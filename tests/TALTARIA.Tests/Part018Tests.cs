@@ -194,6 +194,16 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void SendDispAccountSum_Serach_AWeightThatIsNoNumberFindsNothingButRuns()
+        {
+            var frm = TestEnv.Open<FrmSendDispAccountSum>("CW001");
+            Dates(frm, "2024-04-16 00:00:00", "2024-04-16 23:59:59");
+            TestEnv.Ui(() => { F<ComboBoxEdit>(frm, "cmb_SIGNSTATUS").Text = "重量"; F<TextEdit>(frm, "txt_begin").Text = "5kg"; F<TextEdit>(frm, "txt_end").Text = ""; frm.Serach(); });
+            Assert.Empty(TestEnv.Messages);
+            Assert.Equal(0, TestEnv.Ui(() => F<GridView>(frm, "gv_Sum1").RowCount));
+        }
+
+        [Fact]
         public void SiteBusinessDetaileHN_Serach_CountsTheBillsOfTheCentersSites()
         {
             var frm = TestEnv.Open<FrmSiteBusinessDetaileHN>("ZX001");
