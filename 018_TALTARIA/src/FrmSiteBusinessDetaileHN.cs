@@ -83,7 +83,7 @@ namespace TALTARIA
             }
             date_Start.Text = System.DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd 00:00:00");
             date_End.Text = System.DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd 23:59:59");
-            InitColumns();
+            dt_data = InitColumns();
             this.curDataSource1.DataSource = dt_data;
         }
         private DataTable InitColumns()
