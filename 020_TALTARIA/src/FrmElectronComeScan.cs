@@ -480,6 +480,11 @@ namespace TALTARIA
                 }
                 currentBillCode = code;
             }
+            else if (!code.Equals(currentBillCode))
+            {
+                rowBillInfo = null;
+                currentBillCode = null;
+            }
             if (ck_PRE_OR_NEXT_STATION.Checked && rowBillInfo != null && code.Equals(rowBillInfo["BILL_CODE"].ToString()))
             {
                 this.ube_PRE_OR_NEXT_STATION.Text = rowBillInfo["SEND_SITE"].ToString();

@@ -366,6 +366,11 @@ namespace TALTARIA
                 }
                 currentBillCode = code;
             }
+            else if (!code.Equals(currentBillCode))
+            {
+                rowBillInfo = null;
+                currentBillCode = null;
+            }
             //符合条件，带入运单资料
             if (this.ck_BILL.Checked && rowBillInfo != null && code.Equals(rowBillInfo["BILL_CODE"].ToString()))
             {
