@@ -943,6 +943,7 @@ namespace TALTARIA
                {
                    dt = dt_scan.Clone();             
                    dt.ImportRow(rows[0]);            
+                   dt_scan.Rows.Remove(rows[0]);
                }
             }
             if (Utility.GetRowCount(dt) > 0)

@@ -700,6 +700,7 @@ namespace TALTARIA
                 {
                     dt_reject = dt_scan.Clone();
                     dt_reject.ImportRow(rows[0]);
+                    dt_scan.Rows.Remove(rows[0]);
                 }
             }
             if (Utility.GetRowCount(dt_reject) > 0)
