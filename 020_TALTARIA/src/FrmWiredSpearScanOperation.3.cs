@@ -254,8 +254,8 @@ namespace TALTARIA
             else
             {
                 int results = 0;
-                // An insert failure is rethrown, so it leaves Add without playing a sound,
-                // clearing dt_add or refreshing the grid.
+                // An insert failure empties dt_add and is rethrown, so it leaves Add without
+                // playing a sound or refreshing the grid.
                 try
                 {
                     sqlitebs.TableInsert(dt_add, TableName);
@@ -264,6 +264,7 @@ namespace TALTARIA
                 catch (Exception ex)
                 {
                     results = 0;
+                    dt_add.Clear();
                     throw ex;
                 }
                 if (results > 0)
@@ -535,6 +536,7 @@ namespace TALTARIA
                 catch (Exception ex)
                 {
                     results = 0;
+                    dt_add.Clear();
                     throw ex;
                 }
                 if (results > 0)

@@ -204,6 +204,7 @@ namespace TALTARIA
                         catch(Exception ex)
                         {
                             AddNum = 0;
+                            dt_add.Clear();
                             throw ex;
                         }
                         if(AddNum>0)
