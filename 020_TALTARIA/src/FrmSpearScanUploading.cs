@@ -622,7 +622,7 @@ namespace TALTARIA
                     {
                         string pathfile = item.Split(',')[0];
                         
-                        System.IO.File.Copy(pathfile, Application.StartupPath + "\\" + @"Scan\Back\" + item.Split(',')[1].Substring(0, item.Split(',')[1].Length - 4) + "已导入" + System.DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
+                        System.IO.File.Copy(pathfile, Application.StartupPath + "\\" + @"Scan\Back\" + item.Split(',')[1].Substring(0, item.Split(',')[1].Length - 4) + "已导入" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt");
                         System.IO.File.Delete(item.Split(',')[0]);
                     }
                     catch (Exception)
@@ -741,7 +741,7 @@ namespace TALTARIA
                     {
                         string pathfile = item.Split(',')[0];
 
-                        System.IO.File.Copy(pathfile, Application.StartupPath + "\\" + @"Scan\Back\" + item.Split(',')[1].Substring(0, item.Split(',')[1].Length - 4) + "已导入" + System.DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
+                        System.IO.File.Copy(pathfile, Application.StartupPath + "\\" + @"Scan\Back\" + item.Split(',')[1].Substring(0, item.Split(',')[1].Length - 4) + "已导入" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt");
                         System.IO.File.Delete(item.Split(',')[0]);
                     }
                     catch (Exception)
