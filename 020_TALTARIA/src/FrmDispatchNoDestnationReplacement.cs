@@ -162,30 +162,30 @@ namespace TALTARIA
             {
                 if (!ValidateTime())
                 { return; }
-                sb.AppendFormat("and a.scan_date between to_date('" + EscapeSql(this.date_Start.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss') and to_date('" + EscapeSql(this.date_End.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss')");
+                sb.Append("and a.scan_date between to_date('" + EscapeSql(this.date_Start.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss') and to_date('" + EscapeSql(this.date_End.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss')");
                 if (!string.IsNullOrWhiteSpace(this.ube_SCAN_SITE.Text.Trim()))
                 {
-                    sb.AppendFormat("and SCAN_SITE='" + EscapeSql(this.ube_SCAN_SITE.Text.Trim()) + "'");
+                    sb.Append("and SCAN_SITE='" + EscapeSql(this.ube_SCAN_SITE.Text.Trim()) + "'");
                 }
                 if (this.luo_GOODS_TYPE.Text.Trim() != "全部" && !string.IsNullOrWhiteSpace(this.luo_GOODS_TYPE.Text.Trim()))
                 {
-                    sb.AppendFormat("and GOODS_TYPE='" + EscapeSql(this.luo_GOODS_TYPE.Text.Trim()) + "'");
+                    sb.Append("and GOODS_TYPE='" + EscapeSql(this.luo_GOODS_TYPE.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.ube_SEND_SITE.Text.Trim()))
                 {
-                    sb.AppendFormat("and SEND_SITE='" + EscapeSql(this.ube_SEND_SITE.Text.Trim()) + "'");
+                    sb.Append("and SEND_SITE='" + EscapeSql(this.ube_SEND_SITE.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.luo_CLASS.Text.Trim()) && this.luo_CLASS.Text.Trim() != "全部")
                 {
-                    sb.AppendFormat("and CLASS='" + EscapeSql(this.luo_CLASS.Text.Trim()) + "'");
+                    sb.Append("and CLASS='" + EscapeSql(this.luo_CLASS.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.luo_FAST_TYPE.Text.Trim()) && this.luo_FAST_TYPE.Text.Trim() != "全部")
                 {
-                    sb.AppendFormat("and FAST_TYPE='" + EscapeSql(this.luo_FAST_TYPE.Text.Trim()) + "'");
+                    sb.Append("and FAST_TYPE='" + EscapeSql(this.luo_FAST_TYPE.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.ube_DISPATCH_SITE.Text.Trim()))
                 {
-                    sb.AppendFormat("and DISPATCH_SITE='" + EscapeSql(this.ube_DISPATCH_SITE.Text.Trim()) + "'");
+                    sb.Append("and DISPATCH_SITE='" + EscapeSql(this.ube_DISPATCH_SITE.Text.Trim()) + "'");
                 }
                 if (this.check_site.Checked == true)
                 {

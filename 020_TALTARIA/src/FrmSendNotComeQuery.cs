@@ -137,39 +137,39 @@ namespace TALTARIA
                     return;
                 }
 
-                sql.AppendFormat("and a.Scan_Date Between To_Date('" + EscapeSql(this.date_Start.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss') And To_Date('" + EscapeSql(this.date_end_time.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss')");
+                sql.Append("and a.Scan_Date Between To_Date('" + EscapeSql(this.date_Start.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss') And To_Date('" + EscapeSql(this.date_end_time.Text.Trim()) + "', 'yyyy-mm-dd hh24:mi:ss')");
                 
                 if (this.check_site.Checked)
                 {
-                    sql.AppendFormat("  And a.Scan_Site In(select same_site from tab_site where site_name='" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "')");
+                    sql.Append("  And a.Scan_Site In(select same_site from tab_site where site_name='" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "')");
                 }
                 else
                 {
-                    sql.AppendFormat("  And a.Scan_Site ='" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "'");
+                    sql.Append("  And a.Scan_Site ='" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.cbx_goods_type.Text) && this.cbx_goods_type.Text != "全部")
                 {
-                    sql.AppendFormat("and a.GOODS_TYPE='" + EscapeSql(this.cbx_goods_type.Text.Trim()) + "'");
+                    sql.Append("and a.GOODS_TYPE='" + EscapeSql(this.cbx_goods_type.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.cbe_insite.Text.Trim()))
                 {
-                    sql.AppendFormat("and a.SEND_SITE='" + EscapeSql(this.cbe_insite.Text.Trim()) + "'");
+                    sql.Append("and a.SEND_SITE='" + EscapeSql(this.cbe_insite.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.cub_next_site.Text.Trim()))
                 {
-                    sql.AppendFormat("and a.PRE_OR_NEXT_STATION='" + EscapeSql(this.cub_next_site.Text.Trim()) + "'");
+                    sql.Append("and a.PRE_OR_NEXT_STATION='" + EscapeSql(this.cub_next_site.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.cbe_class.Text) && this.cbe_class.Text != "全部")
                 {
-                    sql.AppendFormat("and a.CLASS='" + EscapeSql(this.cbe_class.Text.Trim()) + "'");
+                    sql.Append("and a.CLASS='" + EscapeSql(this.cbe_class.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.cmb_fast_type.Text) && this.cmb_fast_type.Text != "全部")
                 {
-                    sql.AppendFormat("and a.FAST_TYPE='" + EscapeSql(this.cmb_fast_type.Text.Trim()) + "'");
+                    sql.Append("and a.FAST_TYPE='" + EscapeSql(this.cmb_fast_type.Text.Trim()) + "'");
                 }
                 if (!string.IsNullOrWhiteSpace(this.cbe_intent_site.Text.Trim()))
                 {
-                    sql.AppendFormat("and a.DISPATCH_SITE='" + EscapeSql(this.cbe_intent_site.Text.Trim()) + "'");
+                    sql.Append("and a.DISPATCH_SITE='" + EscapeSql(this.cbe_intent_site.Text.Trim()) + "'");
                 }
 
             }
