@@ -149,8 +149,8 @@ namespace TALTARIA
                 }
                 if (this.check_site.Checked == true)
                 {
-                    sb.AppendFormat(" and a.scan_site in (select same_site from tab_site )");
-                    sb.AppendFormat("and (not exists (select /*+index(b,TAB_SCAN_SEND_I)*/ 1 from tab_scan_send b  where bill_code = a.bill_code and scan_site in (select same_site from tab_site )))");
+                    sb.Append(" and a.scan_site in (select same_site from tab_site where site_name='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "') ");
+                    sb.Append("and (not exists (select /*+index(b,TAB_SCAN_SEND_I)*/ 1 from tab_scan_send b  where bill_code = a.bill_code and scan_site in (select same_site from tab_site where site_name='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "')))");
                 }
                 if (this.check_site.Checked == false)
                 {
@@ -189,8 +189,8 @@ namespace TALTARIA
                 }
                 if (this.check_site.Checked == true)
                 {
-                    sb.AppendFormat(" and a.scan_site in (select same_site from tab_site )");
-                    sb.AppendFormat("and (not exists (select /*+index(b,TAB_SCAN_SEND_I)*/ 1 from tab_scan_send b  where bill_code = a.bill_code and scan_site in (select same_site from tab_site )))");
+                    sb.Append(" and a.scan_site in (select same_site from tab_site where site_name='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "') ");
+                    sb.Append("and (not exists (select /*+index(b,TAB_SCAN_SEND_I)*/ 1 from tab_scan_send b  where bill_code = a.bill_code and scan_site in (select same_site from tab_site where site_name='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "')))");
                 }
                 if (this.check_site.Checked == false)
                 {
