@@ -157,6 +157,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 LogHelper.Error("超时到件罚款查询：查询操作报错", ex);
                 XtraMessageBox.Show((ex.Message), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -228,6 +229,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 LogHelper.Error("超时到件罚款明细查询：查询操作报错", ex);
                 XtraMessageBox.Show((ex.Message), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 throw;

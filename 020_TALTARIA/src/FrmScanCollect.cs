@@ -137,6 +137,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 LogHelper.Error("查询报错！", ex);
             }
 
