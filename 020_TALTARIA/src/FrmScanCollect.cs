@@ -139,6 +139,7 @@ namespace TALTARIA
             {
                 CloseWait();
                 LogHelper.Error("查询报错！", ex);
+                XtraMessageBox.Show("查询报错！", "系统提示", MessageBoxButtons.OK);
             }
 
         }
