@@ -122,6 +122,8 @@ namespace TALTARIA
                                         Where 1=1");
                 builder.AppendFormat(@"and Sign_Type = '到件'");
                 builder.AppendFormat(@" And Sign_Rate_Date Between To_Date('{0}', 'yyyy-mm-dd hh24:mi:ss') And To_Date('{1}', 'yyyy-mm-dd hh24:mi:ss')", beginDate.Replace("'", "''"), endDate.Replace("'", "''"));
+                if (!string.IsNullOrWhiteSpace(siteName))
+                    builder.AppendFormat(" and a.Site_Name = '{0}'", siteName.Replace("'", "''"));
                 if (!string.IsNullOrWhiteSpace(province))
                     builder.AppendFormat(@" and exists (select /*+index(s,TAB_SITE_U)+*/ 1 from tab_site s where s.site_name=a.site_name and s.PROVINCE='{0}')", province.Replace("'", "''"));
                 if (!string.IsNullOrWhiteSpace(signTimeName))
