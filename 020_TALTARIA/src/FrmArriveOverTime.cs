@@ -279,7 +279,14 @@ namespace TALTARIA
         {
             if (tabInfo.SelectedTabPage.Text == "明细数据")
             {
-                GetDetail();
+                try
+                {
+                    GetDetail();
+                }
+                catch (Exception)
+                {
+                    //GetDetail中已记录日志并提示
+                }
             }
 
         }
