@@ -307,6 +307,29 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>A chosen site keeps the fine summary to that site (here one without fines of the day).</summary>
+        [Theory]
+        [InlineData(typeof(FrmArriveOverTime), "gv_Count", ZJ)]
+        [InlineData(typeof(FrmSignOverTimeQry), "gv_Count_Sign", PD)]
+        public void OverTimeFines_KeepToTheChosenSite(Type screen, string grid, string site)
+        {
+            BaseFrm f = Open(screen);
+            TestEnv.Ui(() => Assert.Empty(Search(f, grid, "SITE_NAME", "date_Start", D0, "date_End", D1, "ube_PROVINCE", "上海", "ube_SITE_NAME", site)));
+        }
+
+        /// <summary>A search on the detail tab with no summary row chosen shows the range's fines.</summary>
+        [Fact]
+        public void SignOverTimeQry_DetailTabSearchShowsTheFinesOfTheRange()
+        {
+            var f = Open<FrmSignOverTimeQry>();
+            TestEnv.Ui(() =>
+            {
+                XtraTabControl tabs = F<XtraTabControl>(f, "tabInfo");
+                tabs.SelectedTabPage = F<XtraTabPage>(f, "tabDetail");
+                Assert.Equal(new[] { "9020000001" }, Search(f, "gv_Detail_Sign", "BILL_CODE", "date_Start", D0, "date_End", D1, "ube_PROVINCE", "上海"));
+            });
+        }
+
         /// <summary>Main bills (REGEXP_INSTR of the MainBill rule) a centre (F_SITE_TYPE) sent on the day to the sites (INSTR …
         /// '网点') under the user's, signed there before the sign end, by site or by the sites' centre (F_SITE_FB_CENTER); a double
         /// click on a count shows its bills with their problems (WM_CONCAT).</summary>
@@ -610,6 +633,39 @@ namespace TALTARIA.Tests
             Assert.Equal("保存成功！", TestEnv.Messages.Last());
             DataRow saved = Server("TAB_BILL_ELECTRONIC", "BILL_CODE", "9020000201").Rows.Cast<DataRow>().Single();
             Assert.Equal(PD + "|上海张江网点|3.5", saved["SEND_SITE"] + "|" + saved["DISPATCH_SITE"] + "|" + saved["SETTLEMENT_WEIGHT"]);
+        }
+
+        /// <summary>A bill left unsent at the exit is kept locally and shown again, with its afternoon time, when the screen opens.</summary>
+        [Fact]
+        public void ElectronBillEntry_ShowsTheBillsKeptAtTheExitWithTheirTime()
+        {
+            var f = Open<FrmElectronBillEntry>();
+            TestEnv.Ui(() =>
+            {
+                Call(f, "timer1_Tick", f, EventArgs.Empty);
+                F<ComboBoxEdit>(f, "cbo_SOON_PIECE_TYPE").Text = "普通件";
+                F<ComboBoxEdit>(f, "cbo_GOODS_TYPE").Text = "包裹";
+                F<ComboBoxEdit>(f, "cbo_DISPATCH_MODE").Text = "汽运";
+                F<ComboBoxEdit>(f, "cbo_PAYMENT_TYPE").Text = "寄付月结";
+                F<CurButtonEdit>(f, "ube_TAKE_PIECE_EMPLOYEE").Text = "一级网点员工";
+                F<SpinEdit>(f, "txt_PIECE_NUMBER").Text = "1";
+                F<CurButtonEdit>(f, "ube_DESTINATION").Text = "上海";
+                F<CurButtonEdit>(f, "ube_DISPATCH_SITE").Text = "上海张江网点";
+                F<SpinEdit>(f, "txt_SETTLEMENT_WEIGHT").Text = "3.5";
+                F<DateEdit>(f, "de_SCAN_DATE").Text = "2024-07-01 15:30:00";
+                TextEdit code = F<TextEdit>(f, "txt_BILL_CODE");
+                code.Text = "9020000202";
+                Enter(f, "txt_BILL_CODE_KeyDown", code);
+                f.Exit();
+            });
+            var g = Open<FrmElectronBillEntry>();
+            TestEnv.Ui(() =>
+            {
+                GridView view = F<GridView>(g, "gv_ElectronEntry");
+                Assert.Equal(new[] { "9020000202|2024-07-01 15:30:00" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["BILL_CODE"] + "|" + view.GetDataRow(i)["SEND_DATE"]));
+                g.Save();
+                Assert.Equal(0, view.RowCount);
+            });
         }
         // ---------------------------------------------------------------- 有到未发件—补发件
 
