@@ -773,6 +773,24 @@ namespace TALTARIA.Tests
             Assert.Equal(0, Local("TAB_SCAN_REC", " and BILL_CODE = '9020000501'").Rows.Count);
         }
 
+        /// <summary>The remark typed on the send tab is stored with the scan.</summary>
+        [Fact]
+        public void WiredScan_SendScanKeepsItsRemark()
+        {
+            var f = Open<FrmWiredSpearScanOperation>();
+            TestEnv.Ui(() =>
+            {
+                Tab(f, "发件扫描");
+                F<CurButtonEdit>(f, "ube_SEND_PRE_OR_NEXT_STATION").Text = ZX;
+                F<TextEdit>(f, "txt_SEND_REMARK").Text = "易碎";
+                TextEdit code = F<TextEdit>(f, "txt_SEND_BILLCODE");
+                code.Text = "9020000601";
+                Enter(f, "txt_SEND_BILLCODE_KeyDown", code);
+                Assert.Empty(TestEnv.Messages);
+            });
+            Assert.Equal("易碎", Local("TAB_SCAN_SEND", " and BILL_CODE = '9020000601'").Rows.Cast<DataRow>().Single()["REMARK"].ToString());
+        }
+
         [Fact]
         public void WiredScan_SendForecastListsTheSitesPendingBills()
         {
