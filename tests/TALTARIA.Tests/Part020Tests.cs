@@ -251,6 +251,18 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>A search that finds nothing after one that found bills shows no rows.</summary>
+        [Fact]
+        public void RegisterSiteCheck_ASearchThatFindsNothingEmptiesTheGrid()
+        {
+            var f = Open<FrmRegisterSiteCheck>();
+            TestEnv.Ui(() =>
+            {
+                Assert.Equal(new[] { "9020000012" }, Search(f, "gv_2", "BILL_CODE", "date_Start", D0, "date_End", D1, "ube_REGISTER_SITE", PD));
+                Assert.Empty(Search(f, "gv_2", "BILL_CODE", "ube_REGISTER_SITE", ZX));
+            });
+        }
+
         [Fact]
         public void ScanCollect_CountsTheArrivalsOfTheSiteByDay()
         {
