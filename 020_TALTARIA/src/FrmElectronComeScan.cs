@@ -1102,6 +1102,7 @@ namespace TALTARIA
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.gv_ScanCome = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.BILL_CODE = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SCAN_DATE = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -1180,8 +1181,8 @@ namespace TALTARIA
             this.ube_PRE_OR_NEXT_STATION = new TALTARIA.CurButtonEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.timer2 = new System.Windows.Forms.Timer();
-            this.timer1 = new System.Windows.Forms.Timer();
+            this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.curDataSource1 = new TALTARIA.CurDataSource();
             ((System.ComponentModel.ISupportInitialize)(this.gv_ScanCome)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();

@@ -6,6 +6,7 @@ namespace TALTARIA
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.gv_ScanRec = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.BILL_CODE = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SCAN_DATE = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -73,8 +74,8 @@ namespace TALTARIA
             this.ube_DISPATCH_OR_SEND_MAN = new CurButtonEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.timer2 = new System.Windows.Forms.Timer();
-            this.timer1 = new System.Windows.Forms.Timer();
+            this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.curDataSource1 = new CurDataSource();
             ((System.ComponentModel.ISupportInitialize)(this.gv_ScanRec)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();

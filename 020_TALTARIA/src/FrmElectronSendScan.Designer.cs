@@ -17,6 +17,7 @@ namespace TALTARIA
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.gv_ScanSend = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.BILL_CODE = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SCAN_DATE = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -86,8 +87,8 @@ namespace TALTARIA
             this.ube_PRE_OR_NEXT_STATION = new CurButtonEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.timer2 = new System.Windows.Forms.Timer();
-            this.timer1 = new System.Windows.Forms.Timer();
+            this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.curDataSource1 = new CurDataSource();
             ((System.ComponentModel.ISupportInitialize)(this.gv_ScanSend)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gc_ScanSend)).BeginInit();
