@@ -265,7 +265,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             var temp = sender as SimpleButton;
-            int nowPos = txt_FM_EXPRESSION.SelectionStart;
+            int nowPos = Math.Max(0, txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length));
             int TxtWidth = txt_FM_EXPRESSION.Text.Trim().Length;
             if (nowPos > TxtWidth)
             {
@@ -284,7 +284,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             var temp = sender as SimpleButton;
-            int nowPos = txt_FM_TEXT.SelectionStart;
+            int nowPos = Math.Max(0, txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length));
             int TxtWidth = txt_FM_TEXT.Text.Trim().Length;
             if (nowPos > TxtWidth)
             {
