@@ -274,7 +274,7 @@ namespace TALTARIA
             SimpleButton btn = sender as SimpleButton;
 
             //获取当前光标位置
-            int index = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int index = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             //获取文本框长度
             int length = txt_FM_EXPRESSION.Text.Trim().Length;
             //表达式插入字符
@@ -294,7 +294,7 @@ namespace TALTARIA
 
 
             //获取当前光标位置
-            int index = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int index = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             //获取文本框长度
             int length = txt_FM_TEXT.Text.Trim().Length;
             //表达式插入字符
