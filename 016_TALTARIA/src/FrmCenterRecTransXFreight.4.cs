@@ -133,7 +133,7 @@ namespace TALTARIA
             SimpleButton sb = sender as SimpleButton;
 
             //无光标无焦点时，执行追加
-            int i = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int i = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int j = txt_FM_EXPRESSION.Text.Trim().Length;
 
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, i) + sb.Text + txt_FM_EXPRESSION.Text.Trim().Substring(i, (j - i));
@@ -155,7 +155,7 @@ namespace TALTARIA
             SimpleButton sb = sender as SimpleButton;
 
             //无光标无焦点时，执行追加
-            int i = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int i = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int j = txt_FM_TEXT.Text.Trim().Length;
 
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, i) + sb.Text + txt_FM_TEXT.Text.Trim().Substring(i, (j - i));
