@@ -280,7 +280,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btnlsg = sender as SimpleButton;
-            int start = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
+            int start = Math.Max(0, Math.Min(this.txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), this.txt_FM_EXPRESSION.Text.Trim().Length));
             int fl = this.txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, start) + btnlsg.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(start, fl - start);
             this.txt_FM_EXPRESSION.Focus();
@@ -296,7 +296,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton btnplus = sender as SimpleButton;
-            int start = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
+            int start = Math.Max(0, Math.Min(this.txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), this.txt_FM_TEXT.Text.Trim().Length));
             int fl = this.txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, start) + btnplus.Text + this.txt_FM_TEXT.Text.Trim().Substring(start, fl - start);
             this.txt_FM_TEXT.Focus();
