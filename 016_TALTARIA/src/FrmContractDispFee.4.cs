@@ -247,7 +247,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btnLabel = sender as SimpleButton;
-            int intCursor = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
+            int intCursor = Math.Max(0, Math.Min(this.txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), this.txt_FM_EXPRESSION.Text.Trim().Length));
             int intLength = this.txt_FM_EXPRESSION.Text.Trim().Length;
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, intCursor)
                         + btnLabel.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(intCursor, intLength - intCursor);
@@ -259,7 +259,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton btnLabel = sender as SimpleButton;
-            int intCursor = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
+            int intCursor = Math.Max(0, Math.Min(this.txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), this.txt_FM_TEXT.Text.Trim().Length));
             int intLength = this.txt_FM_TEXT.Text.Trim().Length;
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, intCursor)
                         + btnLabel.Text + this.txt_FM_TEXT.Text.Trim().Substring(intCursor, intLength - intCursor);
