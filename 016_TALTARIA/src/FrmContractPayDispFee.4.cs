@@ -256,7 +256,7 @@ namespace TALTARIA
         {
             SimpleButton c = sender as SimpleButton;
             //记住弹出光标位置
-            int n = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int n = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int chineseLength = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, n) + c.Text + txt_FM_EXPRESSION.Text.Trim().Substring(n, chineseLength - n);
             //插入文字后重新设置光标位置                    
@@ -268,7 +268,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton c = sender as SimpleButton;
-            int n = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int n = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int chineseLength = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, n) + c.Text + txt_FM_TEXT.Text.Trim().Substring(n, chineseLength - n);
             //插入文字后重新设置光标位置                    
