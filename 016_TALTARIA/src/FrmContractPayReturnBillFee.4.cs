@@ -326,7 +326,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btn = sender as SimpleButton;
-            int oldpos = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);//保存光标原位置
+            int oldpos = Math.Max(0, Math.Min(this.txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), this.txt_FM_EXPRESSION.Text.Trim().Length));//保存光标原位置
             int oldlength = this.txt_FM_EXPRESSION.Text.Trim().Length;
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, oldpos) + btn.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(oldpos, oldlength - oldpos);
             this.txt_FM_EXPRESSION.Focus();//获取光标
@@ -339,7 +339,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
 
-            int oldpos = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);//保存光标原位置
+            int oldpos = Math.Max(0, Math.Min(this.txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), this.txt_FM_TEXT.Text.Trim().Length));//保存光标原位置
             int oldlength = this.txt_FM_TEXT.Text.Trim().Length;
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, oldpos) + btn.Text + this.txt_FM_TEXT.Text.Trim().Substring(oldpos, oldlength - oldpos);
             this.txt_FM_TEXT.Focus();//获取光标
