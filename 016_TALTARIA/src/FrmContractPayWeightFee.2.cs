@@ -311,7 +311,7 @@ namespace TALTARIA
         {
             SimpleButton curBtn = sender as SimpleButton;
 
-            int index = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int index = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int length = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, index) + curBtn.Text +
                                txt_FM_EXPRESSION.Text.Trim().Substring(index, length - index);
@@ -327,7 +327,7 @@ namespace TALTARIA
         {
             SimpleButton curBtn = sender as SimpleButton;
 
-            int index = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int index = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int length = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, index) + curBtn.Text +
                                txt_FM_TEXT.Text.Trim().Substring(index, length - index);
