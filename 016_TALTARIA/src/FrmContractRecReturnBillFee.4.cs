@@ -275,7 +275,7 @@ namespace TALTARIA
         {
             SimpleButton sampleTextBtn = sender as SimpleButton;
 
-            int point = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
+            int point = Math.Max(0, Math.Min(this.txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), this.txt_FM_EXPRESSION.Text.Trim().Length));
             int length = this.txt_FM_EXPRESSION.Text.Trim().Length;
             //在文本框中指定的位置插入
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, point) + sampleTextBtn.Text
@@ -293,7 +293,7 @@ namespace TALTARIA
         {
             SimpleButton sampleTextBtn = sender as SimpleButton;
 
-            int point = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
+            int point = Math.Max(0, Math.Min(this.txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), this.txt_FM_TEXT.Text.Trim().Length));
             int length = this.txt_FM_TEXT.Text.Trim().Length;
             //在文本框中指定的位置插入
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, point) + sampleTextBtn.Text
