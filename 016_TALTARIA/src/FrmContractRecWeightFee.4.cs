@@ -274,7 +274,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
 
-            int j = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int j = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int jj = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, j) + btn.Text + txt_FM_EXPRESSION.Text.Trim().Substring(j, jj - j);//至关重要
             txt_FM_EXPRESSION.Focus();
@@ -290,7 +290,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
 
-            int k = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int k = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int kk = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, k) + btn.Text + txt_FM_TEXT.Text.Trim().Substring(k, kk - k);//至关重要
             txt_FM_TEXT.Focus();
