@@ -254,7 +254,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btn = sender as SimpleButton;
-            int selectionStart = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int selectionStart = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int textLength = txt_FM_EXPRESSION.Text.Trim().Length;
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, selectionStart) + btn.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(selectionStart, textLength - selectionStart);
             this.txt_FM_EXPRESSION.Focus();
@@ -265,7 +265,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton btn = sender as SimpleButton;
-            int selectionStart = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int selectionStart = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int textLength = txt_FM_TEXT.Text.Trim().Length;
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, selectionStart) + btn.Text + this.txt_FM_TEXT.Text.Trim().Substring(selectionStart, textLength - selectionStart);
             this.txt_FM_TEXT.Focus();
