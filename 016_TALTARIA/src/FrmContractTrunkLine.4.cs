@@ -209,7 +209,7 @@ namespace TALTARIA {
         /// </summary>
         private void btn_LessThan_Click(object sender, EventArgs e) {
             SimpleButton sb = sender as SimpleButton;
-            int cursorIndex = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int cursorIndex = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int textLength = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text =
             txt_FM_EXPRESSION.Text.Trim().Substring(0, cursorIndex) +
@@ -225,7 +225,7 @@ namespace TALTARIA {
         /// </summary>
         private void btn_Plus_Click(object sender, EventArgs e) {
             SimpleButton sb = sender as SimpleButton;
-            int cursorIndex = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int cursorIndex = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int textLength = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text =
             txt_FM_TEXT.Text.Trim().Substring(0, cursorIndex) +
