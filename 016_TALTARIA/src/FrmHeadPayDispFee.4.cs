@@ -281,7 +281,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btn = sender as SimpleButton;
-            int selectStart = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int selectStart = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int strLength = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, selectStart) + btn.Text
             + txt_FM_EXPRESSION.Text.Trim().Substring(selectStart, strLength - selectStart);
@@ -297,7 +297,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton btn = sender as SimpleButton;
-            int selectStart = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int selectStart = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int strLength = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, selectStart) + btn.Text
             + txt_FM_TEXT.Text.Trim().Substring(selectStart, strLength - selectStart);
