@@ -322,7 +322,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton sb = sender as SimpleButton;
-            int lastIndex = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
+            int lastIndex = Math.Max(0, Math.Min(this.txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), this.txt_FM_EXPRESSION.Text.Trim().Length));
             int textLength = this.txt_FM_EXPRESSION.Text.Trim().Length;
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, lastIndex) + sb.Text + txt_FM_EXPRESSION.Text.Trim().Substring(lastIndex, textLength - lastIndex);//在原始文本中拼接
             this.txt_FM_EXPRESSION.Focus();//是焦点得到文本后置，输入下一个公式文字或数据
@@ -338,7 +338,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton sb = sender as SimpleButton;
-            int lastIndex = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
+            int lastIndex = Math.Max(0, Math.Min(this.txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), this.txt_FM_TEXT.Text.Trim().Length));
             int textLength = this.txt_FM_TEXT.Text.Trim().Length;
             //在光标处插入对应符号或文字
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, lastIndex) + sb.Text + txt_FM_TEXT.Text.Trim().Substring(lastIndex, textLength - lastIndex);//在原始文本中拼接
