@@ -248,7 +248,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, System.EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton sbt = sender as DevExpress.XtraEditors.SimpleButton;
-            int curTextLength = System.Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int curTextLength = System.Math.Max(0, System.Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int curTotalLength = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, curTextLength)
                                      + sbt.Text
@@ -261,7 +261,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, System.EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton sbt = sender as DevExpress.XtraEditors.SimpleButton;
-            int curTextLength = System.Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int curTextLength = System.Math.Max(0, System.Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int curTotalLength = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, curTextLength)
                                + sbt.Text
