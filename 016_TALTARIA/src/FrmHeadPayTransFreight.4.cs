@@ -270,7 +270,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
 
-            int i = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int i = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int j = this.txt_FM_EXPRESSION.Text.Trim().Length;
 
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, i) + btn.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(i, j - i);
@@ -285,7 +285,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
 
-            int i = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int i = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int j = this.txt_FM_TEXT.Text.Trim().Length;
 
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, i) + btn.Text + this.txt_FM_TEXT.Text.Trim().Substring(i, j - i);
