@@ -251,7 +251,7 @@ namespace TALTARIA
 
         private void InsertSymbol(TextEdit txt, string symbol)
         {
-            int selectStart = Math.Min(txt.SelectionStart, txt.Text.Trim().Length);
+            int selectStart = Math.Max(0, Math.Min(txt.SelectionStart - (txt.Text.Length - txt.Text.TrimStart().Length), txt.Text.Trim().Length));
             txt.Text = txt.Text.Trim().Insert(selectStart, symbol);
             txt.Focus();
             txt.SelectionStart = selectStart + 1;
