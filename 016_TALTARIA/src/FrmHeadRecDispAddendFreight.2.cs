@@ -273,7 +273,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton button = sender as SimpleButton;            
-            int selectionStart = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
+            int selectionStart = Math.Max(0, Math.Min(this.txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), this.txt_FM_EXPRESSION.Text.Trim().Length));
             int selectionLength = this.txt_FM_EXPRESSION.Text.Trim().Length;
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, selectionStart) + button.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(selectionStart, selectionLength - selectionStart);
             this.txt_FM_EXPRESSION.Focus();
@@ -284,7 +284,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton button = sender as SimpleButton;            
-            int selectionStart = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
+            int selectionStart = Math.Max(0, Math.Min(this.txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), this.txt_FM_TEXT.Text.Trim().Length));
             int selectionLength = this.txt_FM_TEXT.Text.Trim().Length;
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, selectionStart) + button.Text + this.txt_FM_TEXT.Text.Trim().Substring(selectionStart, selectionLength - selectionStart);
             this.txt_FM_TEXT.Focus();
