@@ -269,7 +269,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e) //运费
         {
             DevExpress.XtraEditors.SimpleButton btn = sender as DevExpress.XtraEditors.SimpleButton;
-            int Position = Math.Min(this.txt_FM_EXPRESSION.SelectionStart, this.txt_FM_EXPRESSION.Text.Trim().Length);
+            int Position = Math.Max(0, Math.Min(this.txt_FM_EXPRESSION.SelectionStart - (this.txt_FM_EXPRESSION.Text.Length - this.txt_FM_EXPRESSION.Text.TrimStart().Length), this.txt_FM_EXPRESSION.Text.Trim().Length));
             int length = this.txt_FM_EXPRESSION.Text.Trim().Length;
             this.txt_FM_EXPRESSION.Text = this.txt_FM_EXPRESSION.Text.Trim().Substring(0, Position) + btn.Text + this.txt_FM_EXPRESSION.Text.Trim().Substring(Position, length - Position);
             this.txt_FM_EXPRESSION.Focus();
@@ -281,7 +281,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)  //台阶段
         {
             DevExpress.XtraEditors.SimpleButton btn = sender as DevExpress.XtraEditors.SimpleButton;
-            int Position = Math.Min(this.txt_FM_TEXT.SelectionStart, this.txt_FM_TEXT.Text.Trim().Length);
+            int Position = Math.Max(0, Math.Min(this.txt_FM_TEXT.SelectionStart - (this.txt_FM_TEXT.Text.Length - this.txt_FM_TEXT.Text.TrimStart().Length), this.txt_FM_TEXT.Text.Trim().Length));
             int length = this.txt_FM_TEXT.Text.Trim().Length;
             this.txt_FM_TEXT.Text = this.txt_FM_TEXT.Text.Trim().Substring(0, Position) + btn.Text + this.txt_FM_TEXT.Text.Trim().Substring(Position, length - Position);
             this.txt_FM_TEXT.Focus();
