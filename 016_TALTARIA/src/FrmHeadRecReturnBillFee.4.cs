@@ -269,7 +269,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton sb = sender as DevExpress.XtraEditors.SimpleButton;
-            int nIndex = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int nIndex = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int nLen = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, nIndex) + sb.Text + txt_FM_EXPRESSION.Text.Trim().Substring(nIndex, nLen - nIndex);
             txt_FM_EXPRESSION.Focus();
@@ -280,7 +280,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             DevExpress.XtraEditors.SimpleButton sb = sender as DevExpress.XtraEditors.SimpleButton;
-            int nIndex = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int nIndex = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int nLen = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, nIndex) + sb.Text + txt_FM_TEXT.Text.Trim().Substring(nIndex, nLen - nIndex);
             txt_FM_TEXT.Focus();
