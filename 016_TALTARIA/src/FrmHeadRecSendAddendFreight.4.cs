@@ -256,7 +256,7 @@ namespace TALTARIA
         private void btn_LessThan_Click(object sender, EventArgs e)
         {
             SimpleButton btn = (sender as SimpleButton);
-            int startIndex = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int startIndex = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int endIndex = txt_FM_EXPRESSION.Text.Trim().Length;
             this.txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, startIndex) + btn.Text
                                           + txt_FM_EXPRESSION.Text.Trim().Substring(startIndex, endIndex - startIndex);
@@ -268,7 +268,7 @@ namespace TALTARIA
         private void btn_Plus_Click(object sender, EventArgs e)
         {
             SimpleButton btn = (sender as SimpleButton);
-            int startIndex = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int startIndex = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int endIndex = txt_FM_TEXT.Text.Trim().Length;
             this.txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, startIndex) + btn.Text
                                           + txt_FM_TEXT.Text.Trim().Substring(startIndex, endIndex - startIndex);
