@@ -287,7 +287,7 @@ namespace TALTARIA {
         //小于等于号
         private void btn_LessThan_Click(object sender, EventArgs e) {
             SimpleButton btn = sender as SimpleButton;
-            int pos = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int pos = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int textlength = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, pos) + btn.Text + txt_FM_EXPRESSION.Text.Trim().Substring(pos, textlength - pos);
             txt_FM_EXPRESSION.Focus();
@@ -298,7 +298,7 @@ namespace TALTARIA {
         //加号
         private void btn_Plus_Click(object sender, EventArgs e) {
             SimpleButton btn = sender as SimpleButton;
-            int pos = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int pos = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int textlength = txt_FM_TEXT.Text.Trim().Length;
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, pos) + btn.Text + txt_FM_TEXT.Text.Trim().Substring(pos, textlength - pos);
             txt_FM_TEXT.Focus();
