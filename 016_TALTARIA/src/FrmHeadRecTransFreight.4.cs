@@ -294,7 +294,7 @@ namespace TALTARIA
         {
             DevExpress.XtraEditors.SimpleButton iB = sender as DevExpress.XtraEditors.SimpleButton;
 
-            int curLocation = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int curLocation = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int len = txt_FM_EXPRESSION.Text.Trim().Length;
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, curLocation) + iB.Text + txt_FM_EXPRESSION.Text.Trim().Substring(curLocation, len - curLocation);
 
@@ -311,7 +311,7 @@ namespace TALTARIA
         {
             DevExpress.XtraEditors.SimpleButton iB = sender as DevExpress.XtraEditors.SimpleButton;
 
-            int curLocation = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int curLocation = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int len = txt_FM_TEXT.Text.Trim().Length;
 
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, curLocation) + iB.Text + txt_FM_TEXT.Text.Trim().Substring(curLocation, len - curLocation);
