@@ -281,7 +281,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
 
-            int len = Math.Min(txt_FM_EXPRESSION.SelectionStart, txt_FM_EXPRESSION.Text.Trim().Length);
+            int len = Math.Max(0, Math.Min(txt_FM_EXPRESSION.SelectionStart - (txt_FM_EXPRESSION.Text.Length - txt_FM_EXPRESSION.Text.TrimStart().Length), txt_FM_EXPRESSION.Text.Trim().Length));
             int len0 = txt_FM_EXPRESSION.Text.Trim().Length;
 
             txt_FM_EXPRESSION.Text = txt_FM_EXPRESSION.Text.Trim().Substring(0, len) + btn.Text + txt_FM_EXPRESSION.Text.Trim().Substring(len, len0 - len);
@@ -297,7 +297,7 @@ namespace TALTARIA
         {
             SimpleButton btn = sender as SimpleButton;
 
-            int len = Math.Min(txt_FM_TEXT.SelectionStart, txt_FM_TEXT.Text.Trim().Length);
+            int len = Math.Max(0, Math.Min(txt_FM_TEXT.SelectionStart - (txt_FM_TEXT.Text.Length - txt_FM_TEXT.Text.TrimStart().Length), txt_FM_TEXT.Text.Trim().Length));
             int len0 = txt_FM_TEXT.Text.Trim().Length;
 
             txt_FM_TEXT.Text = txt_FM_TEXT.Text.Trim().Substring(0, len) + btn.Text + txt_FM_TEXT.Text.Trim().Substring(len, len0 - len);
