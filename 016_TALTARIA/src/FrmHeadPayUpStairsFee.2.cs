@@ -132,7 +132,6 @@ namespace TALTARIA
                 #region 添加使用地区
                 if (Utility.GetRowCount(upt_Add) > 0)
                 {
-                    upt_Add.Rows[0]["QE_SOONTYPE"] = comboBoxEdit1.Text.Trim();
                     foreach (DataRow row in upt_Add.Rows)
                     {
                         //增加完数据关系,需要刷新dt_Disp里的数据
