@@ -117,7 +117,6 @@ namespace TALTARIA
                 //新增报价时更新派送区域
                 if (dt_qpriceAdd.GetRowCount() > 0)
                 {
-                    dt_qpriceAdd.Rows[0]["QE_SOONTYPE"]= comboBoxEdit1.Text.Trim();
                     foreach (DataRow item in dt_qpriceAdd.Rows)
                     {
                         DataRow[] drr = dt_Disp.Select(" QDR_ID='" + item["QDA_QDRID"].ToString() + "'");
