@@ -131,8 +131,6 @@ namespace TALTARIA
                 DataTable tabDelSendDispSite = OfferHelper.CreateDispSite();
                 if (Utility.GetRowCount(tabUsingCar) > 0)
                 {
-                    tabUsingCar.Rows[0]["QE_SOONTYPE"] = this.comboBoxEdit1.Text.Trim();
-
                     foreach (DataRow row in tabUsingCar.Rows)
                     {
                         //给调度区域赋值
