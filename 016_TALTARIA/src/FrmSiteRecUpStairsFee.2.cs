@@ -108,7 +108,6 @@ namespace TALTARIA
                 DataTable deletesite = OfferHelper.CreateDispSite();
                 if (dtInsert.GetRowCount() > 0)
                 {
-                    dtInsert.Rows[0]["QE_SOONTYPE"] = comboBoxEdit1.Text.Trim();
                     foreach (DataRow dr in dtInsert.Rows)
                     {
 
