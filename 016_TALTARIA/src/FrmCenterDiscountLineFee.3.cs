@@ -192,6 +192,7 @@ namespace TALTARIA
                     gv_UsingQprice.MoveLast();
 
                 }
+                else { return; }
 
 
             }
@@ -259,6 +260,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_Over.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
 
             BindFormulas(1);
