@@ -182,6 +182,7 @@ namespace TALTARIA
                     this.dt_usingResult.Rows.Add(dt.Rows[0].ItemArray);
                     this.gv_UsingQprice.MoveLast();//定位到复制后的那行数据
                 }
+                else { return; }
             }
             else
             {
@@ -242,6 +243,7 @@ namespace TALTARIA
                     this.dt_overResult.Rows.Add(dt.Rows[0].ItemArray);
                     this.gv_OverDueQprice.MoveLast();//定位到复制后的那行数据
                 }
+                else { return; }
             }
             BindFormulas(1);//绑定公式明细
             //获取菜单权限
