@@ -197,6 +197,7 @@ namespace TALTARIA
                     gv_UsingQprice.MoveLast();
                     #endregion
                 }
+                else { return; }
             }
             else
             {
@@ -260,6 +261,7 @@ namespace TALTARIA
                     gv_OverDueQprice.MoveLast();
                     #endregion
                 }
+                else { return; }
 
             }
             BindFormulas(1);
