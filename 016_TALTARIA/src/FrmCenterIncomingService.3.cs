@@ -186,6 +186,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt_cop.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -247,6 +248,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_cop.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }     
+                else { return; }
             }
 
             
