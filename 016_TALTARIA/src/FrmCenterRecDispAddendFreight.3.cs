@@ -184,6 +184,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -242,6 +243,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
 
 
