@@ -194,6 +194,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(importRow.Rows[0].ItemArray);//追加
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -256,6 +257,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(importRow.Rows[0].ItemArray);//追加
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)this.MdiParent).SetMenuStatus(FrmName, MenuStatus.EXPORT.ToString());
