@@ -180,6 +180,7 @@ namespace TALTARIA
 
                      gv_UsingQprice.MoveLast();
                  }
+                 else { return; }
              }
              else//过期价
              {
@@ -243,6 +244,7 @@ namespace TALTARIA
                      dt_overResult.Rows.Add(dtCopy.Rows[0].ItemArray);
                      gv_OverDueQprice.MoveLast();
                  }
+                 else { return; }
              }
              BindFormulas(1);
              ((BaseFrm)this.MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.Copy.ToString());//设置按钮状态
