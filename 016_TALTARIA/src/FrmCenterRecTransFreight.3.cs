@@ -185,6 +185,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dtResult.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -241,6 +242,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dtResult.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)this.MdiParent).SetMenuStatus(FrmName, MenuStatus.append.ToString());
