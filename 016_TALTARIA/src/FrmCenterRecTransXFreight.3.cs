@@ -176,6 +176,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
 
 
             }
@@ -235,6 +236,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
 
 
             }
