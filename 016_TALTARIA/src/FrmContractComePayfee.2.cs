@@ -187,6 +187,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt_copy.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -245,6 +246,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_copy.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             (MdiParent as BaseFrm).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.新增.ToString());
