@@ -182,6 +182,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt_def.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -242,6 +243,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_def.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)MdiParent).SetMenuStatus(BaseFrm.FrmName, MenuStatus.KeepPace.ToString());
