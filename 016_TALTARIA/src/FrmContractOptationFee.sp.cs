@@ -187,7 +187,7 @@ namespace TALTARIA {
 
 
                     gv_UsingQprice.MoveLast();
-                }
+                } else { return; }
             } else {
                 DataTable dt_copy = dt_overResult.Clone();
                 DataRow dr = gv_OverDueQprice.GetFocusedDataRow();
@@ -251,7 +251,7 @@ namespace TALTARIA {
                     dt_overResult.Rows.Add(dt_copy.Rows[0].ItemArray);
 
                     gv_OverDueQprice.MoveLast();
-                }
+                } else { return; }
             }
 
             BindFormulas(1);
