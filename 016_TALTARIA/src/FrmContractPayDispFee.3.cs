@@ -184,6 +184,7 @@ namespace TALTARIA
                     //移动到本次追加的最后一行
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -244,6 +245,7 @@ namespace TALTARIA
                     //移动到本次追加的最后一行
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.Edit.ToString());
