@@ -210,6 +210,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt_copy.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -273,6 +274,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_copy.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)MdiParent).SetMenuStatus(FrmName, MenuStatus.Add.ToString());
