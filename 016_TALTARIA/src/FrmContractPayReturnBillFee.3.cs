@@ -191,6 +191,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(copydt.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
                 #endregion
             }
             else
@@ -256,6 +257,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(copydt.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
                 #endregion
             }
 
