@@ -213,6 +213,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt_add.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -290,6 +291,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_add.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             (MdiParent as BaseFrm).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.Clear.ToString());
