@@ -149,7 +149,7 @@ namespace TALTARIA
         {
             DataTable dt_Copy = dtResult.Clone();
             DataRow drFocused = gv.GetFocusedDataRow();
-            if (drFocused == null) return true;
+            if (drFocused == null) return false;
 
             #region 添加报价与使用方
 
