@@ -182,6 +182,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dtCopy.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -240,6 +241,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dtCopy.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             (this.MdiParent as BaseFrm).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.COPY.ToString());
