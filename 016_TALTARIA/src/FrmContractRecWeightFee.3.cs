@@ -188,6 +188,7 @@ namespace TALTARIA
                     gv_UsingQprice.MoveLast();
 
                 }
+                else { return; }
             }
             else
             {
@@ -245,6 +246,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             (this.MdiParent as BaseFrm).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.New.ToString());
