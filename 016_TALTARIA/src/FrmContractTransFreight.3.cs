@@ -201,6 +201,7 @@ namespace TALTARIA
 
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -264,6 +265,7 @@ namespace TALTARIA
 
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
           
             BindFormulas(1);
