@@ -180,6 +180,7 @@ namespace TALTARIA
                         dt_usingResult.Rows.Add(dt_CurrentCopy.Rows[0].ItemArray);
                         gv_UsingQprice.MoveLast();
                     }
+                    else { return; }
                 }
                 else
                 {
@@ -239,6 +240,7 @@ namespace TALTARIA
                         dt_overResult.Rows.Add(dt_OverCopy.Rows[0].ItemArray);
                         gv_OverDueQprice.MoveLast();
                     }
+                    else { return; }
                 }
                 //绑定公式到Panel
                 BindFormulas(1);
