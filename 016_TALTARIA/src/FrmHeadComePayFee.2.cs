@@ -224,6 +224,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt_newusingResult.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -288,6 +289,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_newusingResult.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)this.MdiParent).SetMenuStatus(FrmName, BaseFrm.MenuStatus.NEW.ToString());
