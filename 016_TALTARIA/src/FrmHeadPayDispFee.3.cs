@@ -190,6 +190,7 @@ namespace TALTARIA
                     gv_UsingQprice.MoveLast();
 
                 }
+                else { return; }
             }
             else
             {
@@ -253,6 +254,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             (MdiParent as BaseFrm).SetMenuStatus(FrmName, MenuStatus.Add.ToString());
