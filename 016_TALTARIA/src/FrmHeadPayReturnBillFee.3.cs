@@ -195,6 +195,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dtSource.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -258,6 +259,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dtSource.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
 
             BindFormulas(1);
