@@ -238,6 +238,7 @@ namespace TALTARIA
                     gv_UsingQprice.MoveLast();
 
                 }
+                else { return; }
             }
             else
             {
@@ -314,6 +315,7 @@ namespace TALTARIA
                     gv_OverDueQprice.MoveLast();
 
                 }
+                else { return; }
             }
             BindFormulas(1);
 
