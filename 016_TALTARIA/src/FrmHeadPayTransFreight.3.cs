@@ -197,6 +197,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt_Copy.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -258,6 +259,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_Copy.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)this.MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.修改.ToString());
