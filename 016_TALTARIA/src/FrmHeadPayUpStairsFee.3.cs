@@ -187,6 +187,7 @@ namespace TALTARIA
 
                     this.gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else//过期
             {
@@ -247,6 +248,7 @@ namespace TALTARIA
 
                     this.gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)this.MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.leaf_add.ToString());
