@@ -139,7 +139,7 @@ namespace TALTARIA {
                     dt_Disp.Rows.Add(drDisp);
                     dt_usingResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
-                }
+                } else { return; }
             } else {
                 DataTable dt = dt_overResult.Clone();
                 DataRow dr = gv_OverDueQprice.GetFocusedDataRow();
@@ -184,7 +184,7 @@ namespace TALTARIA {
                     dt_Disp.Rows.Add(drDisp);
                     dt_overResult.Rows.Add(dt.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
-                }
+                } else { return; }
             }
             BindFormulas(1);
             (MdiParent as BaseFrm).SetMenuStatus(FrmName, MenuStatus.Add.ToString());
