@@ -193,6 +193,7 @@ namespace TALTARIA
 
                     gv_UsingQprice.MoveLast();   
                 }
+                else { return; }
             }
             else
             {
@@ -254,6 +255,7 @@ namespace TALTARIA
 
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.Add.ToString());
