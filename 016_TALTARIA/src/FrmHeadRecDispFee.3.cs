@@ -177,6 +177,7 @@ namespace TALTARIA
                     this.dt_usingResult.Rows.Add(dt_Copy.Rows[0].ItemArray);
                     this.gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -233,6 +234,7 @@ namespace TALTARIA
                     this.dt_overResult.Rows.Add(dt_Copy.Rows[0].ItemArray);
                     this.gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }          
             BindFormulas(1);
             ((BaseFrm)MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.New.ToString());
