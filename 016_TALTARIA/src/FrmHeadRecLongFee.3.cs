@@ -194,6 +194,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dtResult.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -253,6 +254,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dtResult.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             //绑定公式
 
