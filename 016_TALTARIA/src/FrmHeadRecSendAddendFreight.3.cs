@@ -218,6 +218,7 @@ namespace TALTARIA
 
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -287,6 +288,7 @@ namespace TALTARIA
 
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
 
             BindFormulas(1);
