@@ -196,6 +196,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dtRes.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 } 
+                else { return; }
             }
             else
             {
@@ -265,6 +266,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dtRes.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
 
             BindFormulas(1);
