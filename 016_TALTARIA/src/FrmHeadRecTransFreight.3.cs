@@ -213,6 +213,7 @@ namespace TALTARIA
 
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -288,6 +289,7 @@ namespace TALTARIA
 
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
 
             BindFormulas(1);
