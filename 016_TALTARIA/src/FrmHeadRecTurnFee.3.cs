@@ -184,6 +184,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt_new.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -249,6 +250,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_new.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
                 #endregion
             }
             BindFormulas(1);//绑定公式
