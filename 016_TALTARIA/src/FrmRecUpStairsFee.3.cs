@@ -198,6 +198,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(result.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -255,6 +256,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(result.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
 
             BindFormulas(1);
