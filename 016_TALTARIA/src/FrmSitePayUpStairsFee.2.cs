@@ -213,6 +213,7 @@ namespace TALTARIA
                     this.gv_UsingQprice.MoveLast();
 
                 }
+                else { return; }
             }
             else
             {
@@ -283,6 +284,7 @@ namespace TALTARIA
                     this.gv_OverDueQprice.MoveLast();
 
                 }
+                else { return; }
             }
 
             this.BindFormulas(1);
