@@ -215,6 +215,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dt_Copy.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }                
+                else { return; }
             }
             else //过期报价
             {
@@ -280,6 +281,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dt_Copy.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }                
+                else { return; }
             }
 
 
