@@ -197,6 +197,7 @@ namespace TALTARIA
                     gv_UsingQprice.MoveLast();
 
                 }
+                else { return; }
             }
             else
             {
@@ -268,6 +269,7 @@ namespace TALTARIA
                     gv_OverDueQprice.MoveLast();
 
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)MdiParent).SetMenuStatus(BaseFrm.FrmName, MenuStatus.None.ToString());
