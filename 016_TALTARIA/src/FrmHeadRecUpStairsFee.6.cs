@@ -495,7 +495,14 @@ namespace TALTARIA
         }
         private void txt_DispArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(QDR_RELATIONNAME, txt_DispArea.Text);//代理网点
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(QDR_RELATIONNAME.FieldName, txt_DispArea.Text);//代理网点
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(QDR_RELATIONNAME, txt_DispArea.Text);//代理网点
+            }
         }
         private void ube_QE_USERSITENAME_Leave(object sender, EventArgs e)
         {
