@@ -509,7 +509,14 @@ namespace TALTARIA
         /// </summary>
         private void txt_DispArea_Leave(object sender, EventArgs e)
         {
-            gv_UsingQprice.SetFocusedRowCellValue(this.QDR_RELATIONNAME, this.txt_DispArea.Text);
+            if (tabInfo.SelectedTabPageIndex == 1)
+            {
+                gv_OverDueQprice.SetFocusedRowCellValue(this.QDR_RELATIONNAME.FieldName, this.txt_DispArea.Text);
+            }
+            else
+            {
+                gv_UsingQprice.SetFocusedRowCellValue(this.QDR_RELATIONNAME, this.txt_DispArea.Text);
+            }
         }
 
         #region 生效标识全部生效
