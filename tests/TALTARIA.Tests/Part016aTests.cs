@@ -559,6 +559,33 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>The screens whose symbol buttons trim the formula's spaces.</summary>
+        public static IEnumerable<object[]> LeadingSpace => Discount.Concat(With(new[] { typeof(FrmCenterRecOptationFee), typeof(FrmCenterRecSendAddendFreight),
+            typeof(FrmCenterRecTransFreight), typeof(FrmCenterRecTransXFreight), typeof(FrmContractComePayFee), Contract, typeof(FrmContractOptationFee),
+            typeof(FrmContractPayDispFee), typeof(FrmContractPayLongFee), typeof(FrmContractPayReturnBillFee), typeof(FrmContractPayWeightFee),
+            typeof(FrmContractRecLongFee), typeof(FrmContractRecReturnBillFee), typeof(FrmContractRecWeightFee), typeof(FrmContractTransFreight),
+            typeof(FrmContractTrunkLine) }));
+
+        [Theory]
+        [MemberData(nameof(LeadingSpace))]
+        public void SymbolButtonAfterALeadingSpaceWritesAtTheCaret(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                FormulasOfSecondQuote(frm);
+                Click(frm, "btn_AddFormulas");
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION"), text = Field<TextEdit>(frm, "txt_FM_TEXT");
+                range.Text = " 1w"; range.SelectionStart = 2;
+                Click(frm, "btn_LessThan");
+                Assert.Equal("1<w", range.Text);
+                text.Focus(); text.Text = "  w2"; text.SelectionStart = 3;
+                Click(frm, "btn_Multiplication");
+                Assert.Equal("w*2", text.Text);
+                Click(frm, "btn_Cancel");
+            });
+        }
+
         /// <summary>A symbol goes in at the caret also when the range ends with a space.</summary>
         [Theory]
         [InlineData(typeof(FrmCenterIncomingService))]

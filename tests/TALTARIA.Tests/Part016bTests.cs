@@ -48,8 +48,12 @@ namespace TALTARIA.Tests
         public static IEnumerable<object[]> Unfinished => With(new[] { typeof(FrmHeadPayTranFee), typeof(FrmHeadPayWeightFee), typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadPayTransFreight) });
         public static IEnumerable<object[]> Symbols => With(new[] { Head, typeof(FrmHeadComePayFee) });
         public static IEnumerable<object[]> LeadingSpace => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmHeadRecWeightFee), typeof(FrmPayUpStairsFee), typeof(FrmRecUpStairsFee),
-            typeof(FrmSitePayUpStairsFee), typeof(FrmSiteRecUpStairsFee), typeof(FrmTrunkLineFee) });
-        public static IEnumerable<object[]> SoonType => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmPayUpStairsFee) });
+            typeof(FrmSitePayUpStairsFee), typeof(FrmSiteRecUpStairsFee), typeof(FrmHeadComePayFee), typeof(FrmHeadPayDispFee), typeof(FrmHeadPayLongFee),
+            typeof(FrmHeadPayReturnBillFee), typeof(FrmHeadPayTranFee), typeof(FrmHeadPayTransFreight), typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadPayWeightFee),
+            typeof(FrmHeadRecDispAddendFreight), typeof(FrmHeadRecDispFee), typeof(FrmHeadRecLongFee), typeof(FrmHeadRecReturnBillFee),
+            typeof(FrmHeadRecSendAddendFreight), typeof(FrmHeadRecTranFee), typeof(FrmHeadRecTransFreight), typeof(FrmHeadRecTurnFee), typeof(FrmTrunkLineFee) });
+        public static IEnumerable<object[]> SoonType => With(new[] { typeof(FrmHeadRecUpStairsFee), typeof(FrmPayUpStairsFee), typeof(FrmHeadPayUpStairsFee),
+            typeof(FrmRecUpStairsFee), typeof(FrmSitePayUpStairsFee), typeof(FrmSiteRecUpStairsFee) });
         public static IEnumerable<object[]> DispSites => With(new[] { Head, typeof(FrmHeadRecWeightFee) });
         public static IEnumerable<object[]> One => With(new[] { Head });
         public static IEnumerable<object[]> DispAreaPicked => With(new[] { typeof(FrmHeadPayUpStairsFee), typeof(FrmHeadRecUpStairsFee), typeof(FrmPayUpStairsFee),
@@ -273,6 +277,9 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmRecUpStairsFee))]
         [InlineData(typeof(FrmSitePayUpStairsFee))]
         [InlineData(typeof(FrmSiteRecUpStairsFee))]
+        [InlineData(typeof(FrmHeadPayUpStairsFee))]
+        [InlineData(typeof(FrmHeadRecUpStairsFee))]
+        [InlineData(typeof(FrmPayUpStairsFee))]
         public void DispatchAreaOnTheOutOfDateTabLeavesTheInUseQuote(Type screen)
         {
             BaseFrm frm = Open(screen);
