@@ -564,7 +564,7 @@ namespace TALTARIA.Tests
             typeof(FrmCenterRecTransFreight), typeof(FrmCenterRecTransXFreight), typeof(FrmContractComePayFee), Contract, typeof(FrmContractOptationFee),
             typeof(FrmContractPayDispFee), typeof(FrmContractPayLongFee), typeof(FrmContractPayReturnBillFee), typeof(FrmContractPayWeightFee),
             typeof(FrmContractRecLongFee), typeof(FrmContractRecReturnBillFee), typeof(FrmContractRecWeightFee), typeof(FrmContractTransFreight),
-            typeof(FrmContractTrunkLine) }));
+            typeof(FrmContractTrunkLine), typeof(FrmCenterTrunkLineFee) }));
 
         [Theory]
         [MemberData(nameof(LeadingSpace))]
@@ -601,25 +601,6 @@ namespace TALTARIA.Tests
                 range.Text = "1w "; range.SelectionStart = 3;
                 Click(frm, "btn_LessThanOrEqual");
                 Assert.Equal("1w ≤", range.Text);
-                Click(frm, "btn_Cancel");
-            });
-        }
-
-        /// <summary>A symbol goes in at the caret also when the range starts with spaces.</summary>
-        [Theory]
-        [InlineData(" 1w", 2, "1<w")]
-        [InlineData("  1w  ", 4, "1w<")]
-        public void SymbolButtonAfterLeadingSpacesGoesInAtTheCaret(string text, int caret, string expected)
-        {
-            BaseFrm frm = Open(typeof(FrmCenterTrunkLineFee));
-            TestEnv.Ui(() =>
-            {
-                FormulasOfSecondQuote(frm);
-                Click(frm, "btn_AddFormulas");
-                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
-                range.Text = text; range.SelectionStart = caret;
-                Click(frm, "btn_LessThan");
-                Assert.Equal(expected, range.Text);
                 Click(frm, "btn_Cancel");
             });
         }
