@@ -186,6 +186,7 @@ namespace TALTARIA
                     dt_usingResult.Rows.Add(dtResult.Rows[0].ItemArray);
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -244,6 +245,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dtResult.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
             }
             BindFormulas(1);
             ((BaseFrm)MdiParent).SetMenuStatus(BaseFrm.FrmName, MenuStatus.Copy.ToString());
