@@ -231,6 +231,7 @@ namespace TALTARIA
 
                     gv_UsingQprice.MoveLast();
                 }
+                else { return; }
             }
             else
             {
@@ -298,6 +299,7 @@ namespace TALTARIA
                     dt_overResult.Rows.Add(dtCopy.Rows[0].ItemArray);
                     gv_OverDueQprice.MoveLast();
                 }
+                else { return; }
 
             }
             BindFormulas(1);
