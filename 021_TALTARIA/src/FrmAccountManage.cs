@@ -303,7 +303,9 @@ namespace TALTARIA
         public override void Revocation()
         {
             this.curDataSource1.CancelData();
+            this.ck_AllLock.CheckedChanged -= ck_AllLock_CheckedChanged;
             this.ck_AllLock.Checked = false;
+            this.ck_AllLock.CheckedChanged += ck_AllLock_CheckedChanged;
         }
         /// <summary>
         /// 退出
