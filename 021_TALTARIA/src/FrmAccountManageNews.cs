@@ -217,6 +217,7 @@ namespace TALTARIA
             {
                 BindGrid();
             }
+            frmAddAccountManages.Dispose();
             Istool = false;
             ((BaseFrm)this.MdiParent).SetMenuStatus(FrmName, MenuStatus.Save.ToString());
         }
@@ -258,7 +259,7 @@ namespace TALTARIA
                                 dic.Add(dc.ColumnName, dr[dc.ColumnName].ToString());
                             }
 
-                            if (!dr[dc.ColumnName, DataRowVersion.Current].Equals(dr[dc.ColumnName, DataRowVersion.Original]))
+                            else if (!dr[dc.ColumnName, DataRowVersion.Current].Equals(dr[dc.ColumnName, DataRowVersion.Original]))
                             {
                                 dic.Add(dc.ColumnName, dr[dc.ColumnName].ToString());
                             }
@@ -360,6 +361,8 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dtInfo.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     dr["BL_LOCK"] = ck_AllLock.Checked ? 1 : 0;
                 }
             }
