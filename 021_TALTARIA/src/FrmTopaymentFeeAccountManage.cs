@@ -192,7 +192,9 @@ namespace TALTARIA
         public override void Serach()
         {
             BindGrid();
+            ck_AllLock.CheckedChanged -= ck_AllLock_CheckedChanged;
             ck_AllLock.Checked = false;
+            ck_AllLock.CheckedChanged += ck_AllLock_CheckedChanged;
             curDataSource1.ModifyData();
         }
         #endregion
@@ -211,6 +213,7 @@ namespace TALTARIA
             {
                 BindGrid();
             }
+            frm.Dispose();
             Istool = false;
             (this.MdiParent as BaseFrm).SetMenuStatus(FrmName, MenuStatus.AddWorkList.ToString());
 
@@ -256,7 +259,7 @@ namespace TALTARIA
                             {
                                 dic.Add(dtc.ColumnName, dr[dtc.ColumnName].ToString());
                             }
-                            if (!dr[dtc.ColumnName, DataRowVersion.Current].Equals(dr[dtc.ColumnName, DataRowVersion.Original]))
+                            else if (!dr[dtc.ColumnName, DataRowVersion.Current].Equals(dr[dtc.ColumnName, DataRowVersion.Original]))
                             {
                                 dic.Add(dtc.ColumnName, dr[dtc.ColumnName].ToString());
                             }
@@ -300,7 +303,9 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("保存成功！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     dtInfo.AcceptChanges(); //提交修改
+                    ck_AllLock.CheckedChanged -= ck_AllLock_CheckedChanged;
                     ck_AllLock.Checked = false;
+                    ck_AllLock.CheckedChanged += ck_AllLock_CheckedChanged;
                     Istool = false;
                     (this.MdiParent as BaseFrm).SetMenuStatus(FrmName, MenuStatus.AddWorkList.ToString());
                 }
@@ -324,7 +329,9 @@ namespace TALTARIA
         public override void Revocation()
         {
             curDataSource1.CancelData();
+            ck_AllLock.CheckedChanged -= ck_AllLock_CheckedChanged;
             ck_AllLock.Checked = false;
+            ck_AllLock.CheckedChanged += ck_AllLock_CheckedChanged;
         }
         #endregion
 
@@ -383,6 +390,8 @@ namespace TALTARIA
             {
                 foreach (DataRow dr in dtInfo.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                        continue;
                     dr["BL_LOCK"] = ck_AllLock.Checked ? 1 : 0;
                 }
             }
