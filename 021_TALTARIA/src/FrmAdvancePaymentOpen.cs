@@ -59,6 +59,7 @@ namespace TALTARIA
             {
                 BindGrid();
             }
+            frmAddContractAccount.Dispose();
             BaseFrm.Istool = false;
             ((BaseFrm)MdiParent).SetMenuStatus(FrmName, MenuStatus.刷新.ToString());
 
