@@ -51,6 +51,10 @@ namespace TALTARIA
                 deviceObj.Add("SQL", strSql1.ToString().Replace("\r", "").Replace("\t", "").Replace("\n", ""));
                 string sendData = JsonConvertHelper.DicToTableJson(deviceObj, "BALANCE_QRY");
                 DataSet ds1 = HttpHelper.TransData(ServerName.NWAPI, MethodName.qryBALANCE_INTERFACE, sendData);
+                if (!Utility.IsTranOK(ds1))
+                {
+                    return;
+                }
                 if ((Utility.IsTranOK(ds1) && (ds1.Tables[0].Rows.Count > 0)))
                 {
                     XtraMessageBox.Show("承包区已开户", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
