@@ -122,12 +122,14 @@ namespace TALTARIA
             frm.Gdt = dtInfo;
             frm.View = gv_Recharge;
             frm.ShowDialog();
+            frm.Dispose();
 
             string strInfo = Vaildate(dtInfo);
             if (!string.IsNullOrWhiteSpace(strInfo))
             {
                 FrmExcelTip tip = new FrmExcelTip(strInfo);
                 tip.ShowDialog();
+                tip.Dispose();
             }
         }
 
