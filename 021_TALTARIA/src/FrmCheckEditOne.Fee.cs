@@ -131,6 +131,7 @@ namespace TALTARIA
                 dic[FeeCalcParam.分拨中心] = desccenter;
                 down = feecalc.Calculate(dic, ref err);
                 row["DISPATCH_FEE"] = down;
+                dic[FeeCalcParam.分拨中心] = wlzx;
             }
             if (checkEdit18.Checked)
             {
@@ -205,7 +206,8 @@ namespace TALTARIA
             }
 
 
-            if (decimal.Parse(row["TOPAYMENT"].ToString()) > (decimal)0)
+            decimal topayAmount = 0;
+            if (decimal.TryParse(row["TOPAYMENT"].ToString(), out topayAmount) && topayAmount > (decimal)0)
             {
 
                 if (checkEdit26.Checked)

@@ -497,10 +497,10 @@ namespace TALTARIA
                 {
                     CloseWait();
                 }
+                XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             gv4.RefreshData();
             this.gv4.OptionsBehavior.ImmediateUpdateRowPosition = true;
-            XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         
         }
 
