@@ -419,10 +419,10 @@ namespace TALTARIA
                 {
                     this.CloseWait();
                 }
+                XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             gv4.RefreshData();
             gv4.OptionsBehavior.ImmediateUpdateRowPosition = true;
-            XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 }
