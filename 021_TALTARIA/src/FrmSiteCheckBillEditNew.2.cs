@@ -216,6 +216,7 @@ namespace TALTARIA
                 paramDic[FeeCalcParam.分拨中心] = DESTINATION_CENTER;
                 calcResult = feeCalc.Calculate(paramDic, ref retCurTimeaa);
                 row["DISPATCH_FEE"] = calcResult;
+                paramDic[FeeCalcParam.分拨中心] = SCAN_SITE3;
             }
 
             if (checkEdit18.Checked == true)
@@ -304,7 +305,8 @@ namespace TALTARIA
                     row["PAY_SIGNRECEIPT_FEE"] = 0;
                 }
             }
-            if (decimal.Parse(row["TOPAYMENT"].ToString()) > 0)
+            decimal topayAmount;
+            if (decimal.TryParse(row["TOPAYMENT"].ToString(), out topayAmount) && topayAmount > 0)
             {
                 if (checkEdit26.Checked == true)
                 {

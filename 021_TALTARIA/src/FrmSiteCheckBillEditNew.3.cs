@@ -197,7 +197,7 @@ namespace TALTARIA
                 {
                     if (search.Result != null)
                     {
-                        gv5.SetFocusedRowCellValue(SEND_SITE, search.Result["SITE_NAME"].ToString());
+                        gv5.SetFocusedRowCellValue(DISPATCH_SITE, search.Result["SITE_NAME"].ToString());
                         gv5.SetFocusedRowCellValue(DISPATCH_FINANCE_CENTER, search.Result["SUPERIOR_FINANCE_CENTER"].ToString());
                     }
                 }
@@ -497,7 +497,7 @@ namespace TALTARIA
                     if(num>200)
                     {
                         int out1 = num / 1000;
-                        if (num % 100 != 0)
+                        if (num % 1000 != 0)
                             out1 = out1 + 1;
                         XtraMessageBox.Show("重算完成！请于" + out1 + "分钟后重新查询", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }

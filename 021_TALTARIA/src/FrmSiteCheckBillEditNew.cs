@@ -370,6 +370,8 @@ namespace TALTARIA
                 {
                     int[] selectedRows = this.gv5.GetSelectedRows();
                     base.ShowWait();
+                    try
+                    {
                     if (mes == "运单发放刷新寄件网点")
                     {
                         foreach (int rowHandle in selectedRows)
@@ -410,11 +412,15 @@ namespace TALTARIA
                             }
                         }
                     }
-                    base.CloseWait();
+                    }
+                    finally
+                    {
+                        base.CloseWait();
+                    }
+                    XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 this.gv5.RefreshData();
                 this.gv5.OptionsBehavior.ImmediateUpdateRowPosition = true;
-                XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
     }
