@@ -237,7 +237,8 @@ namespace TALTARIA
 
                     if (checkEdit26.Checked == true)
                     {
-                        if (decimal.Parse(row1["TOPAYMENT"].ToString()) > 0)
+                        decimal topayAmount;
+                        if (decimal.TryParse(row1["TOPAYMENT"].ToString(), out topayAmount) && topayAmount > 0)
                         {
                             ht[FeeCalcParam.费用类型] = "网点到付款手续费";
                             ht[FeeCalcParam.结算重量] = strToPayment;
@@ -395,7 +396,8 @@ namespace TALTARIA
                     //到付手续费
                     if (checkEdit6.Checked == true)
                     {
-                        if (decimal.Parse(row1["TOPAYMENT"].ToString()) > 0)
+                        decimal topayAmount;
+                        if (decimal.TryParse(row1["TOPAYMENT"].ToString(), out topayAmount) && topayAmount > 0)
                         {
                             ht[FeeCalcParam.费用类型] = "网点到付款手续费";
                             ht[FeeCalcParam.结算重量] = strToPayment;
@@ -557,7 +559,7 @@ namespace TALTARIA
                     if (selectCount > 200)
                     {
                         int iMinute = selectCount / 1000;
-                        if (selectCount % 100 != 0)
+                        if (selectCount % 1000 != 0)
                             iMinute = iMinute + 1;
                         XtraMessageBox.Show("重算完成！请于" + iMinute + "分钟后重新查询", ShowMessage.SystemTips,
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
