@@ -838,6 +838,55 @@ namespace TALTARIA.Tests
         }
     
 
+        /// <summary>A bill without a to-pay amount is recalculated like the others, by the fee button or, where an edit
+        /// recalculates, by editing its weight (its fees then 0, as the stand-in's cache has no price tables).</summary>
+        [Theory]
+        [InlineData("FrmCheckEdit", "btn_FEE_Click")]
+        [InlineData("FrmCheckEditOne", "btn_FEE_Click")]
+        [InlineData("FrmCheckBillEditNew", null)]
+        [InlineData("FrmSiteCheckBillEditNew", null)]
+        public void Recalculation_TakesABillWithoutToPayAmount(string name, string handler)
+        {
+            BaseFrm frm = Open(name, "CW001");
+            GridView view = QueryAndFocus(frm, "9021000003");
+            TestEnv.Ui(() =>
+            {
+                view.GetFocusedDataRow()["TOPAYMENT"] = DBNull.Value;
+                if (handler != null)
+                {
+                    Click(frm, handler);
+                    Assert.Contains("计算完成！", TestEnv.Messages);
+                }
+                else
+                {
+                    view.SetFocusedRowCellValue(view.Columns["SETTLEMENT_WEIGHT"], 3);
+                    Assert.Equal("0|0", view.GetFocusedDataRow()["REC_TOPAYMENT_CHARGE"] + "|" + view.GetFocusedDataRow()["PAY_TOPAYMENT_CHARGE"]);
+                }
+            });
+        }
+
+        /// <summary>The dispatch site button writes the picked site as the bill's dispatch site; its sender site stays.</summary>
+        [Theory]
+        [InlineData("FrmCheckEdit")]
+        [InlineData("FrmCheckEditOne")]
+        [InlineData("FrmCheckBillEditNew")]
+        [InlineData("FrmSiteCheckBillEditNew")]
+        public void DispatchSiteButton_WritesThePickedSiteAsTheDispatchSite(string name)
+        {
+            BaseFrm frm = Open(name, "CW001");
+            GridView view = QueryAndFocus(frm, "9021000003");
+            TestEnv.OnDialog = f =>
+            {
+                if (!(f is FrmCutSearchCombox)) return false;
+                ((FrmCutSearchCombox)f).Result = F<DataTable>(frm, "allSite").Select("SITE_NAME = '上海张江网点'")[0];
+                f.DialogResult = DialogResult.OK;
+                return true;
+            };
+            try { TestEnv.Ui(() => frm.GetType().GetMethod("rep_DISPATCH_SITE_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, null })); }
+            finally { TestEnv.OnDialog = null; }
+            Assert.Equal("上海张江网点|上海浦东网点", TestEnv.Ui(() => RowOf(view, "9021000003")["DISPATCH_SITE"] + "|" + RowOf(view, "9021000003")["SEND_SITE"]));
+        }
+
         /// <summary>Queries the screen and focuses the bill's row, as a user clicking it.</summary>
         static GridView QueryAndFocus(BaseFrm frm, string bill)
         {
@@ -1100,6 +1149,35 @@ namespace TALTARIA.Tests
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
             Assert.Equal("1", Server(table, "SITE_NAME", site).Rows[0]["BL_LOCK"].ToString());
+        }
+    
+
+        /// <summary>The lock-all box, cleared by a save, a cancel or a new query, changes no row: the saved locks stay
+        /// shown and nothing is left unsaved.</summary>
+        [Theory]
+        [InlineData("FrmAccountManage")]
+        [InlineData("FrmAccountManageNews")]
+        [InlineData("FrmTopaymentFeeAccountManage")]
+        public void LockAll_ClearedBySaveCancelOrQueryChangesNoRow(string name)
+        {
+            BaseFrm frm = Open(name, "ZB001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            CheckEdit all = F<CheckEdit>(frm, "ck_AllLock");
+            TestEnv.Ui(() =>
+            {
+                frm.Serach();
+                Assert.NotEmpty(Rows(view));
+                all.Checked = true;
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+                foreach (Action clear in new Action[] { () => { }, frm.Revocation, frm.Serach })
+                {
+                    clear();
+                    Assert.All(Rows(view), r => Assert.Equal("1", r["BL_LOCK"].ToString()));
+                    Assert.Null(F<DataTable>(frm, "dtInfo").GetChanges());
+                    all.Checked = true;
+                }
+            });
         }
     
 
