@@ -552,7 +552,7 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
                 int iCount = gv5.SelectedRowsCount;
                 if (iCount > 200)
                 {
-                    int iMin = iCount / 1000;
+                    int iMin = iCount / 100;
                     if (iCount % 100 != 0) iMin++;
                     XtraMessageBox.Show("重算完成！请于" + iMin + "分钟后重新查询", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }

@@ -557,7 +557,7 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
                     int GetRowCount = gv5.SelectedRowsCount;
                     if (GetRowCount > 200)
                     {
-                        int min = GetRowCount / 1000;//根据记录数判断返回时间
+                        int min = GetRowCount / 100;//根据记录数判断返回时间
                         if (GetRowCount % 100 != 0) min += 1;
                         XtraMessageBox.Show("重算完成！请于" + min + "分钟后重新查询", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
