@@ -388,7 +388,8 @@ namespace TALTARIA
             // TOPAYMENT is parsed as a decimal; only positive cash-on-delivery amounts get
             // handling charges calculated, and for zero or negative amounts both charge columns
             // are zeroed whatever the boxes say.
-            if (decimal.Parse(row["TOPAYMENT"].ToString()) > 0)
+            decimal topayValue;
+            if (decimal.TryParse(row["TOPAYMENT"].ToString(), out topayValue) && topayValue > 0)
             {
                 if (checkEdit18.Checked)
                 {

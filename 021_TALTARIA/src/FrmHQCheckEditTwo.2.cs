@@ -363,9 +363,10 @@ namespace TALTARIA
                 }
             }
             // Cash-on-delivery charges are computed only when TOPAYMENT is above zero. A zero or
-            // negative amount clears both charges to 0 whatever the checkboxes say. decimal.Parse
-            // throws on blank or non-numeric text.
-            if (decimal.Parse(row["TOPAYMENT"].ToString()) > 0)
+            // negative amount clears both charges to 0 whatever the checkboxes say; a blank or
+            // non-numeric amount counts as zero.
+            decimal topayValue;
+            if (decimal.TryParse(row["TOPAYMENT"].ToString(), out topayValue) && topayValue > 0)
             {
             //到付款手续费收费-------------------------------------------------------------
             if (checkEdit18.Checked)
