@@ -205,7 +205,8 @@ namespace TALTARIA
             }
 
 
-            if (decimal.Parse(row["TOPAYMENT"].ToString()) > (decimal)0)
+            decimal topayValue;
+            if (decimal.TryParse(row["TOPAYMENT"].ToString(), out topayValue) && topayValue > (decimal)0)
             {
 
                 if (checkEdit26.Checked)

@@ -168,7 +168,8 @@ namespace TALTARIA
                     }
                     if (ck_Sdaofu.Checked)//到付款手续费
                     {
-                        if (decimal.Parse(row1["TOPAYMENT"].ToString()) > 0)
+                        decimal toPayment = 0;
+                        if (decimal.TryParse(row1["TOPAYMENT"].ToString(), out toPayment) && toPayment > 0)
                         {
                             items[FeeCalcParam.上一站网点名称] = recman + "(" + recManCode + ")";
                             items[FeeCalcParam.费用类型] = "一级承包区到付款手续费";
@@ -266,7 +267,8 @@ namespace TALTARIA
                     }
                     if (ck_Fdaofu.Checked)//到付款手续费
                     {
-                        if (decimal.Parse(row1["TOPAYMENT"].ToString()) > 0)
+                        decimal toPayment = 0;
+                        if (decimal.TryParse(row1["TOPAYMENT"].ToString(), out toPayment) && toPayment > 0)
                         {
                             items[FeeCalcParam.费用类型] = "一级承包区到付款手续费";
                             items[FeeCalcParam.结算重量] = topayment;
