@@ -416,7 +416,7 @@ namespace TALTARIA
             this.TWO_PAY_OVERLENGTH_FEE.Name = "TWO_PAY_OVERLENGTH_FEE";
             this.TWO_PAY_OVERLENGTH_FEE.OptionsColumn.AllowEdit = false;
             this.TWO_PAY_OVERLENGTH_FEE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "REC_OVERLENGTH_FEE", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TWO_PAY_OVERLENGTH_FEE", "")});
             this.TWO_PAY_OVERLENGTH_FEE.Visible = true;
             this.TWO_PAY_OVERLENGTH_FEE.Width = 107;
             // 
@@ -427,7 +427,7 @@ namespace TALTARIA
             this.TWO_PAY_SIGNRECEIPT_FEE.Name = "TWO_PAY_SIGNRECEIPT_FEE";
             this.TWO_PAY_SIGNRECEIPT_FEE.OptionsColumn.AllowEdit = false;
             this.TWO_PAY_SIGNRECEIPT_FEE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "REC_SIGNRECEIPT_FEE", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "TWO_PAY_SIGNRECEIPT_FEE", "")});
             this.TWO_PAY_SIGNRECEIPT_FEE.Visible = true;
             this.TWO_PAY_SIGNRECEIPT_FEE.Width = 117;
             // 
@@ -504,7 +504,7 @@ namespace TALTARIA
             this.RANGE_TWO_PAY_OVERLENGTH_FEE.FieldName = "RANGE_TWO_PAY_OVERLENGTH_FEE";
             this.RANGE_TWO_PAY_OVERLENGTH_FEE.Name = "RANGE_TWO_PAY_OVERLENGTH_FEE";
             this.RANGE_TWO_PAY_OVERLENGTH_FEE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_REC_OVERLENGTH_FEE", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_TWO_PAY_OVERLENGTH_FEE", "")});
             this.RANGE_TWO_PAY_OVERLENGTH_FEE.Visible = true;
             this.RANGE_TWO_PAY_OVERLENGTH_FEE.Width = 126;
             // 
@@ -514,7 +514,7 @@ namespace TALTARIA
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE.FieldName = "RANGE_TWO_PAY_SIGNRECEIPT_FEE";
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE.Name = "RANGE_TWO_PAY_SIGNRECEIPT_FEE";
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_REC_SIGNRECEIPT_FEE", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_TWO_PAY_SIGNRECEIPT_FEE", "")});
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE.Visible = true;
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE.Width = 127;
             // 
@@ -553,7 +553,7 @@ namespace TALTARIA
             this.RANGE_TWO_PAY_OVERWEIGHT_FEE2.FieldName = "RANGE_TWO_PAY_OVERWEIGHT_FEE2";
             this.RANGE_TWO_PAY_OVERWEIGHT_FEE2.Name = "RANGE_TWO_PAY_OVERWEIGHT_FEE2";
             this.RANGE_TWO_PAY_OVERWEIGHT_FEE2.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_REC_OVERWEIGHT_FEE2", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_TWO_PAY_OVERWEIGHT_FEE2", "")});
             this.RANGE_TWO_PAY_OVERWEIGHT_FEE2.Visible = true;
             // 
             // RANGE_TWO_PAY_OVERLENGTH_FEE2
@@ -562,7 +562,7 @@ namespace TALTARIA
             this.RANGE_TWO_PAY_OVERLENGTH_FEE2.FieldName = "RANGE_TWO_PAY_OVERLENGTH_FEE2";
             this.RANGE_TWO_PAY_OVERLENGTH_FEE2.Name = "RANGE_TWO_PAY_OVERLENGTH_FEE2";
             this.RANGE_TWO_PAY_OVERLENGTH_FEE2.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_REC_OVERLENGTH_FEE2", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_TWO_PAY_OVERLENGTH_FEE2", "")});
             this.RANGE_TWO_PAY_OVERLENGTH_FEE2.Visible = true;
             // 
             // RANGE_TWO_PAY_SIGNRECEIPT_FEE2
@@ -571,7 +571,7 @@ namespace TALTARIA
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE2.FieldName = "RANGE_TWO_PAY_SIGNRECEIPT_FEE2";
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE2.Name = "RANGE_TWO_PAY_SIGNRECEIPT_FEE2";
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE2.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_REC_SIGNRECEIPT_FEE2", "")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RANGE_TWO_PAY_SIGNRECEIPT_FEE2", "")});
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE2.Visible = true;
             this.RANGE_TWO_PAY_SIGNRECEIPT_FEE2.Width = 97;
             // 
