@@ -168,11 +168,11 @@ namespace TALTARIA
             cms.Name = "批量修改";
             // This text must match the string compared in UPdateCheckRow exactly, or the per-bill
             // server lookup is never taken.
-            cms.Items.Add("运单发放刷新寄件网点");
-            cms.Items.Add("签收网点刷新派件网点");
-            cms.Items.Add("签收网点刷新目的地");
+            cms.Items.Add("运单发放刷新寄件网点", null, cms_click1);
+            cms.Items.Add("签收网点刷新派件网点", null, cms_click2);
+            cms.Items.Add("签收网点刷新目的地", null, cms_click3);
             // Text for cms_click4, which copies DISPATCH_SITE into DESTINATION.
-            cms.Items.Add("派件站刷新目的地");
+            cms.Items.Add("派件站刷新目的地", null, cms_click4);
             #endregion
 
             // Request payload is a one-entry dictionary whose SQL key carries the whole query

@@ -218,10 +218,10 @@ namespace TALTARIA
             // cms_click1 and cms_click2 pass on, so renaming one here means renaming it in its
             // handler too.
             cms.Name = "批量修改";
-            cms.Items.Add("运单发放刷新寄件网点");
-            cms.Items.Add("签收网点刷新派件网点");
-            cms.Items.Add("签收网点刷新目的地");
-            cms.Items.Add("派件站刷新目的地");
+            cms.Items.Add("运单发放刷新寄件网点", null, cms_click1);
+            cms.Items.Add("签收网点刷新派件网点", null, cms_click2);
+            cms.Items.Add("签收网点刷新目的地", null, cms_click3);
+            cms.Items.Add("派件站刷新目的地", null, cms_click4);
         }     
 
         #region

@@ -549,10 +549,10 @@ namespace TALTARIA
             // first argument in cms_click1, cms_click2 and cms_click3, so a caption changed here
             // must also be changed there.
             cms.Name = "批量修改";
-            cms.Items.Add("运单发放刷新寄件网点");
-            cms.Items.Add("签收网点刷新派件网点");
-            cms.Items.Add("签收网点刷新目的地");
-            cms.Items.Add("派件站刷新目的地");
+            cms.Items.Add("运单发放刷新寄件网点", null, cms_click1);
+            cms.Items.Add("签收网点刷新派件网点", null, cms_click2);
+            cms.Items.Add("签收网点刷新目的地", null, cms_click3);
+            cms.Items.Add("派件站刷新目的地", null, cms_click4);
             #endregion
         }
         /// <summary>
