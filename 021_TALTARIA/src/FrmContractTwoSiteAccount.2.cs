@@ -386,7 +386,7 @@ namespace TALTARIA
             if (xtraTabControl1.SelectedTabPage.Text == "寄件明细")
             {
                 gv_Send.UpdateCurrentRow();
-                if (Utility.GetRowCount(dtInfo1.GetChanges()) > 0)
+                if (Utility.GetRowCount(dtInfo1.GetChanges()) > 0 || Utility.GetRowCount(dtInfo2.GetChanges()) > 0)
                 {
                     if (System.Windows.Forms.DialogResult.Cancel == DevExpress.XtraEditors.XtraMessageBox.Show("有数据未保存，确定关闭吗？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                     {
@@ -397,7 +397,7 @@ namespace TALTARIA
             else
             {
                 gv_Disp.UpdateCurrentRow();
-                if (Utility.GetRowCount(dtInfo2.GetChanges()) > 0)
+                if (Utility.GetRowCount(dtInfo1.GetChanges()) > 0 || Utility.GetRowCount(dtInfo2.GetChanges()) > 0)
                 {
                     if (System.Windows.Forms.DialogResult.Cancel == DevExpress.XtraEditors.XtraMessageBox.Show("有数据未保存，确定关闭吗？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                     {

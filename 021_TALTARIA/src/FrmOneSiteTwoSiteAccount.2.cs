@@ -391,13 +391,13 @@ namespace TALTARIA
 		    if(xtraTabControl1.SelectedTabPage.Text == "寄件明细")
 		    {
 		        gv_Send.UpdateCurrentRow();
-                if (Utility.GetRowCount(dtInfo1.GetChanges()) > 0)
+                if (Utility.GetRowCount(dtInfo1.GetChanges()) > 0 || Utility.GetRowCount(dtInfo2.GetChanges()) > 0)
                     if (DialogResult.Cancel == XtraMessageBox.Show("有数据未保存，确定关闭吗？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning)) return;
 		    }
 		    else
 		    {
                 gv_Disp.UpdateCurrentRow();
-                if (Utility.GetRowCount(dtInfo2.GetChanges()) > 0)
+                if (Utility.GetRowCount(dtInfo1.GetChanges()) > 0 || Utility.GetRowCount(dtInfo2.GetChanges()) > 0)
 					if (DialogResult.Cancel == XtraMessageBox.Show("有数据未保存，确定关闭吗？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning)) return;
 		    }
 			this.Close();
