@@ -189,7 +189,7 @@ namespace TALTARIA
                     {
                         if (rows[0]["EMPLOYEE_TYPE"].ToString() == "承包区")
                         {
-                            paramList.Add("TAKE_PIECE_EMPLOYEE", BaseInfoCommon.CurrentUser.EMPLOYEE_NAME);
+                            paramList["TAKE_PIECE_EMPLOYEE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
                         }
                     }
                 }
