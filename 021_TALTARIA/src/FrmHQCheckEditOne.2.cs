@@ -119,10 +119,8 @@ namespace TALTARIA
                     }
                 }
                 CloseWait();
+                XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            // This message is shown after the if block, so it appears whether or not the
-            // confirmation was accepted.
-            XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
         #endregion
 

@@ -110,8 +110,8 @@ namespace TALTARIA
                 }
 
                 CloseWait();
+                XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            XtraMessageBox.Show("修改完成！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
         }
 
