@@ -998,6 +998,128 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>Issue 63: a batch menu item answered with Cancel changes nothing and reports nothing; answered with OK it
+        /// copies the source column (or marks "1") into the chosen bill and reports the edit done.</summary>
+        [Theory]
+        [InlineData("FrmCheckEditTwo", "CW001", "cms_click7", "SEND_SITE", "1")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001", "cms_click7", "SEND_SITE", "1")]
+        [InlineData("FrmHQCheckEdit", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
+        [InlineData("FrmHQCheckEditOne", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
+        public void BatchMenu_CancelChangesNothingAndOkWritesTheChosenBill(string name, string user, string handler, string target, string source)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = QueryAndFocus(frm, "9021000003");
+            TestEnv.Ui(() =>
+            {
+                DataRow row = RowOf(view, "9021000003");
+                string before = row[target].ToString();
+                TestEnv.Answer = DialogResult.Cancel;
+                try { Click(frm, handler); }
+                finally { TestEnv.Answer = DialogResult.OK; }
+                Assert.Equal(before, row[target].ToString());
+                Assert.DoesNotContain("修改完成！", TestEnv.Messages);
+                Click(frm, handler);
+                Assert.Equal(source == "1" ? "1" : row[source].ToString(), row[target].ToString());
+                Assert.Contains("修改完成！", TestEnv.Messages);
+                frm.Revocation();
+            });
+        }
+
+        /// <summary>Issue 63: the site picked in a bill's 派件网点 cell becomes its dispatch site; its send site stays.</summary>
+        [Theory]
+        [InlineData("FrmCheckEditTwo", "CW001")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001")]
+        [InlineData("FrmHQCheckEditElectronic", "ZB001")]
+        public void SitePicker_ThePickedSiteBecomesTheDispatchSite(string name, string user)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = QueryAndFocus(frm, "9021000003");
+            DataRow site = TestEnv.Ui(() => F<DataTable>(frm, "allSite").Rows.Cast<DataRow>().First(r => r["SITE_NAME"].ToString() != "上海浦东网点"));
+            TestEnv.OnDialog = f =>
+            {
+                if (!(f is FrmCutSearchCombox)) return false;
+                ((FrmCutSearchCombox)f).Result = site;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            };
+            try { TestEnv.Ui(() => frm.GetType().GetMethod("rep_DISPATCH_SITE_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, null })); }
+            finally { TestEnv.OnDialog = null; }
+            TestEnv.Ui(() =>
+            {
+                DataRow row = RowOf(view, "9021000003");
+                Assert.Equal(site["SITE_NAME"] + "|上海浦东网点", row["DISPATCH_SITE"] + "|" + row["SEND_SITE"]);
+                frm.Revocation();
+            });
+        }
+
+        /// <summary>Issue 63: the fee button on a bill without a to-pay amount finishes and clears its to-pay charge.</summary>
+        [Theory]
+        [InlineData("FrmContractTwoSiteAccount", "WD002", "btn_fee_Click", "ck_Sdaofu", "RANGE_TWO_REC_CHARGE")]
+        [InlineData("FrmContractOneSiteAccount", "WD001", "btn_fee_Click", "ck_Sdaofu", "RANGE_REC_CHARGE")]
+        [InlineData("FrmHQCheckEdit", "ZB001", "btn_FEE_Click", null, "REC_TOPAYMENT_CHARGE")]
+        [InlineData("FrmHQCheckEditOne", "ZB001", "btn_FEE_Click", null, "REC_TOPAYMENT_CHARGE")]
+        [InlineData("FrmHQCheckEditTwo", "ZB001", "btn_FEE_Click", null, "REC_TOPAYMENT_CHARGE")]
+        public void FeeButton_ABillWithoutToPayAmountGetsNoToPayCharge(string name, string user, string handler, string box, string charge)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = QueryAndFocus(frm, Bill(name, 3));
+            TestEnv.Ui(() =>
+            {
+                if (box != null) F<CheckEdit>(frm, box).Checked = true;
+                DataRow row = RowOf(view, Bill(name, 3));
+                row["TOPAYMENT"] = DBNull.Value;
+                row[charge] = 5;
+                Click(frm, handler);
+                Assert.Contains("计算完成！", TestEnv.Messages);
+                Assert.Equal("0", RowOf(view, Bill(name, 3))[charge].ToString());
+                frm.Revocation();
+            });
+        }
+
+        /// <summary>Issue 63: 关闭 on one tab asks about an unsaved edit on the other tab.</summary>
+        [Theory]
+        [InlineData("FrmContractOneSiteAccount", "WD001")]
+        [InlineData("FrmContractTwoSiteAccount", "WD002")]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001")]
+        public void Exit_AsksAboutAnEditOnTheOtherTab(string name, string user)
+        {
+            BaseFrm frm = Open(name, user);
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            DevExpress.XtraTab.XtraTabControl tabs = F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1");
+            TestEnv.Ui(() =>
+            {
+                F<MemoEdit>(frm, "mme_ACCD_BILLCODE").Text = Bill(name, 1);
+                frm.Serach();
+                frm.Modify();
+                RowOf(view, Bill(name, 1))["REMARK"] = "未保存";
+                tabs.SelectedTabPageIndex = 1;
+                TestEnv.Answer = DialogResult.Cancel;
+                try { frm.Exit(); }
+                finally { TestEnv.Answer = DialogResult.OK; }
+                Assert.Contains("有数据未保存，确定关闭吗？", TestEnv.Messages);
+                Assert.False(frm.IsDisposed);
+                tabs.SelectedTabPageIndex = 0;
+                frm.Revocation();
+            });
+        }
+
+        /// <summary>Issue 63: a contract-area user's query with a courier filled in runs, limited to the user's own bills.</summary>
+        [Theory]
+        [InlineData("FrmDispSiteAccount")]
+        [InlineData("FrmSendSiteAccount")]
+        public void Query_AContractAreaUserWithACourierFilterRuns(string name)
+        {
+            BaseFrm frm = Open(name, "CB021A");
+            TestEnv.Ui(() =>
+            {
+                F<CurButtonEdit>(frm, "cur_EMP").Text = "一级网点员工";
+                Search(frm);
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
         /// <summary>A bill code typed into the locate box confirms that bill (an unknown code is reported); "confirm all"
         /// confirms every bill; a save stores the confirmation.</summary>
         [Theory]
