@@ -455,7 +455,7 @@ namespace TALTARIA
                         foreach (int index in selectedrows)
                         {
                             DataRow dr = this.gv4.GetDataRow(index);
-                            if (dr != null && dr[Bvalue].ToString() != "")
+                            if (dr != null && (Bvalue == "1" || dr[Bvalue].ToString() != ""))
                             {
                                 if (Bvalue == "1")
                                 {

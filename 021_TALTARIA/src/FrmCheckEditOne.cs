@@ -468,7 +468,7 @@ namespace TALTARIA
                     {
                         row = item;
                         DataRow dr=gv4.GetDataRow(row);
-                        if(dr!=null&&dr[Bvalue].ToString()!="")
+                        if(dr!=null&&(Bvalue=="1"||dr[Bvalue].ToString()!=""))
                         {
                            if(Bvalue=="1")
                            {
