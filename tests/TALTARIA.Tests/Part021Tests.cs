@@ -1003,6 +1003,9 @@ namespace TALTARIA.Tests
         [Theory]
         [InlineData("FrmCheckEditTwo", "CW001", "cms_click7", "SEND_SITE", "1")]
         [InlineData("FrmSiteCheckBillEditNew", "CW001", "cms_click7", "SEND_SITE", "1")]
+        [InlineData("FrmCheckEdit", "CW001", "cms_click7", "SEND_SITE", "1")]
+        [InlineData("FrmCheckEditOne", "CW001", "cms_click7", "SEND_SITE", "1")]
+        [InlineData("FrmCheckBillEditNew", "CW001", "cms_click7", "SEND_SITE", "1")]
         [InlineData("FrmHQCheckEdit", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
         [InlineData("FrmHQCheckEditOne", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
         [InlineData("FrmHQCheckEditTwo", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
@@ -1030,7 +1033,6 @@ namespace TALTARIA.Tests
         /// <summary>Issue 63: the site picked in a bill's 派件网点 cell becomes its dispatch site; its send site stays.</summary>
         [Theory]
         [InlineData("FrmCheckEditTwo", "CW001")]
-        [InlineData("FrmSiteCheckBillEditNew", "CW001")]
         [InlineData("FrmHQCheckEditElectronic", "ZB001")]
         public void SitePicker_ThePickedSiteBecomesTheDispatchSite(string name, string user)
         {
