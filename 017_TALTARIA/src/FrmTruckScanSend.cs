@@ -185,7 +185,7 @@ namespace TALTARIA
                 XtraMessageBox.Show("查询封签扫描失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (ContainsAllCards(dataSet.Tables[0], cards))
+            if (cards.All(c => dataSet.Tables[0].Rows.Cast<DataRow>().Any(r => r["LIST_CARD"].ToString() == c)))
             {
                 string jsonDataSend = JsonConvertHelper.DicToTableJson(dt_info, "TAB_TRUCK_SEND_ADD");
                 DataSet requestDataSend = HttpHelper.TransData(ServerName.HQ, "saveTAB_TABLES", jsonDataSend);
@@ -207,20 +207,6 @@ namespace TALTARIA
                 return;
             }
             
-        }
-
-        private static bool ContainsAllCards(DataTable table, List<string> cards)
-        {
-            foreach (string card in cards)
-            {
-                bool found = false;
-                foreach (DataRow row in table.Rows)
-                {
-                    if (row["LIST_CARD"].ToString() == card) { found = true; break; }
-                }
-                if (!found) return false;
-            }
-            return true;
         }
 
         public override void Delete()
