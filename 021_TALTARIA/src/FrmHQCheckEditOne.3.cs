@@ -337,6 +337,7 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
             }
             catch (Exception)
             {
+                CloseWait();
                 XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
@@ -402,6 +403,7 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
             }
             catch (Exception ex)
             {
+                CloseWait();
                 LogHelper.Error("账单编辑保存报错：", ex);
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Istool = false;
