@@ -96,7 +96,7 @@ namespace TALTARIA
                         else
                         {
                             dblMin = 0;
-                            if (double.TryParse(row1["TRANSFER_FEE"].ToString(), out dblMin))
+                            if (double.TryParse(row1["TRUNK_LINE_FEE"].ToString(), out dblMin))
                             {
                             }
                             row1["TWO_LINE_FEE"] = dblMin + dblValue;
