@@ -194,6 +194,12 @@ namespace TALTARIA
                                         continue;
                                     }
                                 }
+                                else
+                                {
+                                    strInfo = strInfo + dtinfo.Rows[index - 1]["SITE_NAME"].ToString() + "网点账户查询失败！\r\n";
+                                    dtinfo.Rows[index - 1]["ERROR"] = 1;
+                                    continue;
+                                }
 
                                 if (string.IsNullOrWhiteSpace(dtinfo.Rows[index - 1]["BALANCE_TYPE"].ToString()))
                                 {
@@ -307,6 +313,12 @@ namespace TALTARIA
                             dr["ERROR"] = 1;
                             return strInfo;
                         }
+                    }
+                    else
+                    {
+                        strInfo += dr["SITE_NAME"].ToString() + "网点账户查询失败！\r\n";
+                        dr["ERROR"] = 1;
+                        return strInfo;
                     }
 
                     if (dr["SITE_NAME"].ToString().Equals(BaseInfoCommon.CurrentUser.OWNER_SITE))
@@ -441,13 +453,25 @@ namespace TALTARIA
                     }
 
                     DataTable dtInfoTemp = dtInfo.Clone();
-                    Vaildate(dtInfo);
+                    string strInfo = Vaildate(dtInfo);
+                    if (!string.IsNullOrWhiteSpace(strInfo))
+                    {
+                        FrmExcelTip tip = new FrmExcelTip(strInfo);
+                        tip.ShowDialog();
+                        tip.Dispose();
+                    }
                     foreach (DataRow dr in dtInfo.Rows)
                     {
                         if (!dr["ERROR"].ToString().Equals("1"))
                         {
                             dtInfoTemp.ImportRow(dr);
                         }
+                    }
+                    if (dtInfoTemp.Rows.Count < 1)
+                    {
+                        XtraMessageBox.Show("没有可保存的数据！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        BaseFrm.Istool = false;
+                        return;
                     }
 
 
@@ -469,7 +493,7 @@ namespace TALTARIA
 
                                 dr2["SITE_NAME"] = dr2["CENTER_NAME"].ToString();
                                 dr2["CENTER_NAME"] = "总部";
-                                dr2["GUID"] = System.Guid.NewGuid().ToString();
+                                dr2["GUID"] = System.Guid.NewGuid().ToString().Replace("-", "").ToUpper();
                             }
                         }
 
