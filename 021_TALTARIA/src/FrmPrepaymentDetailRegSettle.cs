@@ -207,6 +207,7 @@ namespace TALTARIA
                         {
                             dr["BALANCE_CONFIRM_MONEY"] = dr["BALANCE_CUR_MONEY"];
                         }
+                        DataTable dtSave = dtInfo;
                         if (BaseInfoCommon.CurrentUser.OWNER_SITE.Equals("总部"))
                         {
                             DataTable newdt = dtInfo.Clone();
@@ -226,9 +227,9 @@ namespace TALTARIA
 
                                 }
                             }
-                            if (Utility.GetRowCount(newdt) > 0) dtInfo.Merge(newdt);
+                            if (Utility.GetRowCount(newdt) > 0) { dtSave = dtInfo.Copy(); dtSave.Merge(newdt); }
                         }
-                        string strJson = JsonConvertHelper.DicToTableJson(dtInfo, "TAB_BALANCE_DETAIL_ADD");
+                        string strJson = JsonConvertHelper.DicToTableJson(dtSave, "TAB_BALANCE_DETAIL_ADD");
                         DataSet dsTran = HttpHelper.TransData(ServerName.CommonServer, MethodName.saveTAB_BALANCE_DETAIL, strJson);
                         if (Utility.IsTranOK(dsTran))
                         {
@@ -296,14 +297,14 @@ namespace TALTARIA
             {
                 if (Utility.GetRowCount(dtSite) > 0)
                 {
-                    DataRow[] drs = dtSite.Select("SITE_CODE ='" + strName + "'");
+                    DataRow[] drs = dtSite.Select("SITE_CODE ='" + strName.Replace("'", "''") + "'");
                     if (drs.Length > 0)
                     {
                         drInfo = drs[0];
                     }
                     else
                     {
-                        DataRow[] drss = dtSite.Select("SITE_NAME ='" + strName + "'");
+                        DataRow[] drss = dtSite.Select("SITE_NAME ='" + strName.Replace("'", "''") + "'");
                         if (drss.Length > 0)
                         {
                             drInfo = drss[0];
