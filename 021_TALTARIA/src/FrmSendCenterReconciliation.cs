@@ -194,7 +194,7 @@ namespace TALTARIA
                     {
                         conditonDic.Add("timeColumn", "SIGN_DATE");
                     }
-                    else if (this.cb_DateType.Text == "寄件日期")
+                    else if (this.cb_DateType.Text == "寄件日期" || this.cb_DateType.Text == "发件日期")
                     {
                         conditonDic.Add("timeColumn", "SEND_DATE");
                     }
@@ -244,9 +244,9 @@ namespace TALTARIA
 
                         conditonDic.Add("DISPATCH_MODE", cmb_SERVICETYPE.Text);
                     }
-                    if (!string.IsNullOrWhiteSpace(this.cmb_SIGNSTATUS.Text) && this.cmb_SIGNSTATUS.Text == "已签收")
+                    if (!string.IsNullOrWhiteSpace(this.cmb_SIGNSTATUS.Text) && this.cmb_SIGNSTATUS.Text != "全部")
                     {
-                        conditonDic.Add("BL_SIGN", "1");
+                        conditonDic.Add("BL_SIGN", this.cmb_SIGNSTATUS.Text == "已签收" ? "1" : "0");
                     }
                     if (cmb_CONFIRM.Text != "全部")
                     {
