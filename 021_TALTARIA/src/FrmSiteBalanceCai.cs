@@ -166,13 +166,13 @@ namespace TALTARIA
             }
             if (strFeeType.Equals("总部收财务中心中转费"))
             {
-                builder.AppendFormat(" AND {0} like '%{1}%'", "T.BALANCE_TYPE", "中转费");
+                builder.AppendFormat(" AND {0} IN ('收中转费', '收中转费取消', '收中转费调整')", "T.BALANCE_TYPE");
                 builder.AppendFormat(" AND {0} = '{1}'", "T.CENTER_NAME", row["CENTER_NAME"].ToString().Replace("'", "''"));
                 builder.AppendFormat(" AND {0} = '{1}'", "T.SITE_NAME", row["SITE_NAME"].ToString().Replace("'", "''"));
             }
             if (strFeeType.Equals("财务中心收下属网点中转费"))
             {
-                builder.AppendFormat(" AND {0} like '%{1}%'", "T.BALANCE_TYPE", "中转费");
+                builder.AppendFormat(" AND {0} IN ('收中转费', '收中转费取消', '收中转费调整')", "T.BALANCE_TYPE");
                 builder.AppendFormat(" AND {0} = '{1}'", "T.CENTER_NAME", row["SITE_NAME"].ToString().Replace("'", "''"));
             }
             builder.Append("  GROUP BY T.CENTER_NAME, T.SITE_NAME,T.BALANCE_DATE,T.BALANCE_TYPE,T.SOURCE_TYPE,T.BILL_CODE,T.FINANCE_DATE,T.BALANCE_CUR_MONEY");
@@ -194,6 +194,11 @@ namespace TALTARIA
                 }
                 this.curDataSource2.RemoveFilter();
                 this.curDataSource2.DataSource = this.dtInfoDetail;
+            }
+            else
+            {
+                XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             this.xtraTabControl3.SelectedTabPageIndex = 1;
         }
