@@ -212,14 +212,14 @@ SELECT D.DESTINATION_CENTER,
         {
             StringBuilder strSql = new StringBuilder();
             strSql.AppendFormat(@"
-SELECT (CASE WHEN TS.TYPE = '一级网点' THEN
+SELECT (CASE WHEN C.TYPE = '一级网点' THEN
                           C.SUPERIOR_SITE
-                     WHEN TS.TYPE = '二级网点' THEN
+                     WHEN C.TYPE = '二级网点' THEN
                           (SELECT SI.SUPERIOR_SITE FROM TAB_SITE SI WHERE SI.SITE_NAME = C.SUPERIOR_SITE)
                       END) AS FENBO,
                A.DESTINATION_CENTER,
                A.SEND_DATE,
-               A.SEND_SITE， A.DISPATCH_SITE,
+               A.SEND_SITE, A.DISPATCH_SITE,
                (CASE
                  WHEN B.BILL_CODE_SUB IS NULL THEN
                   A.BILL_CODE
@@ -239,24 +239,26 @@ SELECT (CASE WHEN TS.TYPE = '一级网点' THEN
             and A.DESTINATION_CENTER='{2}'
             and (C.SUPERIOR_SITE='{3}' or exists(SELECT 1 FROM TAB_SITE SI WHERE SI.SITE_NAME = C.SUPERIOR_SITE and si.SUPERIOR_SITE='{3}'))
         UNION
-        SELECT (CASE WHEN TS.TYPE = '一级网点' THEN
+        SELECT (CASE WHEN C.TYPE = '一级网点' THEN
                           C.SUPERIOR_SITE
-                     WHEN TS.TYPE = '二级网点' THEN
+                     WHEN C.TYPE = '二级网点' THEN
                           (SELECT SI.SUPERIOR_SITE FROM TAB_SITE SI WHERE SI.SITE_NAME = C.SUPERIOR_SITE)
                       END) AS FENBO,
                TB.DESTINATION_CENTER,
                TB.SEND_DATE,
-               TB.send_site，TB.dispatch_site,
+               TB.send_site,TB.dispatch_site,
                TB.BILL_CODE
           FROM TAB_BILL TB 
+          LEFT JOIN TAB_SITE C
+            ON TB.SEND_SITE = C.SITE_NAME
           where 1=1 
-            and D.SEND_DATE >=
+            and TB.SEND_DATE >=
                 TO_DATE('{0}', 'YYYY-MM-DD HH24:MI:SS')
-            AND D.SEND_DATE < =
+            AND TB.SEND_DATE < =
                 TO_DATE('{1}', 'YYYY-MM-DD HH24:MI:SS') 
-            and A.DESTINATION_CENTER='{2}'
+            and TB.DESTINATION_CENTER='{2}'
             and (C.SUPERIOR_SITE='{3}' or exists(SELECT 1 FROM TAB_SITE SI WHERE SI.SITE_NAME = C.SUPERIOR_SITE and si.SUPERIOR_SITE='{3}'))
-)",
+",
             this.date_sitestart.Text.Trim(), this.date_siteend.Text.Trim(), row["DESTINATION_CENTER"].ToString().Replace("'", "''"), row["FENBO"].ToString().Replace("'", "''"));
             Dictionary<string, string> tableParams = new Dictionary<string, string> { { "SQL", strSql.ToString() } };
             string inparam = JsonConvertHelper.DicToTableJson(tableParams, "BALANCE_QRY");
@@ -275,6 +277,11 @@ SELECT (CASE WHEN TS.TYPE = '一级网点' THEN
                 }
                 this.curDataSource2.RemoveFilter();
                 this.curDataSource2.DataSource = dtInfoDetail;
+            }
+            else
+            {
+                XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             xtraTabControl3.SelectedTabPageIndex = 1;
         }
