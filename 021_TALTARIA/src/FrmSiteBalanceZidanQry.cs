@@ -16,6 +16,8 @@ namespace TALTARIA
         DataTable dtSite1 = new DataTable();
         DataTable dtInfo = new DataTable();
         DataTable dtInfoDetail = new DataTable();
+        string strQryStart = "";
+        string strQryEnd = "";
         SQLiteBusiness sqlLite = new SQLiteBusiness();
         SQLiteBusiness SqlliteHelper = new SQLiteBusiness();
         public FrmSiteBalanceZidanQry()
@@ -121,6 +123,8 @@ SELECT T.SITE_NAME,
                     }
                     curDataSource1.RemoveFilter();
                     curDataSource1.DataSource = dtInfo;
+                    strQryStart = startTime.Trim();
+                    strQryEnd = endTime.Trim();
                 }
                 else
                 {
@@ -193,7 +197,7 @@ SELECT T.SITE_NAME,
        TO_DATE('{0}', 'yyyy-mm-dd hh24:mi:ss')
    AND TSS.SCAN_DATE <=
        TO_DATE('{1}', 'yyyy-mm-dd hh24:mi:ss')
-   AND TS.TYPE = '中心' AND TSS.SCAN_SITE='{2}'     AND  A.BILL_CODE_SUB IS NOT NULL", this.date_sitestart.Text.Trim().Replace("'", "''"), this.date_siteend.Text.Trim().Replace("'", "''"), row["SITE_NAME"].ToString().Replace("'", "''"));
+   AND TS.TYPE = '中心' AND TSS.SCAN_SITE='{2}'     AND  A.BILL_CODE_SUB IS NOT NULL", strQryStart.Replace("'", "''"), strQryEnd.Replace("'", "''"), row["SITE_NAME"].ToString().Replace("'", "''"));
                 }
                 if (strFeeType.Equals("到件件数"))
                 {
@@ -220,7 +224,7 @@ SELECT T.SITE_NAME,
        TO_DATE('{0}', 'yyyy-mm-dd hh24:mi:ss')
    AND TSS.SCAN_DATE <=
        TO_DATE('{1}', 'yyyy-mm-dd hh24:mi:ss')
-   AND TS.TYPE = '中心' AND TSS.SCAN_SITE='{2}'  AND  A.BILL_CODE_SUB IS NOT NULL ", this.date_sitestart.Text.Trim().Replace("'", "''"), this.date_siteend.Text.Trim().Replace("'", "''"), row["SITE_NAME"].ToString().Replace("'", "''"));
+   AND TS.TYPE = '中心' AND TSS.SCAN_SITE='{2}'  AND  A.BILL_CODE_SUB IS NOT NULL ", strQryStart.Replace("'", "''"), strQryEnd.Replace("'", "''"), row["SITE_NAME"].ToString().Replace("'", "''"));
                 }
                 Dictionary<string, string> dicInput = new Dictionary<string, string>();
                 dicInput.Add("SQL", sb.ToString());
@@ -241,6 +245,11 @@ SELECT T.SITE_NAME,
                     }
                     curDataSource2.RemoveFilter();
                     curDataSource2.DataSource = dtInfoDetail;
+                }
+                else
+                {
+                    XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
                 }
             xtraTabControl3.SelectedTabPageIndex = 1;
         }
