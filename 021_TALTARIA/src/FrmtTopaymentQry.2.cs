@@ -100,6 +100,8 @@ namespace TALTARIA
             #endregion
 
             #region 查询数据
+            try
+            {
             ShowWait();
             Dictionary<string, string> dic = new Dictionary<string, string>();
             dic.Add("SQL", sb.ToString());
@@ -117,7 +119,7 @@ namespace TALTARIA
 
                     //判断单号是否为空
                     if (!string.IsNullOrWhiteSpace(mme_ACCD_BILLCODE.Text) &&
-                        mme_ACCD_BILLCODE.Lines != null && mme_ACCD_BILLCODE.Lines.Length > 0)
+                        mme_ACCD_BILLCODE.Lines != null && mme_ACCD_BILLCODE.Lines.Length > 0 && ds.Tables[0].Columns.Contains("BILL_CODE"))
                     {
 
                         dtInfo3 = Utility.SortTable(ds.Tables[0], Utility.GetCodes(mme_ACCD_BILLCODE.Lines).Split(','), "BILL_CODE");
@@ -134,6 +136,18 @@ namespace TALTARIA
                 dtInfo3.AcceptChanges();
                 curDataSource3.ModifyData();
                 CloseWait();
+            }
+            else
+            {
+                CloseWait();
+                XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            }
+            catch (Exception ex)
+            {
+                CloseWait();
+                LogHelper.Error("预付款统计查询报错：", ex);
+                XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             #endregion
@@ -279,6 +293,8 @@ namespace TALTARIA
                 if (Utility.GetRowCount(ds.Tables[0]) == 0)
                 {
                     dtInfo2.Rows.Clear();
+                    T_FDFK.Text = "0";
+                    F_SDFK.Text = "0";
                 }
                 else
                 {
