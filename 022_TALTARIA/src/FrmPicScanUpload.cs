@@ -551,7 +551,7 @@ namespace TALTARIA
             FileInfo fi = new FileInfo(path);
             if (fi.Exists)
             {
-                return (long)Math.Round((double)(fi.Length / 1024), MidpointRounding.AwayFromZero);
+                return (long)Math.Round((double)fi.Length / 1024, MidpointRounding.AwayFromZero);
             }
             return 0;
         }
@@ -1160,6 +1160,7 @@ namespace TALTARIA
                     }
 
                     table.AcceptChanges();
+                    tablesend.AcceptChanges();
 
                     #endregion
 
@@ -1176,6 +1177,7 @@ namespace TALTARIA
             catch (Exception ex)
             {
                 CloseWait();
+                XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK);
             }
             finally
             {
