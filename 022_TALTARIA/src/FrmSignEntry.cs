@@ -427,7 +427,7 @@ namespace TALTARIA
             }
             if (gv_Sign.RowCount > 0 && Utility.GetRowCount(dt_sign) > 0)
             {
-                DataRow[] r = dt_sign.Select("BILL_CODE='" + txt_BILL_CODE.Text + "'");
+                DataRow[] r = dt_sign.Select("BILL_CODE='" + txt_BILL_CODE.Text.Trim() + "'");
                 if (r.Length > 0)
                 {
                     VoiceNewHelper.PlayError();
