@@ -85,8 +85,15 @@ namespace TALTARIA
             PingReply reply;
             foreach (DataRow row in dt_DataSouce.Rows)
             {
-                reply = pingSender.Send(row["FTPADDRESS"].ToString());
-                if (reply.Status == IPStatus.Success)
+                try
+                {
+                    reply = pingSender.Send(row["FTPADDRESS"].ToString());
+                }
+                catch (Exception)
+                {
+                    reply = null;
+                }
+                if (reply != null && reply.Status == IPStatus.Success)
                 {
                     row["SPEED"] = reply.RoundtripTime;
                     row["SPEEDREMARK"] = reply.RoundtripTime.ToString() + "毫秒";
@@ -94,6 +101,7 @@ namespace TALTARIA
                 dt_DataSouce.AcceptChanges();
                 Refresh();
             }
+            pingSender.Dispose();
         }
 
 
@@ -102,7 +110,7 @@ namespace TALTARIA
         /// </summary>
         private DataRow GetFastServer()
         {
-            if (Utility.GetRowCount(dt_DataSouce) > 0 && !"未测试".Equals(dt_DataSouce.Rows[0]["SPEEDREMARK"].ToString()))
+            if (Utility.GetRowCount(dt_DataSouce) > 0)
             {
                 DataRow[] rows = dt_DataSouce.Select("SPEEDREMARK <> '未测试'", "SPEED asc");
                 if (rows.Length > 0) return rows[0];
