@@ -25,7 +25,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
-                throw ex;
+                throw;
             }
 
         }
@@ -42,7 +42,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
-                throw ex;
+                throw;
             }
         }
 
