@@ -698,6 +698,7 @@ namespace TALTARIA
                             #endregion
                             else
                             {
+                                CloseWait();
                                 DevExpress.XtraEditors.XtraMessageBox.Show("费用类型错误！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
                         }
@@ -715,6 +716,7 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 LogHelper.Error("批量付款（到银行卡）审核页面废弃报错：" + ex.ToString());
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
