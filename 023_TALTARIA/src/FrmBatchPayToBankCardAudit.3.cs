@@ -58,6 +58,14 @@ namespace TALTARIA
                         {
                             ShowWait();
 
+                            object[] drOld = { dr["PAY_STATUS"], dr["OPT_MAN"], dr["OPT_SITE"], dr["OPT_DATE"] };
+                            DataRow[] drrOld = dtCftBalanceDetail.Select(" BATCH_NO='" + dr["BATCH_NO"].ToString() + "'");
+                            object[] drrStatus = new object[drrOld.Length];
+                            for (int i = 0; i < drrOld.Length; i++)
+                            {
+                                drrStatus[i] = drrOld[i]["PAY_STATUS"];
+                            }
+
                             dr["PAY_STATUS"] = "已废除";
                             dr["OPT_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
                             dr["OPT_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
@@ -97,6 +105,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少财付通结算汇总信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -109,6 +118,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少财付通结算明细信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -121,6 +131,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少代收货款转账登记信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -136,6 +147,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("废除失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
 
@@ -181,6 +193,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少财付通结算汇总信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -193,6 +206,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少财付通结算明细信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -205,6 +219,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少代收货款直退登记信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -220,6 +235,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("废除失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
 
@@ -266,6 +282,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少财付通结算汇总信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -278,6 +295,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少财付通结算明细信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -290,6 +308,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少预付款申请信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -305,6 +324,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("废除失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
 
@@ -345,6 +365,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少财付通结算汇总信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -357,6 +378,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("缺少财付通结算明细信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
                                 }
@@ -372,6 +394,7 @@ namespace TALTARIA
                                 else
                                 {
                                     CloseWait();
+                                    RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                     XtraMessageBox.Show("废除失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
 
@@ -384,6 +407,8 @@ namespace TALTARIA
                             }
                             else
                             {
+                                CloseWait();
+                                RestoreAbandonRows(dr, drOld, drrOld, drrStatus);
                                 XtraMessageBox.Show("费用类型错误！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
                         }
@@ -402,8 +427,21 @@ namespace TALTARIA
             }
             catch (Exception ex)
             {
+                CloseWait();
                 LogHelper.Error("批量付款（到银行卡）审核页面废弃报错：" + ex.ToString());
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void RestoreAbandonRows(DataRow dr, object[] drOld, DataRow[] drrOld, object[] drrStatus)
+        {
+            dr["PAY_STATUS"] = drOld[0];
+            dr["OPT_MAN"] = drOld[1];
+            dr["OPT_SITE"] = drOld[2];
+            dr["OPT_DATE"] = drOld[3];
+            for (int i = 0; i < drrOld.Length; i++)
+            {
+                drrOld[i]["PAY_STATUS"] = drrStatus[i];
             }
         }
 
