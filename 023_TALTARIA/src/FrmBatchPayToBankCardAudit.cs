@@ -594,6 +594,7 @@ namespace TALTARIA
                         else
                         {
                             this.CloseWait();
+                            dr.RejectChanges();
                             XtraMessageBox.Show("缺少财付通结算明细信息！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
@@ -608,6 +609,11 @@ namespace TALTARIA
                         else
                         {
                             this.CloseWait();
+                            dr.RejectChanges();
+                            foreach (DataRow R in rows)
+                            {
+                                R.RejectChanges();
+                            }
                             XtraMessageBox.Show("审核失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
