@@ -90,6 +90,7 @@ namespace TALTARIA
                 this.gv_Plfk.SetFocusedRowCellValue(this.HPROVINCE, form.drResult["HPROVINCE"].ToString());//开户行所在省份
                 this.gv_Plfk.SetFocusedRowCellValue(this.HCITY, form.drResult["HCITY"].ToString());//开户行所在市
             }
+            form.Dispose();
         }
 
         private void gv_Plfk_BeforeLeaveRow(object sender, RowAllowEventArgs e)
