@@ -375,8 +375,8 @@ namespace TALTARIA
                         Replace("[out_trade_no]", BILL_CODE).
                         Replace("[备注]", Uri.EscapeDataString(txt_REMARK.Text.Trim())).
                         Replace("[存款金额]", balanceCurMoney.ToString()).
-                        Replace("[ACCOUNT_NAME]", collection_title).
-                        Replace("[Key]", Key).Replace("[登录网点编号]", BaseInfoCommon.CurrentUser.SITE_CODE).Replace("[cftType]", cftType);
+                        Replace("[ACCOUNT_NAME]", Uri.EscapeDataString(collection_title)).
+                        Replace("[Key]", Uri.EscapeDataString(Key)).Replace("[登录网点编号]", BaseInfoCommon.CurrentUser.SITE_CODE).Replace("[cftType]", cftType);
 
                 string Encode = TransData(Pay);
                 string FundPayURL = CFTPayAddress + Encode;
