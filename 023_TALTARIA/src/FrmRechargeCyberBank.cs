@@ -312,7 +312,7 @@ namespace TALTARIA
                 List<Dictionary<string, string>> cftPayList = new List<Dictionary<string, string>>();
                 Dictionary<string, string> dicCftPay = new Dictionary<string, string>();
                 string GUID = GUIDNow;
-                if (BaseInfoCommon.CurrentUser.TYPE.Equals("二级网点"))
+                if (BaseInfoCommon.CurrentUser.TYPE.Equals("二级网点") || BaseInfoCommon.CurrentUser.TYPE.Equals("中心"))
                 {
                     GUID = GUID + "," + SiteGUIDNow;
                 }
