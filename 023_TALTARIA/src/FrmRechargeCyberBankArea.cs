@@ -395,7 +395,7 @@ namespace TALTARIA
                     #region 提交到中间页充值
 
                     queryString = "out_trade_no=[out_trade_no]&subject=[subject]&total_fee=[存款金额]&body=[body]";
-                    queryString = queryString.Replace("[subject]", "预付款充值").Replace("[out_trade_no]", billcode).Replace("[body]", txt_REMARK.Text.Trim()).Replace("[存款金额]", balance_cur_money.ToString());
+                    queryString = queryString.Replace("[subject]", "预付款充值").Replace("[out_trade_no]", billcode).Replace("[body]", Uri.EscapeDataString(txt_REMARK.Text.Trim())).Replace("[存款金额]", balance_cur_money.ToString());
 
                     #region 财付通
                     url = CFTPayAddress + queryString;
