@@ -295,7 +295,7 @@ namespace TALTARIA
                 List<Dictionary<string, string>> tenpayRechargeData = new List<Dictionary<string, string>>();
                 Dictionary<string, string> tenpayRechargeDic = new Dictionary<string, string>();
                 string STOP_Type = balance_detail_guid;
-                if (BaseInfoCommon.CurrentUser.TYPE.Equals("二级网点"))
+                if (BaseInfoCommon.CurrentUser.TYPE.Equals("二级网点") || BaseInfoCommon.CurrentUser.TYPE.Equals("中心"))
                 {
                     STOP_Type =STOP_Type + "," + balance_detail_guid_site;
                 }
@@ -333,7 +333,7 @@ namespace TALTARIA
                 XtraMessageBox.Show("申请提交成功,请完成余下在线充值步骤！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 params2 = "out_trade_no=[out_trade_no]&subject=[subject]&total_fee=[存款金额]&body=[body]";
                 params2 = params2.Replace("[subject]", "预付款充值").Replace("[out_trade_no]", bill_code)
-                    .Replace("[body]",txt_REMARK.Text.Trim() ).Replace("[存款金额]", sCashMoney.ToString());
+                    .Replace("[body]", Uri.EscapeDataString(txt_REMARK.Text.Trim())).Replace("[存款金额]", sCashMoney.ToString());
 
                 domain = TenpayNewAddress +params2;
                 if (!OpenBrowser(domain))
