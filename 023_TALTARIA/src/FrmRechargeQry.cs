@@ -780,7 +780,7 @@ namespace TALTARIA
             itemFailed.Condition = condition.等于;
             itemFailed.IsToRow = true;
             itemProcessing.CellValue = "处理中";
-            itemProcessing.Color = System.Drawing.Color.FromArgb(255, 255, 128);
+            itemProcessing.Color = System.Drawing.Color.FromArgb(255, 255, 192);
             itemProcessing.Column = "STATUS";
             itemProcessing.Condition = condition.等于;
             itemProcessing.IsToRow = true;
