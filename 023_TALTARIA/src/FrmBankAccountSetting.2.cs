@@ -347,7 +347,8 @@ namespace TALTARIA
 
         public override void Exit()
         {
-            switch (tab.SelectedTabPage.Name)
+            foreach (string tabName in new string[] { "tabSiteAccount", "tabCenterEmpAccount", "tabCenterProvideAccount", "tabCenterStitchingAccount" })
+            switch (tabName)
             {
                 case "tabSiteAccount":
                     gv_SiteAccount.CancelUpdateCurrentRow();
