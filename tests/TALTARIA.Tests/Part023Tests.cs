@@ -328,6 +328,33 @@ namespace TALTARIA.Tests
             Assert.Empty(TestEnv.Ui(() => ServerRows("TAB_CFT_BANKACCOUNT", "ACCOUNT", "6222000000000088")));
         }
 
+        /// <summary>Issue 65: 关闭 on another tab asks about an unsaved edit of the site accounts, and Cancel keeps the screen.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void BankAccount_ExitAsksAboutAnEditOnAnotherTab(bool audit)
+        {
+            BaseFrm frm = audit ? (BaseFrm)TestEnv.Open<FrmBankAccountAudit>() : TestEnv.Open<FrmBankAccountSetting>();
+            GridView view = Field<GridView>(frm, "gv_SiteAccount");
+            DevExpress.XtraTab.XtraTabControl tabs = Field<DevExpress.XtraTab.XtraTabControl>(frm, "tab");
+            TestEnv.Ui(() =>
+            {
+                if (audit) Field<ComboBoxEdit>(frm, "cb_BL_CONFIRM").Text = "全部";
+                frm.Serach();
+                view.FocusedRowHandle = 0;
+                frm.Modify();
+                view.GetFocusedDataRow()["HOLDER"] = "未保存";
+                tabs.SelectedTabPageIndex = 3;
+                TestEnv.Answer = DialogResult.Cancel;
+                try { frm.Exit(); }
+                finally { TestEnv.Answer = DialogResult.OK; }
+                Assert.Contains("有数据未保存，确定关闭吗？", TestEnv.Messages);
+                Assert.False(frm.IsDisposed);
+                Assert.Equal(0, tabs.SelectedTabPageIndex);
+                frm.Revocation();
+            });
+        }
+
         // ------------------------------------------------------------------ 批量付款（到银行卡）
 
         [Fact]
