@@ -270,6 +270,8 @@ namespace TALTARIA.Tests
                 ComboBoxEdit servers = F<ComboBoxEdit>(frm, "cb_PictrueServer");
                 Assert.Equal(new[] { "图片服务器一", "图片服务器二", "图片服务器三" }, servers.Properties.Items.Cast<object>().Select(o => o.ToString()).ToArray());
                 Assert.Equal("图片服务器三", servers.Text);
+                // the first server's address cannot be resolved: it stays untested and the fastest of the others is taken
+                F<DataTable>(frm, "dt_Server").Rows[0]["FTPADDRESS"] = "nohost.invalid";
                 Click(frm, "usbtn_Speed_Test_Click");
                 Assert.Equal("127.0.0.1", test.ResultRow["FTPADDRESS"].ToString());
                 Assert.EndsWith("毫秒", test.ResultRow["SPEEDREMARK"].ToString());
