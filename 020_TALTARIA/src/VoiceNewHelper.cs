@@ -17,7 +17,7 @@ namespace TALTARIA {
                 player.Play();
             }
             catch (Exception e) {
-                throw e;
+                throw;
             }
         }
 
@@ -31,7 +31,7 @@ namespace TALTARIA {
                 SoundPlayer player = new SoundPlayer(stream);
                 player.Play();
             } catch (Exception e) {
-                throw e;
+                throw;
             }
         }
     }
