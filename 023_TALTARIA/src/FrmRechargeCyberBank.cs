@@ -357,7 +357,7 @@ namespace TALTARIA
                     string pay_for_anotherparam = "out_trade_no=[out_trade_no]&subject=[subject]&total_fee=[存款金额]&body=[body]";
                     pay_for_anotherparam = pay_for_anotherparam.Replace("[subject]", "预付款充值")
                                                     .Replace("[out_trade_no]", outTradeNo)
-                                                    .Replace("[body]", txt_REMARK.Text.Trim())
+                                                    .Replace("[body]", Uri.EscapeDataString(txt_REMARK.Text.Trim()))
                                                     .Replace("[存款金额]", depositCount.ToString());
 
                     string pay_for_anotherurl = CftUrl + pay_for_anotherparam;
