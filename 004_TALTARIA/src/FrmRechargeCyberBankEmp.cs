@@ -217,8 +217,8 @@ namespace TALTARIA
                         .Replace("[out_trade_no]", out_trade_no)
                         .Replace("[备注]",Uri.EscapeDataString(this.txt_REMARK.Text.Trim()))                       
                         .Replace("[存款金额]",dt.ToString())
-                        .Replace("[ACCOUNT_NAME]", account_name)
-                        .Replace("[Key]", sKey)
+                        .Replace("[ACCOUNT_NAME]", Uri.EscapeDataString(account_name))
+                        .Replace("[Key]", Uri.EscapeDataString(sKey))
                         .Replace("[登录网点编号]", BaseInfoCommon.CurrentUser.SITE_CODE);
 
                 string spt = TransData(urlFPay);
