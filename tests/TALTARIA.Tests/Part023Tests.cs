@@ -673,6 +673,22 @@ namespace TALTARIA.Tests
             DataRow request = TestEnv.Ui(() => ServerRows("TAB_CFT_RECHARGE", "SITE_NAME", "上海浦东网点", "BALANCE_CUR_MONEY", "100").Single());
             Assert.Equal("待处理", request["STATUS"].ToString());
             Assert.Equal("华东财务中心", request["CENTER_NAME"].ToString());
+            frm = TestEnv.Open<FrmRechargeCyberBank>("ZX001");
+            TestEnv.Ui(() =>
+            {
+                Field<TextEdit>(frm, "txt_BALANCE_CUR_MONEY").Text = "5";
+                Click(frm, "btn_Recharge_Click");
+            });
+            CentreRequestLinksItsBalanceRecords("5");
+        }
+
+        /// <summary>A centre's (ZX001) request of the amount lists the GUIDs of both balance records saved with it.</summary>
+        static void CentreRequestLinksItsBalanceRecords(string money)
+        {
+            string linked = TestEnv.Ui(() => ServerRows("TAB_CFT_RECHARGE", "SITE_NAME", "上海中心", "BALANCE_CUR_MONEY", money).Single())["GUID"].ToString();
+            string[] saved = TestEnv.Ui(() => ServerRows("TAB_BALANCE_DETAIL", "BALANCE_MAN_CODE", "ZX001", "BALANCE_CUR_MONEY", money)).Select(r => r["GUID"].ToString()).ToArray();
+            Assert.Equal(2, saved.Length);
+            Assert.Equal(saved.OrderBy(g => g), linked.Split(',').OrderBy(g => g));
         }
 
         [Fact]
@@ -709,6 +725,13 @@ namespace TALTARIA.Tests
                 Assert.Equal("打开浏览器失败！", TestEnv.Messages.Last());
             });
             Assert.Equal("待处理", TestEnv.Ui(() => ServerRows("TAB_CFT_RECHARGE", "SITE_NAME", "上海浦东网点", "BALANCE_CUR_MONEY", "101").Single()["STATUS"].ToString()));
+            frm = TestEnv.Open<FrmRechargeCyberBankNew>("ZX001");
+            TestEnv.Ui(() =>
+            {
+                Field<TextEdit>(frm, "txt_BALANCE_CUR_MONEY").Text = "6";
+                Click(frm, "btn_Recharge_Click");
+            });
+            CentreRequestLinksItsBalanceRecords("6");
         }
 
         [Fact]
