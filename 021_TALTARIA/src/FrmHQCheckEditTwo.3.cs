@@ -358,8 +358,11 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
                     return;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LogHelper.Error("账单查询报错：", ex);
+                this.CloseWait();
+                Istool = false;
                 XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
@@ -428,6 +431,7 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
             catch (Exception ex)
             {
                 LogHelper.Error("账单编辑保存报错：", ex);
+                this.CloseWait();
                 XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Istool = false;
             }
