@@ -370,9 +370,11 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
                     return;
                 }
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                LogHelper.Error("账单查询报错：", exception);
                 base.CloseWait();
+                Istool = false;
                 XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK,
                                 MessageBoxIcon.Warning);
             }

@@ -362,6 +362,7 @@ namespace TALTARIA
             {
                 LogHelper.Error("账单查询报错：", ex);
                 base.CloseWait();
+                Istool = false;
                 XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

@@ -335,9 +335,11 @@ D.SUPERIOR_SITE AS SCAN_SITE_DISP
                     return;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LogHelper.Error("账单查询报错：", ex);
                 CloseWait();
+                Istool = false;
                 XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
