@@ -223,7 +223,7 @@ namespace TALTARIA
                                     newdr = newdt.Rows[newdt.Rows.Count - 1];
                                     newdr["SITE_NAME"] = newdr["CENTER_NAME"].ToString();
                                     newdr["CENTER_NAME"] = "总部";
-                                    newdr["GUID"] = Guid.NewGuid().ToString();
+                                    newdr["GUID"] = Guid.NewGuid().ToString().Replace("-", "").ToUpper();
 
                                 }
                             }
