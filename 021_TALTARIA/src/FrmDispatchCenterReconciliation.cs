@@ -172,9 +172,9 @@ namespace TALTARIA
                         whereParam.Add("DISPATCH_MODE", cmb_SERVICETYPE.Text);
                     }
 
-                    if (!string.IsNullOrWhiteSpace(cmb_SIGNSTATUS.Text) && cmb_SIGNSTATUS.Text == "已签收")
+                    if (!string.IsNullOrWhiteSpace(cmb_SIGNSTATUS.Text) && cmb_SIGNSTATUS.Text != "全部")
                     {
-                        whereParam.Add("BL_SIGN", "1");
+                        whereParam.Add("BL_SIGN", cmb_SIGNSTATUS.Text == "已签收" ? "1" : "0");
                     }
 
                     if (cmb_CONFIRM.Text != "全部")
