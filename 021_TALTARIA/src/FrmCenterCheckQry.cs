@@ -347,9 +347,9 @@ namespace TALTARIA
                     {
                         param.Add("DISPATCH_MODE", cmb_SERVICETYPE.Text);
                     }
-                    if (!string.IsNullOrWhiteSpace(cmb_SIGNSTATUS.Text) && cmb_SIGNSTATUS.Text == "已签收")
+                    if (!string.IsNullOrWhiteSpace(cmb_SIGNSTATUS.Text) && cmb_SIGNSTATUS.Text != "全部")
                     {
-                        param.Add("BL_SIGN", "1");
+                        param.Add("BL_SIGN", cmb_SIGNSTATUS.Text == "已签收" ? "1" : "0");
                     }
                     if (cmb_CONFIRM.Text == "寄件网点已确认")
                     {
