@@ -762,7 +762,8 @@ namespace TALTARIA.Tests
         }
 
         /// <summary>Import reads an Excel file and lists the rows it refuses (a site that is not the user's, a site without
-        /// an opened account on the server); save stores the valid ones.</summary>
+        /// an opened account on the server); save stores the valid ones, and with only refused rows left it lists them
+        /// again and saves nothing.</summary>
         [Fact]
         public void DetailImport_ImportListsTheRefusedRowsAndSaveStoresTheValidOnes()
         {
@@ -779,16 +780,25 @@ namespace TALTARIA.Tests
                 if (f is FrmExcelTip) { tip = F<MemoEdit>(f, "memoMessage").Text; f.Close(); return true; }
                 return ImportFile(f, sheet);
             };
-            try { TestEnv.Ui(() => frm.Import()); }
-            finally { TestEnv.OnDialog = null; }
-            Assert.Equal("上海操作中心网点没有开户或没有启用！\r\n无此网点网点名称有误或没有权限！\r\n", tip);
-            TestEnv.Ui(() =>
+            string refused = "上海操作中心网点没有开户或没有启用！\r\n无此网点网点名称有误或没有权限！\r\n";
+            try
             {
-                Assert.Equal(3, view.RowCount);
-                frm.Save();
-                Assert.Equal(new[] { "确认要往【预付款账户】导入结算明细吗！", "保存成功!" }, TestEnv.Messages.ToArray());
-                Assert.Equal(new[] { "无此网点", "上海操作中心" }, Rows(view).Select(r => r["SITE_NAME"].ToString()).ToArray());
-            });
+                TestEnv.Ui(() => frm.Import());
+                Assert.Equal(refused, tip);
+                TestEnv.Ui(() =>
+                {
+                    Assert.Equal(3, view.RowCount);
+                    frm.Save();
+                    Assert.Equal(new[] { "确认要往【预付款账户】导入结算明细吗！", "保存成功!" }, TestEnv.Messages.ToArray());
+                    Assert.Equal(new[] { "无此网点", "上海操作中心" }, Rows(view).Select(r => r["SITE_NAME"].ToString()).ToArray());
+                    tip = null;
+                    TestEnv.Messages.Clear();
+                    frm.Save();
+                    Assert.Equal(new[] { "确认要往【预付款账户】导入结算明细吗！", "没有可保存的数据！" }, TestEnv.Messages.ToArray());
+                    Assert.Equal(refused, tip);
+                });
+            }
+            finally { TestEnv.OnDialog = null; }
             Assert.Equal("上海浦东网点|100", Server("TAB_BALANCE_DETAIL", "REMARK", "导入甲").Rows.Cast<DataRow>().Select(r => r["SITE_NAME"] + "|" + Convert.ToDecimal(r["BALANCE_CUR_MONEY"]).ToString("0.##")).Single());
             Assert.Equal(0, Server("TAB_BALANCE_DETAIL", "REMARK", "导入乙").Rows.Count);
         }
@@ -1155,7 +1165,7 @@ namespace TALTARIA.Tests
     
 
         /// <summary>The to-pay query shows the stand-in's rows on each of its tabs, prints the receipt of the focused
-        /// detail and clears its bill codes.</summary>
+        /// detail, sums by group with bill codes listed and clears its bill codes.</summary>
         [Fact]
         public void TopaymentQuery_QueriesEachTabAndPrintsTheFocusedReceipt()
         {
@@ -1185,6 +1195,11 @@ namespace TALTARIA.Tests
                     Click(frm, "btn_PringData_Click");
                     MemoEdit codes = F<MemoEdit>(frm, "mme_ACCD_BILLCODE");
                     codes.Text = "9021000001";
+                    tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(frm, "Page3");
+                    TestEnv.Messages.Clear();
+                    Search(frm);
+                    Assert.Empty(TestEnv.Messages);
+                    Assert.True(F<CurDataSource>(frm, "curDataSource3").CurGridView.RowCount > 0);
                     Click(frm, "simpleButton3_Click");
                     Assert.Equal("", codes.Text);
                 });
