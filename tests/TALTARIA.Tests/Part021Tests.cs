@@ -127,6 +127,7 @@ namespace TALTARIA.Tests
         [Theory]
         [InlineData("FrmSiteBalanceCai", "SITE_NAME", "华东财务中心", "总部收财务中心中转费", "BILL_CODE", "9021000001")]
         [InlineData("FrmSiteBalanceFenBo", "DESTINATION", "杭州", "未发件数量", "BILL_CODE", "9021000008")]
+        [InlineData("FrmSiteBalanceQry", "DESTINATION_CENTER", "上海中心", "件数", "BILL_CODE", "9021000001,9021000001-1,9021000002,9021000002-1,9021000003,9021000004")]
         [InlineData("FrmSiteBalanceZidanQry", "SITE_NAME", "上海中心", "到件件数", "BILL_CODE_SUB", "9021000001-1,9021000002-1")]
         public void BalanceReport_DetailListsTheGroupsBills(string name, string key, string value, string caption, string column, string bills)
         {
