@@ -91,6 +91,8 @@ namespace TALTARIA
         private DataTable dtSite2 = new DataTable();
         private DataTable dtInfo = new DataTable();
         private DataTable dtInfoDetail = new DataTable();
+        private string strQryStart = "";
+        private string strQryEnd = "";
         private SQLiteBusiness sqlLite = new SQLiteBusiness();
         private SQLiteBusiness SqlliteHelper = new SQLiteBusiness();
         private IContainer components = null;
@@ -156,8 +158,8 @@ namespace TALTARIA
                                               0
                                            END) as pjf
   FROM TAB_BALANCE_DETAIL T   WHERE 1=1");
-            builder.Append(string.Format(" AND T.BALANCE_DATE >=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.date_sitestart.Text.Trim()));
-            builder.Append(string.Format(" AND T.BALANCE_DATE <=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.date_siteend.Text.Trim()));
+            builder.Append(string.Format(" AND T.BALANCE_DATE >=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.strQryStart));
+            builder.Append(string.Format(" AND T.BALANCE_DATE <=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.strQryEnd));
             if (strFeeType.Equals("派件费"))
             {
                 builder.AppendFormat(" AND ({0} like '%{1}%' OR {0} like '%{2}%' )", "T.BALANCE_TYPE", strFeeType, "付派费");
@@ -883,6 +885,8 @@ namespace TALTARIA
                     }
                     this.curDataSource1.RemoveFilter();
                     this.curDataSource1.DataSource = this.dtInfo;
+                    this.strQryStart = text.Trim();
+                    this.strQryEnd = str2.Trim();
                 }
                 else
                 {

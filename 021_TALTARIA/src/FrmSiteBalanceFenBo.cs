@@ -20,6 +20,8 @@ namespace TALTARIA
         System.Data.DataTable dtSite1 = new System.Data.DataTable();
         DataTable dtInfo = new DataTable();
         DataTable dtInfoDetail = new DataTable();
+        string strQryStart = "";
+        string strQryEnd = "";
         SQLiteBusiness sqlLite = new SQLiteBusiness();
         SQLiteBusiness SqlliteHelper = new SQLiteBusiness();
         public FrmSiteBalanceFenBo()
@@ -179,6 +181,8 @@ SELECT A.DESTINATION_CENTER,
                 }
                 curDataSource1.RemoveFilter();
                 curDataSource1.DataSource = dtInfo;
+                strQryStart = sDate.Trim();
+                strQryEnd = eDate.Trim();
             }
             else
             {
@@ -282,7 +286,7 @@ and
                            WHERE SITE_NAME = B.SCAN_SITE
                              AND TYPE = '中心')
          GROUP BY A.DESTINATION_CENTER, B.SCAN_SITE, A.DESTINATION, A.BILL_CODE,A.SEND_DATE,A.SEND_SITE, B.SCAN_MAN,
-               B.SCAN_DATE) D WHERE 1=1", EscapeSql(date_sitestart.Text.Trim()), EscapeSql(date_siteend.Text.Trim()));
+               B.SCAN_DATE) D WHERE 1=1", EscapeSql(strQryStart), EscapeSql(strQryEnd));
 
             strSql.Append(" AND D.DESTINATION_CENTER='"+EscapeSql(row["DESTINATION_CENTER"].ToString())+"'");
             strSql.Append(" AND D.SCAN_SITE='"+EscapeSql(row["SCAN_SITE"].ToString())+"'");

@@ -20,6 +20,8 @@ namespace TALTARIA
         private DataTable dtInfo = new DataTable();
       
         private DataTable dtInfoDetail = new DataTable();
+        private string strQryStart = "";
+        private string strQryEnd = "";
         SQLiteBusiness sqlLite = new SQLiteBusiness();
         SQLiteBusiness SqlliteHelper = new SQLiteBusiness();
 
@@ -166,6 +168,8 @@ SELECT D.DESTINATION_CENTER,
                     }
                     this.curDataSource1.RemoveFilter();
                     this.curDataSource1.DataSource = dtInfo;
+                    strQryStart = strStartSiteDate.Trim();
+                    strQryEnd = strEndSiteDate.Trim();
                 }
                 else
                 {
@@ -259,7 +263,7 @@ SELECT (CASE WHEN C.TYPE = '一级网点' THEN
             and TB.DESTINATION_CENTER='{2}'
             and (C.SUPERIOR_SITE='{3}' or exists(SELECT 1 FROM TAB_SITE SI WHERE SI.SITE_NAME = C.SUPERIOR_SITE and si.SUPERIOR_SITE='{3}'))
 ",
-            this.date_sitestart.Text.Trim(), this.date_siteend.Text.Trim(), row["DESTINATION_CENTER"].ToString().Replace("'", "''"), row["FENBO"].ToString().Replace("'", "''"));
+            strQryStart, strQryEnd, row["DESTINATION_CENTER"].ToString().Replace("'", "''"), row["FENBO"].ToString().Replace("'", "''"));
             Dictionary<string, string> tableParams = new Dictionary<string, string> { { "SQL", strSql.ToString() } };
             string inparam = JsonConvertHelper.DicToTableJson(tableParams, "BALANCE_QRY");
             ShowWait();
