@@ -320,6 +320,11 @@ and
                 curDataSource2.RemoveFilter();
                 curDataSource2.DataSource = dtInfoDetail;
             }
+            else
+            {
+                XtraMessageBox.Show("访问服务器失败！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             xtraTabControl3.SelectedTabPageIndex = 1;
         }
         /// <summary>
