@@ -93,6 +93,9 @@ namespace TALTARIA
                     T.TWO_DISPATCH_FEE, 
                     T.TWO_TRANSFER_FEE2,
                     T.TWO_TRANSFER_FEE,
+                    T.TRUNK_LINE_FEE,
+                    T.TWO_LINE_FEE2,
+                    T.TWO_LINE_FEE,
                     T.TWO_PAY_DISPATCH_FEE2,
                     T.TWO_PAY_DISPATCH_FEE,
 
