@@ -1071,6 +1071,7 @@ namespace TALTARIA.Tests
         [Theory]
         [InlineData("FrmContractTwoSiteAccount", "WD002", "btn_fee_Click", "ck_Sdaofu", "RANGE_TWO_REC_CHARGE")]
         [InlineData("FrmContractOneSiteAccount", "WD001", "btn_fee_Click", "ck_Sdaofu", "RANGE_REC_CHARGE")]
+        [InlineData("FrmOneSiteTwoSiteAccount", "WD001", "btn_fee_Click", "checkEdit26", "TWO_REC_CHARGE")]
         [InlineData("FrmHQCheckEdit", "ZB001", "btn_FEE_Click", null, "REC_TOPAYMENT_CHARGE")]
         [InlineData("FrmHQCheckEditOne", "ZB001", "btn_FEE_Click", null, "REC_TOPAYMENT_CHARGE")]
         [InlineData("FrmHQCheckEditTwo", "ZB001", "btn_FEE_Click", null, "REC_TOPAYMENT_CHARGE")]
