@@ -509,14 +509,14 @@ namespace TALTARIA.Tests
             Assert.Matches("^000001[0-9]{4}$", added["CUSTOMER_CODE"].ToString());
             TestEnv.Ui(() => Assert.Contains("保存成功！", ModifySave(frm, gv, "CUSTOMER_CODE", "C000003", "txt_CUSTOMER_LINKMAN", "吴先生")));
             Assert.Equal("吴先生", Server("TAB_CUSTOMER", "CUSTOMER_CODE", "C000003").Rows[0]["CUSTOMER_LINKMAN"].ToString());
-            // issue 55: a province chosen in the form's box is saved (leaving the box resets the city, not the province)
+            // a province chosen in the form's box is saved (leaving the box resets the city, not the province)
             TestEnv.Ui(() => Assert.Contains("保存成功！", ModifySave(frm, gv, "CUSTOMER_CODE", "C000003", "cbe_PROV", "浙江")));
             Assert.Equal("浙江", Server("TAB_CUSTOMER", "CUSTOMER_CODE", "C000003").Rows[0]["PROV"].ToString());
             TestEnv.Ui(() => Assert.Contains("保存成功！", DeleteSave(frm, gv, "CUSTOMER_NAME", "新增测试客户")));
             Assert.Equal(0, Server("TAB_CUSTOMER", "CUSTOMER_NAME", "新增测试客户").Rows.Count);
         }
 
-        /// <summary>Issue 41.6: a site's new customer takes the code after the site's highest one, so two new customers in a
+        /// <summary>A site's new customer takes the code after the site's highest one, so two new customers in a
         /// row get different codes and both save.</summary>
         [Fact]
         public void Customer_TwoNewCustomersOfASiteGetTheirOwnCodes()
@@ -530,7 +530,7 @@ namespace TALTARIA.Tests
             Assert.Equal(long.Parse(codes[0]) + 1, long.Parse(codes[1]));
         }
 
-        /// <summary>Issue 49.3: 最低手续费 and 代收货款手续费率 show the customer's values and a new customer keeps them.</summary>
+        /// <summary>最低手续费 and 代收货款手续费率 show the customer's values and a new customer keeps them.</summary>
         [Fact]
         public void Customer_LowestFeeAndCodRateShowInThePanelAndAreKept()
         {
@@ -595,7 +595,7 @@ namespace TALTARIA.Tests
             {
                 Assert.True(gv.RowCount >= 3);
                 Assert.True(F<DevExpress.XtraTreeList.TreeList>(frm, "tree_Site").Nodes.Count > 0);
-                // issue 55: with the grid sorted, a destination picked in the tree focuses its own row
+                // with the grid sorted, a destination picked in the tree focuses its own row
                 var tree = F<DevExpress.XtraTreeList.TreeList>(frm, "tree_Site");
                 gv.Columns["DESTINATION_CODE"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
                 tree.FocusedNode = tree.Nodes[0].Nodes[0].Nodes[0];
@@ -1192,7 +1192,7 @@ namespace TALTARIA.Tests
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
             Assert.Equal("总部负责人", Server("TAB_SITE", "SITE_NAME", "总部").Rows[0]["PRINCIPAL"].ToString());
-            // issue 55: a city whose name holds an apostrophe shows when picked in the city tree
+            // a city whose name holds an apostrophe shows when picked in the city tree
             TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "saveTAB_CITY", JsonConvertHelper.DicToTableJson(
                 new Dictionary<string, string> { { "CITY_NAME", "Xi'an" }, { "RANGE_NAME", "西北区域" }, { "PROVINCE", "陕西片区" } }, "TAB_CITY_ADD")));
             TestEnv.Ui(() =>
@@ -1332,7 +1332,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 48.2: Tab on the last column of the node grid adds a node, as Enter does.</summary>
+        /// <summary>Tab on the last column of the node grid adds a node, as Enter does.</summary>
         [Fact]
         public void RunningLine_TabOnTheLastColumnOfTheNodesAddsANode()
         {

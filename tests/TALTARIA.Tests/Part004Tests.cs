@@ -775,7 +775,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 48.1: a click on the kept bill's row, refused by the new row's check, leaves the new row focused and
+        /// <summary>A click on the kept bill's row, refused by the new row's check, leaves the new row focused and
         /// selected, so that 删除 removes it and keeps the bill.</summary>
         [Fact]
         public void BatchEntryARefusedClickOnTheKeptBillKeepsItFromDelete()
@@ -911,7 +911,7 @@ namespace TALTARIA.Tests
             Assert.Equal("总部直营区", Server("TAB_SCAN", "BILL_CODE = '880000000001' AND SCAN_TYPE = '收件'").Rows[0]["DISPATCH_OR_SEND_MAN"]);
         }
 
-        /// <summary>Issue 45.2: an emptied 扫描网点 cell, edited in the grid as a user does, is refused and keeps its site.</summary>
+        /// <summary>An emptied 扫描网点 cell, edited in the grid as a user does, is refused and keeps its site.</summary>
         [Fact]
         public void ScanRecordEditRefusesAnEmptiedSiteCell()
         {
@@ -933,7 +933,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>An edit leaves a TAB_MODIFY row that 扫描修改记录查询 shows: the scan before and after, by whom and where (issue 41.2).</summary>
+        /// <summary>An edit leaves a TAB_MODIFY row that 扫描修改记录查询 shows: the scan before and after, by whom and where.</summary>
         [Fact]
         public void ScanRecordEditIsListedByTheScanRecordEditedQuery()
         {

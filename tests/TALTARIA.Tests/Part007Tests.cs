@@ -150,13 +150,13 @@ namespace TALTARIA.Tests
                 Assert.Equal(21, group.DropDownItems.Count);
                 foreach (ToolStripMenuItem item in group.DropDownItems)
                 {
-                    // 录单时效设置 queries with SQL text (qryBILL_INTERFACE), which the stand-in server does not run (reported to the lead)
+                    // 录单时效设置 queries with SQL text (qryBILL_INTERFACE), which the stand-in server does not run
                     if (item.Text == "录单时效设置") continue;
                     item.PerformClick();
                     Form opened = TestEnv.Main.ActiveMdiChild;
                     Assert.True(((DataRow)item.Tag)["A_KEY"].ToString() == opened.GetType().FullName, item.Text);
                     // 比率设置: the shell maximizes a screen before showing it, which under Mono focuses its first editor before
-                    // Load disables it, so that editor's Leave check speaks up (reported to the lead)
+                    // Load disables it, so that editor's Leave check speaks up
                     if (item.Text != "比率设置") Assert.True(TestEnv.Messages.Count == 0, item.Text + ": " + string.Join("|", TestEnv.Messages));
                     opened.Close();
                     TestEnv.Messages.Clear();

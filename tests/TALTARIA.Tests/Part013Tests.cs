@@ -653,7 +653,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 45.2: 7 typed, a key at a time, into an emptied 实际转银行 cell is 7 (the editor's 0 for an empty text
+        /// <summary>7 typed, a key at a time, into an emptied 实际转银行 cell is 7 (the editor's 0 for an empty text
         /// is not put into the cell while keys are typed); a cell left empty is 0, as its editor's Validating leaves it.</summary>
         [Fact]
         public void FinancePayConfirm_AnAmountTypedIntoTheEmptiedCellStaysAndAnEmptyOneIs0()

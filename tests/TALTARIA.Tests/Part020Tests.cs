@@ -126,7 +126,7 @@ namespace TALTARIA.Tests
             Assert.Equal(0, Local("TAB_SCAN_REC", " and BILL_CODE like '902000010%'").Rows.Count);
         }
 
-        /// <summary>An uploaded scan also lands in TAB_SCAN, which 合同客户 → 扫描记录查询 reads, with the time the server took it (issue 41.1).</summary>
+        /// <summary>An uploaded scan also lands in TAB_SCAN, which 合同客户 → 扫描记录查询 reads, with the time the server took it.</summary>
         [Fact]
         public void WiredScan_UploadedScanIsListedByTheScanRecordQuery()
         {

@@ -546,7 +546,7 @@ namespace TALTARIA.Tests
             Assert.Equal("300", saved["BALANCE_CONFIRM_MONEY"].ToString());
         }
 
-        /// <summary>Issue 48.1: 新增 on a row without a site is refused; the edit panel stays on that row and 删除 removes it.</summary>
+        /// <summary>新增 on a row without a site is refused; the edit panel stays on that row and 删除 removes it.</summary>
         [Fact]
         public void PrepaymentEntry_ARefusedAddKeepsThePanelOnTheRowBeingLeft()
         {
@@ -562,7 +562,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 45.2: a site code typed into a row's 网点名称 cell becomes the site's name; an unknown one is cleared.</summary>
+        /// <summary>A site code typed into a row's 网点名称 cell becomes the site's name; an unknown one is cleared.</summary>
         [Theory]
         [InlineData("FrmPrepaymentDetailReg")]
         [InlineData("FrmPrepaymentDetailRegSettle")]
@@ -585,7 +585,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 41.4: 预付款收支登记 of 1000 in and 500 out (a negative amount) moves 上海中心's balance from 5000 to
+        /// <summary>预付款收支登记 of 1000 in and 500 out (a negative amount) moves 上海中心's balance from 5000 to
         /// 5500, each entry keeping the balance before and after it; 开通预付款 and ZX001's 预付款退款申请(财务) show 5500.</summary>
         [Fact]
         public void PrepaymentEntry_MovesTheSiteBalanceThatTheAccountAndRefundScreensShow()
@@ -621,7 +621,7 @@ namespace TALTARIA.Tests
         }
     
 
-        /// <summary>Issue 49.1: 承包区预付款收支登记 of 100 for 浦东承包甲 moves the balance that 承包区预付款开通 shows by 100,
+        /// <summary>承包区预付款收支登记 of 100 for 浦东承包甲 moves the balance that 承包区预付款开通 shows by 100,
         /// the entry keeping the balance before and after it.</summary>
         [Fact]
         public void AdvanceRegister_MovesTheContractAreaBalanceThatTheOpenScreenShows()
@@ -1009,7 +1009,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 63: a batch menu item answered with Cancel changes nothing and reports nothing; answered with OK it
+        /// <summary>A batch menu item answered with Cancel changes nothing and reports nothing; answered with OK it
         /// copies the source column (or marks "1") into the chosen bill and reports the edit done.</summary>
         [Theory]
         [InlineData("FrmCheckEditTwo", "CW001", "cms_click7", "SEND_SITE", "1")]
@@ -1041,7 +1041,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 63: the site picked in a bill's 派件网点 cell becomes its dispatch site; its send site stays.</summary>
+        /// <summary>The site picked in a bill's 派件网点 cell becomes its dispatch site; its send site stays.</summary>
         [Theory]
         [InlineData("FrmCheckEditTwo", "CW001")]
         [InlineData("FrmHQCheckEditElectronic", "ZB001")]
@@ -1067,7 +1067,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 63: the fee button on a bill without a to-pay amount finishes and clears its to-pay charge.</summary>
+        /// <summary>The fee button on a bill without a to-pay amount finishes and clears its to-pay charge.</summary>
         [Theory]
         [InlineData("FrmContractTwoSiteAccount", "WD002", "btn_fee_Click", "ck_Sdaofu", "RANGE_TWO_REC_CHARGE")]
         [InlineData("FrmContractOneSiteAccount", "WD001", "btn_fee_Click", "ck_Sdaofu", "RANGE_REC_CHARGE")]
@@ -1092,7 +1092,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 63: 关闭 on one tab asks about an unsaved edit on the other tab.</summary>
+        /// <summary>关闭 on one tab asks about an unsaved edit on the other tab.</summary>
         [Theory]
         [InlineData("FrmContractOneSiteAccount", "WD001")]
         [InlineData("FrmContractTwoSiteAccount", "WD002")]
@@ -1119,7 +1119,7 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Issue 63: a contract-area user's query with a courier filled in runs, limited to the user's own bills.</summary>
+        /// <summary>A contract-area user's query with a courier filled in runs, limited to the user's own bills.</summary>
         [Theory]
         [InlineData("FrmDispSiteAccount")]
         [InlineData("FrmSendSiteAccount")]

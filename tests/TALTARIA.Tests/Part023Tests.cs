@@ -328,7 +328,7 @@ namespace TALTARIA.Tests
             Assert.Empty(TestEnv.Ui(() => ServerRows("TAB_CFT_BANKACCOUNT", "ACCOUNT", "6222000000000088")));
         }
 
-        /// <summary>Issue 65: 关闭 on another tab asks about an unsaved edit of the site accounts, and Cancel keeps the screen.</summary>
+        /// <summary>关闭 on another tab asks about an unsaved edit of the site accounts, and Cancel keeps the screen.</summary>
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
@@ -390,7 +390,7 @@ namespace TALTARIA.Tests
             Assert.Single(TestEnv.Ui(() => ServerRows("TAB_CFT_PLFK", "ACCOUNT", "6222000000000002")));
         }
 
-        /// <summary>Issue 41.5: a batch of two rows registers, and a second batch too (the server gives each row its GUID);
+        /// <summary>A batch of two rows registers, and a second batch too (the server gives each row its GUID);
         /// 批量付款（到银行卡）审核 lists both batches of today with their rows.</summary>
         [Fact]
         public void BatchPayRegister_TwoRowBatchesRegisterAndTheAuditListsThem()
