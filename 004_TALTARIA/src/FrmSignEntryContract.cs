@@ -174,7 +174,7 @@ namespace TALTARIA
         /// </summary>
         private void txt_BILL_CODE_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 string strCode = txt_BILL_CODE.Text.Trim();
                 if (!string.IsNullOrWhiteSpace(strCode))

@@ -228,7 +228,7 @@ namespace TALTARIA
 
         private void txt_Name_KeyDown(object sender, KeyEventArgs e)
         {
-            if(e.KeyValue == 13)//回车键
+            if(e.KeyCode == Keys.Enter)//回车键
             {
                 if(string.IsNullOrEmpty(txt_Name.Text.Trim()))
                 {

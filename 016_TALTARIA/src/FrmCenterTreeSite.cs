@@ -149,7 +149,7 @@ namespace TALTARIA
 
         private void txt_Name_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (string.IsNullOrEmpty(txt_Name.Text.Trim()))
                 {

@@ -162,7 +162,7 @@ namespace TALTARIA
         /// </summary>
         private void txt_Name_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (string.IsNullOrEmpty(txt_Name.Text.Trim()))
                 {

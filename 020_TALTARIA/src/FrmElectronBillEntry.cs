@@ -212,7 +212,7 @@ namespace TALTARIA
 
         private void txt_BILL_CODE_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 { 
                     this.AddRow(txt_BILL_CODE.Text);

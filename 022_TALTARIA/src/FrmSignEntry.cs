@@ -221,7 +221,7 @@ namespace TALTARIA
         /// </summary>
         private void txt_BILL_CODE_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 if (!string.IsNullOrWhiteSpace(txt_BILL_CODE.Text))
                     GetBillInfo(txt_BILL_CODE.Text.Trim());
@@ -923,14 +923,14 @@ namespace TALTARIA
         //重量文本框回车实现换单
         private void txt_SIGN_MAN_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 txt_WEIGHT.Focus();
             } 
         }
         private void txt_WEIGHT_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 txt_BILL_CODE.Focus();
             } 
@@ -938,7 +938,7 @@ namespace TALTARIA
 
         private void rText_SIGN_MAN_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 gv_Sign.FocusedColumn = WEIGHT;
             }
@@ -946,7 +946,7 @@ namespace TALTARIA
 
         private void rText_WEIGHT_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 gv_Sign.MoveNext();
                 gv_Sign.FocusedColumn = SIGN_MAN;
