@@ -150,8 +150,6 @@ namespace TALTARIA.Tests
                 Assert.Equal(21, group.DropDownItems.Count);
                 foreach (ToolStripMenuItem item in group.DropDownItems)
                 {
-                    // 录单时效设置 queries with SQL text (qryBILL_INTERFACE), which the stand-in server does not run
-                    if (item.Text == "录单时效设置") continue;
                     item.PerformClick();
                     Form opened = TestEnv.Main.ActiveMdiChild;
                     Assert.True(((DataRow)item.Tag)["A_KEY"].ToString() == opened.GetType().FullName, item.Text);
