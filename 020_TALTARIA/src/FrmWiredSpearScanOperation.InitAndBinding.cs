@@ -171,7 +171,7 @@ namespace TALTARIA
             }
             // Dispatch uses the tab page's Name, not its caption, so renaming a page control
             // changes which Bind method runs.
-            string tabPanelName = ((Control)this.xtc_SaoMiao.SelectedTabPage).Name;
+            string tabPanelName = this.xtc_SaoMiao.SelectedTabPage.Name;
             switch (tabPanelName)
             {
                 case "收件扫描":
@@ -218,13 +218,13 @@ namespace TALTARIA
             // Tag works as a once-per-page flag: it is null on the first visit and "1" afterwards.
             // Lookup lists therefore load once per form, while the listing code and stored scans
             // below refresh every time.
-            if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+            if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
             {
-                ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                 SetBindFAST_TYPE(this.cbo_REC_FAST_TYPE);
                 SetBindEmployes(this.ube_REC_DISPATCH_OR_SEND_MAN);
             }
-            ((Control)this.txt_REC_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+            this.txt_REC_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
             // Column names match the scan table fields. Columns added by name alone default to
             // string, so every value in dt_add is held as text.
             dt_add.Columns.Add("LISTING_CODE");
@@ -287,15 +287,15 @@ namespace TALTARIA
                 // Assigned before GetDtFirst runs, so TableName already names the send table
                 // during that call.
                 TableName = "TAB_SCAN_SEND";
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
 
                     SetBindFAST_TYPE(this.cbo_SEND_FAST_TYPE);
                     SetBindNPSITE(this.ube_SEND_PRE_OR_NEXT_STATION);
                     SetBindTRUCK(this.ube_SEND_TRUCK_NUM);
                 }
-                ((Control)this.txt_SEND_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_SEND_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 // Both send tabs pass the same 发件 key. They differ only by TableName:
                 // TAB_SCAN_SEND here and TAB_SCAN_SEND_RETURN in the return branch.
                 GetDtFirst("发件");
@@ -319,15 +319,15 @@ namespace TALTARIA
                 // Return-receipt sends use their own table but the same three lookup sources as
                 // ordinary sends.
                 TableName = "TAB_SCAN_SEND_RETURN";
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
 
                     SetBindFAST_TYPE(this.cbo_ReturnSend_FAST_TYPE);
                     SetBindNPSITE(this.ube_ReturnSend_PRE_OR_NEXT_STATION);
                     SetBindTRUCK(this.ube_ReturnSend_TRUCK_NUM);
                 }
-                ((Control)this.txt_ReturnSend_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_ReturnSend_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 GetDtFirst("发件");
                 if (Utility.GetRowCount(ds_first) > 0)
                 {
@@ -352,15 +352,15 @@ namespace TALTARIA
 
             // The only tab that binds fast type, next station, employee and truck together; its
             // truck editor is cur_TRUCK_NUM rather than a ube_ editor.
-            if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+            if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
             {
-                ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                 SetBindFAST_TYPE(this.cbo_REC_SEND_FAST_TYPE);
                 SetBindNPSITE(this.ube_REC_SEND_PRE_OR_NEXT_STATION);
                 SetBindEmployes(this.ube_REC_SEND_DISPATCH_OR_SEND_MAN);
                 SetBindTRUCK(this.cur_TRUCK_NUM);
             }
-            ((Control)this.txt_REC_SEND_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+            this.txt_REC_SEND_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
             dt_add.Columns.Add("LISTING_CODE");
             dt_add.Columns.Add("BILL_CODE");
             dt_add.Columns.Add("SCAN_DATE");
@@ -412,14 +412,14 @@ namespace TALTARIA
             if (scanType == "到件扫描")
             {
                 TableName = "TAB_SCAN_COME";
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.cbo_COME_FAST_TYPE);
                     SetBindNPSITE(this.ube_COME_PRE_OR_NEXT_STATION);
                     SetBindTRUCK(this.ube_COME_TRUCK_NUM);
                 }
-                ((Control)this.txt_COME_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_COME_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 // Arrival and return arrival both pass 到件. The TableName set just above is what
                 // picks TAB_SCAN_COME or TAB_SCAN_COME_RETURN.
                 GetDtFirst("到件");
@@ -441,14 +441,14 @@ namespace TALTARIA
             {
                 // Only reached from the 回单到件扫描 page, since Init routes both arrival pages here.
                 TableName = "TAB_SCAN_COME_RETURN";
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.cbo_ReturnCome_FAST_TYPE);
                     SetBindNPSITE(this.ube_ReturnCome_PRE_OR_NEXT_STATION);
                     SetBindTRUCK(this.ube_ReturnCome_TRUCK_NUM);
                 }
-                ((Control)this.txt_ReturnCome_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_ReturnCome_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 GetDtFirst("到件");
                 if (Utility.GetRowCount(ds_first) > 0)
                 {
@@ -472,14 +472,14 @@ namespace TALTARIA
         {
 
             // No truck editor here: this tab binds fast type, station and a courier list.
-            if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+            if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
             {
-                ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                 SetBindFAST_TYPE(this.cbo_COME_DISP_FAST_TYPE);
                 SetBindNPSITE(this.ube_COME_DISP_PRE_OR_NEXT_STATION);
                 SetBindEmployes(this.ube_COME_DISP_DISPATCH_OR_SEND_MAN);
             }
-            ((Control)this.txt_COME_DISP_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+            this.txt_COME_DISP_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
             dt_add.Columns.Add("LISTING_CODE");
             dt_add.Columns.Add("BILL_CODE");
             dt_add.Columns.Add("SCAN_DATE");
@@ -513,13 +513,13 @@ namespace TALTARIA
         private void BindScanDisp()
         {
             // The delivery tab loads no station or truck list, only fast type and couriers.
-            if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+            if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
             {
-                ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                 SetBindFAST_TYPE(this.cbo_DISP_FAST_TYPE);
                 SetBindEmployes(this.ube_DISP_DISPATCH_OR_SEND_MAN);
             }
-            ((Control)this.txt_DISP_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+            this.txt_DISP_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
             dt_add.Columns.Add("LISTING_CODE");
             dt_add.Columns.Add("BILL_CODE");
             dt_add.Columns.Add("SCAN_DATE");
@@ -573,14 +573,14 @@ namespace TALTARIA
             TableName = "TAB_SCAN_OTHER";
             if (scanType == "装袋扫描")
             {
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.cbo_PackBag_FAST_TYPE);
                     SetBindNPSITE(this.ube_PackBag_PRE_OR_NEXT_STATION);
                     SetBindTRUCK(this.ube_PackBag_TRUCK_NUM);
                 }
-                ((Control)this.txt_PackBag_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_PackBag_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 // Unlike the dedicated binders, these branches rebind without RemoveFilter and
                 // leave the grid untouched when no rows come back.
                 GetDtFirst("装袋");
@@ -596,14 +596,14 @@ namespace TALTARIA
 
             else if (scanType == "拆袋扫描")
             {
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.cbo_UnPackBag_FAST_TYPE);
                     SetBindNPSITE(this.ube_UnPackBag_PRE_OR_NEXT_STATION);
                     SetBindTRUCK(this.ube_UnPackBag_TRUCK_NUM);
                 }
-                ((Control)this.txt_UnPackBag_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_UnPackBag_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 // Unbagging binds the same three lookups as bagging; only the 拆袋 key and the
                 // UnPackBag controls differ.
                 GetDtFirst("拆袋");
@@ -620,13 +620,13 @@ namespace TALTARIA
             else if (scanType == "疑难件扫描")
             {
                 // Problem parcels get only a fast type list; no station or truck editor is filled.
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.cbo_Difficult_FAST_TYPE);
 
                 }
-                ((Control)this.txt_Difficult_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_Difficult_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 GetDtFirst("疑难件");
                 if (Utility.GetRowCount(ds_first) > 0)
                 {
@@ -640,15 +640,15 @@ namespace TALTARIA
 
             else if (scanType == "货件留仓扫描")
             {
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.cbo_WareHouse_FAST_TYPE);
                     // The hold tab also fills cmb_LC_TYPE, whose default is matched against the
                     // same classNameDefault used for fast type.
                     SetBindLC_TYPE(this.cmb_LC_TYPE);
                 }
-                ((Control)this.txt_WareHouse_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_WareHouse_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 GetDtFirst("货件留仓");
                 if (Utility.GetRowCount(ds_first) > 0)
                 {
@@ -664,13 +664,13 @@ namespace TALTARIA
             else if (scanType == "自提件扫描")
             {
                 // Self-pickup binds only the fast type list.
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.cbo_Self_FAST_TYPE);
 
                 }
-                ((Control)this.txt_Self_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_Self_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 GetDtFirst("自提");
                 if (Utility.GetRowCount(ds_first) > 0)
                 {
@@ -687,14 +687,14 @@ namespace TALTARIA
             {
                 // Arrival confirmation binds the same three lookups as plain arrival, but reads
                 // through TAB_SCAN_OTHER with the 到件确认 key.
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.cbo_ComeConfirm_FAST_TYPE);
                     SetBindNPSITE(this.ube_ComeConfirm_PRE_OR_NEXT_STATION);
                     SetBindTRUCK(this.ube_ComeConfirm_TRUCK_NUM);
                 }
-                ((Control)this.txt_ComeConfirm_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_ComeConfirm_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 GetDtFirst("到件确认");
                 if (Utility.GetRowCount(ds_first) > 0)
                 {
@@ -710,14 +710,14 @@ namespace TALTARIA
             else if (scanType == "发件确认扫描")
             {
                 // Send confirmation mirrors arrival confirmation and is keyed by 发件确认.
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.cbo_SendConfirm_FAST_TYPE);
                     SetBindNPSITE(this.ube_SendConfirm_PRE_OR_NEXT_STATION);
                     SetBindTRUCK(this.ube_SendConfirm_TRUCK_NUM);
                 }
-                ((Control)this.txt_SendConfirm_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.txt_SendConfirm_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 GetDtFirst("发件确认");
                 if (Utility.GetRowCount(ds_first) > 0)
                 {
@@ -733,13 +733,13 @@ namespace TALTARIA
             {
                 // The transfer page names its controls with a turn_ prefix instead of the usual
                 // cbo_ and txt_ pattern.
-                if (((Control)this.xtc_SaoMiao.SelectedTabPage).Tag == null)
+                if (this.xtc_SaoMiao.SelectedTabPage.Tag == null)
                 {
-                    ((Control)this.xtc_SaoMiao.SelectedTabPage).Tag = "1";
+                    this.xtc_SaoMiao.SelectedTabPage.Tag = "1";
                     SetBindFAST_TYPE(this.turn_REC_FAST_TYPE);
 
                 }
-                ((Control)this.turn_LISTING_CODE).Text = DateTime.Now.ToString("yyyyMMddHHmmss");
+                this.turn_LISTING_CODE.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
                 GetDtFirst("转件");
                 if (Utility.GetRowCount(ds_first) > 0)
                 {
@@ -773,7 +773,7 @@ namespace TALTARIA
                 {
                     if (classNameDefault.Equals(item["CLASS_NAME"].ToString()))
                     {
-                        ((Control)cbo).Text = item["CLASS_NAME"].ToString();
+                        cbo.Text = item["CLASS_NAME"].ToString();
                         break;
                     }
                 }
@@ -800,7 +800,7 @@ namespace TALTARIA
                     // types. A hold type is preselected only if one carries that exact name.
                     if (classNameDefault.Equals(item["NAME"].ToString()))
                     {
-                        ((Control)cbo).Text = item["NAME"].ToString();
+                        cbo.Text = item["NAME"].ToString();
                         break;
                     }
                 }

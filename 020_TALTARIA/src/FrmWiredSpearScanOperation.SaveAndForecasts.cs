@@ -38,8 +38,8 @@ namespace TALTARIA
 
                 // The page's Name selects the upload branch below, and the page's Text is stored
                 // in the form's type field.
-                string name = ((XtraTabPage)xtc_SaoMiao.SelectedTabPage).Name;
-                type = ((XtraTabPage)xtc_SaoMiao.SelectedTabPage).Text;
+                string name = xtc_SaoMiao.SelectedTabPage.Name;
+                type = xtc_SaoMiao.SelectedTabPage.Text;
 
                 // Only the Back folder is written in this method, but all three folders are
                 // created together so later code finds the full layout.
@@ -604,7 +604,7 @@ namespace TALTARIA
         /// </summary>
         public override void Export()
         {
-            switch (((XtraTabPage)xtc_SaoMiao.SelectedTabPage).Name)
+            switch (xtc_SaoMiao.SelectedTabPage.Name)
             {
                 case "收件扫描":
                     cds_rec.ExportData(this.Name);
@@ -700,7 +700,7 @@ namespace TALTARIA
         {
             // This uses the same tab-name switch as Export. Combined tabs and the turn tab each
             // have their own box, and an unknown tab name leaves focus where it is.
-            switch (((XtraTabPage)xtc_SaoMiao.SelectedTabPage).Name)
+            switch (xtc_SaoMiao.SelectedTabPage.Name)
             {
                 case "收件扫描":
                     txt_REC_BILLCODE.Focus();
