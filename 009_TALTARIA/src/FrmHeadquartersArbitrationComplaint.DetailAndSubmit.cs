@@ -23,8 +23,8 @@ namespace TALTARIA
 	{
 		private bool Validate()
 		{
-			string text = ((Control)date_Start).Text;
-			string text2 = ((Control)date_End).Text;
+			string text = date_Start.Text;
+			string text2 = date_End.Text;
 			if (string.IsNullOrWhiteSpace(text) || string.IsNullOrWhiteSpace(text2))
 			{
 				XtraMessageBox.Show("时间不能为空！", "系统提示", MessageBoxButtons.OK);
@@ -60,16 +60,16 @@ namespace TALTARIA
 			DataSet dataSet = HttpHelper.TransData(ServerName.REPORT, MethodName.qryARBITRATION_INTERFACE, json);
 			if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0 && dataSet.Tables[0].Columns.Contains("CHECKS") && dataSet.Tables[0].Rows[0]["CHECKS"].ToString().Equals("1"))
 			{
-				((Control)txt_daishoujine).Text = dataSet.Tables[0].Rows[0]["PACK_TYPES"].ToString();
-				((Control)textEdit6).Text = dataSet.Tables[0].Rows[0]["VOLUMES"].ToString();
-				((Control)txt_SEND_SITE).Text = dataSet.Tables[0].Rows[0]["SEND_SITES"].ToString();
-				((Control)txt_DISPATCH_SITE).Text = dataSet.Tables[0].Rows[0]["DISPATCH_SITES"].ToString();
-				((Control)txt_PIECE_NUMBER).Text = dataSet.Tables[0].Rows[0]["PIECE_NUMBERS"].ToString();
-				((Control)txt_WEIGHT).Text = dataSet.Tables[0].Rows[0]["WEIGHTS"].ToString();
-				((Control)txt_GOODSNAME).Text = dataSet.Tables[0].Rows[0]["GOODS_NAMES"].ToString();
-				((Control)txt_GOODS_PAYMENT).Text = dataSet.Tables[0].Rows[0]["INSURE_VALUE"].ToString();
-				((Control)txt_SENDINFO).Text = dataSet.Tables[0].Rows[0]["SEND_INFOS"].ToString();
-				((Control)txt_DISPATCH_INFO).Text = dataSet.Tables[0].Rows[0]["DISPATCH_INFOS"].ToString();
+				txt_daishoujine.Text = dataSet.Tables[0].Rows[0]["PACK_TYPES"].ToString();
+				textEdit6.Text = dataSet.Tables[0].Rows[0]["VOLUMES"].ToString();
+				txt_SEND_SITE.Text = dataSet.Tables[0].Rows[0]["SEND_SITES"].ToString();
+				txt_DISPATCH_SITE.Text = dataSet.Tables[0].Rows[0]["DISPATCH_SITES"].ToString();
+				txt_PIECE_NUMBER.Text = dataSet.Tables[0].Rows[0]["PIECE_NUMBERS"].ToString();
+				txt_WEIGHT.Text = dataSet.Tables[0].Rows[0]["WEIGHTS"].ToString();
+				txt_GOODSNAME.Text = dataSet.Tables[0].Rows[0]["GOODS_NAMES"].ToString();
+				txt_GOODS_PAYMENT.Text = dataSet.Tables[0].Rows[0]["INSURE_VALUE"].ToString();
+				txt_SENDINFO.Text = dataSet.Tables[0].Rows[0]["SEND_INFOS"].ToString();
+				txt_DISPATCH_INFO.Text = dataSet.Tables[0].Rows[0]["DISPATCH_INFOS"].ToString();
 			}
 			else
 			{
@@ -84,17 +84,17 @@ namespace TALTARIA
 					{
 						DataTable dataTable = dataSet2.Tables["TAB_BILL"];
 						DataRow dataRow = dataTable.Rows[0];
-						((Control)txt_Bill_Code).Text = text;
-						((Control)txt_SEND_SITE).Text = dataRow["SEND_SITE"].ToString();
-						((Control)txt_DISPATCH_SITE).Text = dataRow["DISPATCH_SITE"].ToString();
-						((Control)txt_PIECE_NUMBER).Text = dataRow["PIECE_NUMBER"].ToString();
-						((Control)txt_GOODS_PAYMENT).Text = dataRow["INSURE_VALUE"].ToString();
-						((Control)txt_WEIGHT).Text = dataRow["SETTLEMENT_WEIGHT"].ToString();
-						((Control)txt_GOODSNAME).Text = dataRow["GOODS_NAME"].ToString();
-						((Control)txt_daishoujine).Text = dataRow["PACK_TYPE"].ToString();
-						((Control)textEdit6).Text = dataRow["VOLUME"].ToString();
-						((Control)txt_SENDINFO).Text = "寄件人:" + dataRow["SEND_MAN"].ToString() + " " + ("寄件人电话:" + dataRow["SEND_MAN_PHONE"].ToString()) + " " + ("寄件人地址:" + dataRow["SEND_MAN_ADDRESS"].ToString());
-						((Control)txt_DISPATCH_INFO).Text = "收件人:" + dataRow["ACCEPT_MAN"].ToString() + " " + ("收件人电话:" + dataRow["ACCEPT_MAN_PHONE"].ToString()) + " " + ("收件人地址:" + dataRow["ACCEPT_MAN_ADDRESS"].ToString());
+						txt_Bill_Code.Text = text;
+						txt_SEND_SITE.Text = dataRow["SEND_SITE"].ToString();
+						txt_DISPATCH_SITE.Text = dataRow["DISPATCH_SITE"].ToString();
+						txt_PIECE_NUMBER.Text = dataRow["PIECE_NUMBER"].ToString();
+						txt_GOODS_PAYMENT.Text = dataRow["INSURE_VALUE"].ToString();
+						txt_WEIGHT.Text = dataRow["SETTLEMENT_WEIGHT"].ToString();
+						txt_GOODSNAME.Text = dataRow["GOODS_NAME"].ToString();
+						txt_daishoujine.Text = dataRow["PACK_TYPE"].ToString();
+						textEdit6.Text = dataRow["VOLUME"].ToString();
+						txt_SENDINFO.Text = "寄件人:" + dataRow["SEND_MAN"].ToString() + " " + ("寄件人电话:" + dataRow["SEND_MAN_PHONE"].ToString()) + " " + ("寄件人地址:" + dataRow["SEND_MAN_ADDRESS"].ToString());
+						txt_DISPATCH_INFO.Text = "收件人:" + dataRow["ACCEPT_MAN"].ToString() + " " + ("收件人电话:" + dataRow["ACCEPT_MAN_PHONE"].ToString()) + " " + ("收件人地址:" + dataRow["ACCEPT_MAN_ADDRESS"].ToString());
 					}
 				}
 			}
@@ -102,22 +102,22 @@ namespace TALTARIA
 
 		private void ShowDetail(DataTable dt, DataRow row, PanelControl panel)
 		{
-			Utility.BindControl(dt, row, ((Control)panel).Controls);
+			Utility.BindControl(dt, row, panel.Controls);
 		}
 
 		private void simpleButton4_Click(object sender, EventArgs e)
 		{
 			if (!Convert.ToString(row["BEANTI_RESULT_MAN"]).Equals(""))
 			{
-				((Control)txtEXCEPT_APPEAL_MAN).Text = row["BEANTI_RESULT_MAN"].ToString();
-				((Control)txtEXCEPT_APPEAL_DATE).Text = row["BEANTI_RESULT_DATE"].ToString();
-				((Control)memoEXCEPTIONSITE_APPEAL).Text = row["BEANTI_RESULT"].ToString();
+				txtEXCEPT_APPEAL_MAN.Text = row["BEANTI_RESULT_MAN"].ToString();
+				txtEXCEPT_APPEAL_DATE.Text = row["BEANTI_RESULT_DATE"].ToString();
+				memoEXCEPTIONSITE_APPEAL.Text = row["BEANTI_RESULT"].ToString();
 			}
 			else
 			{
-				((Control)txtEXCEPT_APPEAL_MAN).Text = "";
-				((Control)txtEXCEPT_APPEAL_DATE).Text = "";
-				((Control)memoEXCEPTIONSITE_APPEAL).Text = "";
+				txtEXCEPT_APPEAL_MAN.Text = "";
+				txtEXCEPT_APPEAL_DATE.Text = "";
+				memoEXCEPTIONSITE_APPEAL.Text = "";
 			}
 		}
 
@@ -125,15 +125,15 @@ namespace TALTARIA
 		{
 			if (!Convert.ToString(row["EXCEPT_SITE_APPEAL_MAN"]).Equals(""))
 			{
-				((Control)txtEXCEPT_APPEAL_MAN).Text = row["EXCEPT_SITE_APPEAL_MAN"].ToString();
-				((Control)txtEXCEPT_APPEAL_DATE).Text = row["EXCEPT_SITE_APPEAL_DATE"].ToString();
-				((Control)memoEXCEPTIONSITE_APPEAL).Text = row["EXCEPTIONSITE_SITE_APPEAL"].ToString();
+				txtEXCEPT_APPEAL_MAN.Text = row["EXCEPT_SITE_APPEAL_MAN"].ToString();
+				txtEXCEPT_APPEAL_DATE.Text = row["EXCEPT_SITE_APPEAL_DATE"].ToString();
+				memoEXCEPTIONSITE_APPEAL.Text = row["EXCEPTIONSITE_SITE_APPEAL"].ToString();
 			}
 			else
 			{
-				((Control)txtEXCEPT_APPEAL_MAN).Text = "";
-				((Control)txtEXCEPT_APPEAL_DATE).Text = "";
-				((Control)memoEXCEPTIONSITE_APPEAL).Text = "";
+				txtEXCEPT_APPEAL_MAN.Text = "";
+				txtEXCEPT_APPEAL_DATE.Text = "";
+				memoEXCEPTIONSITE_APPEAL.Text = "";
 			}
 		}
 
@@ -141,15 +141,15 @@ namespace TALTARIA
 		{
 			if (!Convert.ToString(row["EXCEPT_APPEAL_MAN"]).Equals(""))
 			{
-				((Control)txtEXCEPT_APPEAL_MAN).Text = row["EXCEPT_APPEAL_MAN"].ToString();
-				((Control)txtEXCEPT_APPEAL_DATE).Text = row["EXCEPT_APPEAL_DATE"].ToString();
-				((Control)memoEXCEPTIONSITE_APPEAL).Text = row["EXCEPTIONSITE_APPEAL"].ToString();
+				txtEXCEPT_APPEAL_MAN.Text = row["EXCEPT_APPEAL_MAN"].ToString();
+				txtEXCEPT_APPEAL_DATE.Text = row["EXCEPT_APPEAL_DATE"].ToString();
+				memoEXCEPTIONSITE_APPEAL.Text = row["EXCEPTIONSITE_APPEAL"].ToString();
 			}
 			else
 			{
-				((Control)txtEXCEPT_APPEAL_MAN).Text = "";
-				((Control)txtEXCEPT_APPEAL_DATE).Text = "";
-				((Control)memoEXCEPTIONSITE_APPEAL).Text = "";
+				txtEXCEPT_APPEAL_MAN.Text = "";
+				txtEXCEPT_APPEAL_DATE.Text = "";
+				memoEXCEPTIONSITE_APPEAL.Text = "";
 			}
 		}
 
@@ -172,101 +172,101 @@ namespace TALTARIA
 		private Dictionary<string, string> GetSubmitData()
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
-			dictionary.Add(((Control)txtEXCEPTIONID).Tag.ToString(), ((Control)txtEXCEPTIONID).Text.Trim());
-			dictionary.Add(((Control)txtEXCEPTIONSITE_SIDE).Tag.ToString(), ((Control)txtEXCEPTIONSITE_SIDE).Text.Trim());
+			dictionary.Add(txtEXCEPTIONID.Tag.ToString(), txtEXCEPTIONID.Text.Trim());
+			dictionary.Add(txtEXCEPTIONSITE_SIDE.Tag.ToString(), txtEXCEPTIONSITE_SIDE.Text.Trim());
 			if (ckBL_AGREE1.Checked || ckBL_NO_AGREE1.Checked)
 			{
 				string text;
 				if (ckBL_AGREE1.Checked)
 				{
-					dictionary.Add(((Control)ckBL_AGREE1).Tag.ToString(), "1");
-					dictionary.Add(((Control)ckBL_NO_AGREE1).Tag.ToString(), "0");
-					text = "关于总部初审同意仲裁投诉通知：单号:" + ((Control)txt_Bill_Code).Text;
-					fs(text, ((Control)txtEXCEPTIONSITE_SIDE).Text.Trim(), ((Control)memoCENTER_RESULT_1).Text);
+					dictionary.Add(ckBL_AGREE1.Tag.ToString(), "1");
+					dictionary.Add(ckBL_NO_AGREE1.Tag.ToString(), "0");
+					text = "关于总部初审同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(text, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_1.Text);
 				}
 				else
 				{
-					dictionary.Add(((Control)ckBL_AGREE1).Tag.ToString(), "0");
-					dictionary.Add(((Control)ckBL_NO_AGREE1).Tag.ToString(), "1");
-					text = "关于总部初审驳回仲裁投诉通知：单号:" + ((Control)txt_Bill_Code).Text;
-					fs(text, ((Control)txtEXCEPTIONSITE).Text.Trim(), ((Control)memoCENTER_RESULT_1).Text);
+					dictionary.Add(ckBL_AGREE1.Tag.ToString(), "0");
+					dictionary.Add(ckBL_NO_AGREE1.Tag.ToString(), "1");
+					text = "关于总部初审驳回仲裁投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(text, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_1.Text);
 				}
-				dictionary.Add(((Control)txtCENTER_MAN_1).Tag.ToString(), ((Control)txtCENTER_MAN_1).Text.Trim());
+				dictionary.Add(txtCENTER_MAN_1.Tag.ToString(), txtCENTER_MAN_1.Text.Trim());
 				dictionary.Add("CENTER_DATE_1", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-				dictionary.Add(((Control)memoCENTER_RESULT_1).Tag.ToString(), ((Control)memoCENTER_RESULT_1).Text.Trim());
+				dictionary.Add(memoCENTER_RESULT_1.Tag.ToString(), memoCENTER_RESULT_1.Text.Trim());
 			}
 			if (ckBL_AGREE2.Checked || ckBL_NO_AGREE2.Checked)
 			{
 				string text2;
 				if (ckBL_AGREE2.Checked)
 				{
-					dictionary.Add(((Control)ckBL_AGREE2).Tag.ToString(), "1");
-					dictionary.Add(((Control)ckBL_NO_AGREE2).Tag.ToString(), "0");
-					text2 = "关于总部处理同意仲裁投诉通知：单号:" + ((Control)txt_Bill_Code).Text;
-					fs(text2, ((Control)txtEXCEPTIONSITE_SIDE).Text.Trim(), ((Control)memoCENTER_RESULT_2).Text.Trim());
+					dictionary.Add(ckBL_AGREE2.Tag.ToString(), "1");
+					dictionary.Add(ckBL_NO_AGREE2.Tag.ToString(), "0");
+					text2 = "关于总部处理同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(text2, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
 				}
 				else
 				{
-					dictionary.Add(((Control)ckBL_AGREE2).Tag.ToString(), "0");
-					dictionary.Add(((Control)ckBL_NO_AGREE2).Tag.ToString(), "1");
-					text2 = "关于总部未处理同意仲裁投诉通知：单号:" + ((Control)txt_Bill_Code).Text;
-					fs(text2, ((Control)txtEXCEPTIONSITE).Text.Trim(), ((Control)memoCENTER_RESULT_2).Text.Trim());
+					dictionary.Add(ckBL_AGREE2.Tag.ToString(), "0");
+					dictionary.Add(ckBL_NO_AGREE2.Tag.ToString(), "1");
+					text2 = "关于总部未处理同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(text2, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
 				}
-				dictionary.Add(((Control)txtCENTER_MAN_2).Tag.ToString(), ((Control)txtCENTER_MAN_2).Text.Trim());
+				dictionary.Add(txtCENTER_MAN_2.Tag.ToString(), txtCENTER_MAN_2.Text.Trim());
 				dictionary.Add("CENTER_DATE_2", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-				dictionary.Add(((Control)memoCENTER_RESULT_2).Tag.ToString(), ((Control)memoCENTER_RESULT_2).Text.Trim());
+				dictionary.Add(memoCENTER_RESULT_2.Tag.ToString(), memoCENTER_RESULT_2.Text.Trim());
 			}
 			if (ckBL_CHECK.Checked || ckBL_NO_CHECK.Checked)
 			{
 				string text3;
 				if (ckBL_CHECK.Checked)
 				{
-					dictionary.Add(((Control)ckBL_CHECK).Tag.ToString(), "1");
-					dictionary.Add(((Control)ckBL_NO_CHECK).Tag.ToString(), "0");
-					text3 = "关于总部仲裁处罚成立投诉通知：单号:" + ((Control)txt_Bill_Code).Text;
-					fs(text3, ((Control)txtEXCEPTIONSITE_SIDE).Text.Trim(), ((Control)memoCENTER_CHECK_RESULT).Text);
+					dictionary.Add(ckBL_CHECK.Tag.ToString(), "1");
+					dictionary.Add(ckBL_NO_CHECK.Tag.ToString(), "0");
+					text3 = "关于总部仲裁处罚成立投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(text3, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
 				}
 				else
 				{
-					dictionary.Add(((Control)ckBL_CHECK).Tag.ToString(), "0");
-					dictionary.Add(((Control)ckBL_NO_CHECK).Tag.ToString(), "1");
-					text3 = "关于总部仲裁处罚不成立投诉通知：单号:" + ((Control)txt_Bill_Code).Text;
-					fs(text3, ((Control)txtEXCEPTIONSITE).Text.Trim(), ((Control)memoCENTER_CHECK_RESULT).Text);
+					dictionary.Add(ckBL_CHECK.Tag.ToString(), "0");
+					dictionary.Add(ckBL_NO_CHECK.Tag.ToString(), "1");
+					text3 = "关于总部仲裁处罚不成立投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(text3, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
 				}
-				dictionary.Add(((Control)txtCENTER_CHECK_MAN).Tag.ToString(), ((Control)txtCENTER_CHECK_MAN).Text.Trim());
-				dictionary.Add(((Control)txtCENTER_CHECK_Date).Tag.ToString(), ((Control)txtCENTER_CHECK_Date).Text.Trim());
-				dictionary.Add(((Control)memoCENTER_CHECK_RESULT).Tag.ToString(), ((Control)memoCENTER_CHECK_RESULT).Text.Trim());
-				if (!string.IsNullOrWhiteSpace(((Control)curPAY_SITE).Text))
+				dictionary.Add(txtCENTER_CHECK_MAN.Tag.ToString(), txtCENTER_CHECK_MAN.Text.Trim());
+				dictionary.Add(txtCENTER_CHECK_Date.Tag.ToString(), txtCENTER_CHECK_Date.Text.Trim());
+				dictionary.Add(memoCENTER_CHECK_RESULT.Tag.ToString(), memoCENTER_CHECK_RESULT.Text.Trim());
+				if (!string.IsNullOrWhiteSpace(curPAY_SITE.Text))
 				{
-					dictionary.Add(((Control)curPAY_SITE).Tag.ToString(), ((Control)curPAY_SITE).Text.Trim());
+					dictionary.Add(curPAY_SITE.Tag.ToString(), curPAY_SITE.Text.Trim());
 				}
-				if (!string.IsNullOrWhiteSpace(((Control)curMINUS_SITE).Text))
+				if (!string.IsNullOrWhiteSpace(curMINUS_SITE.Text))
 				{
-					dictionary.Add(((Control)curMINUS_SITE).Tag.ToString(), ((Control)curMINUS_SITE).Text.Trim());
+					dictionary.Add(curMINUS_SITE.Tag.ToString(), curMINUS_SITE.Text.Trim());
 				}
-				if (!string.IsNullOrWhiteSpace(((Control)txtMINUS_SITE2).Text))
+				if (!string.IsNullOrWhiteSpace(txtMINUS_SITE2.Text))
 				{
-					dictionary.Add(((Control)txtMINUS_SITE2).Tag.ToString(), ((Control)txtMINUS_SITE2).Text.Trim());
+					dictionary.Add(txtMINUS_SITE2.Tag.ToString(), txtMINUS_SITE2.Text.Trim());
 				}
-				if (!string.IsNullOrWhiteSpace(((Control)curMINUS_SITE3).Text))
+				if (!string.IsNullOrWhiteSpace(curMINUS_SITE3.Text))
 				{
-					dictionary.Add(((Control)curMINUS_SITE3).Tag.ToString(), ((Control)curMINUS_SITE3).Text.Trim());
+					dictionary.Add(curMINUS_SITE3.Tag.ToString(), curMINUS_SITE3.Text.Trim());
 				}
-				if (!string.IsNullOrWhiteSpace(((Control)txtPAY_FEE).Text))
+				if (!string.IsNullOrWhiteSpace(txtPAY_FEE.Text))
 				{
-					dictionary.Add(((Control)txtPAY_FEE).Tag.ToString(), ((Control)txtPAY_FEE).Text.Trim());
+					dictionary.Add(txtPAY_FEE.Tag.ToString(), txtPAY_FEE.Text.Trim());
 				}
-				if (!string.IsNullOrWhiteSpace(((Control)txtMINUS_FEE).Text))
+				if (!string.IsNullOrWhiteSpace(txtMINUS_FEE.Text))
 				{
-					dictionary.Add(((Control)txtMINUS_FEE).Tag.ToString(), ((Control)txtMINUS_FEE).Text.Trim());
+					dictionary.Add(txtMINUS_FEE.Tag.ToString(), txtMINUS_FEE.Text.Trim());
 				}
-				if (!string.IsNullOrWhiteSpace(((Control)txtMINUS_FEE2).Text))
+				if (!string.IsNullOrWhiteSpace(txtMINUS_FEE2.Text))
 				{
-					dictionary.Add(((Control)txtMINUS_FEE2).Tag.ToString(), ((Control)txtMINUS_FEE2).Text.Trim());
+					dictionary.Add(txtMINUS_FEE2.Tag.ToString(), txtMINUS_FEE2.Text.Trim());
 				}
-				if (!string.IsNullOrWhiteSpace(((Control)txtFree4).Text))
+				if (!string.IsNullOrWhiteSpace(txtFree4.Text))
 				{
-					dictionary.Add(((Control)txtFree4).Tag.ToString(), ((Control)txtFree4).Text.Trim());
+					dictionary.Add(txtFree4.Tag.ToString(), txtFree4.Text.Trim());
 				}
 			}
 			return dictionary;
@@ -274,7 +274,7 @@ namespace TALTARIA
 
 		private bool ValidateSubmit()
 		{
-			row = ((GridView)bandedGridView2).GetFocusedDataRow();
+			row = bandedGridView2.GetFocusedDataRow();
 			if (!Convert.ToString(row["BL_AUDIT"]).Equals("") && Convert.ToUInt64(row["BL_AUDIT"]) == 1)
 			{
 				XtraMessageBox.Show("该投诉总部财务已经审核，不能进行修改！", "系统提示", MessageBoxButtons.OK);
@@ -285,7 +285,7 @@ namespace TALTARIA
 				XtraMessageBox.Show("请初审！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
 			}
-			if ((ckBL_AGREE1.Checked || ckBL_NO_AGREE1.Checked) && string.IsNullOrWhiteSpace(((Control)memoCENTER_RESULT_1).Text))
+			if ((ckBL_AGREE1.Checked || ckBL_NO_AGREE1.Checked) && string.IsNullOrWhiteSpace(memoCENTER_RESULT_1.Text))
 			{
 				XtraMessageBox.Show("请填写总部初审意见！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
@@ -295,7 +295,7 @@ namespace TALTARIA
 				XtraMessageBox.Show("该投诉还未进行初审，不允许处理！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
 			}
-			if ((ckBL_AGREE2.Checked || ckBL_NO_AGREE2.Checked) && string.IsNullOrWhiteSpace(((Control)memoCENTER_RESULT_2).Text))
+			if ((ckBL_AGREE2.Checked || ckBL_NO_AGREE2.Checked) && string.IsNullOrWhiteSpace(memoCENTER_RESULT_2.Text))
 			{
 				XtraMessageBox.Show("请填写总部处理意见！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
@@ -305,7 +305,7 @@ namespace TALTARIA
 				XtraMessageBox.Show("该投诉还未进行处理，不允许仲裁！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
 			}
-			if ((ckBL_CHECK.Checked || ckBL_NO_CHECK.Checked) && string.IsNullOrWhiteSpace(((Control)memoCENTER_CHECK_RESULT).Text))
+			if ((ckBL_CHECK.Checked || ckBL_NO_CHECK.Checked) && string.IsNullOrWhiteSpace(memoCENTER_CHECK_RESULT.Text))
 			{
 				XtraMessageBox.Show("请填写总部仲裁意见！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
@@ -320,19 +320,19 @@ namespace TALTARIA
 
 		private void btnClear_Click(object sender, EventArgs e)
 		{
-			((Control)memoBLL_CODE).Text = string.Empty;
+			memoBLL_CODE.Text = string.Empty;
 		}
 
 		private void ckBL_AGREE1_CheckedChanged(object sender, EventArgs e)
 		{
 			if (ckBL_AGREE1.Checked)
 			{
-				((Control)txtCENTER_MAN_1).Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+				txtCENTER_MAN_1.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
 				ckBL_NO_AGREE1.Checked = false;
 			}
 			else
 			{
-				((Control)txtCENTER_MAN_1).Text = string.Empty;
+				txtCENTER_MAN_1.Text = string.Empty;
 			}
 		}
 
@@ -341,11 +341,11 @@ namespace TALTARIA
 			if (ckBL_AGREE2.Checked)
 			{
 				ckBL_NO_AGREE2.Checked = false;
-				((Control)txtCENTER_MAN_2).Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+				txtCENTER_MAN_2.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
 			}
 			else
 			{
-				((Control)txtCENTER_MAN_2).Text = string.Empty;
+				txtCENTER_MAN_2.Text = string.Empty;
 			}
 		}
 
@@ -357,31 +357,31 @@ namespace TALTARIA
 				{
 					ckBL_NO_CHECK.Checked = false;
 				}
-				((Control)txtCENTER_CHECK_Date).Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-				((Control)txtCENTER_CHECK_MAN).Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
-				((Control)txtCENTER_CHECK_SITE).Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
+				txtCENTER_CHECK_Date.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+				txtCENTER_CHECK_MAN.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+				txtCENTER_CHECK_SITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
 			}
 			else
 			{
-				((Control)txtCENTER_CHECK_Date).Text = string.Empty;
-				((Control)txtCENTER_CHECK_MAN).Text = string.Empty;
-				((Control)txtCENTER_CHECK_SITE).Text = string.Empty;
+				txtCENTER_CHECK_Date.Text = string.Empty;
+				txtCENTER_CHECK_MAN.Text = string.Empty;
+				txtCENTER_CHECK_SITE.Text = string.Empty;
 			}
 		}
 
 		public override void Exit()
 		{
-			((Form)this).Close();
+			this.Close();
 		}
 
 		public override void Export()
 		{
-			curDataSource1.ExportData(((Control)this).Name);
+			curDataSource1.ExportData(this.Name);
 		}
 
 		private void btnDown_Click(object sender, EventArgs e)
 		{
-			DataRow dataRow = ((GridView)bandedGridView2).GetFocusedDataRow();
+			DataRow dataRow = bandedGridView2.GetFocusedDataRow();
 			if (dataRow == null)
 			{
 				XtraMessageBox.Show("请选中行！", "系统提示", MessageBoxButtons.OK);
@@ -410,35 +410,35 @@ namespace TALTARIA
 
 		private void bandedGridView1_RowClick(object sender, RowClickEventArgs e)
 		{
-			if (((MouseEventArgs)e).Button == MouseButtons.Left && ((MouseEventArgs)e).Clicks == 2 && e.RowHandle >= 0)
+			if (e.Button == MouseButtons.Left && e.Clicks == 2 && e.RowHandle >= 0)
 			{
-				row = ((GridView)bandedGridView2).GetFocusedDataRow();
+				row = bandedGridView2.GetFocusedDataRow();
 				if (row != null)
 				{
-					Utility.ClearForm(((Control)panelControl4).Controls);
+					Utility.ClearForm(panelControl4.Controls);
 					ShowDetail(dtEXCEPTION, row, panelControl4);
 					BillCodeDetailQry(row);
 					if (row["BL_AGREE2"].ToString().Equals("1") || row["BL_NO_AGREE2"].ToString().Equals("1"))
 					{
-						Utility.SetReadOnly(((Control)panelControl5).Controls, true);
+						Utility.SetReadOnly(panelControl5.Controls, true);
 					}
 					else
 					{
-						Utility.SetReadOnly(((Control)groupControl4).Controls, false);
+						Utility.SetReadOnly(groupControl4.Controls, false);
 					}
-					((Control)txtEXCEPTIONSITE_SIDE).Enabled = true;
-					((Control)memoQUESTION).Enabled = true;
+					txtEXCEPTIONSITE_SIDE.Enabled = true;
+					memoQUESTION.Enabled = true;
 					((BaseEdit)memoQUESTION).Properties.ReadOnly = true;
-					((Control)txt_Bill_Code).Enabled = true;
+					txt_Bill_Code.Enabled = true;
 					((BaseEdit)txt_Bill_Code).Properties.ReadOnly = true;
 				}
 				xtraTabControl1.SelectedTabPage = xtraTabPage2;
-				SetReadOnly(((Control)panelControl3).Controls, false);
+				SetReadOnly(panelControl3.Controls, false);
 				if (row != null && !Convert.ToString(row["BEANTI_RESULT_MAN"]).Equals(""))
 				{
-					((Control)txtEXCEPT_APPEAL_MAN).Text = row["BEANTI_RESULT_MAN"].ToString();
-					((Control)txtEXCEPT_APPEAL_DATE).Text = row["BEANTI_RESULT_DATE"].ToString();
-					((Control)memoEXCEPTIONSITE_APPEAL).Text = row["BEANTI_RESULT"].ToString();
+					txtEXCEPT_APPEAL_MAN.Text = row["BEANTI_RESULT_MAN"].ToString();
+					txtEXCEPT_APPEAL_DATE.Text = row["BEANTI_RESULT_DATE"].ToString();
+					memoEXCEPTIONSITE_APPEAL.Text = row["BEANTI_RESULT"].ToString();
 				}
 			}
 		}
@@ -487,11 +487,11 @@ namespace TALTARIA
 			}
 			if (ckBL_NO_AGREE1.Checked)
 			{
-				((Control)txtCENTER_MAN_1).Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+				txtCENTER_MAN_1.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
 			}
 			else if (!ckBL_AGREE1.Checked)
 			{
-				((Control)txtCENTER_MAN_1).Text = string.Empty;
+				txtCENTER_MAN_1.Text = string.Empty;
 			}
 		}
 
@@ -503,11 +503,11 @@ namespace TALTARIA
 			}
 			if (ckBL_NO_AGREE2.Checked)
 			{
-				((Control)txtCENTER_MAN_2).Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+				txtCENTER_MAN_2.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
 			}
 			else
 			{
-				((Control)txtCENTER_MAN_2).Text = string.Empty;
+				txtCENTER_MAN_2.Text = string.Empty;
 			}
 		}
 	}
