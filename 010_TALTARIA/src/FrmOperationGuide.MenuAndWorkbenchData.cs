@@ -160,7 +160,7 @@ namespace TALTARIA
         {
             if (e.Info.IsRowIndicator)
             {
-                e.Info.DisplayText = ((RowObjectCustomDrawEventArgs)e).RowHandle + 1 + "";
+                e.Info.DisplayText = e.RowHandle + 1 + "";
             }
         }
 
