@@ -140,7 +140,7 @@ namespace TALTARIA
                         data.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                         data.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
                         string sql = JsonConvertHelper.DicToTableJson(data, "TAB_SEQUENCE_QRY");
-                        DataSet ds = HttpHelper.TransData((ServerName)0, MethodName.qryTAB_SEQUENCE, sql);
+                        DataSet ds = HttpHelper.TransData(ServerName.ACCOUNT, MethodName.qryTAB_SEQUENCE, sql);
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             id = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
@@ -200,7 +200,7 @@ namespace TALTARIA
                         data.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                         data.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
                         string sql = JsonConvertHelper.DicToTableJson(data, "TAB_SEQUENCE_QRY");
-                        DataSet ds = HttpHelper.TransData((ServerName)0, MethodName.qryTAB_SEQUENCE, sql);
+                        DataSet ds = HttpHelper.TransData(ServerName.ACCOUNT, MethodName.qryTAB_SEQUENCE, sql);
                         if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                         {
                             id = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
@@ -306,7 +306,7 @@ namespace TALTARIA
                             data.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                             data.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
                             string sql = JsonConvertHelper.DicToTableJson(data, "TAB_SEQUENCE_QRY");
-                            DataSet ds = HttpHelper.TransData((ServerName)0, MethodName.qryTAB_SEQUENCE, sql);
+                            DataSet ds = HttpHelper.TransData(ServerName.ACCOUNT, MethodName.qryTAB_SEQUENCE, sql);
                             if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                             {
                                 id = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
@@ -368,7 +368,7 @@ namespace TALTARIA
                             data.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
                             data.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
                             string sql = JsonConvertHelper.DicToTableJson(data, "TAB_SEQUENCE_QRY");
-                            DataSet ds = HttpHelper.TransData((ServerName)0, MethodName.qryTAB_SEQUENCE, sql);
+                            DataSet ds = HttpHelper.TransData(ServerName.ACCOUNT, MethodName.qryTAB_SEQUENCE, sql);
                             if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                             {
                                 id = ds.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
