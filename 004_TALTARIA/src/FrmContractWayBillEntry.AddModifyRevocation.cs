@@ -13,87 +13,87 @@ namespace TALTARIA
   {
     public override void Add()
     {
-      ((Control) this.nav).Enabled = false;
+      this.nav.Enabled = false;
       this.flag = 1;
-      this.Clear(((Control) this.pc_DetailBillInfo).Controls);
-      this.Clear(((Control) this.pc_DetailSendInfo).Controls);
-      this.Clear(((Control) this.pc_DetailRecInfo).Controls);
-      this.Clear(((Control) this.pc_Fee).Controls);
-      this.Clear(((Control) this.pc_Type3).Controls);
-      this.Clear(((Control) this.pc_isu).Controls);
-      this.Clear(((Control) this.pc_Remark).Controls);
-      Utility.SetReadOnly(((Control) this.pc_DetailBillInfo).Controls, false);
-      Utility.SetReadOnly(((Control) this.pc_DetailSendInfo).Controls, false);
-      Utility.SetReadOnly(((Control) this.pc_DetailRecInfo).Controls, false);
-      Utility.SetReadOnly(((Control) this.pc_Fee).Controls, false);
-      Utility.SetReadOnly(((Control) this.pc_Type3).Controls, false);
-      Utility.SetReadOnly(((Control) this.pc_isu).Controls, false);
-      Utility.SetReadOnly(((Control) this.pc_Remark).Controls, false);
-      ((Control) this.ube_TAKE_PIECE_EMPLOYEE).Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
-      ((Control) this.memo_BL_BILLCODESUB).Enabled = false;
-      ((Control) this.cur_DISPATCH_SITE).Enabled = false;
-      ((Control) this.txt_REAL_VALUE).Enabled = false;
-      ((Control) this.txt_INSURANCE).Enabled = false;
-      ((Control) this.ube_BL_SENDSITENAME).Enabled = false;
-      ((Control) this.txt_SEND_ADDRESS).Enabled = false;
-      ((Control) this.ube_TAKE_PIECE_EMPLOYEE).Enabled = false;
-      ((Control) this.txt_ClearFee).Enabled = false;
-      ((Control) this.txt_ClearMoney).Enabled = false;
-      ((Control) this.txt_DISPATCH_CENTER_REC_POUNDAGE).Enabled = false;
-      ((Control) this.txt_BL_INSURE).Enabled = false;
-      ((Control) this.txt_OTHER_FEE).Enabled = false;
+      this.Clear(this.pc_DetailBillInfo.Controls);
+      this.Clear(this.pc_DetailSendInfo.Controls);
+      this.Clear(this.pc_DetailRecInfo.Controls);
+      this.Clear(this.pc_Fee.Controls);
+      this.Clear(this.pc_Type3.Controls);
+      this.Clear(this.pc_isu.Controls);
+      this.Clear(this.pc_Remark.Controls);
+      Utility.SetReadOnly(this.pc_DetailBillInfo.Controls, false);
+      Utility.SetReadOnly(this.pc_DetailSendInfo.Controls, false);
+      Utility.SetReadOnly(this.pc_DetailRecInfo.Controls, false);
+      Utility.SetReadOnly(this.pc_Fee.Controls, false);
+      Utility.SetReadOnly(this.pc_Type3.Controls, false);
+      Utility.SetReadOnly(this.pc_isu.Controls, false);
+      Utility.SetReadOnly(this.pc_Remark.Controls, false);
+      this.ube_TAKE_PIECE_EMPLOYEE.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+      this.memo_BL_BILLCODESUB.Enabled = false;
+      this.cur_DISPATCH_SITE.Enabled = false;
+      this.txt_REAL_VALUE.Enabled = false;
+      this.txt_INSURANCE.Enabled = false;
+      this.ube_BL_SENDSITENAME.Enabled = false;
+      this.txt_SEND_ADDRESS.Enabled = false;
+      this.ube_TAKE_PIECE_EMPLOYEE.Enabled = false;
+      this.txt_ClearFee.Enabled = false;
+      this.txt_ClearMoney.Enabled = false;
+      this.txt_DISPATCH_CENTER_REC_POUNDAGE.Enabled = false;
+      this.txt_BL_INSURE.Enabled = false;
+      this.txt_OTHER_FEE.Enabled = false;
       ((Control) this.txt_BL_CODE).Focus();
-      ((Control) this.txt_PIECE_NUMBER).Text = "1";
-      ((Control) this.txt_SETTLEMENT_WEIGHT).Text = "0";
+      this.txt_PIECE_NUMBER.Text = "1";
+      this.txt_SETTLEMENT_WEIGHT.Text = "0";
       this.txt_SETTLEMENT_WEIGHT.Value = 0M;
-      ((Control) this.txt_FREIGHT).Text = "0";
+      this.txt_FREIGHT.Text = "0";
       this.txt_FREIGHT.Value = 0M;
-      ((Control) this.txt_TOPAYMENT).Text = "0";
-      ((Control) this.cb_TBCode).Text = "淘宝物流号";
-      ((Control) this.cb_FREIGHT_CURRENCY).Text = "现金";
-      ((Control) this.cb_GOODS_PAYMENT_CURRENCY).Text = "现金";
-      ((Control) this.lue_GOODS_TYPE).Text = "货样";
-      ((Control) this.lue_DISPATCH_MODE).Text = "派送";
-      ((Control) this.lue_SOON_PIECE_TYPE).Text = "汽运";
-      ((Control) this.luo_INSURE_CURRENCY).Text = "人民币";
+      this.txt_TOPAYMENT.Text = "0";
+      this.cb_TBCode.Text = "淘宝物流号";
+      this.cb_FREIGHT_CURRENCY.Text = "现金";
+      this.cb_GOODS_PAYMENT_CURRENCY.Text = "现金";
+      this.lue_GOODS_TYPE.Text = "货样";
+      this.lue_DISPATCH_MODE.Text = "派送";
+      this.lue_SOON_PIECE_TYPE.Text = "汽运";
+      this.luo_INSURE_CURRENCY.Text = "人民币";
       this.luo_CLASS_TYPE.ItemIndex = 0;
-      ((BaseEdit) this.luo_CLASS_TYPE).EditValue = (object) "--全部--";
-      ((Control) this.ube_BL_SENDSITENAME).Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
+      this.luo_CLASS_TYPE.EditValue = "--全部--";
+      this.ube_BL_SENDSITENAME.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
       if (this.ds_destination != null && this.ds_destination.Tables.Count > 0)
       {
-        DataRow[] dataRowArray = this.ds_destination.Tables[0].Select("SITE_NAME='" + ((Control) this.ube_BL_SENDSITENAME).Text.Replace("'", "''") + "'");
+        DataRow[] dataRowArray = this.ds_destination.Tables[0].Select("SITE_NAME='" + this.ube_BL_SENDSITENAME.Text.Replace("'", "''") + "'");
         if (dataRowArray.Length > 0)
         {
           DataTable dt = dataRowArray.CopyToDataTable<DataRow>();
           if (Utility.GetRowCount(dt) > 0)
           {
             this.txt_SEND_ADDRESS.SetButtonEditConfig(dt, LocalDataType.TAB_DESTINATION);
-            ((Control) this.txt_SEND_ADDRESS).Text = dt.Rows[0]["DESTINATION_NAME"].ToString();
+            this.txt_SEND_ADDRESS.Text = dt.Rows[0]["DESTINATION_NAME"].ToString();
           }
         }
       }
       if (this.select_Cus.Checked)
-        ((Control) this.cur_CUSTOMER_NAME).Text = this.selete_cus;
+        this.cur_CUSTOMER_NAME.Text = this.selete_cus;
       if (this.select_Maker.Checked)
-        ((Control) this.ube_MARKET_MAN).Text = this.selete_maker;
+        this.ube_MARKET_MAN.Text = this.selete_maker;
       if (this.select_Phone.Checked)
-        ((Control) this.txt_BL_SENDTEL).Text = this.selete_phone;
+        this.txt_BL_SENDTEL.Text = this.selete_phone;
       if (this.select_type.Checked)
-        ((Control) this.luo_PAYMENT_TYPE).Text = this.selete_type;
+        this.luo_PAYMENT_TYPE.Text = this.selete_type;
       if (this.select_des.Checked)
       {
-        ((Control) this.ube_BL_DESTINATION).Text = this.selete_des;
-        ((Control) this.cur_DISPATCH_SITE).Text = this.select_dispsite;
+        this.ube_BL_DESTINATION.Text = this.selete_des;
+        this.cur_DISPATCH_SITE.Text = this.select_dispsite;
       }
       if (this.select_Sendman.Checked)
-        ((Control) this.txt_BL_SENDMAN).Text = this.selete_sendman;
+        this.txt_BL_SENDMAN.Text = this.selete_sendman;
       if (this.select_SendAdree.Checked)
-        ((Control) this.memo_BL_SENDADDRESS).Text = this.selete_adree;
+        this.memo_BL_SENDADDRESS.Text = this.selete_adree;
       if (this.type == 1)
-        ((Control) this.luo_PAYMENT_TYPE).Text = "现金";
+        this.luo_PAYMENT_TYPE.Text = "现金";
       this.type = 0;
       if (this.MarkMan == 1)
-        ((Control) this.ube_MARKET_MAN).Enabled = false;
+        this.ube_MARKET_MAN.Enabled = false;
       this.MarkMan = 0;
       ((Control) this.txt_BL_CODE).Select();
       ((Control) this.txt_BL_CODE).Focus();
@@ -174,21 +174,21 @@ namespace TALTARIA
         else
           this.txt_BL_SENDMAN.Enabled = false;
         if (this.dtEnable.Rows[0]["CUSTOMER_NAME"].ToString() == "1")
-          ((Control) this.cur_CUSTOMER_NAME).Enabled = true;
+          this.cur_CUSTOMER_NAME.Enabled = true;
         else
-          ((Control) this.cur_CUSTOMER_NAME).Enabled = false;
+          this.cur_CUSTOMER_NAME.Enabled = false;
         if (this.dtEnable.Rows[0]["SEND_MAN_PHONE"].ToString() == "1")
           this.txt_BL_SENDTEL.Enabled = true;
         else
           this.txt_BL_SENDTEL.Enabled = false;
         if (this.dtEnable.Rows[0]["SEND_MAN_COMPANY"].ToString() == "1")
-          ((Control) this.txt_BL_SENDCOMPANY).Enabled = true;
+          this.txt_BL_SENDCOMPANY.Enabled = true;
         else
-          ((Control) this.txt_BL_SENDCOMPANY).Enabled = false;
+          this.txt_BL_SENDCOMPANY.Enabled = false;
         if (this.dtEnable.Rows[0]["SEND_MAN_ADDRESS"].ToString() == "1")
-          ((Control) this.memo_BL_SENDADDRESS).Enabled = true;
+          this.memo_BL_SENDADDRESS.Enabled = true;
         else
-          ((Control) this.memo_BL_SENDADDRESS).Enabled = false;
+          this.memo_BL_SENDADDRESS.Enabled = false;
         if (this.dtEnable.Rows[0]["ACCEPT_MAN_PHONE"].ToString() == "1")
           this.txt_ACCEPT_MAN_PHONE.Enabled = true;
         else
@@ -202,25 +202,25 @@ namespace TALTARIA
         else
           this.txt_ACCEPT_MAN_COMPANY.Enabled = false;
         if (this.dtEnable.Rows[0]["ACCEPT_MAN_ADDRESS"].ToString() == "1")
-          ((Control) this.memo_ACCEPT_MAN_ADDRESS).Enabled = true;
+          this.memo_ACCEPT_MAN_ADDRESS.Enabled = true;
         else
-          ((Control) this.memo_ACCEPT_MAN_ADDRESS).Enabled = false;
+          this.memo_ACCEPT_MAN_ADDRESS.Enabled = false;
         if (this.dtEnable.Rows[0]["DISPATCH_CENTER_REC_POUNDAGE"].ToString() == "1")
-          ((Control) this.txt_DISPATCH_CENTER_REC_POUNDAGE).Enabled = false;
+          this.txt_DISPATCH_CENTER_REC_POUNDAGE.Enabled = false;
         else
-          ((Control) this.txt_DISPATCH_CENTER_REC_POUNDAGE).Enabled = false;
+          this.txt_DISPATCH_CENTER_REC_POUNDAGE.Enabled = false;
         if (this.dtEnable.Rows[0]["TOPAYMENT"].ToString() == "1")
           this.txt_TOPAYMENT.Enabled = true;
         else
           this.txt_TOPAYMENT.Enabled = false;
         if (this.dtEnable.Rows[0]["OTHERFEE_NAME"].ToString() == "1")
-          ((Control) this.txt_BL_INSURE).Enabled = false;
+          this.txt_BL_INSURE.Enabled = false;
         else
-          ((Control) this.txt_BL_INSURE).Enabled = false;
+          this.txt_BL_INSURE.Enabled = false;
         if (this.dtEnable.Rows[0]["OTHER_FEE"].ToString() == "1")
-          ((Control) this.txt_OTHER_FEE).Enabled = false;
+          this.txt_OTHER_FEE.Enabled = false;
         else
-          ((Control) this.txt_OTHER_FEE).Enabled = false;
+          this.txt_OTHER_FEE.Enabled = false;
         if (this.dtEnable.Rows[0]["GOODS_PAYMENT"].ToString() == "1")
           this.txt_GOODS_PAYMENT.Enabled = true;
         else
@@ -234,21 +234,21 @@ namespace TALTARIA
         else
           this.txt_R_BILLCODE.Enabled = false;
         if (this.dtEnable.Rows[0]["GOODS_NAME"].ToString() == "1")
-          ((Control) this.txt_GOODS_NAME).Enabled = true;
+          this.txt_GOODS_NAME.Enabled = true;
         else
-          ((Control) this.txt_GOODS_NAME).Enabled = false;
+          this.txt_GOODS_NAME.Enabled = false;
         if (this.dtEnable.Rows[0]["BAR_CODE"].ToString() == "1")
           this.txt_BAR_CODE.Enabled = true;
         else
           this.txt_BAR_CODE.Enabled = false;
         if (this.dtEnable.Rows[0]["CUSTOMS_PRICE"].ToString() == "1")
-          ((Control) this.txt_ClearFee).Enabled = true;
+          this.txt_ClearFee.Enabled = true;
         else
-          ((Control) this.txt_ClearFee).Enabled = false;
+          this.txt_ClearFee.Enabled = false;
         if (this.dtEnable.Rows[0]["CUSTOMS_VALUE"].ToString() == "1")
-          ((Control) this.txt_ClearMoney).Enabled = true;
+          this.txt_ClearMoney.Enabled = true;
         else
-          ((Control) this.txt_ClearMoney).Enabled = false;
+          this.txt_ClearMoney.Enabled = false;
         if (this.dtEnable.Rows[0]["VOLUME_WEIGHT"].ToString() == "1")
           this.txt_VOLUME_WEIGHT.Enabled = true;
         else
@@ -258,9 +258,9 @@ namespace TALTARIA
         else
           this.txt_FEE_WEIGHT.Enabled = false;
         if (this.dtEnable.Rows[0]["MARKET_MAN"].ToString() == "1")
-          ((Control) this.ube_MARKET_MAN).Enabled = true;
+          this.ube_MARKET_MAN.Enabled = true;
         else
-          ((Control) this.ube_MARKET_MAN).Enabled = false;
+          this.ube_MARKET_MAN.Enabled = false;
         if (this.dtEnable.Rows[0]["TRANSFER_CODE"].ToString() == "1")
           this.txt_TRANSFER_CODE.Enabled = true;
         else
@@ -278,47 +278,47 @@ namespace TALTARIA
 			else
 			{
 				this.flag = 2;
-				((Control) this.nav).Enabled = false;
-				this.goodscode = ((Control) this.txt_R_BILLCODE).Text;
-				this.billcode = ((Control) this.txt_BL_CODE).Text;
-				Utility.SetReadOnly(((Control) this.pc_DetailBillInfo).Controls, false);
-				Utility.SetReadOnly(((Control) this.pc_DetailSendInfo).Controls, false);
-				Utility.SetReadOnly(((Control) this.pc_DetailRecInfo).Controls, false);
-				Utility.SetReadOnly(((Control) this.pc_Fee).Controls, false);
-				Utility.SetReadOnly(((Control) this.pc_Type3).Controls, false);
-				Utility.SetReadOnly(((Control) this.pc_isu).Controls, false);
-				Utility.SetReadOnly(((Control) this.pc_Remark).Controls, false);
-				((Control) this.memo_BL_BILLCODESUB).Enabled = false;
-				((Control) this.cur_DISPATCH_SITE).Enabled = false;
-				((Control) this.txt_ClearFee).Enabled = false;
-				((Control) this.txt_ClearMoney).Enabled = false;
-				((Control) this.txt_DISPATCH_CENTER_REC_POUNDAGE).Enabled = false;
-				((Control) this.txt_BL_INSURE).Enabled = false;
-				((Control) this.txt_OTHER_FEE).Enabled = false;
+				this.nav.Enabled = false;
+				this.goodscode = this.txt_R_BILLCODE.Text;
+				this.billcode = this.txt_BL_CODE.Text;
+				Utility.SetReadOnly(this.pc_DetailBillInfo.Controls, false);
+				Utility.SetReadOnly(this.pc_DetailSendInfo.Controls, false);
+				Utility.SetReadOnly(this.pc_DetailRecInfo.Controls, false);
+				Utility.SetReadOnly(this.pc_Fee.Controls, false);
+				Utility.SetReadOnly(this.pc_Type3.Controls, false);
+				Utility.SetReadOnly(this.pc_isu.Controls, false);
+				Utility.SetReadOnly(this.pc_Remark.Controls, false);
+				this.memo_BL_BILLCODESUB.Enabled = false;
+				this.cur_DISPATCH_SITE.Enabled = false;
+				this.txt_ClearFee.Enabled = false;
+				this.txt_ClearMoney.Enabled = false;
+				this.txt_DISPATCH_CENTER_REC_POUNDAGE.Enabled = false;
+				this.txt_BL_INSURE.Enabled = false;
+				this.txt_OTHER_FEE.Enabled = false;
 				if (this.ck_Insurance.Checked)
 				{
-					((Control) this.txt_REAL_VALUE).Enabled = true;
-					((Control) this.txt_INSURANCE).Enabled = true;
+					this.txt_REAL_VALUE.Enabled = true;
+					this.txt_INSURANCE.Enabled = true;
 				}
 				else
 				{
-					((Control) this.txt_REAL_VALUE).Enabled = false;
-					((Control) this.txt_INSURANCE).Enabled = false;
+					this.txt_REAL_VALUE.Enabled = false;
+					this.txt_INSURANCE.Enabled = false;
 				}
-				((Control) this.ube_BL_SENDSITENAME).Enabled = false;
-				((Control) this.txt_SEND_ADDRESS).Enabled = false;
-				((Control) this.ube_TAKE_PIECE_EMPLOYEE).Enabled = false;
-				this.code = ((Control) this.txt_BL_CODE).Text.Trim();
+				this.ube_BL_SENDSITENAME.Enabled = false;
+				this.txt_SEND_ADDRESS.Enabled = false;
+				this.ube_TAKE_PIECE_EMPLOYEE.Enabled = false;
+				this.code = this.txt_BL_CODE.Text.Trim();
 			}
 		}
 
 		public override void Revocation()
 		{
-			if (!((Control)ube_MARKET_MAN).Enabled)
+			if (!ube_MARKET_MAN.Enabled)
 			{
 				MarkMan = 1;
 			}
-			if (((Control)txt_BL_CODE).Enabled && ((Control)txt_BL_CODE).Enabled)
+			if (txt_BL_CODE.Enabled && txt_BL_CODE.Enabled)
 			{
 				dtEnable.Clear();
 				DataRow dataRow = dtEnable.NewRow();
@@ -378,7 +378,7 @@ namespace TALTARIA
 				{
 					dataRow["SELECTSENDADREE"] = "0";
 				}
-				if (((Control)txt_BL_SENDMAN).Enabled)
+				if (txt_BL_SENDMAN.Enabled)
 				{
 					dataRow["SEND_MAN"] = "1";
 				}
@@ -386,7 +386,7 @@ namespace TALTARIA
 				{
 					dataRow["SEND_MAN"] = "0";
 				}
-				if (((Control)cur_CUSTOMER_NAME).Enabled)
+				if (cur_CUSTOMER_NAME.Enabled)
 				{
 					dataRow["CUSTOMER_NAME"] = "1";
 				}
@@ -394,7 +394,7 @@ namespace TALTARIA
 				{
 					dataRow["CUSTOMER_NAME"] = "0";
 				}
-				if (((Control)txt_BL_SENDTEL).Enabled)
+				if (txt_BL_SENDTEL.Enabled)
 				{
 					dataRow["SEND_MAN_PHONE"] = "1";
 				}
@@ -402,7 +402,7 @@ namespace TALTARIA
 				{
 					dataRow["SEND_MAN_PHONE"] = "0";
 				}
-				if (((Control)txt_BL_SENDCOMPANY).Enabled)
+				if (txt_BL_SENDCOMPANY.Enabled)
 				{
 					dataRow["SEND_MAN_COMPANY"] = "1";
 				}
@@ -410,7 +410,7 @@ namespace TALTARIA
 				{
 					dataRow["SEND_MAN_COMPANY"] = "0";
 				}
-				if (((Control)memo_BL_SENDADDRESS).Enabled)
+				if (memo_BL_SENDADDRESS.Enabled)
 				{
 					dataRow["SEND_MAN_ADDRESS"] = "1";
 				}
@@ -418,7 +418,7 @@ namespace TALTARIA
 				{
 					dataRow["SEND_MAN_ADDRESS"] = "0";
 				}
-				if (((Control)txt_ACCEPT_MAN_PHONE).Enabled)
+				if (txt_ACCEPT_MAN_PHONE.Enabled)
 				{
 					dataRow["ACCEPT_MAN_PHONE"] = "1";
 				}
@@ -426,7 +426,7 @@ namespace TALTARIA
 				{
 					dataRow["ACCEPT_MAN_PHONE"] = "0";
 				}
-				if (((Control)txt_ACCEPT_MAN).Enabled)
+				if (txt_ACCEPT_MAN.Enabled)
 				{
 					dataRow["ACCEPT_MAN"] = "1";
 				}
@@ -434,7 +434,7 @@ namespace TALTARIA
 				{
 					dataRow["ACCEPT_MAN"] = "0";
 				}
-				if (((Control)txt_ACCEPT_MAN_COMPANY).Enabled)
+				if (txt_ACCEPT_MAN_COMPANY.Enabled)
 				{
 					dataRow["ACCEPT_MAN_COMPANY"] = "1";
 				}
@@ -442,7 +442,7 @@ namespace TALTARIA
 				{
 					dataRow["ACCEPT_MAN_COMPANY"] = "0";
 				}
-				if (((Control)memo_ACCEPT_MAN_ADDRESS).Enabled)
+				if (memo_ACCEPT_MAN_ADDRESS.Enabled)
 				{
 					dataRow["ACCEPT_MAN_ADDRESS"] = "1";
 				}
@@ -450,7 +450,7 @@ namespace TALTARIA
 				{
 					dataRow["ACCEPT_MAN_ADDRESS"] = "0";
 				}
-				if (((Control)txt_DISPATCH_CENTER_REC_POUNDAGE).Enabled)
+				if (txt_DISPATCH_CENTER_REC_POUNDAGE.Enabled)
 				{
 					dataRow["DISPATCH_CENTER_REC_POUNDAGE"] = "1";
 				}
@@ -458,7 +458,7 @@ namespace TALTARIA
 				{
 					dataRow["DISPATCH_CENTER_REC_POUNDAGE"] = "0";
 				}
-				if (((Control)txt_TOPAYMENT).Enabled)
+				if (txt_TOPAYMENT.Enabled)
 				{
 					dataRow["TOPAYMENT"] = "1";
 				}
@@ -466,7 +466,7 @@ namespace TALTARIA
 				{
 					dataRow["TOPAYMENT"] = "0";
 				}
-				if (((Control)txt_BL_INSURE).Enabled)
+				if (txt_BL_INSURE.Enabled)
 				{
 					dataRow["OTHERFEE_NAME"] = "1";
 				}
@@ -474,7 +474,7 @@ namespace TALTARIA
 				{
 					dataRow["OTHERFEE_NAME"] = "0";
 				}
-				if (((Control)txt_OTHER_FEE).Enabled)
+				if (txt_OTHER_FEE.Enabled)
 				{
 					dataRow["OTHER_FEE"] = "1";
 				}
@@ -482,7 +482,7 @@ namespace TALTARIA
 				{
 					dataRow["OTHER_FEE"] = "0";
 				}
-				if (((Control)txt_GOODS_PAYMENT).Enabled)
+				if (txt_GOODS_PAYMENT.Enabled)
 				{
 					dataRow["GOODS_PAYMENT"] = "1";
 				}
@@ -490,7 +490,7 @@ namespace TALTARIA
 				{
 					dataRow["GOODS_PAYMENT"] = "0";
 				}
-				if (((Control)cb_GOODS_PAYMENT_CURRENCY).Enabled)
+				if (cb_GOODS_PAYMENT_CURRENCY.Enabled)
 				{
 					dataRow["GOODS_PAYMENT_CURRENCY"] = "1";
 				}
@@ -498,7 +498,7 @@ namespace TALTARIA
 				{
 					dataRow["GOODS_PAYMENT_CURRENCY"] = "0";
 				}
-				if (((Control)txt_R_BILLCODE).Enabled)
+				if (txt_R_BILLCODE.Enabled)
 				{
 					dataRow["R_BILLCODE"] = "1";
 				}
@@ -506,7 +506,7 @@ namespace TALTARIA
 				{
 					dataRow["R_BILLCODE"] = "0";
 				}
-				if (((Control)txt_GOODS_NAME).Enabled)
+				if (txt_GOODS_NAME.Enabled)
 				{
 					dataRow["GOODS_NAME"] = "1";
 				}
@@ -514,7 +514,7 @@ namespace TALTARIA
 				{
 					dataRow["GOODS_NAME"] = "0";
 				}
-				if (((Control)txt_BAR_CODE).Enabled)
+				if (txt_BAR_CODE.Enabled)
 				{
 					dataRow["BAR_CODE"] = "1";
 				}
@@ -522,7 +522,7 @@ namespace TALTARIA
 				{
 					dataRow["BAR_CODE"] = "0";
 				}
-				if (((Control)txt_ClearFee).Enabled)
+				if (txt_ClearFee.Enabled)
 				{
 					dataRow["CUSTOMS_PRICE"] = "1";
 				}
@@ -530,7 +530,7 @@ namespace TALTARIA
 				{
 					dataRow["CUSTOMS_PRICE"] = "0";
 				}
-				if (((Control)txt_ClearMoney).Enabled)
+				if (txt_ClearMoney.Enabled)
 				{
 					dataRow["CUSTOMS_VALUE"] = "1";
 				}
@@ -538,7 +538,7 @@ namespace TALTARIA
 				{
 					dataRow["CUSTOMS_VALUE"] = "0";
 				}
-				if (((Control)txt_VOLUME_WEIGHT).Enabled)
+				if (txt_VOLUME_WEIGHT.Enabled)
 				{
 					dataRow["VOLUME_WEIGHT"] = "1";
 				}
@@ -546,7 +546,7 @@ namespace TALTARIA
 				{
 					dataRow["VOLUME_WEIGHT"] = "0";
 				}
-				if (((Control)txt_FEE_WEIGHT).Enabled)
+				if (txt_FEE_WEIGHT.Enabled)
 				{
 					dataRow["FEE_WEIGHT"] = "1";
 				}
@@ -554,7 +554,7 @@ namespace TALTARIA
 				{
 					dataRow["FEE_WEIGHT"] = "0";
 				}
-				if (((Control)ube_MARKET_MAN).Enabled)
+				if (ube_MARKET_MAN.Enabled)
 				{
 					dataRow["MARKET_MAN"] = "1";
 				}
@@ -562,7 +562,7 @@ namespace TALTARIA
 				{
 					dataRow["MARKET_MAN"] = "0";
 				}
-				if (((Control)txt_TRANSFER_CODE).Enabled)
+				if (txt_TRANSFER_CODE.Enabled)
 				{
 					dataRow["TRANSFER_CODE"] = "1";
 				}
@@ -575,25 +575,25 @@ namespace TALTARIA
 			}
 			flag = 0;
 			Ctrl_Key = 0;
-			((Control)nav).Enabled = true;
-			billcode = ((Control)txt_BL_CODE).Text;
+			nav.Enabled = true;
+			billcode = txt_BL_CODE.Text;
 			ShowDetail(null);
-			Utility.SetReadOnly(((Control)pc_DetailBillInfo).Controls, true);
-			Utility.SetReadOnly(((Control)pc_DetailSendInfo).Controls, true);
-			Utility.SetReadOnly(((Control)pc_DetailRecInfo).Controls, true);
-			Utility.SetReadOnly(((Control)pc_Fee).Controls, true);
-			Utility.SetReadOnly(((Control)pc_Type3).Controls, true);
-			Utility.SetReadOnly(((Control)pc_isu).Controls, true);
-			Utility.SetReadOnly(((Control)pc_Remark).Controls, true);
-			((Control)memo_BL_BILLCODESUB).Enabled = false;
-			((Control)cur_DISPATCH_SITE).Enabled = false;
-			((Control)ube_BL_SENDSITENAME).Enabled = false;
-			((Control)txt_SEND_ADDRESS).Enabled = false;
-			((Control)ube_TAKE_PIECE_EMPLOYEE).Enabled = false;
-			((Control)txt_DISPATCH_CENTER_REC_POUNDAGE).Enabled = false;
-			((Control)txt_BL_INSURE).Enabled = false;
-			((Control)txt_OTHER_FEE).Enabled = false;
-			((Control)cb_TBCode).Text = "淘宝物流号";
+			Utility.SetReadOnly(pc_DetailBillInfo.Controls, true);
+			Utility.SetReadOnly(pc_DetailSendInfo.Controls, true);
+			Utility.SetReadOnly(pc_DetailRecInfo.Controls, true);
+			Utility.SetReadOnly(pc_Fee.Controls, true);
+			Utility.SetReadOnly(pc_Type3.Controls, true);
+			Utility.SetReadOnly(pc_isu.Controls, true);
+			Utility.SetReadOnly(pc_Remark.Controls, true);
+			memo_BL_BILLCODESUB.Enabled = false;
+			cur_DISPATCH_SITE.Enabled = false;
+			ube_BL_SENDSITENAME.Enabled = false;
+			txt_SEND_ADDRESS.Enabled = false;
+			ube_TAKE_PIECE_EMPLOYEE.Enabled = false;
+			txt_DISPATCH_CENTER_REC_POUNDAGE.Enabled = false;
+			txt_BL_INSURE.Enabled = false;
+			txt_OTHER_FEE.Enabled = false;
+			cb_TBCode.Text = "淘宝物流号";
 		}
   }
 }
