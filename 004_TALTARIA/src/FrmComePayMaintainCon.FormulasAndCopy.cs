@@ -245,7 +245,7 @@ namespace TALTARIA
             try
             {
                 DataRow drUsingResult = null;
-                TabName = ((Control)this.tabInfo.SelectedTabPage).Name;
+                TabName = this.tabInfo.SelectedTabPage.Name;
                 if (TabName.Equals("使用中报价"))
                 {
                     drUsingResult = gv_UsingQprice.GetDataRow(gv_UsingQprice.FocusedRowHandle);
@@ -566,7 +566,7 @@ namespace TALTARIA
             int oldFlag = flag;
             flag = 1;
             CloseSort();
-            this.TabName = ((Control)this.tabInfo.SelectedTabPage).Name;
+            this.TabName = this.tabInfo.SelectedTabPage.Name;
             if (TabName.Equals("使用中报价"))
             {
                 DataTable dt = dt_usingResult.Clone();
