@@ -243,7 +243,7 @@ namespace TALTARIA
             this.ds_employe = this.sqlitehelper.GetSqliteDataSet("ownerEmployee", "");
             if (this.ds_employe != null && this.ds_employe.Tables.Count > 0)
             {
-                ube.SetButtonEditConfig(this.ds_employe.Tables[0], (LocalDataType)1);
+                ube.SetButtonEditConfig(this.ds_employe.Tables[0], LocalDataType.TAB_EMPLOYEE);
             }
         }
         private void SetBindFAST_TYPE(ComboBoxEdit cbo)
