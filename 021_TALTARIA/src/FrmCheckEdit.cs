@@ -252,12 +252,12 @@ namespace TALTARIA
         }
         private void FrmCheckEdit_Load(object sender, EventArgs e)
         {
-            ((System.Windows.Forms.Control)this.date_Begin).Text = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd 08:00:00");
-            ((System.Windows.Forms.Control)this.date_End).Text = DateTime.Now.ToString("yyyy-MM-dd 07:59:59");
+            this.date_Begin.Text = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd 08:00:00");
+            this.date_End.Text = DateTime.Now.ToString("yyyy-MM-dd 07:59:59");
             if (BaseInfoCommon.CurrentUser.OWNER_SITE != "总部")
             {
-                ((System.Windows.Forms.Control)this.cur_ACCOUNTCENTER).Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
-                ((System.Windows.Forms.Control)this.cur_ACCOUNTCENTER).Enabled = false;
+                this.cur_ACCOUNTCENTER.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
+                this.cur_ACCOUNTCENTER.Enabled = false;
             }
             this.dtCenter = sqlitehelper.GetSqliteData("TAB_SITE", " and TYPE='中心'");
             this.dtSite = sqlitehelper.GetSqliteData("loginSiteOwner");
