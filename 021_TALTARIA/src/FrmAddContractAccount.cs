@@ -61,16 +61,16 @@ namespace TALTARIA
                     txt_site.Focus();
                     return;
                 }
-                array.Add(((Control)txt_site).Tag.ToString(), ((Control)txt_site).Text);
-                array.Add(((Control)cbe_SE_BLFENAME).Tag.ToString(), ((Control)cbe_SE_BLFENAME).Text);
-                array.Add(((Control)txt_time).Tag.ToString(), ((Control)txt_time).Text);
-                array.Add(((Control)txt_CUR_MONEY).Tag.ToString(), ((Control)txt_CUR_MONEY).Text);
-                array.Add(((Control)txt_CLOSE_MONEY).Tag.ToString(), ((Control)txt_CLOSE_MONEY).Text);
-                array.Add(((Control)txt_WATCH_MONEY).Tag.ToString(), ((Control)txt_WATCH_MONEY).Text);
-                array.Add(((Control)txt_remark).Tag.ToString(), ((Control)txt_remark).Text);
+                array.Add(txt_site.Tag.ToString(), txt_site.Text);
+                array.Add(cbe_SE_BLFENAME.Tag.ToString(), cbe_SE_BLFENAME.Text);
+                array.Add(txt_time.Tag.ToString(), txt_time.Text);
+                array.Add(txt_CUR_MONEY.Tag.ToString(), txt_CUR_MONEY.Text);
+                array.Add(txt_CLOSE_MONEY.Tag.ToString(), txt_CLOSE_MONEY.Text);
+                array.Add(txt_WATCH_MONEY.Tag.ToString(), txt_WATCH_MONEY.Text);
+                array.Add(txt_remark.Tag.ToString(), txt_remark.Text);
                 array.Add("CONFIRM_MONEY", "0");
-                array.Add(((Control)ck_BL_OPEN).Tag.ToString(), ck_BL_OPEN.Checked ? "1" : "0");
-                array.Add(((Control)ck_BL_LOCK).Tag.ToString(), ck_BL_LOCK.Checked ? "1" : "0");
+                array.Add(ck_BL_OPEN.Tag.ToString(), ck_BL_OPEN.Checked ? "1" : "0");
+                array.Add(ck_BL_LOCK.Tag.ToString(), ck_BL_LOCK.Checked ? "1" : "0");
                 string tabName = "TAB_BALANCE_ACCOUNT_EMP_ADD";
                 string Method = MethodName.saveTAB_BALANCE_ACCOUNT_EMP;
                 string sendContent = JsonConvertHelper.DicToTableJson(array, tabName);
