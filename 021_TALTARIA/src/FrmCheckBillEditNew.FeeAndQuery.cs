@@ -285,7 +285,7 @@ namespace TALTARIA
                 row["REC_TOPAYMENT_CHARGE"] = 0;
                 row["PAY_TOPAYMENT_CHARGE"] = 0;
             }
-            ((DevExpress.XtraGrid.Views.Base.BaseView)gv4).UpdateCurrentRow();
+            gv4.UpdateCurrentRow();
             gv4.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gv1_CellValueChanged);
         }
         #endregion
