@@ -75,7 +75,7 @@ namespace TALTARIA
                     int[] selectrows = gv_UsingQprice.GetSelectedRows();
                     foreach (int row in selectrows)
                     {
-                        DataRow dr = ((GridView)gv_UsingQprice).GetDataRow(row);
+                        DataRow dr = gv_UsingQprice.GetDataRow(row);
                         DataRow[] rows = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"] + "'");
                         if (rows != null && rows.Length > 0)
                         {
@@ -159,7 +159,7 @@ namespace TALTARIA
                 {
                     for (int i = 0; i < gv_UsingQprice.DataRowCount; i++)
                     {
-                        DataRow dr = ((GridView)gv_UsingQprice).GetDataRow(i);
+                        DataRow dr = gv_UsingQprice.GetDataRow(i);
                         DataRow[] rows = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"] + "'");
                         if (rows != null && rows.Length > 0)
                         {
@@ -267,7 +267,7 @@ namespace TALTARIA
                     selectrows = gv_UsingQprice.GetSelectedRows();
                     foreach (int row in selectrows)
                     {
-                        DataRow dr = ((GridView)gv_UsingQprice).GetDataRow(row);
+                        DataRow dr = gv_UsingQprice.GetDataRow(row);
                         if (string.IsNullOrWhiteSpace(dr["QDR_RELATIONSITE"].ToString()))//关联网点数据未加载
                         {
                             this.LoadDetail(dr);
@@ -286,7 +286,7 @@ namespace TALTARIA
                     selectrows = gv_OverDueQprice.GetSelectedRows();
                     foreach (int row in selectrows)
                     {
-                        DataRow dr = ((GridView)gv_OverDueQprice).GetDataRow(row);
+                        DataRow dr = gv_OverDueQprice.GetDataRow(row);
                         if (string.IsNullOrWhiteSpace(dr["QDR_RELATIONSITE"].ToString()))//关联网点数据未加载
                         {
                             this.LoadDetail(dr);

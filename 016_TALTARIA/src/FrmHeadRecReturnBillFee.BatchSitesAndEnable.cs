@@ -260,7 +260,7 @@ namespace TALTARIA
                 {
                     XtraMessageBox.Show("修改成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                    ((BaseFrm)((Form)this).MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.保存.ToString());
+                    ((BaseFrm)this.MdiParent).SetMenuStatus(BaseFrm.FrmName, BaseFrm.MenuStatus.保存.ToString());
 
                     ube_QE_USERSITENAME.Enabled = false;
                 }
