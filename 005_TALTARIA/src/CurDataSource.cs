@@ -276,7 +276,7 @@ namespace TALTARIA
                     {
                         if (view.Columns[CurItems[i].Column] != null && view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].Column]) != null)//当前列值
                         {
-                            string columnValue =((object)view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].Column])).ToString();//列值
+                            string columnValue = view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].Column]).ToString();//列值
                             string compareValue = string.Empty;//要比较的值
 
                             // A CellValue with no '#' is a constant; with '#' every '#' is removed
@@ -290,7 +290,7 @@ namespace TALTARIA
                             {
                                 // The compared column's value is not checked for null, so a null
                                 // cell there throws here.
-                                compareValue = ((object)view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].CellValue.Replace("#", "")])).ToString();//比较列值
+                                compareValue = view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].CellValue.Replace("#", "")]).ToString();//比较列值
                             }
 
                             // Equal and contains compare the text form of the values, so "1.0"
@@ -359,7 +359,7 @@ namespace TALTARIA
                     // cell has a value.
                     if (view.Columns[CurItems[i].Column] != null && view.Columns[CurItems[i].Column] == e.Column && view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].Column]) != null)//当前列值
                     {
-                        string columnValue =((object)view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].Column])).ToString();//列值
+                        string columnValue = view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].Column]).ToString();//列值
                         string compareValue = string.Empty;//要比较的值
 
                         if (CurItems[i].CellValue.IndexOf('#') == -1)//是常量
@@ -368,7 +368,7 @@ namespace TALTARIA
                         }
                         else//是列
                         {
-                            compareValue = ((object)view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].CellValue.Replace("#", "")])).ToString();//比较列值
+                            compareValue = view.GetRowCellValue(e.RowHandle, view.Columns[CurItems[i].CellValue.Replace("#", "")]).ToString();//比较列值
                         }
 
                         if (CurItems[i].Condition == condition.等于)
