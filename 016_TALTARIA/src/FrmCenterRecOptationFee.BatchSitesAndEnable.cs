@@ -30,9 +30,9 @@ namespace TALTARIA
                 if (frmAddSendSite.dtDisp != null && frmAddSendSite.dtDisp.Rows.Count > 0)
                 {
                     string strSite = ";";
-                    foreach (DataRow dataRow in frmAddSendSite.dtDisp.Rows)
+                    foreach (DataRow drS in frmAddSendSite.dtDisp.Rows)
                     {
-                        strSite = strSite + dataRow["DESTINATION_NAME"].ToString() + ";";
+                        strSite = strSite + drS["DESTINATION_NAME"].ToString() + ";";
                     }
                     int[] selectIndex = gv_UsingQprice.GetSelectedRows();
 
@@ -65,9 +65,9 @@ namespace TALTARIA
                                     {
                                         string disName = string.Empty;
                                         DataTable dt = reqResult.Tables[0];
-                                        foreach (DataRow dataRow2 in dt.Rows)
+                                        foreach (DataRow dr in dt.Rows)
                                         {
-                                            if (strSite.Contains(";" + dataRow2["QDA_SITE"].ToString() + ";"))
+                                            if (strSite.Contains(";" + dr["QDA_SITE"].ToString() + ";"))
                                             {
                                                 continue;
                                             }
@@ -75,7 +75,7 @@ namespace TALTARIA
                                             {
                                                 disName += ";";
                                             }
-                                            disName += dataRow2["QDA_SITE"].ToString();
+                                            disName += dr["QDA_SITE"].ToString();
                                         }
                                         row["DISPSITENAME"] = disName + strSite;
                                     }
@@ -159,11 +159,11 @@ namespace TALTARIA
                                         string disName = string.Empty;
                                         DataTable dt = reqResult.Tables[0];
                                         int IsFind = 0;
-                                        foreach (DataRow dataRow2 in dt.Rows)
+                                        foreach (DataRow dr in dt.Rows)
                                         {
-                                            foreach (DataRow dataRow in frmAddSendSite.dtDisp.Rows)
+                                            foreach (DataRow drS in frmAddSendSite.dtDisp.Rows)
                                             {
-                                                if (dataRow2["QDA_SITE"].ToString() == dataRow["DESTINATION_NAME"].ToString())
+                                                if (dr["QDA_SITE"].ToString() == drS["DESTINATION_NAME"].ToString())
                                                 {
                                                     IsFind = 1;
                                                     break;
@@ -175,7 +175,7 @@ namespace TALTARIA
                                             }
                                             if (IsFind == 0)
                                             {
-                                                disName = disName + ";" + dataRow2["QDA_SITE"].ToString();
+                                                disName = disName + ";" + dr["QDA_SITE"].ToString();
                                             }
                                         }
                                         row["DISPSITENAME"] = disName + ";";
@@ -201,9 +201,9 @@ namespace TALTARIA
                                 int IsFind = 0;
                                 foreach (string sName in strNames)
                                 {
-                                    foreach (DataRow dataRow in frmAddSendSite.dtDisp.Rows)
+                                    foreach (DataRow drS in frmAddSendSite.dtDisp.Rows)
                                     {
-                                        if (sName == dataRow["DESTINATION_NAME"].ToString())
+                                        if (sName == drS["DESTINATION_NAME"].ToString())
                                         {
                                             IsFind = 1;
                                             break;

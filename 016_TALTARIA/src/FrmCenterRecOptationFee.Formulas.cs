@@ -88,8 +88,8 @@ namespace TALTARIA
             string filterName = (strName == null) ? strName : strName.Replace("'", "''");
             if (this.tabInfo.SelectedTabPageIndex == 0)
             {
-                DataRow[] rowArray = this.dt_usingResult.Select("QE_NAME='" + filterName + "'");
-                if ((rowArray != null) && (rowArray.Length > 0))
+                DataRow[] drs = this.dt_usingResult.Select("QE_NAME='" + filterName + "'");
+                if ((drs != null) && (drs.Length > 0))
                 {
                     this.strqeName = strName.Substring(0, i) + "副本" + this.indexCpoy;
                     this.GetStrName(this.strqeName, i);
@@ -97,8 +97,8 @@ namespace TALTARIA
             }
             else
             {
-                DataRow[] rowArray2 = this.dt_overResult.Select("QE_NAME='" + filterName + "'");
-                if ((rowArray2 != null) && (rowArray2.Length > 0))
+                DataRow[] drs = this.dt_overResult.Select("QE_NAME='" + filterName + "'");
+                if ((drs != null) && (drs.Length > 0))
                 {
                     this.strqeName = strName.Substring(0, i) + "副本" + this.indexCpoy;
                     this.GetStrName(this.strqeName, i);
@@ -109,56 +109,56 @@ namespace TALTARIA
 
         public decimal GetMaxEndWeight()
         {
-            decimal d = 0M;
+            decimal maxEndweight = 0M;
             if (Utility.GetRowCount(this.dt_Formulas) > 0)
             {
                 foreach (DataRow row in this.dt_Formulas.Rows)
                 {
                     if (row.RowState != DataRowState.Deleted)
                     {
-                        decimal num2 = 0M;
-                        if (decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out num2) && (num2 > d))
+                        decimal _weight = 0M;
+                        if (decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out _weight) && (_weight > maxEndweight))
                         {
-                            d = num2;
+                            maxEndweight = _weight;
                         }
                     }
                 }
             }
-            return d;
+            return maxEndweight;
         }
 
         public bool ValidData()
         {
-            string str6;
-            string str;
-            string str2;
-            string[] strArray3;
-            string[] strArray4;
-            decimal num;
-            decimal num2;
+            string strStartExpression;
+            string startExpression;
+            string endExpression;
+            string[] arrStartExpression;
+            string[] arrEndExpression;
+            decimal startBeginWeight;
+            decimal endBeginWeight;
             if (!string.IsNullOrWhiteSpace(this.txt_FM_EXPRESSION.Text))
             {
-                string[] strArray = this.txt_FM_EXPRESSION.Text.Trim().Split(new char[] { 'w' });
-                str = string.Empty;
-                str2 = string.Empty;
-                if (strArray.Length == 2)
+                string[] arrExpression = this.txt_FM_EXPRESSION.Text.Trim().Split(new char[] { 'w' });
+                startExpression = string.Empty;
+                endExpression = string.Empty;
+                if (arrExpression.Length == 2)
                 {
-                    str6 = strArray[0];
-                    string str3 = strArray[1];
-                    if (str6.Contains("<") || str6.Contains("＜"))
+                    strStartExpression = arrExpression[0];
+                    string strEndExpression = arrExpression[1];
+                    if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                     {
-                        string str4 = str6.Replace("＜", "<");
-                        char[] separator = new char[] { '<' };
-                        strArray3 = str4.Split(separator);
-                        if (strArray3.Length == 2)
+                        string replacedStartExpression = strStartExpression.Replace("＜", "<");
+                        char[] startSeparator = new char[] { '<' };
+                        arrStartExpression = replacedStartExpression.Split(startSeparator);
+                        if (arrStartExpression.Length == 2)
                         {
-                            if (strArray3[0].Contains("+") || strArray3[0].Contains("-"))
+                            if (arrStartExpression[0].Contains("+") || arrStartExpression[0].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 this.txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            str = strArray3[0];
+                            startExpression = arrStartExpression[0];
                         }
                         else
                         {
@@ -173,19 +173,19 @@ namespace TALTARIA
                         this.txt_FM_EXPRESSION.Focus();
                         return false;
                     }
-                    if (str3.Contains<char>('≤'))
+                    if (strEndExpression.Contains<char>('≤'))
                     {
-                        char[] chArray2 = new char[] { '≤' };
-                        strArray4 = str3.Split(chArray2);
-                        if (strArray4.Length == 2)
+                        char[] endSeparator = new char[] { '≤' };
+                        arrEndExpression = strEndExpression.Split(endSeparator);
+                        if (arrEndExpression.Length == 2)
                         {
-                            if (strArray4[1].Contains("+") || strArray4[1].Contains("-"))
+                            if (arrEndExpression[1].Contains("+") || arrEndExpression[1].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 this.txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            str2 = strArray4[1];
+                            endExpression = arrEndExpression[1];
                         }
                         else
                         {
@@ -207,13 +207,13 @@ namespace TALTARIA
                     this.txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                if (!decimal.TryParse(str, out this.startWeight))
+                if (!decimal.TryParse(startExpression, out this.startWeight))
                 {
                     XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                if (!decimal.TryParse(str2, out this.endWeight))
+                if (!decimal.TryParse(endExpression, out this.endWeight))
                 {
                     XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.txt_FM_EXPRESSION.Focus();
@@ -245,24 +245,24 @@ namespace TALTARIA
                         {
                             continue;
                         }
-                        num = 0M;
-                        num2 = 0M;
-                        if (decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out num) && decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out num2))
+                        startBeginWeight = 0M;
+                        endBeginWeight = 0M;
+                        if (decimal.TryParse(row["FM_BEGINWEIGHT"].ToString(), out startBeginWeight) && decimal.TryParse(row["FM_ENDWEIGHT"].ToString(), out endBeginWeight))
                         {
-                            if (this.startWeight < num2)
+                            if (this.startWeight < endBeginWeight)
                             {
                                 if (this.flagFormulas == 1)
                                 {
-                                    XtraMessageBox.Show("和开始重量为" + num.ToString() + ",结束重量为" + num2.ToString() + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    XtraMessageBox.Show("和开始重量为" + startBeginWeight.ToString() + ",结束重量为" + endBeginWeight.ToString() + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     this.txt_FM_EXPRESSION.Focus();
                                     return false;
                                 }
                                 if (this.flagFormulas == 2)
                                 {
-                                    DataRow row2 = this.gv_Formulas.GetDataRow(this.gv_Formulas.FocusedRowHandle);
-                                    if (row2["FM_ID"].ToString() != row["FM_ID"].ToString())
+                                    DataRow drRow = this.gv_Formulas.GetDataRow(this.gv_Formulas.FocusedRowHandle);
+                                    if (drRow["FM_ID"].ToString() != row["FM_ID"].ToString())
                                     {
-                                        XtraMessageBox.Show("和开始重量为" + num.ToString() + ",结束重量为" + num2.ToString() + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        XtraMessageBox.Show("和开始重量为" + startBeginWeight.ToString() + ",结束重量为" + endBeginWeight.ToString() + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         this.txt_FM_EXPRESSION.Focus();
                                         return false;
                                     }
@@ -277,8 +277,8 @@ namespace TALTARIA
                     this.txt_FM_TEXT.Focus();
                     return false;
                 }
-                string str5 = this.txt_FM_TEXT.Text.Trim();
-                foreach (char ch in str5)
+                string strValueFM_TEXT = this.txt_FM_TEXT.Text.Trim();
+                foreach (char ch in strValueFM_TEXT)
                 {
                     if ((ch != '*') && (ch != '/') && (ch != '+') && (ch != '-') && (ch != '(') && (ch != ')') && ((ch < '0') || (ch > '9')) && (ch != 'w') && (ch != '.') && (ch != ',') && (ch != 'r') && (ch != 'e') && (ch != 'x') && (ch != 'i'))
                     {
@@ -287,17 +287,17 @@ namespace TALTARIA
                         return false;
                     }
                 }
-                str5 = str5.Replace("w", "1.4");
+                strValueFM_TEXT = strValueFM_TEXT.Replace("w", "1.4");
                 try
                 {
                     Regex regex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
-                    if (!regex.IsMatch(str5))
+                    if (!regex.IsMatch(strValueFM_TEXT))
                     {
                         XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.txt_FM_TEXT.Focus();
                         return false;
                     }
-                    new DataTable().Compute(str5, "").ToString();
+                    new DataTable().Compute(strValueFM_TEXT, "").ToString();
                 }
                 catch (Exception)
                 {
@@ -325,27 +325,27 @@ namespace TALTARIA
                     this.txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                string[] strArray = this.txt_FM_EXPRESSION.Text.Trim().Split(new char[] { 'w' });
-                string s = string.Empty;
-                string str2 = string.Empty;
-                if (strArray.Length == 2)
+                string[] arrExpression = this.txt_FM_EXPRESSION.Text.Trim().Split(new char[] { 'w' });
+                string startExpression = string.Empty;
+                string endExpression = string.Empty;
+                if (arrExpression.Length == 2)
                 {
-                    string str3 = strArray[0];
-                    string str4 = strArray[1];
-                    if (str3.Contains("<") || str3.Contains("＜"))
+                    string strStartExpression = arrExpression[0];
+                    string strEndExpression = arrExpression[1];
+                    if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                     {
-                        string str5 = str3.Replace("＜", "<");
-                        char[] separator = new char[] { '<' };
-                        string[] strArray2 = str5.Split(separator);
-                        if (strArray2.Length == 2)
+                        string replacedStartExpression = strStartExpression.Replace("＜", "<");
+                        char[] startSeparator = new char[] { '<' };
+                        string[] arrStartExpression = replacedStartExpression.Split(startSeparator);
+                        if (arrStartExpression.Length == 2)
                         {
-                            if (strArray2[0].Contains("+") || strArray2[0].Contains("-"))
+                            if (arrStartExpression[0].Contains("+") || arrStartExpression[0].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 this.txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            s = strArray2[0];
+                            startExpression = arrStartExpression[0];
                         }
                         else
                         {
@@ -360,19 +360,19 @@ namespace TALTARIA
                         this.txt_FM_EXPRESSION.Focus();
                         return false;
                     }
-                    if (str4.Contains<char>('≤'))
+                    if (strEndExpression.Contains<char>('≤'))
                     {
-                        char[] chArray2 = new char[] { '≤' };
-                        string[] strArray4 = str4.Split(chArray2);
-                        if (strArray4.Length == 2)
+                        char[] endSeparator = new char[] { '≤' };
+                        string[] arrEndExpression = strEndExpression.Split(endSeparator);
+                        if (arrEndExpression.Length == 2)
                         {
-                            if (strArray4[1].Contains("+") || strArray4[1].Contains("-"))
+                            if (arrEndExpression[1].Contains("+") || arrEndExpression[1].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 this.txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            str2 = strArray4[1];
+                            endExpression = arrEndExpression[1];
                         }
                         else
                         {
@@ -394,13 +394,13 @@ namespace TALTARIA
                     this.txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                if (!decimal.TryParse(s, out this.startWeight))
+                if (!decimal.TryParse(startExpression, out this.startWeight))
                 {
                     XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                if (!decimal.TryParse(str2, out this.endWeight))
+                if (!decimal.TryParse(endExpression, out this.endWeight))
                 {
                     XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.txt_FM_EXPRESSION.Focus();
@@ -424,8 +424,8 @@ namespace TALTARIA
                     this.txt_FM_TEXT.Focus();
                     return false;
                 }
-                string str6 = this.txt_FM_TEXT.Text.Trim();
-                foreach (char ch in str6)
+                string strValueFM_TEXT = this.txt_FM_TEXT.Text.Trim();
+                foreach (char ch in strValueFM_TEXT)
                 {
                     if ((ch != '*') && (ch != '/') && (ch != '+') && (ch != '-') && (ch != '(') && (ch != ')') && ((ch < '0') || (ch > '9')) && (ch != 'w') && (ch != '.') && (ch != ',') && (ch != 'r') && (ch != 'e') && (ch != 'x') && (ch != 'i'))
                     {
@@ -434,17 +434,17 @@ namespace TALTARIA
                         return false;
                     }
                 }
-                str6 = str6.Replace("w", "1.4");
+                strValueFM_TEXT = strValueFM_TEXT.Replace("w", "1.4");
                 try
                 {
                     Regex regex = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
-                    if (!regex.IsMatch(str6))
+                    if (!regex.IsMatch(strValueFM_TEXT))
                     {
                         XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.txt_FM_TEXT.Focus();
                         return false;
                     }
-                    new DataTable().Compute(str6, "").ToString();
+                    new DataTable().Compute(strValueFM_TEXT, "").ToString();
                 }
                 catch (Exception)
                 {
@@ -457,28 +457,28 @@ namespace TALTARIA
             {
                 if (this.dt_Formulas.Rows.Count > 1)
                 {
-                    decimal num3 = 0M;
+                    decimal nextStartWeight = 0M;
                     foreach (DataRow row in this.dt_Formulas.Rows)
                     {
                         if (row.RowState != DataRowState.Deleted)
                         {
-                            string str7 = row["FM_EXPRESSION"].ToString();
-                            decimal d, num2;
-                            if (str7.Split(new char[] { '≤' }).Length < 2 || !decimal.TryParse(str7.Replace('＜', '<').Split(new char[] { '<' })[0], out d) || !decimal.TryParse(str7.Split(new char[] { '≤' })[1], out num2))
+                            string strExpression = row["FM_EXPRESSION"].ToString();
+                            decimal tempStartWeight, tempEndWeight;
+                            if (strExpression.Split(new char[] { '≤' }).Length < 2 || !decimal.TryParse(strExpression.Replace('＜', '<').Split(new char[] { '<' })[0], out tempStartWeight) || !decimal.TryParse(strExpression.Split(new char[] { '≤' })[1], out tempEndWeight))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 this.txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            if (num3 != d)
+                            if (nextStartWeight != tempStartWeight)
                             {
                                 XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 this.txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            num3 = num2;
-                            row["FM_BEGINWEIGHT"] = d;
-                            row["FM_ENDWEIGHT"] = num2;
+                            nextStartWeight = tempEndWeight;
+                            row["FM_BEGINWEIGHT"] = tempStartWeight;
+                            row["FM_ENDWEIGHT"] = tempEndWeight;
                         }
                     }
                 }
@@ -510,8 +510,8 @@ namespace TALTARIA
                 {
                     columnValues["FM_NAME"] = "1";
                 }
-                string str = this.GetMaxEndWeight().ToString() + "<w≤";
-                columnValues["FM_EXPRESSION"] = str;
+                string expression = this.GetMaxEndWeight().ToString() + "<w≤";
+                columnValues["FM_EXPRESSION"] = expression;
                 columnValues["FM_FLAG"] = "1";
                 columnValues["FM_QEID"] = focusedRow["QE_ID"].ToString();
                 columnValues["FM_QENAME"] = focusedRow["QE_NAME"].ToString();

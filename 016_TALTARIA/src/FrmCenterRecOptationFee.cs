@@ -247,14 +247,14 @@ namespace TALTARIA
         public override void Add()
         {
             Utility.ClearForm(this.groupControl1.Controls);
-            string str = OfferHelper.AddDispRelation(this.dt_Disp, this.strFeeType);
+            string dispId = OfferHelper.AddDispRelation(this.dt_Disp, this.strFeeType);
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add("QE_USERSITENAME", BaseInfoCommon.CurrentUser.OWNER_SITE);
             dictionary.Add("QE_USERSITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
             dictionary.Add("QE_SITECENTER", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
             dictionary.Add("QE_STARTUP", "1");
             dictionary.Add("QE_FEETYPE", this.strFeeType);
-            dictionary.Add("QDA_QDRID", str);
+            dictionary.Add("QDA_QDRID", dispId);
             dictionary.Add("QE_WEIGHTTYPE", "实际重量");
             dictionary.Add("QE_PRICETYPE", "四舍五入");
             dictionary.Add("QE_CLASS", "汽运");
@@ -290,8 +290,8 @@ namespace TALTARIA
             {
                 if (this.gv_UsingQprice.GetSelectedRows().Length > 0)
                 {
-                    bool flag = XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == DialogResult.OK;
-                    if (flag)
+                    bool confirmDelete = XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == DialogResult.OK;
+                    if (confirmDelete)
                     {
                         this.curDataSource1.DeleteData();
                         DataRow focusedDataRow = this.gv_UsingQprice.GetFocusedDataRow();
@@ -310,8 +310,8 @@ namespace TALTARIA
             {
                 if (this.gv_OverDueQprice.GetSelectedRows().Length > 0)
                 {
-                    bool flag2 = XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == DialogResult.OK;
-                    if (flag2)
+                    bool confirmDelete = XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == DialogResult.OK;
+                    if (confirmDelete)
                     {
                         this.curDataSource2.DeleteData();
                     }
