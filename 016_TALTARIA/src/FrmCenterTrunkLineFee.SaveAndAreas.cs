@@ -38,74 +38,74 @@ namespace TALTARIA
             return;
           }
         }
-        DataTable changes1 = this.dt_usingResult.GetChanges();
-        DataTable changes2 = this.dt_overResult.GetChanges();
-        DataTable dataTable1 = this.dt_usingResult.Clone();
-        DataTable dataTable2 = this.dt_usingResult.Clone();
-        DataTable dataTable3 = this.dt_usingResult.Clone();
-        if (Utility.GetRowCount(changes1) > 0)
+        DataTable dtChange = this.dt_usingResult.GetChanges();
+        DataTable dtOverChange = this.dt_overResult.GetChanges();
+        DataTable dtAdd = this.dt_usingResult.Clone();
+        DataTable dtUpt = this.dt_usingResult.Clone();
+        DataTable dtDel = this.dt_usingResult.Clone();
+        if (Utility.GetRowCount(dtChange) > 0)
         {
-          foreach (DataRow row in changes1.Rows)
+          foreach (DataRow row in dtChange.Rows)
           {
             if (row.RowState == DataRowState.Added)
-              dataTable1.ImportRow(row);
+              dtAdd.ImportRow(row);
             if (row.RowState == DataRowState.Modified)
-              dataTable2.ImportRow(row);
+              dtUpt.ImportRow(row);
             if (row.RowState == DataRowState.Deleted)
             {
               row.RejectChanges();
-              dataTable3.ImportRow(row);
+              dtDel.ImportRow(row);
             }
           }
         }
-        if (Utility.GetRowCount(changes2) > 0)
+        if (Utility.GetRowCount(dtOverChange) > 0)
         {
-          foreach (DataRow row in changes2.Rows)
+          foreach (DataRow row in dtOverChange.Rows)
           {
             if (row.RowState == DataRowState.Added)
-              dataTable1.ImportRow(row);
+              dtAdd.ImportRow(row);
             if (row.RowState == DataRowState.Modified)
-              dataTable2.ImportRow(row);
+              dtUpt.ImportRow(row);
             if (row.RowState == DataRowState.Deleted)
             {
               row.RejectChanges();
-              dataTable3.ImportRow(row);
+              dtDel.ImportRow(row);
             }
           }
         }
-        DataSet dataSet1 = new DataSet();
-        dataTable1.TableName = "T_FINANCE_QPRICE_ADD";
-        dataTable2.TableName = "T_FINANCE_QPRICE_UPT";
-        dataTable3.TableName = "T_FINANCE_QPRICE_DEL";
-        dataSet1.Tables.Add(dataTable1);
-        dataSet1.Tables.Add(dataTable2);
-        dataSet1.Tables.Add(dataTable3);
-        DataTable dataTable4 = this.dt_Disp.Clone();
-        DataTable dtSite1 = OfferHelper.CreateDispSite();
-        DataTable dataTable5 = this.dt_Disp.Clone();
-        DataTable dtSite2 = OfferHelper.CreateDispSite();
-        DataTable dataTable6 = this.dt_Disp.Clone();
-        DataTable dtSite3 = OfferHelper.CreateDispSite();
-        if (Utility.GetRowCount(dataTable1) > 0)
+        DataSet massDataSet = new DataSet();
+        dtAdd.TableName = "T_FINANCE_QPRICE_ADD";
+        dtUpt.TableName = "T_FINANCE_QPRICE_UPT";
+        dtDel.TableName = "T_FINANCE_QPRICE_DEL";
+        massDataSet.Tables.Add(dtAdd);
+        massDataSet.Tables.Add(dtUpt);
+        massDataSet.Tables.Add(dtDel);
+        DataTable dtDisAdd = this.dt_Disp.Clone();
+        DataTable dtDisAddSite = OfferHelper.CreateDispSite();
+        DataTable dtDisUpt = this.dt_Disp.Clone();
+        DataTable dtDisUptSite = OfferHelper.CreateDispSite();
+        DataTable dtDisDel = this.dt_Disp.Clone();
+        DataTable dtDisDelSite = OfferHelper.CreateDispSite();
+        if (Utility.GetRowCount(dtAdd) > 0)
         {
-          foreach (DataRow row in dataTable1.Rows)
+          foreach (DataRow row in dtAdd.Rows)
           {
-            DataRow[] dataRowArray = this.dt_Disp.Select(" QDR_ID='" + row["QDA_QDRID"].ToString() + "'");
-            if (dataRowArray != null && dataRowArray.Length > 0)
+            DataRow[] rows = this.dt_Disp.Select(" QDR_ID='" + row["QDA_QDRID"].ToString() + "'");
+            if (rows != null && rows.Length > 0)
             {
-              dataRowArray[0]["QDR_RELATIONNAME"] = row["QDR_RELATIONNAME"];
-              dataRowArray[0]["DISPSITENAME"] = row["QDR_RELATIONSITE"];
+              rows[0]["QDR_RELATIONNAME"] = row["QDR_RELATIONNAME"];
+              rows[0]["DISPSITENAME"] = row["QDR_RELATIONSITE"];
             }
-            DataSet dataSet2 = HttpHelper.TransData(ServerName.Offer, MethodName.qrySENDAREA_COUNT, JsonConvertHelper.DicToTableJson(new Dictionary<string, string>()
+            DataSet data = HttpHelper.TransData(ServerName.Offer, MethodName.qrySENDAREA_COUNT, JsonConvertHelper.DicToTableJson(new Dictionary<string, string>()
             {
               {
                 "QSA_QSRID",
                 row["QSA_QSRID"].ToString()
               }
             }, "T_FINANCE_SENDAREA_QRY"));
-            if (Utility.IsTranOK(dataSet2) && Utility.GetRowCount(dataSet2.Tables[0]) > 0)
+            if (Utility.IsTranOK(data) && Utility.GetRowCount(data.Tables[0]) > 0)
             {
-              if (int.Parse(dataSet2.Tables[0].Rows[0]["COUNT"].ToString()) > 0)
+              if (int.Parse(data.Tables[0].Rows[0]["COUNT"].ToString()) > 0)
               {
                 if (row["QDR_RELATIONSITE"].ToString().Contains("全部"))
                   row["QE_SITECENTERCODE"] = 3;
@@ -117,14 +117,14 @@ namespace TALTARIA
             }
           }
         }
-        if (Utility.GetRowCount(dataTable2) > 0)
+        if (Utility.GetRowCount(dtUpt) > 0)
         {
-          foreach (DataRow row1 in dataTable2.Rows)
+          foreach (DataRow row in dtUpt.Rows)
           {
-            if (string.IsNullOrWhiteSpace(row1["QDA_QDRID"].ToString()) || row1["QDA_QDRID"].ToString() == "0")
+            if (string.IsNullOrWhiteSpace(row["QDA_QDRID"].ToString()) || row["QDA_QDRID"].ToString() == "0")
             {
-              DataRow row2 = this.dt_Disp.NewRow();
-              string s = string.Empty;
+              DataRow dtDisRow = this.dt_Disp.NewRow();
+              string qdrId = string.Empty;
               try
               {
                 DataSet sequenceSet = HttpHelper.TransData(ServerName.Offer, MethodName.qryTAB_SEQUENCE, JsonConvertHelper.DicToTableJson(new Dictionary<string, string>()
@@ -139,7 +139,7 @@ namespace TALTARIA
                   }
                 }, "TAB_SEQUENCE_QRY"));
                 if (Utility.IsTranOK(sequenceSet) && Utility.GetRowCount(sequenceSet) > 0)
-                  s = sequenceSet.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
+                  qdrId = sequenceSet.Tables[0].Rows[0]["SEQUENCE_VALUE"].ToString();
                 else
                   throw new Exception();
               }
@@ -151,178 +151,178 @@ namespace TALTARIA
                 BaseFrm.Istool = false;
                 return;
               }
-              row2["QDR_ID"] = s;
-              row2["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
-              row2["QDR_USESITECODE"] = this.ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
-              row2["QDR_FEETYPE"] = this.strFeeType;
-              row2["QDR_RELATIONID"] = "1";
-              row2["QDR_RELATIONNAME"] = row1["QDR_RELATIONNAME"];
-              row2["DISPSITENAME"] = row1["QDR_RELATIONSITE"];
-              this.dt_Disp.Rows.Add(row2);
-              row1["QDA_QDRID"] = s;
-              DataSet dataSet2 = HttpHelper.TransData(ServerName.Offer, MethodName.qrySENDAREA_COUNT, JsonConvertHelper.DicToTableJson(new Dictionary<string, string>()
+              dtDisRow["QDR_ID"] = qdrId;
+              dtDisRow["QDR_USESITE"] = this.ube_QE_USERSITENAME.Text;
+              dtDisRow["QDR_USESITECODE"] = this.ube_QE_USERSITENAME.Result["SITE_CODE"].ToString();
+              dtDisRow["QDR_FEETYPE"] = this.strFeeType;
+              dtDisRow["QDR_RELATIONID"] = "1";
+              dtDisRow["QDR_RELATIONNAME"] = row["QDR_RELATIONNAME"];
+              dtDisRow["DISPSITENAME"] = row["QDR_RELATIONSITE"];
+              this.dt_Disp.Rows.Add(dtDisRow);
+              row["QDA_QDRID"] = qdrId;
+              DataSet data = HttpHelper.TransData(ServerName.Offer, MethodName.qrySENDAREA_COUNT, JsonConvertHelper.DicToTableJson(new Dictionary<string, string>()
               {
                 {
                   "QSA_QSRID",
-                  row1["QSA_QSRID"].ToString()
+                  row["QSA_QSRID"].ToString()
                 }
               }, "T_FINANCE_SENDAREA_QRY"));
-              if (Utility.IsTranOK(dataSet2) && Utility.GetRowCount(dataSet2.Tables[0]) > 0)
+              if (Utility.IsTranOK(data) && Utility.GetRowCount(data.Tables[0]) > 0)
               {
-                if (int.Parse(dataSet2.Tables[0].Rows[0]["COUNT"].ToString()) > 0)
+                if (int.Parse(data.Tables[0].Rows[0]["COUNT"].ToString()) > 0)
                 {
-                  if (row1["QDR_RELATIONSITE"].ToString().Contains("全部"))
-                    row1["QE_SITECENTERCODE"] = 3;
+                  if (row["QDR_RELATIONSITE"].ToString().Contains("全部"))
+                    row["QE_SITECENTERCODE"] = 3;
                   else
-                    row1["QE_SITECENTERCODE"] = 2;
+                    row["QE_SITECENTERCODE"] = 2;
                 }
-                else if (row1["QDR_RELATIONSITE"].ToString().Contains("全部"))
-                  row1["QE_SITECENTERCODE"] = 1;
+                else if (row["QDR_RELATIONSITE"].ToString().Contains("全部"))
+                  row["QE_SITECENTERCODE"] = 1;
               }
             }
             else
             {
-              DataRow[] dataRowArray = this.dt_Disp.Select(" QDR_ID='" + row1["QDA_QDRID"].ToString() + "'");
-              if (dataRowArray != null && dataRowArray.Length > 0)
+              DataRow[] rows = this.dt_Disp.Select(" QDR_ID='" + row["QDA_QDRID"].ToString() + "'");
+              if (rows != null && rows.Length > 0)
               {
-                dataRowArray[0]["QDR_RELATIONNAME"] = row1["QDR_RELATIONNAME"];
-                dataRowArray[0]["DISPSITENAME"] = row1["QDR_RELATIONSITE"];
+                rows[0]["QDR_RELATIONNAME"] = row["QDR_RELATIONNAME"];
+                rows[0]["DISPSITENAME"] = row["QDR_RELATIONSITE"];
               }
-              DataSet dataSet2 = HttpHelper.TransData(ServerName.Offer, MethodName.qrySENDAREA_COUNT, JsonConvertHelper.DicToTableJson(new Dictionary<string, string>()
+              DataSet data = HttpHelper.TransData(ServerName.Offer, MethodName.qrySENDAREA_COUNT, JsonConvertHelper.DicToTableJson(new Dictionary<string, string>()
               {
                 {
                   "QSA_QSRID",
-                  row1["QSA_QSRID"].ToString()
+                  row["QSA_QSRID"].ToString()
                 }
               }, "T_FINANCE_SENDAREA_QRY"));
-              if (Utility.IsTranOK(dataSet2) && Utility.GetRowCount(dataSet2.Tables[0]) > 0)
+              if (Utility.IsTranOK(data) && Utility.GetRowCount(data.Tables[0]) > 0)
               {
-                if (int.Parse(dataSet2.Tables[0].Rows[0]["COUNT"].ToString()) > 0)
+                if (int.Parse(data.Tables[0].Rows[0]["COUNT"].ToString()) > 0)
                 {
-                  if (row1["QDR_RELATIONSITE"].ToString().Contains("全部"))
-                    row1["QE_SITECENTERCODE"] = 3;
+                  if (row["QDR_RELATIONSITE"].ToString().Contains("全部"))
+                    row["QE_SITECENTERCODE"] = 3;
                   else
-                    row1["QE_SITECENTERCODE"] = 2;
+                    row["QE_SITECENTERCODE"] = 2;
                 }
-                else if (row1["QDR_RELATIONSITE"].ToString().Contains("全部"))
-                  row1["QE_SITECENTERCODE"] = 1;
+                else if (row["QDR_RELATIONSITE"].ToString().Contains("全部"))
+                  row["QE_SITECENTERCODE"] = 1;
               }
             }
           }
         }
-        if (Utility.GetRowCount(dataTable3) > 0)
+        if (Utility.GetRowCount(dtDel) > 0)
         {
-          foreach (DataRow row in dataTable3.Rows)
+          foreach (DataRow row in dtDel.Rows)
           {
-            DataRow[] dataRowArray = this.dt_Disp.Select(" QDR_ID='" + row["QDA_QDRID"].ToString() + "'");
-            if (dataRowArray != null && dataRowArray.Length > 0)
-              dataRowArray[0].Delete();
+            DataRow[] rows = this.dt_Disp.Select(" QDR_ID='" + row["QDA_QDRID"].ToString() + "'");
+            if (rows != null && rows.Length > 0)
+              rows[0].Delete();
           }
         }
-        DataTable changes3 = this.dt_Disp.GetChanges(DataRowState.Added);
-        if (Utility.GetRowCount(changes3) > 0)
+        DataTable dtAreaAdd = this.dt_Disp.GetChanges(DataRowState.Added);
+        if (Utility.GetRowCount(dtAreaAdd) > 0)
         {
-          foreach (DataRow row1 in changes3.Rows)
+          foreach (DataRow row in dtAreaAdd.Rows)
           {
-            if (row1["DISPSITENAME"].ToString().Contains("全部"))
+            if (row["DISPSITENAME"].ToString().Contains("全部"))
             {
-              DataRow row2 = dtSite1.NewRow();
-              row2["QDA_QDRID"] = row1["QDR_ID"];
-              row2["QDA_SITE"] = "全部";
-              row2["QDA_QEID"] = "1";
-              dtSite1.Rows.Add(row2);
+              DataRow drTem = dtDisAddSite.NewRow();
+              drTem["QDA_QDRID"] = row["QDR_ID"];
+              drTem["QDA_SITE"] = "全部";
+              drTem["QDA_QEID"] = "1";
+              dtDisAddSite.Rows.Add(drTem);
             }
             else
             {
-              DataTable dataTable7 = OfferHelper.TurnDataTable(row1["DISPSITENAME"].ToString());
-              if (Utility.GetRowCount(dataTable7) > 0)
+              DataTable dtTemp = OfferHelper.TurnDataTable(row["DISPSITENAME"].ToString());
+              if (Utility.GetRowCount(dtTemp) > 0)
               {
-                foreach (DataRow row2 in dataTable7.Rows)
+                foreach (DataRow dr in dtTemp.Rows)
                 {
-                  DataRow row3 = dtSite1.NewRow();
-                  row3["QDA_QDRID"] = row1["QDR_ID"];
-                  row3["QDA_SITE"] = row2["DESTINATION_NAME"].ToString();
-                  row3["QDA_QEID"] = "1";
-                  dtSite1.Rows.Add(row3);
+                  DataRow drTem = dtDisAddSite.NewRow();
+                  drTem["QDA_QDRID"] = row["QDR_ID"];
+                  drTem["QDA_SITE"] = dr["DESTINATION_NAME"].ToString();
+                  drTem["QDA_QEID"] = "1";
+                  dtDisAddSite.Rows.Add(drTem);
                 }
               }
             }
-            dataTable4.ImportRow(row1);
+            dtDisAdd.ImportRow(row);
           }
         }
-        DataTable changes4 = this.dt_Disp.GetChanges(DataRowState.Modified);
-        if (Utility.GetRowCount(changes4) > 0)
+        DataTable dtAreaEdit = this.dt_Disp.GetChanges(DataRowState.Modified);
+        if (Utility.GetRowCount(dtAreaEdit) > 0)
         {
-          foreach (DataRow row1 in changes4.Rows)
+          foreach (DataRow row in dtAreaEdit.Rows)
           {
-            if (row1["DISPSITENAME"].ToString().Contains("全部"))
+            if (row["DISPSITENAME"].ToString().Contains("全部"))
             {
-              DataRow row2 = dtSite2.NewRow();
-              row2["QDA_QDRID"] = row1["QDR_ID"];
-              row2["QDA_SITE"] = "全部";
-              row2["QDA_QEID"] = "1";
-              dtSite2.Rows.Add(row2);
+              DataRow drTem = dtDisUptSite.NewRow();
+              drTem["QDA_QDRID"] = row["QDR_ID"];
+              drTem["QDA_SITE"] = "全部";
+              drTem["QDA_QEID"] = "1";
+              dtDisUptSite.Rows.Add(drTem);
             }
             else
             {
-              DataTable dataTable7 = OfferHelper.TurnDataTable(row1["DISPSITENAME"].ToString());
-              if (Utility.GetRowCount(dataTable7) > 0)
+              DataTable dtTemp = OfferHelper.TurnDataTable(row["DISPSITENAME"].ToString());
+              if (Utility.GetRowCount(dtTemp) > 0)
               {
-                foreach (DataRow row2 in dataTable7.Rows)
+                foreach (DataRow dr in dtTemp.Rows)
                 {
-                  DataRow row3 = dtSite2.NewRow();
-                  row3["QDA_QDRID"] = row1["QDR_ID"];
-                  row3["QDA_SITE"] = row2["DESTINATION_NAME"].ToString();
-                  row3["QDA_QEID"] = "1";
-                  dtSite2.Rows.Add(row3);
+                  DataRow drTem = dtDisUptSite.NewRow();
+                  drTem["QDA_QDRID"] = row["QDR_ID"];
+                  drTem["QDA_SITE"] = dr["DESTINATION_NAME"].ToString();
+                  drTem["QDA_QEID"] = "1";
+                  dtDisUptSite.Rows.Add(drTem);
                 }
               }
             }
-            dataTable5.ImportRow(row1);
+            dtDisUpt.ImportRow(row);
           }
         }
-        DataTable changes5 = this.dt_Disp.GetChanges(DataRowState.Deleted);
-        if (Utility.GetRowCount(changes5) > 0)
+        DataTable dtAreaDel = this.dt_Disp.GetChanges(DataRowState.Deleted);
+        if (Utility.GetRowCount(dtAreaDel) > 0)
         {
-          foreach (DataRow row1 in changes5.Rows)
+          foreach (DataRow row in dtAreaDel.Rows)
           {
-            DataRow row2 = dtSite3.NewRow();
-            DataRow row3 = dataTable6.NewRow();
-            row2["QDA_QDRID"] = row1["QDR_ID", DataRowVersion.Original];
-            row3["QDR_ID"] = row1["QDR_ID", DataRowVersion.Original];
-            row3["QDR_USESITE"] = row1["QDR_USESITE", DataRowVersion.Original];
-            row3["QDR_FEETYPE"] = row1["QDR_FEETYPE", DataRowVersion.Original];
-            dtSite3.Rows.Add(row2);
-            dataTable6.Rows.Add(row3);
+            DataRow drTem = dtDisDelSite.NewRow();
+            DataRow dtDisRow = dtDisDel.NewRow();
+            drTem["QDA_QDRID"] = row["QDR_ID", DataRowVersion.Original];
+            dtDisRow["QDR_ID"] = row["QDR_ID", DataRowVersion.Original];
+            dtDisRow["QDR_USESITE"] = row["QDR_USESITE", DataRowVersion.Original];
+            dtDisRow["QDR_FEETYPE"] = row["QDR_FEETYPE", DataRowVersion.Original];
+            dtDisDelSite.Rows.Add(drTem);
+            dtDisDel.Rows.Add(dtDisRow);
           }
         }
-        DataSet dataSet3 = new DataSet();
-        dtSite1.TableName = "T_FINANCE_DISAREA_ADD";
-        dataTable4.TableName = "T_FINANCE_DISPRELATION_ADD";
-        dtSite2.TableName = "T_FINANCE_DISAREA_UPT";
-        dataTable5.TableName = "T_FINANCE_DISPRELATION_UPT";
-        dtSite3.TableName = "T_FINANCE_DISAREA_DEL";
-        dataTable6.TableName = "T_FINANCE_DISPRELATION_DEL";
-        dataSet1.Tables.Add(dtSite1);
-        dataSet1.Tables.Add(dataTable4);
-        dataSet1.Tables.Add(dtSite2);
-        dataSet1.Tables.Add(dataTable5);
-        dataSet1.Tables.Add(dtSite3);
-        dataSet1.Tables.Add(dataTable6);
+        DataSet dsDisp = new DataSet();
+        dtDisAddSite.TableName = "T_FINANCE_DISAREA_ADD";
+        dtDisAdd.TableName = "T_FINANCE_DISPRELATION_ADD";
+        dtDisUptSite.TableName = "T_FINANCE_DISAREA_UPT";
+        dtDisUpt.TableName = "T_FINANCE_DISPRELATION_UPT";
+        dtDisDelSite.TableName = "T_FINANCE_DISAREA_DEL";
+        dtDisDel.TableName = "T_FINANCE_DISPRELATION_DEL";
+        massDataSet.Tables.Add(dtDisAddSite);
+        massDataSet.Tables.Add(dtDisAdd);
+        massDataSet.Tables.Add(dtDisUptSite);
+        massDataSet.Tables.Add(dtDisUpt);
+        massDataSet.Tables.Add(dtDisDelSite);
+        massDataSet.Tables.Add(dtDisDel);
         DataTable dt = this.dt_Formulas.Clone();
-        if (Utility.GetRowCount(dataTable3) > 0)
+        if (Utility.GetRowCount(dtDel) > 0)
         {
-          foreach (DataRow row1 in dataTable3.Rows)
+          foreach (DataRow row in dtDel.Rows)
           {
-            DataRow row = dt.NewRow();
-            row["FM_QEID"] = row1["QE_ID"];
-            dt.Rows.Add(row);
+            DataRow drTem = dt.NewRow();
+            drTem["FM_QEID"] = row["QE_ID"];
+            dt.Rows.Add(drTem);
           }
         }
         dt.TableName = "T_FINANCE_FORMULAS_DEL";
-        dataSet1.Tables.Add(dt);
-        DataSet dataSet4 = HttpHelper.TransData(ServerName.Offer, MethodName.saveQpriceAndDisareaAndDisprelation, JsonConvertHelper.MassDataSetConvertJson(dataSet1));
-        if (Utility.IsTranOK(dataSet4))
+        massDataSet.Tables.Add(dt);
+        DataSet dsResult = HttpHelper.TransData(ServerName.Offer, MethodName.saveQpriceAndDisareaAndDisprelation, JsonConvertHelper.MassDataSetConvertJson(massDataSet));
+        if (Utility.IsTranOK(dsResult))
         {
           XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           this.dt_Disp = OfferHelper.GetDispArea(this.strFeeType);
@@ -384,15 +384,15 @@ namespace TALTARIA
 
     private void btn_AddSendSite_Click(object sender, EventArgs e)
     {
-      object obj = this.txt_SendArea.EditValue != null ? this.txt_SendArea.EditValue : string.Empty;
-      FrmSendAreaMaintain frmSendAreaMaintain = new FrmSendAreaMaintain(this.strFeeType, obj.ToString());
+      object objInitValue = this.txt_SendArea.EditValue != null ? this.txt_SendArea.EditValue : string.Empty;
+      FrmSendAreaMaintain frmSendAreaMaintain = new FrmSendAreaMaintain(this.strFeeType, objInitValue.ToString());
       frmSendAreaMaintain.Owner = this;
       frmSendAreaMaintain.ShowDialog();
       frmSendAreaMaintain.Dispose();
       this.BindSendArea();
-      if (string.IsNullOrWhiteSpace(obj.ToString()))
+      if (string.IsNullOrWhiteSpace(objInitValue.ToString()))
         return;
-      this.txt_SendArea.EditValue = obj;
+      this.txt_SendArea.EditValue = objInitValue;
     }
 
     private void btn_AddDisArea_Click(object sender, EventArgs e)
@@ -418,9 +418,9 @@ namespace TALTARIA
         }
         if (this.tabInfo.SelectedTabPageIndex != 1)
           return;
-        DataRow focusedDataRow1 = this.gv_OverDueQprice.GetFocusedDataRow();
-        if (focusedDataRow1 != null)
-          focusedDataRow1["QDR_RELATIONSITE"] = site;
+        DataRow focusedOverDueRow = this.gv_OverDueQprice.GetFocusedDataRow();
+        if (focusedOverDueRow != null)
+          focusedOverDueRow["QDR_RELATIONSITE"] = site;
       }
       catch (Exception ex)
       {
@@ -452,9 +452,9 @@ namespace TALTARIA
         }
         if (this.tabInfo.SelectedTabPageIndex != 1)
           return;
-        DataRow focusedDataRow1 = this.gv_OverDueQprice.GetFocusedDataRow();
-        if (focusedDataRow1 != null)
-          focusedDataRow1["QE_TIMELIMITED"] = site;
+        DataRow focusedOverDueRow = this.gv_OverDueQprice.GetFocusedDataRow();
+        if (focusedOverDueRow != null)
+          focusedOverDueRow["QE_TIMELIMITED"] = site;
       }
       catch (Exception ex)
       {
@@ -472,9 +472,9 @@ namespace TALTARIA
         for (var index = 0; index < array.Length; ++index)
         {
           var strTemp = array[index];
-          var dataRow = this.dt_Site.Select(" SITE_NAME='" + strTemp.Replace("'", "''") + "'");
-          if (dataRow != null && dataRow.Length > 0)
-            select.ImportRow(dataRow[0]);
+          var drSite = this.dt_Site.Select(" SITE_NAME='" + strTemp.Replace("'", "''") + "'");
+          if (drSite != null && drSite.Length > 0)
+            select.ImportRow(drSite[0]);
         }
       }
       return select;
@@ -482,17 +482,17 @@ namespace TALTARIA
 
     public string DataSiteToString(DataTable dt)
     {
-      string empty = string.Empty;
+      string strSite = string.Empty;
       if (Utility.GetRowCount(dt) > 0)
       {
         foreach (DataRow row in dt.Rows)
         {
-          if (!string.IsNullOrWhiteSpace(empty))
-            empty += ";";
-          empty += row["SITE_NAME"].ToString();
+          if (!string.IsNullOrWhiteSpace(strSite))
+            strSite += ";";
+          strSite += row["SITE_NAME"].ToString();
         }
       }
-      return empty;
+      return strSite;
     }
 
     private void gv_UsingQprice_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
