@@ -291,8 +291,8 @@ namespace TALTARIA
                 this.txt_FM_TEXT.Focus();
                 return false;
             }
-            string str1 = txt_FM_TEXT.Text.Trim();
-            foreach (char chr in str1)
+            string strValueFM_TEXT = txt_FM_TEXT.Text.Trim();
+            foreach (char chr in strValueFM_TEXT)
             {
                 if (chr != '*' && chr != '/' && chr != '+' && chr != '-' && chr != '(' && chr != ')'
                     && chr != '0' && chr != '1' && chr != '2' && chr != '3' && chr != '4'
@@ -305,18 +305,18 @@ namespace TALTARIA
                     return false;
                 }
             }
-            str1 = str1.Replace("w", "1.4");
+            strValueFM_TEXT = strValueFM_TEXT.Replace("w", "1.4");
             try
             {
                 Regex reg = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
-                if (!reg.IsMatch(str1))
+                if (!reg.IsMatch(strValueFM_TEXT))
                 {
                     XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_TEXT.Focus();
                     return false;
                 }
                 DataTable dt = new DataTable();
-                string res = dt.Compute(str1, "").ToString();
+                string res = dt.Compute(strValueFM_TEXT, "").ToString();
             }
             catch (Exception)
             {
@@ -447,8 +447,8 @@ namespace TALTARIA
                     this.txt_FM_TEXT.Focus();
                     return false;
                 }
-                string str1 = txt_FM_TEXT.Text.Trim();
-                foreach (char chr in str1)
+                string strValueFM_TEXT = txt_FM_TEXT.Text.Trim();
+                foreach (char chr in strValueFM_TEXT)
                 {
                     if (chr != '*' && chr != '/' && chr != '+' && chr != '-' && chr != '(' && chr != ')'
                         && chr != '0' && chr != '1' && chr != '2' && chr != '3' && chr != '4'
@@ -460,18 +460,18 @@ namespace TALTARIA
                         return false;
                     }
                 }
-                str1 = str1.Replace("w", "1.4");
+                strValueFM_TEXT = strValueFM_TEXT.Replace("w", "1.4");
                 try
                 {
                     Regex reg = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
-                    if (!reg.IsMatch(str1))
+                    if (!reg.IsMatch(strValueFM_TEXT))
                     {
                         XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_TEXT.Focus();
                         return false;
                     }
                     DataTable dt = new DataTable();
-                    string res = dt.Compute(str1, "").ToString();
+                    string res = dt.Compute(strValueFM_TEXT, "").ToString();
                 }
                 catch (Exception )
                 {
