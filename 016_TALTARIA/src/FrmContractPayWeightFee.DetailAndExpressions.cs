@@ -66,10 +66,10 @@ namespace TALTARIA
                             {"FM_QEID",row["QE_ID"].ToString()} 
                         };
                         string sJson_Formulas = JsonConvertHelper.DicToTableJson(strDic, "T_FINANCE_FORMULAS_QRY");
-                        DataSet dataTable3 = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryT_FINANCE_FORMULAS, sJson_Formulas);
-                        if (Utility.IsTranOK(dataTable3))
+                        DataSet ds = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryT_FINANCE_FORMULAS, sJson_Formulas);
+                        if (Utility.IsTranOK(ds))
                         {
-                            dt_Formulas = dataTable3.Tables[0];
+                            dt_Formulas = ds.Tables[0];
                             if (dt_Formulas.Columns.Count == 0)
                             {
                                 dt_Formulas.Columns.Add("FM_ID");
@@ -127,10 +127,10 @@ namespace TALTARIA
                                 {"FM_QEID",row["QE_OLD_ID"].ToString()} 
                             };
                             string sJson_Formulas = JsonConvertHelper.DicToTableJson(strDic, "T_FINANCE_FORMULAS_QRY");
-                            DataSet dataTable3 = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryT_FINANCE_FORMULAS, sJson_Formulas);
-                            if (Utility.IsTranOK(dataTable3))
+                            DataSet ds = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryT_FINANCE_FORMULAS, sJson_Formulas);
+                            if (Utility.IsTranOK(ds))
                             {
-                                dt_Formulas = dataTable3.Tables[0];
+                                dt_Formulas = ds.Tables[0];
                                 if (dt_Formulas.Columns.Count == 0)
                                 {
                                     dt_Formulas.Columns.Add("FM_ID");

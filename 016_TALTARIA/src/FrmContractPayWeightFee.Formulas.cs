@@ -166,25 +166,25 @@ namespace TALTARIA
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
-            string[] str1 = txt_FM_EXPRESSION.Text.Trim().Split('w');
+            string[] arrExpression = txt_FM_EXPRESSION.Text.Trim().Split('w');
             string strstartweight = string.Empty;
             string strendweight = string.Empty;
-            if (str1.Length == 2)
+            if (arrExpression.Length == 2)
             {
-                string strone = str1[0];
-                string strtwo = str1[1];
+                string strone = arrExpression[0];
+                string strtwo = arrExpression[1];
                 if (strone.Contains("<") || strone.Contains("＜"))
                 {
-                    string[] str2 = strone.Replace("＜", "<").Split('<');
-                    if (str2.Length == 2)
+                    string[] arrStartExpression = strone.Replace("＜", "<").Split('<');
+                    if (arrStartExpression.Length == 2)
                     {
-                        if (str2[0].Contains("+") || str2[0].Contains("-"))
+                        if (arrStartExpression[0].Contains("+") || arrStartExpression[0].Contains("-"))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
-                        strstartweight = str2[0];
+                        strstartweight = arrStartExpression[0];
                     }
                     else
                     {
@@ -201,16 +201,16 @@ namespace TALTARIA
                 }
                 if (strtwo.Contains('≤'))
                 {
-                    string[] str3 = strtwo.Split('≤');
-                    if (str3.Length == 2)
+                    string[] arrEndExpression = strtwo.Split('≤');
+                    if (arrEndExpression.Length == 2)
                     {
-                        if (str3[1].Contains("+") || str3[1].Contains("-"))
+                        if (arrEndExpression[1].Contains("+") || arrEndExpression[1].Contains("-"))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
-                        strendweight = str3[1];
+                        strendweight = arrEndExpression[1];
                     }
                     else
                     {
@@ -273,24 +273,24 @@ namespace TALTARIA
                     {
                         continue;
                     }
-                    decimal dec1 = 0;
-                    decimal dec2 = 0;
-                    if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out dec1) && decimal.TryParse((dr["FM_ENDWEIGHT"].ToString()), out dec2))
+                    decimal startBeginWeight = 0;
+                    decimal endBeginWeight = 0;
+                    if (decimal.TryParse(dr["FM_BEGINWEIGHT"].ToString(), out startBeginWeight) && decimal.TryParse((dr["FM_ENDWEIGHT"].ToString()), out endBeginWeight))
                     {
-                        if (startWeight < dec2)
+                        if (startWeight < endBeginWeight)
                         {
                             if (flagFormulas == 1)
                             {
-                                XtraMessageBox.Show("和开始重量为" + dec1 + ",结束重量为" + dec2 + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                XtraMessageBox.Show("和开始重量为" + startBeginWeight + ",结束重量为" + endBeginWeight + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
                             if (flagFormulas == 2)
                             {
-                                DataRow dr1 = gv_Formulas.GetDataRow(gv_Formulas.FocusedRowHandle);
-                                if (dr1["FM_ID"].ToString() != dr["FM_ID"].ToString())
+                                DataRow drRow = gv_Formulas.GetDataRow(gv_Formulas.FocusedRowHandle);
+                                if (drRow["FM_ID"].ToString() != dr["FM_ID"].ToString())
                                 {
-                                    XtraMessageBox.Show("和开始重量为" + dec1 + ",结束重量为" + dec2 + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    XtraMessageBox.Show("和开始重量为" + startBeginWeight + ",结束重量为" + endBeginWeight + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     txt_FM_EXPRESSION.Focus();
                                     return false;
                                 }
@@ -375,25 +375,25 @@ namespace TALTARIA
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                string[] str1 = txt_FM_EXPRESSION.Text.Trim().Split('w');
+                string[] arrExpression = txt_FM_EXPRESSION.Text.Trim().Split('w');
                 string strstartweight = string.Empty;
                 string strendweight = string.Empty;
-                if (str1.Length == 2)
+                if (arrExpression.Length == 2)
                 {
-                    string strone = str1[0];
-                    string strtwo = str1[1];
+                    string strone = arrExpression[0];
+                    string strtwo = arrExpression[1];
                     if (strone.Contains("<") || strone.Contains("＜"))
                     {
-                        string[] str2 = strone.Replace("＜", "<").Split('<');
-                        if (str2.Length == 2)
+                        string[] arrStartExpression = strone.Replace("＜", "<").Split('<');
+                        if (arrStartExpression.Length == 2)
                         {
-                            if (str2[0].Contains("+") || str2[0].Contains("-"))
+                            if (arrStartExpression[0].Contains("+") || arrStartExpression[0].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            strstartweight = str2[0];
+                            strstartweight = arrStartExpression[0];
                         }
                         else
                         {
@@ -410,16 +410,16 @@ namespace TALTARIA
                     }
                     if (strtwo.Contains('≤'))
                     {
-                        string[] str3 = strtwo.Split('≤');
-                        if (str3.Length == 2)
+                        string[] arrEndExpression = strtwo.Split('≤');
+                        if (arrEndExpression.Length == 2)
                         {
-                            if (str3[1].Contains("+") || str3[1].Contains("-"))
+                            if (arrEndExpression[1].Contains("+") || arrEndExpression[1].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            strendweight = str3[1];
+                            strendweight = arrEndExpression[1];
                         }
                         else
                         {
