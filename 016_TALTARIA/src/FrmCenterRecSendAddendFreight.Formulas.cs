@@ -169,25 +169,25 @@ namespace TALTARIA
             }
             else
             {
-                string[] arry = txt_FM_EXPRESSION.Text.Trim().Split('w');
-                string str1 = string.Empty;
-                string str2 = string.Empty;
-                if (arry.Length == 2)
+                string[] arrExpression = txt_FM_EXPRESSION.Text.Trim().Split('w');
+                string startExpression = string.Empty;
+                string endExpression = string.Empty;
+                if (arrExpression.Length == 2)
                 {
-                    string leftTxt = arry[0];
-                    string rightTxt = arry[1];
+                    string leftTxt = arrExpression[0];
+                    string rightTxt = arrExpression[1];
                     if (leftTxt.Contains("<") || leftTxt.Contains("＜"))
                     {
-                        string[] arry2 = leftTxt.Replace("＜", "<").Split('<');
-                        if (arry2.Length == 2)
+                        string[] arrStartExpression = leftTxt.Replace("＜", "<").Split('<');
+                        if (arrStartExpression.Length == 2)
                         {
-                            if (arry2[0].Contains("+") || arry2[0].Contains("-"))
+                            if (arrStartExpression[0].Contains("+") || arrStartExpression[0].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            str1 = arry2[0];
+                            startExpression = arrStartExpression[0];
                         }
                         else
                         {
@@ -205,16 +205,16 @@ namespace TALTARIA
 
                     if (rightTxt.Contains("≤"))
                     {
-                        string[] arry3 = rightTxt.Split('≤');
-                        if (arry3.Length == 2)
+                        string[] arrEndExpression = rightTxt.Split('≤');
+                        if (arrEndExpression.Length == 2)
                         {
-                            if (arry3[1].Contains("+") || arry3[1].Contains("-"))
+                            if (arrEndExpression[1].Contains("+") || arrEndExpression[1].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            str2 = arry3[1];
+                            endExpression = arrEndExpression[1];
                         }
                         else
                         {
@@ -236,13 +236,13 @@ namespace TALTARIA
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                if (!decimal.TryParse(str1, out startWeight))
+                if (!decimal.TryParse(startExpression, out startWeight))
                 {
                     XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                if (!decimal.TryParse(str2, out endWeight))
+                if (!decimal.TryParse(endExpression, out endWeight))
                 {
                     XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
@@ -295,8 +295,8 @@ namespace TALTARIA
                                 }
                                 else if (flagFormulas == 2)
                                 {
-                                    DataRow dataRow = gv_Formulas.GetDataRow(gv_Formulas.FocusedRowHandle);
-                                    if (dataRow["FM_ID"].ToString() != dr["FM_ID"].ToString())
+                                    DataRow drRow = gv_Formulas.GetDataRow(gv_Formulas.FocusedRowHandle);
+                                    if (drRow["FM_ID"].ToString() != dr["FM_ID"].ToString())
                                     {
                                         XtraMessageBox.Show("和开始重量为" + beginWeightOther + ",结束重量为" + endWeightOther + "的记录重量范围有冲突", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                         txt_FM_EXPRESSION.Focus();
@@ -317,8 +317,8 @@ namespace TALTARIA
             }
             else
             {
-                String text = txt_FM_TEXT.Text.Trim();//公式
-                foreach (char ch in text)
+                String strValueFM_TEXT = txt_FM_TEXT.Text.Trim();//公式
+                foreach (char ch in strValueFM_TEXT)
                 {
                     //循环每个符号
                     switch (ch)
@@ -357,20 +357,20 @@ namespace TALTARIA
                             }
                     }
                 }
-                text = text.Replace("w", "1.4");
+                strValueFM_TEXT = strValueFM_TEXT.Replace("w", "1.4");
                 try
                 {
                     //正则验证表达式
                     Regex reg = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$",
                                                            RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
-                    if (!reg.IsMatch(text))
+                    if (!reg.IsMatch(strValueFM_TEXT))
                     {
                         XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txt_FM_TEXT.Focus();
                         return false;
                     }
                     //验证表达式计算值
-                    String value = new DataTable().Compute(text, "").ToString();
+                    String value = new DataTable().Compute(strValueFM_TEXT, "").ToString();
 
                 }
                 catch (Exception ex)
@@ -399,25 +399,25 @@ namespace TALTARIA
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                string[] arry = txt_FM_EXPRESSION.Text.Trim().Split('w');
-                string str1 = string.Empty;
-                string str2 = string.Empty;
-                if (arry.Length == 2)
+                string[] arrExpression = txt_FM_EXPRESSION.Text.Trim().Split('w');
+                string startExpression = string.Empty;
+                string endExpression = string.Empty;
+                if (arrExpression.Length == 2)
                 {
-                    string leftTxt = arry[0];
-                    string rightTxt = arry[1];
+                    string leftTxt = arrExpression[0];
+                    string rightTxt = arrExpression[1];
                     if (leftTxt.Contains("<") || leftTxt.Contains("＜"))
                     {
-                        string[] arry2 = leftTxt.Replace("＜", "<").Split('<');
-                        if (arry2.Length == 2)
+                        string[] arrStartExpression = leftTxt.Replace("＜", "<").Split('<');
+                        if (arrStartExpression.Length == 2)
                         {
-                            if (arry2[0].Contains("+") || arry2[0].Contains("-"))
+                            if (arrStartExpression[0].Contains("+") || arrStartExpression[0].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            str1 = arry2[0];
+                            startExpression = arrStartExpression[0];
                         }
                         else
                         {
@@ -435,16 +435,16 @@ namespace TALTARIA
 
                     if (rightTxt.Contains("≤"))
                     {
-                        string[] arry3 = rightTxt.Split('≤');
-                        if (arry3.Length == 2)
+                        string[] arrEndExpression = rightTxt.Split('≤');
+                        if (arrEndExpression.Length == 2)
                         {
-                            if (arry3[1].Contains("+") || arry3[1].Contains("-"))
+                            if (arrEndExpression[1].Contains("+") || arrEndExpression[1].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            str2 = arry3[1];
+                            endExpression = arrEndExpression[1];
                         }
                         else
                         {
@@ -466,13 +466,13 @@ namespace TALTARIA
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                if (!decimal.TryParse(str1, out startWeight))
+                if (!decimal.TryParse(startExpression, out startWeight))
                 {
                     XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                if (!decimal.TryParse(str2, out endWeight))
+                if (!decimal.TryParse(endExpression, out endWeight))
                 {
                     XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     txt_FM_EXPRESSION.Focus();
@@ -504,8 +504,8 @@ namespace TALTARIA
                 }
                 else
                 {
-                    String text = txt_FM_TEXT.Text.Trim();//公式
-                    foreach (char ch in text)
+                    String strValueFM_TEXT = txt_FM_TEXT.Text.Trim();//公式
+                    foreach (char ch in strValueFM_TEXT)
                     {
                         //循环每个符号
                         switch (ch)
@@ -544,20 +544,20 @@ namespace TALTARIA
                                 }
                         }
                     }
-                    text = text.Replace("w", "1.4");
+                    strValueFM_TEXT = strValueFM_TEXT.Replace("w", "1.4");
                     try
                     {
                         //正则验证表达式
                         Regex reg = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$",
                                                                RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
-                        if (!reg.IsMatch(text))
+                        if (!reg.IsMatch(strValueFM_TEXT))
                         {
                             XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_TEXT.Focus();
                             return false;
                         }
                         //验证表达式计算值
-                        String value = new DataTable().Compute(text, "").ToString();
+                        String value = new DataTable().Compute(strValueFM_TEXT, "").ToString();
 
                     }
                     catch (Exception ex)

@@ -181,11 +181,11 @@ namespace TALTARIA
             //获取开始和结束变量
             if (strArray.Length == 2)
             {
-                string str1 = strArray[0];
-                string str2 = strArray[1];
-                if (str1.Contains("<") || str1.Contains("＜"))
+                string strStartExpression = strArray[0];
+                string strEndExpression = strArray[1];
+                if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                 {
-                    string[] starStrArray = str1.Replace("＜", "<").Split('<');
+                    string[] starStrArray = strStartExpression.Replace("＜", "<").Split('<');
                     if (starStrArray.Length != 2)
                     {
                         XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -209,9 +209,9 @@ namespace TALTARIA
                     return false;
                 }
 
-                if (str2.Contains('≤'))
+                if (strEndExpression.Contains('≤'))
                 {
-                    string[] endStrArray = str2.Split('≤');
+                    string[] endStrArray = strEndExpression.Split('≤');
                     if (endStrArray.Length != 2)
                     {
                         XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -419,11 +419,11 @@ namespace TALTARIA
                 //获取开始和结束变量
                 if (strArray.Length == 2)
                 {
-                    string str1 = strArray[0];
-                    string str2 = strArray[1];
-                    if (str1.Contains("<") || str1.Contains("＜"))
+                    string strStartExpression = strArray[0];
+                    string strEndExpression = strArray[1];
+                    if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                     {
-                        string[] starStrArray = str1.Replace("＜", "<").Split('<');
+                        string[] starStrArray = strStartExpression.Replace("＜", "<").Split('<');
                         if (starStrArray.Length != 2)
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -447,9 +447,9 @@ namespace TALTARIA
                         return false;
                     }
 
-                    if (str2.Contains('≤'))
+                    if (strEndExpression.Contains('≤'))
                     {
-                        string[] endStrArray = str2.Split('≤');
+                        string[] endStrArray = strEndExpression.Split('≤');
                         if (endStrArray.Length != 2)
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

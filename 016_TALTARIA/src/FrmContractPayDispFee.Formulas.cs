@@ -163,22 +163,22 @@ namespace TALTARIA
                 string strExression2 = string.Empty;
                 if (strArrExpression.Length == 2)
                 {
-                    string str1 = strArrExpression[0];
-                    string str2 = strArrExpression[1];
-                    if (str1.Contains("<") || str1.Contains("＜"))
+                    string strStartExpression = strArrExpression[0];
+                    string strEndExpression = strArrExpression[1];
+                    if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                     {
-                        string str1_tmp = str1.Replace("＜", "<");
-                        string[] str1_arr = str1_tmp.Split('<');
-                        if (str1_arr.Length == 2)
+                        string replacedStartExpression = strStartExpression.Replace("＜", "<");
+                        string[] arrStartExpression = replacedStartExpression.Split('<');
+                        if (arrStartExpression.Length == 2)
                         {
 
-                            if (str1_arr[0].Contains("+") || str1_arr[0].Contains("-"))
+                            if (arrStartExpression[0].Contains("+") || arrStartExpression[0].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            strExression1 = str1_arr[0];
+                            strExression1 = arrStartExpression[0];
                         }
                         else
                         {
@@ -193,18 +193,18 @@ namespace TALTARIA
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }
-                    if (str2.Contains('≤'))
+                    if (strEndExpression.Contains('≤'))
                     {
-                        string[] str2_arr = str2.Split('≤');
-                        if (str2_arr.Length == 2)
+                        string[] arrEndExpression = strEndExpression.Split('≤');
+                        if (arrEndExpression.Length == 2)
                         {
-                            if (str2_arr[1].Contains("+") || str2_arr[1].Contains("-"))
+                            if (arrEndExpression[1].Contains("+") || arrEndExpression[1].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            strExression2 = str2_arr[1];
+                            strExression2 = arrEndExpression[1];
                         }
                         else
                         {
@@ -382,22 +382,22 @@ namespace TALTARIA
                 string strExression2 = string.Empty;
                 if (strArrExpression.Length == 2)
                 {
-                    string str1 = strArrExpression[0];
-                    string str2 = strArrExpression[1];
-                    if (str1.Contains("<") || str1.Contains("＜"))
+                    string strStartExpression = strArrExpression[0];
+                    string strEndExpression = strArrExpression[1];
+                    if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                     {
-                        string str1_tmp = str1.Replace("＜", "<");
-                        string[] str1_arr = str1_tmp.Split('<');
-                        if (str1_arr.Length == 2)
+                        string replacedStartExpression = strStartExpression.Replace("＜", "<");
+                        string[] arrStartExpression = replacedStartExpression.Split('<');
+                        if (arrStartExpression.Length == 2)
                         {
 
-                            if (str1_arr[0].Contains("+") || str1_arr[0].Contains("-"))
+                            if (arrStartExpression[0].Contains("+") || arrStartExpression[0].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            strExression1 = str1_arr[0];
+                            strExression1 = arrStartExpression[0];
                         }
                         else
                         {
@@ -412,18 +412,18 @@ namespace TALTARIA
                         txt_FM_EXPRESSION.Focus();
                         return false;
                     }
-                    if (str2.Contains('≤'))
+                    if (strEndExpression.Contains('≤'))
                     {
-                        string[] str2_arr = str2.Split('≤');
-                        if (str2_arr.Length == 2)
+                        string[] arrEndExpression = strEndExpression.Split('≤');
+                        if (arrEndExpression.Length == 2)
                         {
-                            if (str2_arr[1].Contains("+") || str2_arr[1].Contains("-"))
+                            if (arrEndExpression[1].Contains("+") || arrEndExpression[1].Contains("-"))
                             {
                                 XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 txt_FM_EXPRESSION.Focus();
                                 return false;
                             }
-                            strExression2 = str2_arr[1];
+                            strExression2 = arrEndExpression[1];
                         }
                         else
                         {

@@ -172,12 +172,12 @@ namespace TALTARIA
             string endVantity = string.Empty;
             if (strArr.Length == 2)
             {
-                string str1 = strArr[0];
-                string str2 = strArr[1];
+                string strStartExpression = strArr[0];
+                string strEndExpression = strArr[1];
 
-                if (str1.Contains("<") || str1.Contains("＜"))
+                if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                 {
-                    string[] strs = str1.Replace('＜', '<').Split('<');
+                    string[] strs = strStartExpression.Replace('＜', '<').Split('<');
                     if (strs.Length == 2)
                     {
                         if (strs[0].Contains("+") || strs[0].Contains("-"))
@@ -202,9 +202,9 @@ namespace TALTARIA
                     return false;
                 }
 
-                if (str2.Contains('≤'))
+                if (strEndExpression.Contains('≤'))
                 {
-                    string[] st = str2.Split('≤');
+                    string[] st = strEndExpression.Split('≤');
                     if (st.Length == 2)
                     {
                         if (st[1].Contains("+") || st[1].Contains("-"))
@@ -386,12 +386,12 @@ namespace TALTARIA
                 string endVantity = string.Empty;
                 if (strArr.Length == 2)
                 {
-                    string str1 = strArr[0];
-                    string str2 = strArr[1];
+                    string strStartExpression = strArr[0];
+                    string strEndExpression = strArr[1];
 
-                    if (str1.Contains("<") || str1.Contains("＜"))
+                    if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                     {
-                        string[] strs = str1.Replace('＜', '<').Split('<');
+                        string[] strs = strStartExpression.Replace('＜', '<').Split('<');
                         if (strs.Length == 2)
                         {
                             if (strs[0].Contains("+") || strs[0].Contains("-"))
@@ -416,9 +416,9 @@ namespace TALTARIA
                         return false;
                     }
 
-                    if (str2.Contains('≤'))
+                    if (strEndExpression.Contains('≤'))
                     {
-                        string[] st = str2.Split('≤');
+                        string[] st = strEndExpression.Split('≤');
                         if (st.Length == 2)
                         {
                             if (st[1].Contains("+") || st[1].Contains("-"))

@@ -220,11 +220,11 @@ namespace TALTARIA
             string endstr = string.Empty;
             if (Wstr.Length == 2)
             {
-                string str0 = Wstr[0];
-                string str1 = Wstr[1];
-                if (str0.Contains("<") || str0.Contains("＜"))
+                string strStartExpression = Wstr[0];
+                string strEndExpression = Wstr[1];
+                if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                 {
-                    string[] kg = str0.Replace("＜", "<").Split('<');
+                    string[] kg = strStartExpression.Replace("＜", "<").Split('<');
                     if (kg.Length == 2)
                     {
                         if (kg[0].Contains("+") || kg[0].Contains("-"))
@@ -245,9 +245,9 @@ namespace TALTARIA
                         return false;
                     }
 
-                    if (str1.Contains('≤'))
+                    if (strEndExpression.Contains('≤'))
                     {
-                        string[] eKg = str1.Split('≤');
+                        string[] eKg = strEndExpression.Split('≤');
                         if (eKg.Length == 2)
                         {
                             if (eKg[1].Contains("+") || eKg[1].Contains("-"))

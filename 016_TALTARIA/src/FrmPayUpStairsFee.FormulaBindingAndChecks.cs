@@ -201,20 +201,20 @@ namespace TALTARIA
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
-            var str = txt_FM_EXPRESSION.Text.Trim().Split('w');
+            var arrExpression = txt_FM_EXPRESSION.Text.Trim().Split('w');
 
             string beginStrWeight = string.Empty;
             string endStrWeight = string.Empty;
-            if (str.Length == 2)
+            if (arrExpression.Length == 2)
             {
-                var str1 = str[0];
-                var str2 = str[1];
-                if (str1.Contains("<") || str1.Contains("＜"))
+                var strStartExpression = arrExpression[0];
+                var strEndExpression = arrExpression[1];
+                if (strStartExpression.Contains("<") || strStartExpression.Contains("＜"))
                 {
-                    var str3 = str1.Replace("＜", "<").Split('<');
-                    if (str3.Length == 2)
+                    var arrStartExpression = strStartExpression.Replace("＜", "<").Split('<');
+                    if (arrStartExpression.Length == 2)
                     {
-                        if (str3[0].Contains("+") || str3[0].Contains("-"))
+                        if (arrStartExpression[0].Contains("+") || arrStartExpression[0].Contains("-"))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
@@ -222,7 +222,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            beginStrWeight = str3[0];
+                            beginStrWeight = arrStartExpression[0];
                         }
                     }
                     else
@@ -238,12 +238,12 @@ namespace TALTARIA
                     txt_FM_EXPRESSION.Focus();
                     return false;
                 }
-                if (str2.Contains('≤'))
+                if (strEndExpression.Contains('≤'))
                 {
-                    var str3 = str2.Split('≤');
-                    if (str3.Length == 2)
+                    var arrEndExpression = strEndExpression.Split('≤');
+                    if (arrEndExpression.Length == 2)
                     {
-                        if (str3[1].Contains("+") || str3[1].Contains("-"))
+                        if (arrEndExpression[1].Contains("+") || arrEndExpression[1].Contains("-"))
                         {
                             XtraMessageBox.Show("重量范围输入格式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
@@ -251,7 +251,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            endStrWeight = str3[1];
+                            endStrWeight = arrEndExpression[1];
                         }
                     }
                     else

@@ -210,7 +210,7 @@ namespace TALTARIA
             }
             //验证重量
             string[] strs = txt_FM_EXPRESSION.Text.Trim().Split('w');
-            string str1 = string.Empty, str2 = string.Empty;
+            string startExpression = string.Empty, endExpression = string.Empty;
             if (strs.Length == 2)
             {
                 string strL = strs[0];
@@ -228,7 +228,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            str1 = strl[0];
+                            startExpression = strl[0];
                         }
                     }
                     else
@@ -257,7 +257,7 @@ namespace TALTARIA
                         }
                         else
                         {
-                            str2 = strr[1];
+                            endExpression = strr[1];
                         }
                     }
                     else
@@ -280,13 +280,13 @@ namespace TALTARIA
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
-            if (!decimal.TryParse(str1, out startWeight))
+            if (!decimal.TryParse(startExpression, out startWeight))
             {
                 XtraMessageBox.Show("开始重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txt_FM_EXPRESSION.Focus();
                 return false;
             }
-            if (!decimal.TryParse(str2, out endWeight))
+            if (!decimal.TryParse(endExpression, out endWeight))
             {
                 XtraMessageBox.Show("结束重量输入错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txt_FM_EXPRESSION.Focus();
