@@ -190,14 +190,14 @@ namespace TALTARIA
         public override void Add()
         {
             Utility.ClearForm(this.groupControl1.Controls);
-            string text1 = OfferHelper.AddDispRelation(this.dt_Disp, this.strFeeType);
+            string dispId = OfferHelper.AddDispRelation(this.dt_Disp, this.strFeeType);
             Dictionary<string, string> relationColumns = new Dictionary<string, string>();
             relationColumns.Add("QE_USERSITENAME", BaseInfoCommon.CurrentUser.OWNER_SITE);
             relationColumns.Add("QE_USERSITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
             relationColumns.Add("QE_SITECENTER", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
             relationColumns.Add("QE_STARTUP", "1");
             relationColumns.Add("QE_FEETYPE", this.strFeeType);
-            relationColumns.Add("QDA_QDRID", text1);
+            relationColumns.Add("QDA_QDRID", dispId);
             relationColumns.Add("QE_WEIGHTTYPE", "实际重量");
             relationColumns.Add("QE_PRICETYPE", "四舍五入");
             relationColumns.Add("QE_CLASS", "汽运");

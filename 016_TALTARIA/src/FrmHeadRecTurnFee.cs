@@ -380,14 +380,14 @@ namespace TALTARIA
 		public override void Add()
 		{
 			Utility.ClearForm(groupControl1.Controls);
-			string text = OfferHelper.AddDispRelation(dt_Disp, strFeeType);
+			string dispId = OfferHelper.AddDispRelation(dt_Disp, strFeeType);
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			dictionary.Add("QE_USERSITENAME", BaseInfoCommon.CurrentUser.OWNER_SITE);
 			dictionary.Add("QE_USERSITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
 			dictionary.Add("QE_SITECENTER", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
 			dictionary.Add("QE_STARTUP", "1");
 			dictionary.Add("QE_FEETYPE", strFeeType);
-			dictionary.Add("QDA_QDRID", text);
+			dictionary.Add("QDA_QDRID", dispId);
 			dictionary.Add("QE_WEIGHTTYPE", "实际重量");
 			dictionary.Add("QE_PRICETYPE", "四舍五入");
 			dictionary.Add("QE_CLASS", "汽运");

@@ -207,14 +207,14 @@ namespace TALTARIA
         public override void Add()
         {
             Utility.ClearForm(groupControl1.Controls);
-            string str = OfferHelper.AddDispRelation(dt_Disp, strFeeType);
+            string dispId = OfferHelper.AddDispRelation(dt_Disp, strFeeType);
             Dictionary<string, string> d = new Dictionary<string, string>();
             d.Add("QE_USERSITENAME", BaseInfoCommon.CurrentUser.OWNER_SITE);
             d.Add("QE_USERSITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
             d.Add("QE_SITECENTER", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
             d.Add("QE_STARTUP", "1");
             d.Add("QE_FEETYPE", strFeeType);
-            d.Add("QDA_QDRID", str);
+            d.Add("QDA_QDRID", dispId);
             d.Add("QE_WEIGHTTYPE", "实际重量");
             d.Add("QE_PRICETYPE", "四舍五入");
             d.Add("QE_CLASS", "汽运");

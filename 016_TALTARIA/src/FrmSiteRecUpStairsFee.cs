@@ -186,14 +186,14 @@ namespace TALTARIA {
 
         public override void Add() {
             Utility.ClearForm(this.groupControl1.Controls);
-            string empty = OfferHelper.AddDispRelation(this.dt_Disp, this.strFeeType);
+            string dispId = OfferHelper.AddDispRelation(this.dt_Disp, this.strFeeType);
             Dictionary<string, string> dicInfo = new Dictionary<string, string>();
             dicInfo.Add("QE_USERSITENAME", BaseInfoCommon.CurrentUser.OWNER_SITE);
             dicInfo.Add("QE_USERSITECODE", BaseInfoCommon.CurrentUser.SITE_CODE);
             dicInfo.Add("QE_SITECENTER", BaseInfoCommon.CurrentUser.SUPERIOR_FINANCE_CENTER);
             dicInfo.Add("QE_STARTUP", "1");
             dicInfo.Add("QE_FEETYPE", this.strFeeType);
-            dicInfo.Add("QDA_QDRID", empty);
+            dicInfo.Add("QDA_QDRID", dispId);
             dicInfo.Add("QE_WEIGHTTYPE", "实际重量");
             dicInfo.Add("QE_PRICETYPE", "四舍五入");
             dicInfo.Add("QE_CLASS", "汽运");
