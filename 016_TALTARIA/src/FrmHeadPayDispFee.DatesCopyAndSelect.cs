@@ -172,13 +172,13 @@ namespace TALTARIA
 
                     string strName = drEdit["QE_NAME"].ToString();
                     int intLength = strName.Length;
-                    string str1 = GetStrName(strName, intLength);
-                    if (str1.Length > 25)
+                    string newName = GetStrName(strName, intLength);
+                    if (newName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-                    dt.Rows[0]["QE_NAME"] = str1;
+                    dt.Rows[0]["QE_NAME"] = newName;
                     indexCpoy = 0;
                     dt.Rows[0]["QE_COPY_INDEX"] = "1";
                     dt.Rows[0]["QE_OLD_ID"] = drEdit["QE_ID"].ToString();
@@ -237,13 +237,13 @@ namespace TALTARIA
 
                     string strName = drEdit["QE_NAME"].ToString();
                     int intLength = strName.Length;
-                    string str1 = GetStrName(strName, intLength);
-                    if (str1.Length > 25)
+                    string newName = GetStrName(strName, intLength);
+                    if (newName.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-                    dt.Rows[0]["QE_NAME"] = str1;
+                    dt.Rows[0]["QE_NAME"] = newName;
                     indexCpoy = 0;
                     dt.Rows[0]["QE_COPY_INDEX"] = "1";
                     dt.Rows[0]["QE_OLD_ID"] = drEdit["QE_ID"].ToString();
@@ -348,13 +348,13 @@ namespace TALTARIA
 
                         string strName = dr["QE_NAME"].ToString();
                         int intLength = strName.Length;
-                        string str1 = GetStrName(strName, intLength);
-                        if (str1.Length > 25)
+                        string newName = GetStrName(strName, intLength);
+                        if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             break;
                         }
-                        dr["QE_NAME"] = str1;
+                        dr["QE_NAME"] = newName;
                         indexCpoy = 0;
 
                         DataRow[] drs = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
@@ -422,13 +422,13 @@ namespace TALTARIA
 
                         string strName = dr["QE_NAME"].ToString();
                         int intLength = strName.Length;
-                        string str1 = GetStrName(strName, intLength);
-                        if (str1.Length > 25)
+                        string newName = GetStrName(strName, intLength);
+                        if (newName.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             break;
                         }
-                        dr["QE_NAME"] = str1;
+                        dr["QE_NAME"] = newName;
                         indexCpoy = 0;
 
                         DataRow[] drs = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"].ToString() + "'");
