@@ -197,8 +197,8 @@ namespace TALTARIA
                             else
                             {
                                 string disPgh = string.Empty;
-                                string str01 = drDisp["DISPSITENAME"].ToString().Trim().Trim(';');
-                                string[] tmep = str01.Split(';');
+                                string strTemp = drDisp["DISPSITENAME"].ToString().Trim().Trim(';');
+                                string[] tmep = strTemp.Split(';');
                                 int isTure = 0;
                                 foreach (string row in tmep)
                                 {

@@ -224,10 +224,10 @@ namespace TALTARIA
 
                                 string str = string.Empty;
                                 //字符传转数组
-                                string str2 = ndr["DISPSITENAME"].ToString();
-                                string[] str1 = str2.Trim().Trim(';').Split(';');
+                                string strTemp = ndr["DISPSITENAME"].ToString();
+                                string[] strNames = strTemp.Trim().Trim(';').Split(';');
                                 int x = 0;
-                                foreach (string dstr in str1)
+                                foreach (string dstr in strNames)
                                 {
                                     foreach (DataRow drr in dlg.dtDisp.Rows)
                                     {
