@@ -423,9 +423,9 @@ namespace TALTARIA
         public override void Exit()
         {
 
-            bool flag1 = dt_usingResult.GetChanges().GetRowCount() > 0;
-            bool flag2 = dt_overResult.GetChanges().GetRowCount() > 0;
-            if (flag1 || flag2)
+            bool usingChanged = dt_usingResult.GetChanges().GetRowCount() > 0;
+            bool overChanged = dt_overResult.GetChanges().GetRowCount() > 0;
+            if (usingChanged || overChanged)
             {
                 if (XtraMessageBox.Show("有数据未保存，确定关闭吗？", ShowMessage.SystemTips, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
                 {
