@@ -203,8 +203,8 @@ namespace TALTARIA
         #region 查询重复
         private void sb_Check_Click(object sender, EventArgs e)
         {
-            bool flag1 = ValitDataBox();
-            if (!flag1)
+            bool isSuccess = ValitDataBox();
+            if (!isSuccess)
             {
                 return;
             }
