@@ -282,7 +282,7 @@ namespace TALTARIA
 
         public override void Delete()
         {
-            DataRow dataRow;
+            DataRow dr;
             if (tabInfo.SelectedTabPageIndex == 0)
             {
                 if (gv_UsingQprice.GetSelectedRows().Length > 0)
@@ -291,10 +291,10 @@ namespace TALTARIA
                     {
                         this.curDataSource1.DeleteData();
 
-                        dataRow = gv_UsingQprice.GetFocusedDataRow();
-                        if (dataRow != null)
+                        dr = gv_UsingQprice.GetFocusedDataRow();
+                        if (dr != null)
                         {
-                            LoadDetail(dataRow);
+                            LoadDetail(dr);
                         }
                     }
                 }

@@ -299,10 +299,10 @@ namespace TALTARIA
                     if (XtraMessageBox.Show("你确定要删除选中的数据吗？", "系统提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     {
                         this.curDataSource1.DeleteData();
-                        DataRow dataRow = this.gv_UsingQprice.GetFocusedDataRow();
-                        if (dataRow != null)
+                        DataRow dr = this.gv_UsingQprice.GetFocusedDataRow();
+                        if (dr != null)
                         {
-                            LoadDetail(dataRow);
+                            LoadDetail(dr);
                         }
                     }
                 }
