@@ -496,8 +496,8 @@ namespace TALTARIA
         /// </summary>
         private void txt_DispArea_EditValueChanged(object sender, EventArgs e)
         {
-            string text = this.txt_DispArea.Text.Trim();
-            if (text != "--请选择--")
+            string strDisp = this.txt_DispArea.Text.Trim();
+            if (strDisp != "--请选择--")
             {
                 string strCode = this.txt_DispArea.EditValue.ToString();
                 GetDispSite(strCode);
