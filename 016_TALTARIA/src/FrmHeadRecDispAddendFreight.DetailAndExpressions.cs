@@ -478,10 +478,10 @@ namespace TALTARIA
         {
             if (!string.IsNullOrWhiteSpace(me_SiteText.Text))
             {
-                string text = this.me_SiteText.Text;
+                string strText = this.me_SiteText.Text;
                 string[] userInformation = new string[] {BaseInfoCommon.CurrentUser.OWNER_SITE, BaseInfoCommon.CurrentUser.EMPLOYEE_NAME };
                 XrReportCenterBigGoods report = new XrReportCenterBigGoods(userInformation);
-                DataTable dt = OfferHelper.TurnDataTable(text);
+                DataTable dt = OfferHelper.TurnDataTable(strText);
                 report.DataSource = dt;
                 report.DataMember = dt.TableName;
                 report.DataAdapter = dt;
