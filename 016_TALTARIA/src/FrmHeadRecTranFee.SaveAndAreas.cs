@@ -514,11 +514,11 @@ namespace TALTARIA
         {
             try
             {
-                string text = me_SiteText.Text;
-                if (!text.Contains("全部"))
+                string strSite = me_SiteText.Text;
+                if (!strSite.Contains("全部"))
                 {
                     
-                    DataTable dt = OfferHelper.TurnDataTable(text);
+                    DataTable dt = OfferHelper.TurnDataTable(strSite);
 
                     FrmDispTreeSite frm = new FrmDispTreeSite();
                     frm.dt_result = dt;
@@ -526,15 +526,15 @@ namespace TALTARIA
                     dt = frm.dt_result;
                     frm.Dispose();
 
-                    text = OfferHelper.DataSiteToString(dt);
-                    me_SiteText.Text = text; 
+                    strSite = OfferHelper.DataSiteToString(dt);
+                    me_SiteText.Text = strSite; 
                 }
                 if (tabInfo.SelectedTabPageIndex == 0)
                 {
                     DataRow dr = gv_UsingQprice.GetFocusedDataRow();
                     if (dr != null)
                     {
-                        dr["QDR_RELATIONSITE"] = text;
+                        dr["QDR_RELATIONSITE"] = strSite;
                     } 
                 }
                 if (tabInfo.SelectedTabPageIndex == 1)
@@ -542,7 +542,7 @@ namespace TALTARIA
                     DataRow dr = gv_OverDueQprice.GetFocusedDataRow();
                     if (dr != null)
                     {
-                        dr["QDR_RELATIONSITE"] = text;
+                        dr["QDR_RELATIONSITE"] = strSite;
                     } 
                 }
                 
