@@ -287,8 +287,8 @@ namespace TALTARIA
 							}
 							if (flagFormulas == 2)
 							{
-								DataRow dataRow = gv_Formulas.GetDataRow(gv_Formulas.FocusedRowHandle);
-								if (dataRow["FM_ID"].ToString() != dr["FM_ID"].ToString())
+								DataRow drRow = gv_Formulas.GetDataRow(gv_Formulas.FocusedRowHandle);
+								if (drRow["FM_ID"].ToString() != dr["FM_ID"].ToString())
 								{
 									XtraMessageBox.Show("和开始重量为" + start + ",结束重量为" + end + "的记录重量范围有冲突", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 									txt_FM_EXPRESSION.Focus();
@@ -301,16 +301,16 @@ namespace TALTARIA
 			}
 
 			//计算公式处理
-			string text = string.Empty;
+			string strValueFM_TEXT = string.Empty;
 			if (string.IsNullOrEmpty(txt_FM_TEXT.Text.Trim()))
 			{
 				XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 				txt_FM_TEXT.Focus();
 				return false;
 			}
-			text = txt_FM_TEXT.Text.Trim();
+			strValueFM_TEXT = txt_FM_TEXT.Text.Trim();
 			//判断输入字符
-			foreach (var c in text)
+			foreach (var c in strValueFM_TEXT)
 			{
 				switch (c)
 				{
@@ -343,18 +343,18 @@ namespace TALTARIA
 						return false;
 				}
 			}
-			text = text.Replace("w","1.4");
+			strValueFM_TEXT = strValueFM_TEXT.Replace("w","1.4");
 			//验证是否为合法的公式
 			try
 			{
 				Regex reg = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
-				if (!reg.IsMatch(text))
+				if (!reg.IsMatch(strValueFM_TEXT))
 				{
 					XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 					txt_FM_TEXT.Focus();
 					return false;
 				}
-				var value = new DataTable().Compute(text, "").ToString();
+				var value = new DataTable().Compute(strValueFM_TEXT, "").ToString();
 			}
 			catch (Exception)
 			{
@@ -480,16 +480,16 @@ namespace TALTARIA
 					txt_FM_EXPRESSION.Focus();
 					return false;
 				}
-				string text = string.Empty;
+				string strValueFM_TEXT = string.Empty;
 				if (string.IsNullOrEmpty(txt_FM_TEXT.Text.Trim()))
 				{
 					XtraMessageBox.Show("计算公式不能为空！！！", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 					txt_FM_TEXT.Focus();
 					return false;
 				}
-				text = txt_FM_TEXT.Text.Trim();
+				strValueFM_TEXT = txt_FM_TEXT.Text.Trim();
 				//判断输入字符
-				foreach (var c in text)
+				foreach (var c in strValueFM_TEXT)
 				{
 					switch (c)
 					{
@@ -522,18 +522,18 @@ namespace TALTARIA
 							return false;
 					}
 				}
-				text = text.Replace("w", "1.4");
+				strValueFM_TEXT = strValueFM_TEXT.Replace("w", "1.4");
 				//验证是否为合法的公式
 				try
 				{
 					Regex reg = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
-					if (!reg.IsMatch(text))
+					if (!reg.IsMatch(strValueFM_TEXT))
 					{
 						XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 						txt_FM_TEXT.Focus();
 						return false;
 					}
-					var value = new DataTable().Compute(text, "").ToString();
+					var value = new DataTable().Compute(strValueFM_TEXT, "").ToString();
 				}
 				catch (Exception)
 				{

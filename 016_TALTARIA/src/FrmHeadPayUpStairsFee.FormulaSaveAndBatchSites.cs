@@ -137,8 +137,8 @@ namespace TALTARIA
                     return false;
                 }
                 //验证计算公式
-                string text = txt_FM_TEXT.Text.Trim();
-                foreach (char s in text)
+                string strValueFM_TEXT = txt_FM_TEXT.Text.Trim();
+                foreach (char s in strValueFM_TEXT)
                 {
                     if (s != '*' && s != '/' && s != '+' && s != '-' && s != '(' && s != ')' && s != '0' && s != '1' && s != '2' && s != '3' && s != '4' && s != '5' && s != '6' 
                         && s != '7' && s != '8' && s != '9' && s != 'w' && s!= '.' && s != ',' && s!= 'r' && s!= 'e' && s != 'x' && s!='i')
@@ -148,19 +148,19 @@ namespace TALTARIA
                         return false;
                     }
                 }
-                text = text.Replace("w", "1.4");
+                strValueFM_TEXT = strValueFM_TEXT.Replace("w", "1.4");
                 try
                 {
                     System.Text.RegularExpressions.Regex regx =
                    new System.Text.RegularExpressions.Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$",
                System.Text.RegularExpressions.RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
-                    if (!regx.IsMatch(text))
+                    if (!regx.IsMatch(strValueFM_TEXT))
                     {
                         XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         txt_FM_TEXT.Focus();
                         return false;
                     }
-                    string r = new DataTable().Compute(text, "").ToString();
+                    string r = new DataTable().Compute(strValueFM_TEXT, "").ToString();
                 }
                 catch (Exception)
                 {
