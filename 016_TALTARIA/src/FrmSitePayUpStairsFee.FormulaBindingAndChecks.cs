@@ -73,26 +73,26 @@ namespace TALTARIA
         {
             try
             {
-                DataRow dataRow = null;
+                DataRow focusedRow = null;
                 if (tabInfo.SelectedTabPageIndex == 0)
                 {//使用的报价
-                    dataRow = gv_UsingQprice.GetDataRow(gv_UsingQprice.FocusedRowHandle);
+                    focusedRow = gv_UsingQprice.GetDataRow(gv_UsingQprice.FocusedRowHandle);
                 }
                 else if (tabInfo.SelectedTabPageIndex == 1)
                 {//已作废的报价
-                    dataRow = gv_OverDueQprice.GetDataRow(gv_OverDueQprice.FocusedRowHandle);
+                    focusedRow = gv_OverDueQprice.GetDataRow(gv_OverDueQprice.FocusedRowHandle);
                 }
-                if (dataRow != null)
+                if (focusedRow != null)
                 {
                     Dictionary<string, string> dic = new Dictionary<string, string>();
                     dic.Add("UPDATESTATUS", "1");
                     if (i == 0)
                     {
-                        dic.Add("FM_QEID", dataRow["QE_ID"].ToString());
+                        dic.Add("FM_QEID", focusedRow["QE_ID"].ToString());
                     }
                     else
                     {
-                        dic.Add("FM_QEID", dataRow["QE_OLD_ID"].ToString());
+                        dic.Add("FM_QEID", focusedRow["QE_OLD_ID"].ToString());
                     }
                     string json = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_FORMULAS_QRY");
                     DataSet ds = HttpHelper.TransData(ServerName.SERVER_OFFER, MethodName.qryT_FINANCE_FORMULAS, json);
@@ -179,11 +179,11 @@ namespace TALTARIA
             decimal zzz = 0;
             if (Utility.GetRowCount(dt_Formulas) > 0)
             {
-                foreach (DataRow dataRow in dt_Formulas.Rows)
+                foreach (DataRow dr in dt_Formulas.Rows)
                 {
-                    if (dataRow.RowState == DataRowState.Deleted) continue;
+                    if (dr.RowState == DataRowState.Deleted) continue;
                     decimal end = 0;
-                    if (decimal.TryParse(dataRow["FM_ENDWEIGHT"].ToString(), out end))
+                    if (decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out end))
                     {
                         if (end>zzz)
                         {

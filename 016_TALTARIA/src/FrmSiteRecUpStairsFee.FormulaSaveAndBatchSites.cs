@@ -239,11 +239,11 @@ namespace TALTARIA
             #region 添加
 
             #region 参数初始化
-            DataRow dataRow = null;
-            dataRow = this.gv_UsingQprice.GetDataRow(this.gv_UsingQprice.FocusedRowHandle);
+            DataRow focusedRow = null;
+            focusedRow = this.gv_UsingQprice.GetDataRow(this.gv_UsingQprice.FocusedRowHandle);
             #endregion
 
-            if (dataRow != null)
+            if (focusedRow != null)
             {
                 flagFormulas = 1;
                 if (this.dt_Formulas == null || Utility.GetRowCount(this.dt_Formulas) <= 0)
@@ -267,8 +267,8 @@ namespace TALTARIA
                 var exp = this.GetMaxEndWeight().ToString() + "<w≤";
                 dictionary["FM_EXPRESSION"] = exp;
                 dictionary["FM_FLAG"] = "1";
-                dictionary["FM_QEID"] = dataRow["QE_ID"].ToString();
-                dictionary["FM_QENAME"] = dataRow["QE_NAME"].ToString();
+                dictionary["FM_QEID"] = focusedRow["QE_ID"].ToString();
+                dictionary["FM_QENAME"] = focusedRow["QE_NAME"].ToString();
                 dictionary["FM_TYPE"] = this.strFeeType;
 
                 this.curDataSource3.AddData(dictionary);
