@@ -505,16 +505,16 @@ namespace TALTARIA
         /// </summary>
         private void btn_AddSendSite_Click(object sender, EventArgs e)
         {
-            object obj = txt_SendArea.EditValue == null ? string.Empty : txt_SendArea.EditValue;
-            FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, obj.ToString());//派送区域设置
+            object objInitValue = txt_SendArea.EditValue == null ? string.Empty : txt_SendArea.EditValue;
+            FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, objInitValue.ToString());//派送区域设置
             frm.Owner = this;//指定弹出窗口父窗体
             frm.ShowDialog();
             frm.Dispose();
             //重新绑定派送区域科目
             BindSendArea();
-            if (!string.IsNullOrWhiteSpace(obj.ToString()))
+            if (!string.IsNullOrWhiteSpace(objInitValue.ToString()))
             {
-                txt_SendArea.EditValue = obj;
+                txt_SendArea.EditValue = objInitValue;
             }
         }
         /// <summary>

@@ -470,14 +470,14 @@ namespace TALTARIA
 
         private void btn_AddSendSite_Click(object sender, EventArgs e)
         {
-            object obj = txt_SendArea.EditValue == null ? string.Empty : txt_SendArea.EditValue;
-            FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, obj.ToString());
+            object objInitValue = txt_SendArea.EditValue == null ? string.Empty : txt_SendArea.EditValue;
+            FrmSendAreaMaintain frm = new FrmSendAreaMaintain(strFeeType, objInitValue.ToString());
             frm.Owner = this;
             frm.ShowDialog();
             frm.Dispose();
             BindSendArea();
-            if (!string.IsNullOrWhiteSpace(obj.ToString()))
-                txt_SendArea.EditValue = obj;
+            if (!string.IsNullOrWhiteSpace(objInitValue.ToString()))
+                txt_SendArea.EditValue = objInitValue;
         }
 
         private void btn_AddDisArea_Click(object sender, EventArgs e)
