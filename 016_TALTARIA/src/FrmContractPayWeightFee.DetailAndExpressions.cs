@@ -200,10 +200,10 @@ namespace TALTARIA
                     };
 
                     string strJson = JsonConvertHelper.DicToTableJson(strDic, "T_FINANCE_QPRICE_QRY");
-                    DataSet dataTable = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryRepeatQprice, strJson);
-                    if (Utility.IsTranOK(dataTable) && Utility.GetRowCount(dataTable.Tables[0]) > 0)
+                    DataSet ds = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryRepeatQprice, strJson);
+                    if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds.Tables[0]) > 0)
                     {
-                        dt_usingResult = dataTable.Tables[0];
+                        dt_usingResult = ds.Tables[0];
                         //使用报价查重标记
                         DataRow[] drArray = dt_usingResult.Select("HINT_INDEX = '1'");
 
@@ -230,7 +230,7 @@ namespace TALTARIA
 
                         gc_UsingQprice.DataSource = dt_usingResult;
                     }
-                    else if (!Utility.IsTranOK(dataTable))
+                    else if (!Utility.IsTranOK(ds))
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -253,10 +253,10 @@ namespace TALTARIA
                     };
 
                     string strJson = JsonConvertHelper.DicToTableJson(strDic, "T_FINANCE_QPRICE_QRY");
-                    DataSet dataTable = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryRepeatQprice, strJson);
-                    if (Utility.IsTranOK(dataTable) && Utility.GetRowCount(dataTable.Tables[0]) > 0)
+                    DataSet ds = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryRepeatQprice, strJson);
+                    if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds.Tables[0]) > 0)
                     {
-                        dt_overResult = dataTable.Tables[0];
+                        dt_overResult = ds.Tables[0];
                         //过期报价查重标记.
                         DataRow[] drArray = dt_overResult.Select("HINT_INDEX = '1'");
 
@@ -287,7 +287,7 @@ namespace TALTARIA
 
                         gc_OverDueQprice.DataSource = dt_overResult;
                     }
-                    else if (!Utility.IsTranOK(dataTable))
+                    else if (!Utility.IsTranOK(ds))
                     {
                         XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -450,13 +450,13 @@ namespace TALTARIA
                 dtCreate.TableName = "T_FINANCE_FORMULAS_ADD";
                 dtEdit.TableName = "T_FINANCE_FORMULAS_UPT";
                 dtDelete.TableName = "T_FINANCE_FORMULAS_DEL";
-                DataSet dataSet = new DataSet();
-                dataSet.Tables.Add(dtCreate);
-                dataSet.Tables.Add(dtEdit);
-                dataSet.Tables.Add(dtDelete);
-                string dataSetToJson = JsonConvertHelper.MassDataSetConvertJson(dataSet);
-                DataSet dataTable = HttpHelper.TransData(ServerName.V2_Echo, MethodName.saveFormulas, dataSetToJson);
-                if (Utility.IsTranOK(dataTable))
+                DataSet ds = new DataSet();
+                ds.Tables.Add(dtCreate);
+                ds.Tables.Add(dtEdit);
+                ds.Tables.Add(dtDelete);
+                string dataSetToJson = JsonConvertHelper.MassDataSetConvertJson(ds);
+                DataSet dsResult = HttpHelper.TransData(ServerName.V2_Echo, MethodName.saveFormulas, dataSetToJson);
+                if (Utility.IsTranOK(dsResult))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -726,11 +726,11 @@ namespace TALTARIA
                         };
 
                     string strJson = JsonConvertHelper.DicToTableJson(strDic, "T_FINANCE_DISAREA_QRY");
-                    DataSet dataTable = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryT_FINANCE_DISAREA, strJson);
-                    if (Utility.IsTranOK(dataTable) && Utility.GetRowCount(dataTable) > 0)
+                    DataSet ds = HttpHelper.TransData(ServerName.V2_Echo, MethodName.qryT_FINANCE_DISAREA, strJson);
+                    if (Utility.IsTranOK(ds) && Utility.GetRowCount(ds) > 0)
                     {
                         string strResult = string.Empty;
-                        DataTable strSite = dataTable.Tables[0];
+                        DataTable strSite = ds.Tables[0];
 
                         foreach (DataRow row in strSite.Rows)
                         {
