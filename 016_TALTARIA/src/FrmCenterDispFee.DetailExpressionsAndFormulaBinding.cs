@@ -268,15 +268,15 @@ namespace TALTARIA
                 dtUpdate.TableName = "T_FINANCE_FORMULAS_ADD";
                 dtEdit.TableName = "T_FINANCE_FORMULAS_UPT";
                 dtDel.TableName = "T_FINANCE_FORMULAS_DEL";
-                DataSet dataSet = new DataSet();
-                dataSet.Tables.Add(dtUpdate);
-                dataSet.Tables.Add(dtEdit);
-                dataSet.Tables.Add(dtDel);
+                DataSet ds = new DataSet();
+                ds.Tables.Add(dtUpdate);
+                ds.Tables.Add(dtEdit);
+                ds.Tables.Add(dtDel);
 
-                string strJson = JsonConvertHelper.MassDataSetConvertJson(dataSet);
+                string strJson = JsonConvertHelper.MassDataSetConvertJson(ds);
 
-                DataSet obj = HttpHelper.TransData(ServerName.SRVCENTER, MethodName.saveFormulas, strJson);
-                if (Utility.IsTranOK(obj))
+                DataSet dsResult = HttpHelper.TransData(ServerName.SRVCENTER, MethodName.saveFormulas, strJson);
+                if (Utility.IsTranOK(dsResult))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     flagFormulas = 0;
@@ -382,10 +382,10 @@ namespace TALTARIA
 
                 string[] parament = new string[] { BaseInfoCommon.CurrentUser.OWNER_SITE, BaseInfoCommon.CurrentUser.EMPLOYEE_NAME };
                 XrReportCenterBigGoods rpt = new XrReportCenterBigGoods(parament);
-                DataTable dataTable = OfferHelper.TurnDataTable(strSiteStr);
-                rpt.DataSource = dataTable;
-                rpt.DataMember = dataTable.TableName;
-                rpt.DataAdapter = dataTable;
+                DataTable dt = OfferHelper.TurnDataTable(strSiteStr);
+                rpt.DataSource = dt;
+                rpt.DataMember = dt.TableName;
+                rpt.DataAdapter = dt;
                 rpt.ShowPreview();
             }
             else

@@ -374,11 +374,11 @@ namespace TALTARIA
                 dt_add.TableName = "T_FINANCE_FORMULAS_ADD";
                 dt_upd.TableName = "T_FINANCE_FORMULAS_UPT";
                 dt_del.TableName = "T_FINANCE_FORMULAS_DEL";
-                DataSet dataSet = new DataSet();
-                dataSet.Tables.Add(dt_add);
-                dataSet.Tables.Add(dt_upd);
-                dataSet.Tables.Add(dt_del);
-                string strjson = JsonConvertHelper.MassDataSetConvertJson(dataSet);
+                DataSet ds = new DataSet();
+                ds.Tables.Add(dt_add);
+                ds.Tables.Add(dt_upd);
+                ds.Tables.Add(dt_del);
+                string strjson = JsonConvertHelper.MassDataSetConvertJson(ds);
                 DataSet dsTrans = HttpHelper.TransData(ServerName.OFFERSERVER, MethodName.saveFormulas, strjson);
                 if (Utility.IsTranOK(dsTrans))
                 {
