@@ -171,8 +171,8 @@ namespace TALTARIA
                     DataRow[] dRowFindOld = dt_Disp.Select(" QDR_ID='" + dt.Rows[0]["QDA_QDRID"].ToString() + "'");
                     //复制时把名称变更
                     string strNameOld = dr["QE_NAME"].ToString();
-                    int num = strNameOld.Length;
-                    string strNameChange = GetStrName(strNameOld, num);
+                    int length = strNameOld.Length;
+                    string strNameChange = GetStrName(strNameOld, length);
                     //判断长度
                     if (strNameChange.Length > 25)
                     { XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
@@ -230,8 +230,8 @@ namespace TALTARIA
                     DataRow[] dRowFindOld = dt_Disp.Select(" QDR_ID='" + dt.Rows[0]["QDA_QDRID"].ToString() + "'");                  
                     //复制时把名称变更
                     string strNameOld = dr["QE_NAME"].ToString();
-                    int num = strNameOld.Length;
-                    string strNameChange = GetStrName(strNameOld, num);
+                    int length = strNameOld.Length;
+                    string strNameChange = GetStrName(strNameOld, length);
                     //判断长度
                     if (strNameChange.Length > 25)
                     { XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
@@ -329,8 +329,8 @@ namespace TALTARIA
                         dRow["QDR_RELATIONID"] = "1";
                         //复制时把名称变更
                         string strNameOld = dr["QE_NAME"].ToString();
-                        int num = strNameOld.Length;
-                        string strNameChange = GetStrName(strNameOld, num);
+                        int length = strNameOld.Length;
+                        string strNameChange = GetStrName(strNameOld, length);
                         //判断长度
                         if (strNameChange.Length > 25)
                         { XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information); break; }
@@ -392,8 +392,8 @@ namespace TALTARIA
                         dRow["QDR_RELATIONID"] = "1";
                         //复制时把名称变更
                         string strNameOld = dr["QE_NAME"].ToString();
-                        int num = strNameOld.Length;
-                        string strNameChange = GetStrName(strNameOld, num);
+                        int length = strNameOld.Length;
+                        string strNameChange = GetStrName(strNameOld, length);
                         //判断长度
                         if (strNameChange.Length > 25)
                         { XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information); break; }

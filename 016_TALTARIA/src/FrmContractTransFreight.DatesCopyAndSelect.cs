@@ -180,8 +180,8 @@ namespace TALTARIA
                     cloneTable.ImportRow(row);
 
                     string oldName = row["QE_NAME"].ToString();
-                    int num = oldName.Length;
-                    string qE_NAME = GetStrName(oldName, num);
+                    int length = oldName.Length;
+                    string qE_NAME = GetStrName(oldName, length);
                   
                     if (qE_NAME.Length > 25)
                     {
@@ -244,8 +244,8 @@ namespace TALTARIA
                     cloneTable.ImportRow(row);
                    
                     string oldName = row["QE_NAME"].ToString();
-                    int num = oldName.Length;
-                    string qE_NAME = GetStrName(oldName, num);
+                    int length = oldName.Length;
+                    string qE_NAME = GetStrName(oldName, length);
 
                     if (qE_NAME.Length > 25)
                     {
@@ -357,8 +357,8 @@ namespace TALTARIA
                         relationrow["QDR_RELATIONID"] = "1"; //代表生效
 
                         string oldName = row["QE_NAME"].ToString();
-                        int num = oldName.Length;
-                        string qE_NAME = GetStrName(oldName, num);
+                        int length = oldName.Length;
+                        string qE_NAME = GetStrName(oldName, length);
 
                         if (qE_NAME.Length > 25)
                         {
@@ -427,8 +427,8 @@ namespace TALTARIA
                         relationrow["QDR_RELATIONID"] = "1"; //代表生效
 
                         string oldName = row["QE_NAME"].ToString();
-                        int num = oldName.Length;
-                        string qE_NAME = GetStrName(oldName, num);
+                        int length = oldName.Length;
+                        string qE_NAME = GetStrName(oldName, length);
 
                         if (qE_NAME.Length > 25)
                         {

@@ -195,8 +195,8 @@ namespace TALTARIA
                     DataRow[] drs = dt_Disp.Select(" QDR_ID='" + dtooeper.Rows[0]["QDA_QDRID"].ToString() + "'");
 
                     string strrest = dtAdd["QE_NAME"].ToString();
-                    int num = strrest.Length;
-                    string repeatquerename = GetStrName(strrest, num);
+                    int length = strrest.Length;
+                    string repeatquerename = GetStrName(strrest, length);
                     if (repeatquerename.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -266,8 +266,8 @@ namespace TALTARIA
                     DataRow[] drs = dt_Disp.Select(" QDR_ID='" + dtooeper.Rows[0]["QDA_QDRID"].ToString() + "'");
 
                     string strrest = dtAdd["QE_NAME"].ToString();
-                    int num = strrest.Length;
-                    string repeatquerename = GetStrName(strrest, num);
+                    int length = strrest.Length;
+                    string repeatquerename = GetStrName(strrest, length);
                     if (repeatquerename.Length > 25)
                     {
                         XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -387,8 +387,8 @@ namespace TALTARIA
 
 
                         string strrest = dtAdd["QE_NAME"].ToString();
-                        int num = strrest.Length;
-                        string repeatquerename = GetStrName(strrest, num);
+                        int length = strrest.Length;
+                        string repeatquerename = GetStrName(strrest, length);
                         if (repeatquerename.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -462,8 +462,8 @@ namespace TALTARIA
 
 
                         string strrest = dtAdd["QE_NAME"].ToString();
-                        int num = strrest.Length;
-                        string repeatquerename = GetStrName(strrest, num);
+                        int length = strrest.Length;
+                        string repeatquerename = GetStrName(strrest, length);
                         if (repeatquerename.Length > 25)
                         {
                             XtraMessageBox.Show("报价名称过长,请修改名称后在做此操作", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
