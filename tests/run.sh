@@ -18,9 +18,13 @@ out="${TMPDIR:-/tmp}"
 
 run_class() { # $1 the class, $2 its display number
   local c=$1 log="$out/taltaria-test-$1.log" code d=$2
+  # an own home: Mono keeps the file dialog's last folder in ~/.mono/mwf_config, and a dialog whose folder is gone
+  # (another class's temp dir) falls back to ~/Desktop and, where that is missing too, waits on an error box
+  local home="$out/taltaria-home-$1"
+  mkdir -p "$home/Desktop"
   for try in 1 2 3 4 5; do
     while [ -e "/tmp/.X$d-lock" ]; do d=$((d + 50)); done # a crashed try's display may still stand
-    timeout -k 10 1800 xvfb-run -n "$d" -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
+    HOME="$home" timeout -k 10 1800 xvfb-run -n "$d" -s "-screen 0 1280x900x24" mono "$runner" tests/TALTARIA.Tests/bin/Debug/TALTARIA.Tests.dll \
       -class "TALTARIA.Tests.$c" -parallel none -noshadow > "$log" 2>&1
     code=$?
     grep -q 'Total: ' "$log" && break
