@@ -23,21 +23,21 @@ namespace TALTARIA
 	{
 		private bool Validate()
 		{
-			string text = date_Start.Text;
-			string text2 = date_End.Text;
-			if (string.IsNullOrWhiteSpace(text) || string.IsNullOrWhiteSpace(text2))
+			string startTime = date_Start.Text;
+			string endTime = date_End.Text;
+			if (string.IsNullOrWhiteSpace(startTime) || string.IsNullOrWhiteSpace(endTime))
 			{
 				XtraMessageBox.Show("时间不能为空！", "系统提示", MessageBoxButtons.OK);
 				((Control)date_Start).Focus();
 				return false;
 			}
-			if (Convert.ToDateTime(text2) < Convert.ToDateTime(text))
+			if (Convert.ToDateTime(endTime) < Convert.ToDateTime(startTime))
 			{
 				XtraMessageBox.Show("结束时间不能早于开始时间！", "系统提示", MessageBoxButtons.OK);
 				((Control)date_End).Focus();
 				return false;
 			}
-			if ((Convert.ToDateTime(text2) - Convert.ToDateTime(text)).Days >= 31)
+			if ((Convert.ToDateTime(endTime) - Convert.ToDateTime(startTime)).Days >= 31)
 			{
 				XtraMessageBox.Show("日期范围应在31天以内！", "系统提示", MessageBoxButtons.OK);
 				((Control)date_End).Focus();
@@ -52,49 +52,49 @@ namespace TALTARIA
 
 		private void BillCodeDetailQry(DataRow row)
 		{
-			Dictionary<string, string> dictionary = new Dictionary<string, string>();
-			StringBuilder stringBuilder = new StringBuilder();
-			stringBuilder.Append("select * from TAB_EXCEPTION1 where EXCEPTIONID='" + Convert.ToString(row["EXCEPTIONID"]).Replace("'", "''") + "'");
-			dictionary.Add("SQL", stringBuilder.ToString());
-			string json = JsonConvertHelper.DicToTableJson(dictionary, "ARBITRATION_QRY");
-			DataSet dataSet = HttpHelper.TransData(ServerName.REPORT, MethodName.qryARBITRATION_INTERFACE, json);
-			if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0 && dataSet.Tables[0].Columns.Contains("CHECKS") && dataSet.Tables[0].Rows[0]["CHECKS"].ToString().Equals("1"))
+			Dictionary<string, string> dicc = new Dictionary<string, string>();
+			StringBuilder sb = new StringBuilder();
+			sb.Append("select * from TAB_EXCEPTION1 where EXCEPTIONID='" + Convert.ToString(row["EXCEPTIONID"]).Replace("'", "''") + "'");
+			dicc.Add("SQL", sb.ToString());
+			string jsonstring = JsonConvertHelper.DicToTableJson(dicc, "ARBITRATION_QRY");
+			DataSet dataset = HttpHelper.TransData(ServerName.REPORT, MethodName.qryARBITRATION_INTERFACE, jsonstring);
+			if (dataset != null && dataset.Tables.Count > 0 && dataset.Tables[0].Rows.Count > 0 && dataset.Tables[0].Columns.Contains("CHECKS") && dataset.Tables[0].Rows[0]["CHECKS"].ToString().Equals("1"))
 			{
-				txt_daishoujine.Text = dataSet.Tables[0].Rows[0]["PACK_TYPES"].ToString();
-				textEdit6.Text = dataSet.Tables[0].Rows[0]["VOLUMES"].ToString();
-				txt_SEND_SITE.Text = dataSet.Tables[0].Rows[0]["SEND_SITES"].ToString();
-				txt_DISPATCH_SITE.Text = dataSet.Tables[0].Rows[0]["DISPATCH_SITES"].ToString();
-				txt_PIECE_NUMBER.Text = dataSet.Tables[0].Rows[0]["PIECE_NUMBERS"].ToString();
-				txt_WEIGHT.Text = dataSet.Tables[0].Rows[0]["WEIGHTS"].ToString();
-				txt_GOODSNAME.Text = dataSet.Tables[0].Rows[0]["GOODS_NAMES"].ToString();
-				txt_GOODS_PAYMENT.Text = dataSet.Tables[0].Rows[0]["INSURE_VALUE"].ToString();
-				txt_SENDINFO.Text = dataSet.Tables[0].Rows[0]["SEND_INFOS"].ToString();
-				txt_DISPATCH_INFO.Text = dataSet.Tables[0].Rows[0]["DISPATCH_INFOS"].ToString();
+				txt_daishoujine.Text = dataset.Tables[0].Rows[0]["PACK_TYPES"].ToString();
+				textEdit6.Text = dataset.Tables[0].Rows[0]["VOLUMES"].ToString();
+				txt_SEND_SITE.Text = dataset.Tables[0].Rows[0]["SEND_SITES"].ToString();
+				txt_DISPATCH_SITE.Text = dataset.Tables[0].Rows[0]["DISPATCH_SITES"].ToString();
+				txt_PIECE_NUMBER.Text = dataset.Tables[0].Rows[0]["PIECE_NUMBERS"].ToString();
+				txt_WEIGHT.Text = dataset.Tables[0].Rows[0]["WEIGHTS"].ToString();
+				txt_GOODSNAME.Text = dataset.Tables[0].Rows[0]["GOODS_NAMES"].ToString();
+				txt_GOODS_PAYMENT.Text = dataset.Tables[0].Rows[0]["INSURE_VALUE"].ToString();
+				txt_SENDINFO.Text = dataset.Tables[0].Rows[0]["SEND_INFOS"].ToString();
+				txt_DISPATCH_INFO.Text = dataset.Tables[0].Rows[0]["DISPATCH_INFOS"].ToString();
 			}
 			else
 			{
-				string text = Convert.ToString(row["BILL_CODE"]);
-				if (!string.IsNullOrWhiteSpace(text))
+				string billCode = Convert.ToString(row["BILL_CODE"]);
+				if (!string.IsNullOrWhiteSpace(billCode))
 				{
-					Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
-					dictionary2.Add("BILL_CODE", text);
-					string json2 = JsonConvertHelper.DicToTableJson(dictionary2, "TAB_BILL_QRY");
-					DataSet dataSet2 = HttpHelper.TransData(ServerName.REPORT, MethodName.qryTAB_BILL, json2);
-					if (Utility.IsTranOK(dataSet2) && Utility.GetRowCount(dataSet2) > 0)
+					Dictionary<string, string> dic = new Dictionary<string, string>();
+					dic.Add("BILL_CODE", billCode);
+					string str = JsonConvertHelper.DicToTableJson(dic, "TAB_BILL_QRY");
+					DataSet objdt = HttpHelper.TransData(ServerName.REPORT, MethodName.qryTAB_BILL, str);
+					if (Utility.IsTranOK(objdt) && Utility.GetRowCount(objdt) > 0)
 					{
-						DataTable dataTable = dataSet2.Tables["TAB_BILL"];
-						DataRow dataRow = dataTable.Rows[0];
-						txt_Bill_Code.Text = text;
-						txt_SEND_SITE.Text = dataRow["SEND_SITE"].ToString();
-						txt_DISPATCH_SITE.Text = dataRow["DISPATCH_SITE"].ToString();
-						txt_PIECE_NUMBER.Text = dataRow["PIECE_NUMBER"].ToString();
-						txt_GOODS_PAYMENT.Text = dataRow["INSURE_VALUE"].ToString();
-						txt_WEIGHT.Text = dataRow["SETTLEMENT_WEIGHT"].ToString();
-						txt_GOODSNAME.Text = dataRow["GOODS_NAME"].ToString();
-						txt_daishoujine.Text = dataRow["PACK_TYPE"].ToString();
-						textEdit6.Text = dataRow["VOLUME"].ToString();
-						txt_SENDINFO.Text = "寄件人:" + dataRow["SEND_MAN"].ToString() + " " + ("寄件人电话:" + dataRow["SEND_MAN_PHONE"].ToString()) + " " + ("寄件人地址:" + dataRow["SEND_MAN_ADDRESS"].ToString());
-						txt_DISPATCH_INFO.Text = "收件人:" + dataRow["ACCEPT_MAN"].ToString() + " " + ("收件人电话:" + dataRow["ACCEPT_MAN_PHONE"].ToString()) + " " + ("收件人地址:" + dataRow["ACCEPT_MAN_ADDRESS"].ToString());
+						DataTable dt = objdt.Tables["TAB_BILL"];
+						DataRow dr = dt.Rows[0];
+						txt_Bill_Code.Text = billCode;
+						txt_SEND_SITE.Text = dr["SEND_SITE"].ToString();
+						txt_DISPATCH_SITE.Text = dr["DISPATCH_SITE"].ToString();
+						txt_PIECE_NUMBER.Text = dr["PIECE_NUMBER"].ToString();
+						txt_GOODS_PAYMENT.Text = dr["INSURE_VALUE"].ToString();
+						txt_WEIGHT.Text = dr["SETTLEMENT_WEIGHT"].ToString();
+						txt_GOODSNAME.Text = dr["GOODS_NAME"].ToString();
+						txt_daishoujine.Text = dr["PACK_TYPE"].ToString();
+						textEdit6.Text = dr["VOLUME"].ToString();
+						txt_SENDINFO.Text = "寄件人:" + dr["SEND_MAN"].ToString() + " " + ("寄件人电话:" + dr["SEND_MAN_PHONE"].ToString()) + " " + ("寄件人地址:" + dr["SEND_MAN_ADDRESS"].ToString());
+						txt_DISPATCH_INFO.Text = "收件人:" + dr["ACCEPT_MAN"].ToString() + " " + ("收件人电话:" + dr["ACCEPT_MAN_PHONE"].ToString()) + " " + ("收件人地址:" + dr["ACCEPT_MAN_ADDRESS"].ToString());
 					}
 				}
 			}
@@ -157,10 +157,10 @@ namespace TALTARIA
 		{
 			if (ValidateSubmit())
 			{
-				Dictionary<string, string> submitData = GetSubmitData();
-				string json = JsonConvertHelper.DicToTableJson(submitData, "TAB_EXCEPTION1_UPT");
-				DataSet dataSet = HttpHelper.TransData(ServerName.REPORT, MethodName.saveTAB_EXCEPTION1, json);
-				if (Utility.IsTranOK(dataSet))
+				Dictionary<string, string> pram = GetSubmitData();
+				string tabInfoJson = JsonConvertHelper.DicToTableJson(pram, "TAB_EXCEPTION1_UPT");
+				DataSet ds = HttpHelper.TransData(ServerName.REPORT, MethodName.saveTAB_EXCEPTION1, tabInfoJson);
+				if (Utility.IsTranOK(ds))
 				{
 					XtraMessageBox.Show("提交成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					xtraTabControl1.SelectedTabPage = xtraTabPage2;
@@ -171,105 +171,105 @@ namespace TALTARIA
 
 		private Dictionary<string, string> GetSubmitData()
 		{
-			Dictionary<string, string> dictionary = new Dictionary<string, string>();
-			dictionary.Add(txtEXCEPTIONID.Tag.ToString(), txtEXCEPTIONID.Text.Trim());
-			dictionary.Add(txtEXCEPTIONSITE_SIDE.Tag.ToString(), txtEXCEPTIONSITE_SIDE.Text.Trim());
+			Dictionary<string, string> dic = new Dictionary<string, string>();
+			dic.Add(txtEXCEPTIONID.Tag.ToString(), txtEXCEPTIONID.Text.Trim());
+			dic.Add(txtEXCEPTIONSITE_SIDE.Tag.ToString(), txtEXCEPTIONSITE_SIDE.Text.Trim());
 			if (ckBL_AGREE1.Checked || ckBL_NO_AGREE1.Checked)
 			{
-				string text;
+				string noticeTitle;
 				if (ckBL_AGREE1.Checked)
 				{
-					dictionary.Add(ckBL_AGREE1.Tag.ToString(), "1");
-					dictionary.Add(ckBL_NO_AGREE1.Tag.ToString(), "0");
-					text = "关于总部初审同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(text, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_1.Text);
+					dic.Add(ckBL_AGREE1.Tag.ToString(), "1");
+					dic.Add(ckBL_NO_AGREE1.Tag.ToString(), "0");
+					noticeTitle = "关于总部初审同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(noticeTitle, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_1.Text);
 				}
 				else
 				{
-					dictionary.Add(ckBL_AGREE1.Tag.ToString(), "0");
-					dictionary.Add(ckBL_NO_AGREE1.Tag.ToString(), "1");
-					text = "关于总部初审驳回仲裁投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(text, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_1.Text);
+					dic.Add(ckBL_AGREE1.Tag.ToString(), "0");
+					dic.Add(ckBL_NO_AGREE1.Tag.ToString(), "1");
+					noticeTitle = "关于总部初审驳回仲裁投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(noticeTitle, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_1.Text);
 				}
-				dictionary.Add(txtCENTER_MAN_1.Tag.ToString(), txtCENTER_MAN_1.Text.Trim());
-				dictionary.Add("CENTER_DATE_1", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-				dictionary.Add(memoCENTER_RESULT_1.Tag.ToString(), memoCENTER_RESULT_1.Text.Trim());
+				dic.Add(txtCENTER_MAN_1.Tag.ToString(), txtCENTER_MAN_1.Text.Trim());
+				dic.Add("CENTER_DATE_1", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+				dic.Add(memoCENTER_RESULT_1.Tag.ToString(), memoCENTER_RESULT_1.Text.Trim());
 			}
 			if (ckBL_AGREE2.Checked || ckBL_NO_AGREE2.Checked)
 			{
-				string text2;
+				string noticeTitle;
 				if (ckBL_AGREE2.Checked)
 				{
-					dictionary.Add(ckBL_AGREE2.Tag.ToString(), "1");
-					dictionary.Add(ckBL_NO_AGREE2.Tag.ToString(), "0");
-					text2 = "关于总部处理同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(text2, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
+					dic.Add(ckBL_AGREE2.Tag.ToString(), "1");
+					dic.Add(ckBL_NO_AGREE2.Tag.ToString(), "0");
+					noticeTitle = "关于总部处理同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(noticeTitle, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
 				}
 				else
 				{
-					dictionary.Add(ckBL_AGREE2.Tag.ToString(), "0");
-					dictionary.Add(ckBL_NO_AGREE2.Tag.ToString(), "1");
-					text2 = "关于总部未处理同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(text2, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
+					dic.Add(ckBL_AGREE2.Tag.ToString(), "0");
+					dic.Add(ckBL_NO_AGREE2.Tag.ToString(), "1");
+					noticeTitle = "关于总部未处理同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(noticeTitle, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
 				}
-				dictionary.Add(txtCENTER_MAN_2.Tag.ToString(), txtCENTER_MAN_2.Text.Trim());
-				dictionary.Add("CENTER_DATE_2", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-				dictionary.Add(memoCENTER_RESULT_2.Tag.ToString(), memoCENTER_RESULT_2.Text.Trim());
+				dic.Add(txtCENTER_MAN_2.Tag.ToString(), txtCENTER_MAN_2.Text.Trim());
+				dic.Add("CENTER_DATE_2", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+				dic.Add(memoCENTER_RESULT_2.Tag.ToString(), memoCENTER_RESULT_2.Text.Trim());
 			}
 			if (ckBL_CHECK.Checked || ckBL_NO_CHECK.Checked)
 			{
-				string text3;
+				string noticeTitle;
 				if (ckBL_CHECK.Checked)
 				{
-					dictionary.Add(ckBL_CHECK.Tag.ToString(), "1");
-					dictionary.Add(ckBL_NO_CHECK.Tag.ToString(), "0");
-					text3 = "关于总部仲裁处罚成立投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(text3, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
+					dic.Add(ckBL_CHECK.Tag.ToString(), "1");
+					dic.Add(ckBL_NO_CHECK.Tag.ToString(), "0");
+					noticeTitle = "关于总部仲裁处罚成立投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(noticeTitle, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
 				}
 				else
 				{
-					dictionary.Add(ckBL_CHECK.Tag.ToString(), "0");
-					dictionary.Add(ckBL_NO_CHECK.Tag.ToString(), "1");
-					text3 = "关于总部仲裁处罚不成立投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(text3, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
+					dic.Add(ckBL_CHECK.Tag.ToString(), "0");
+					dic.Add(ckBL_NO_CHECK.Tag.ToString(), "1");
+					noticeTitle = "关于总部仲裁处罚不成立投诉通知：单号:" + txt_Bill_Code.Text;
+					fs(noticeTitle, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
 				}
-				dictionary.Add(txtCENTER_CHECK_MAN.Tag.ToString(), txtCENTER_CHECK_MAN.Text.Trim());
-				dictionary.Add(txtCENTER_CHECK_Date.Tag.ToString(), txtCENTER_CHECK_Date.Text.Trim());
-				dictionary.Add(memoCENTER_CHECK_RESULT.Tag.ToString(), memoCENTER_CHECK_RESULT.Text.Trim());
+				dic.Add(txtCENTER_CHECK_MAN.Tag.ToString(), txtCENTER_CHECK_MAN.Text.Trim());
+				dic.Add(txtCENTER_CHECK_Date.Tag.ToString(), txtCENTER_CHECK_Date.Text.Trim());
+				dic.Add(memoCENTER_CHECK_RESULT.Tag.ToString(), memoCENTER_CHECK_RESULT.Text.Trim());
 				if (!string.IsNullOrWhiteSpace(curPAY_SITE.Text))
 				{
-					dictionary.Add(curPAY_SITE.Tag.ToString(), curPAY_SITE.Text.Trim());
+					dic.Add(curPAY_SITE.Tag.ToString(), curPAY_SITE.Text.Trim());
 				}
 				if (!string.IsNullOrWhiteSpace(curMINUS_SITE.Text))
 				{
-					dictionary.Add(curMINUS_SITE.Tag.ToString(), curMINUS_SITE.Text.Trim());
+					dic.Add(curMINUS_SITE.Tag.ToString(), curMINUS_SITE.Text.Trim());
 				}
 				if (!string.IsNullOrWhiteSpace(txtMINUS_SITE2.Text))
 				{
-					dictionary.Add(txtMINUS_SITE2.Tag.ToString(), txtMINUS_SITE2.Text.Trim());
+					dic.Add(txtMINUS_SITE2.Tag.ToString(), txtMINUS_SITE2.Text.Trim());
 				}
 				if (!string.IsNullOrWhiteSpace(curMINUS_SITE3.Text))
 				{
-					dictionary.Add(curMINUS_SITE3.Tag.ToString(), curMINUS_SITE3.Text.Trim());
+					dic.Add(curMINUS_SITE3.Tag.ToString(), curMINUS_SITE3.Text.Trim());
 				}
 				if (!string.IsNullOrWhiteSpace(txtPAY_FEE.Text))
 				{
-					dictionary.Add(txtPAY_FEE.Tag.ToString(), txtPAY_FEE.Text.Trim());
+					dic.Add(txtPAY_FEE.Tag.ToString(), txtPAY_FEE.Text.Trim());
 				}
 				if (!string.IsNullOrWhiteSpace(txtMINUS_FEE.Text))
 				{
-					dictionary.Add(txtMINUS_FEE.Tag.ToString(), txtMINUS_FEE.Text.Trim());
+					dic.Add(txtMINUS_FEE.Tag.ToString(), txtMINUS_FEE.Text.Trim());
 				}
 				if (!string.IsNullOrWhiteSpace(txtMINUS_FEE2.Text))
 				{
-					dictionary.Add(txtMINUS_FEE2.Tag.ToString(), txtMINUS_FEE2.Text.Trim());
+					dic.Add(txtMINUS_FEE2.Tag.ToString(), txtMINUS_FEE2.Text.Trim());
 				}
 				if (!string.IsNullOrWhiteSpace(txtFree4.Text))
 				{
-					dictionary.Add(txtFree4.Tag.ToString(), txtFree4.Text.Trim());
+					dic.Add(txtFree4.Tag.ToString(), txtFree4.Text.Trim());
 				}
 			}
-			return dictionary;
+			return dic;
 		}
 
 		private bool ValidateSubmit()
@@ -381,24 +381,24 @@ namespace TALTARIA
 
 		private void btnDown_Click(object sender, EventArgs e)
 		{
-			DataRow dataRow = bandedGridView2.GetFocusedDataRow();
-			if (dataRow == null)
+			DataRow focusedRow = bandedGridView2.GetFocusedDataRow();
+			if (focusedRow == null)
 			{
 				XtraMessageBox.Show("请选中行！", "系统提示", MessageBoxButtons.OK);
 				return;
 			}
-			string text = dataRow["FILE_PATH"].ToString();
-			if (!string.IsNullOrWhiteSpace(text))
+			string filepath = focusedRow["FILE_PATH"].ToString();
+			if (!string.IsNullOrWhiteSpace(filepath))
 			{
-				SaveFileDialog saveFileDialog = new SaveFileDialog();
-				saveFileDialog.FileName = Path.GetFileName(text);
-				saveFileDialog.Title = "请选择附件保存的位置";
-				if (saveFileDialog.ShowDialog() == DialogResult.OK)
+				SaveFileDialog saveDialog = new SaveFileDialog();
+				saveDialog.FileName = Path.GetFileName(filepath);
+				saveDialog.Title = "请选择附件保存的位置";
+				if (saveDialog.ShowDialog() == DialogResult.OK)
 				{
-					string fileName = saveFileDialog.FileName;
-					if (!string.IsNullOrEmpty(fileName))
+					string newPath = saveDialog.FileName;
+					if (!string.IsNullOrEmpty(newPath))
 					{
-						BussHelper.DownloadFileNew(text, fileName);
+						BussHelper.DownloadFileNew(filepath, newPath);
 					}
 				}
 			}
