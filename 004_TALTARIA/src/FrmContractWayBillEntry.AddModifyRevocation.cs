@@ -61,10 +61,10 @@ namespace TALTARIA
       this.ube_BL_SENDSITENAME.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
       if (this.ds_destination != null && this.ds_destination.Tables.Count > 0)
       {
-        DataRow[] dataRowArray = this.ds_destination.Tables[0].Select("SITE_NAME='" + this.ube_BL_SENDSITENAME.Text.Replace("'", "''") + "'");
-        if (dataRowArray.Length > 0)
+        DataRow[] dr = this.ds_destination.Tables[0].Select("SITE_NAME='" + this.ube_BL_SENDSITENAME.Text.Replace("'", "''") + "'");
+        if (dr.Length > 0)
         {
-          DataTable dt = dataRowArray.CopyToDataTable<DataRow>();
+          DataTable dt = dr.CopyToDataTable<DataRow>();
           if (Utility.GetRowCount(dt) > 0)
           {
             this.txt_SEND_ADDRESS.SetButtonEditConfig(dt, LocalDataType.TAB_DESTINATION);
@@ -321,256 +321,256 @@ namespace TALTARIA
 			if (txt_BL_CODE.Enabled && txt_BL_CODE.Enabled)
 			{
 				dtEnable.Clear();
-				DataRow dataRow = dtEnable.NewRow();
+				DataRow dr = dtEnable.NewRow();
 				if (select_Cus.Checked)
 				{
-					dataRow["SELECTCUS"] = "1";
+					dr["SELECTCUS"] = "1";
 				}
 				else
 				{
-					dataRow["SELECTCUS"] = "0";
+					dr["SELECTCUS"] = "0";
 				}
 				if (select_Maker.Checked)
 				{
-					dataRow["SELECTMAKER"] = "1";
+					dr["SELECTMAKER"] = "1";
 				}
 				else
 				{
-					dataRow["SELECTMAKER"] = "0";
+					dr["SELECTMAKER"] = "0";
 				}
 				if (select_Phone.Checked)
 				{
-					dataRow["SELECTSENDPHONE"] = "1";
+					dr["SELECTSENDPHONE"] = "1";
 				}
 				else
 				{
-					dataRow["SELECTSENDPHONE"] = "0";
+					dr["SELECTSENDPHONE"] = "0";
 				}
 				if (select_type.Checked)
 				{
-					dataRow["SELECTPAYTYPE"] = "1";
+					dr["SELECTPAYTYPE"] = "1";
 				}
 				else
 				{
-					dataRow["SELECTPAYTYPE"] = "0";
+					dr["SELECTPAYTYPE"] = "0";
 				}
 				if (select_des.Checked)
 				{
-					dataRow["SELECTDES"] = "1";
+					dr["SELECTDES"] = "1";
 				}
 				else
 				{
-					dataRow["SELECTDES"] = "0";
+					dr["SELECTDES"] = "0";
 				}
 				if (select_Sendman.Checked)
 				{
-					dataRow["SELECTSENDMAN"] = "1";
+					dr["SELECTSENDMAN"] = "1";
 				}
 				else
 				{
-					dataRow["SELECTSENDMAN"] = "0";
+					dr["SELECTSENDMAN"] = "0";
 				}
 				if (select_SendAdree.Checked)
 				{
-					dataRow["SELECTSENDADREE"] = "1";
+					dr["SELECTSENDADREE"] = "1";
 				}
 				else
 				{
-					dataRow["SELECTSENDADREE"] = "0";
+					dr["SELECTSENDADREE"] = "0";
 				}
 				if (txt_BL_SENDMAN.Enabled)
 				{
-					dataRow["SEND_MAN"] = "1";
+					dr["SEND_MAN"] = "1";
 				}
 				else
 				{
-					dataRow["SEND_MAN"] = "0";
+					dr["SEND_MAN"] = "0";
 				}
 				if (cur_CUSTOMER_NAME.Enabled)
 				{
-					dataRow["CUSTOMER_NAME"] = "1";
+					dr["CUSTOMER_NAME"] = "1";
 				}
 				else
 				{
-					dataRow["CUSTOMER_NAME"] = "0";
+					dr["CUSTOMER_NAME"] = "0";
 				}
 				if (txt_BL_SENDTEL.Enabled)
 				{
-					dataRow["SEND_MAN_PHONE"] = "1";
+					dr["SEND_MAN_PHONE"] = "1";
 				}
 				else
 				{
-					dataRow["SEND_MAN_PHONE"] = "0";
+					dr["SEND_MAN_PHONE"] = "0";
 				}
 				if (txt_BL_SENDCOMPANY.Enabled)
 				{
-					dataRow["SEND_MAN_COMPANY"] = "1";
+					dr["SEND_MAN_COMPANY"] = "1";
 				}
 				else
 				{
-					dataRow["SEND_MAN_COMPANY"] = "0";
+					dr["SEND_MAN_COMPANY"] = "0";
 				}
 				if (memo_BL_SENDADDRESS.Enabled)
 				{
-					dataRow["SEND_MAN_ADDRESS"] = "1";
+					dr["SEND_MAN_ADDRESS"] = "1";
 				}
 				else
 				{
-					dataRow["SEND_MAN_ADDRESS"] = "0";
+					dr["SEND_MAN_ADDRESS"] = "0";
 				}
 				if (txt_ACCEPT_MAN_PHONE.Enabled)
 				{
-					dataRow["ACCEPT_MAN_PHONE"] = "1";
+					dr["ACCEPT_MAN_PHONE"] = "1";
 				}
 				else
 				{
-					dataRow["ACCEPT_MAN_PHONE"] = "0";
+					dr["ACCEPT_MAN_PHONE"] = "0";
 				}
 				if (txt_ACCEPT_MAN.Enabled)
 				{
-					dataRow["ACCEPT_MAN"] = "1";
+					dr["ACCEPT_MAN"] = "1";
 				}
 				else
 				{
-					dataRow["ACCEPT_MAN"] = "0";
+					dr["ACCEPT_MAN"] = "0";
 				}
 				if (txt_ACCEPT_MAN_COMPANY.Enabled)
 				{
-					dataRow["ACCEPT_MAN_COMPANY"] = "1";
+					dr["ACCEPT_MAN_COMPANY"] = "1";
 				}
 				else
 				{
-					dataRow["ACCEPT_MAN_COMPANY"] = "0";
+					dr["ACCEPT_MAN_COMPANY"] = "0";
 				}
 				if (memo_ACCEPT_MAN_ADDRESS.Enabled)
 				{
-					dataRow["ACCEPT_MAN_ADDRESS"] = "1";
+					dr["ACCEPT_MAN_ADDRESS"] = "1";
 				}
 				else
 				{
-					dataRow["ACCEPT_MAN_ADDRESS"] = "0";
+					dr["ACCEPT_MAN_ADDRESS"] = "0";
 				}
 				if (txt_DISPATCH_CENTER_REC_POUNDAGE.Enabled)
 				{
-					dataRow["DISPATCH_CENTER_REC_POUNDAGE"] = "1";
+					dr["DISPATCH_CENTER_REC_POUNDAGE"] = "1";
 				}
 				else
 				{
-					dataRow["DISPATCH_CENTER_REC_POUNDAGE"] = "0";
+					dr["DISPATCH_CENTER_REC_POUNDAGE"] = "0";
 				}
 				if (txt_TOPAYMENT.Enabled)
 				{
-					dataRow["TOPAYMENT"] = "1";
+					dr["TOPAYMENT"] = "1";
 				}
 				else
 				{
-					dataRow["TOPAYMENT"] = "0";
+					dr["TOPAYMENT"] = "0";
 				}
 				if (txt_BL_INSURE.Enabled)
 				{
-					dataRow["OTHERFEE_NAME"] = "1";
+					dr["OTHERFEE_NAME"] = "1";
 				}
 				else
 				{
-					dataRow["OTHERFEE_NAME"] = "0";
+					dr["OTHERFEE_NAME"] = "0";
 				}
 				if (txt_OTHER_FEE.Enabled)
 				{
-					dataRow["OTHER_FEE"] = "1";
+					dr["OTHER_FEE"] = "1";
 				}
 				else
 				{
-					dataRow["OTHER_FEE"] = "0";
+					dr["OTHER_FEE"] = "0";
 				}
 				if (txt_GOODS_PAYMENT.Enabled)
 				{
-					dataRow["GOODS_PAYMENT"] = "1";
+					dr["GOODS_PAYMENT"] = "1";
 				}
 				else
 				{
-					dataRow["GOODS_PAYMENT"] = "0";
+					dr["GOODS_PAYMENT"] = "0";
 				}
 				if (cb_GOODS_PAYMENT_CURRENCY.Enabled)
 				{
-					dataRow["GOODS_PAYMENT_CURRENCY"] = "1";
+					dr["GOODS_PAYMENT_CURRENCY"] = "1";
 				}
 				else
 				{
-					dataRow["GOODS_PAYMENT_CURRENCY"] = "0";
+					dr["GOODS_PAYMENT_CURRENCY"] = "0";
 				}
 				if (txt_R_BILLCODE.Enabled)
 				{
-					dataRow["R_BILLCODE"] = "1";
+					dr["R_BILLCODE"] = "1";
 				}
 				else
 				{
-					dataRow["R_BILLCODE"] = "0";
+					dr["R_BILLCODE"] = "0";
 				}
 				if (txt_GOODS_NAME.Enabled)
 				{
-					dataRow["GOODS_NAME"] = "1";
+					dr["GOODS_NAME"] = "1";
 				}
 				else
 				{
-					dataRow["GOODS_NAME"] = "0";
+					dr["GOODS_NAME"] = "0";
 				}
 				if (txt_BAR_CODE.Enabled)
 				{
-					dataRow["BAR_CODE"] = "1";
+					dr["BAR_CODE"] = "1";
 				}
 				else
 				{
-					dataRow["BAR_CODE"] = "0";
+					dr["BAR_CODE"] = "0";
 				}
 				if (txt_ClearFee.Enabled)
 				{
-					dataRow["CUSTOMS_PRICE"] = "1";
+					dr["CUSTOMS_PRICE"] = "1";
 				}
 				else
 				{
-					dataRow["CUSTOMS_PRICE"] = "0";
+					dr["CUSTOMS_PRICE"] = "0";
 				}
 				if (txt_ClearMoney.Enabled)
 				{
-					dataRow["CUSTOMS_VALUE"] = "1";
+					dr["CUSTOMS_VALUE"] = "1";
 				}
 				else
 				{
-					dataRow["CUSTOMS_VALUE"] = "0";
+					dr["CUSTOMS_VALUE"] = "0";
 				}
 				if (txt_VOLUME_WEIGHT.Enabled)
 				{
-					dataRow["VOLUME_WEIGHT"] = "1";
+					dr["VOLUME_WEIGHT"] = "1";
 				}
 				else
 				{
-					dataRow["VOLUME_WEIGHT"] = "0";
+					dr["VOLUME_WEIGHT"] = "0";
 				}
 				if (txt_FEE_WEIGHT.Enabled)
 				{
-					dataRow["FEE_WEIGHT"] = "1";
+					dr["FEE_WEIGHT"] = "1";
 				}
 				else
 				{
-					dataRow["FEE_WEIGHT"] = "0";
+					dr["FEE_WEIGHT"] = "0";
 				}
 				if (ube_MARKET_MAN.Enabled)
 				{
-					dataRow["MARKET_MAN"] = "1";
+					dr["MARKET_MAN"] = "1";
 				}
 				else
 				{
-					dataRow["MARKET_MAN"] = "0";
+					dr["MARKET_MAN"] = "0";
 				}
 				if (txt_TRANSFER_CODE.Enabled)
 				{
-					dataRow["TRANSFER_CODE"] = "1";
+					dr["TRANSFER_CODE"] = "1";
 				}
 				else
 				{
-					dataRow["TRANSFER_CODE"] = "0";
+					dr["TRANSFER_CODE"] = "0";
 				}
-				dtEnable.Rows.Add(dataRow);
+				dtEnable.Rows.Add(dr);
 				sqlitehelper.AddNewTable(dtEnable, "TAB_CONTRACTENABLE");
 			}
 			flag = 0;
