@@ -73,21 +73,21 @@ namespace TALTARIA
         {
             this.date_Start.Text = DateTime.Now.ToString("yyyy-MM-dd 00:00:00");
             this.date_End.Text = DateTime.Now.ToString("yyyy-MM-dd 23:59:59");
-            DataTable sqliteData = this.sqlitehelper.GetSqliteData("ownerEmployee");
-            if (Utility.GetRowCount(sqliteData) > 0)
+            DataTable dtEmp = this.sqlitehelper.GetSqliteData("ownerEmployee");
+            if (Utility.GetRowCount(dtEmp) > 0)
             {
-                this.cbe_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(sqliteData, LocalDataType.TAB_EMPLOYEE);
+                this.cbe_DISPATCH_OR_SEND_MAN.SetButtonEditConfig(dtEmp, LocalDataType.TAB_EMPLOYEE);
             }
-            DataTable table2 = this.sqlitehelper.GetSqliteData("TAB_SITE");
-            if (Utility.GetRowCount(table2) > 0)
+            DataTable dtSite = this.sqlitehelper.GetSqliteData("TAB_SITE");
+            if (Utility.GetRowCount(dtSite) > 0)
             {
-                this.cbe_SCAN_SITE.SetButtonEditConfig(table2, LocalDataType.TAB_SITE);
-                this.cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(table2, LocalDataType.TAB_SITE);
+                this.cbe_SCAN_SITE.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
+                this.cbe_PRE_OR_NEXT_STATION.SetButtonEditConfig(dtSite, LocalDataType.TAB_SITE);
             }
-            DataTable table3 = this.sqlitehelper.GetSqliteData("TAB_DESTINATION");
-            if (Utility.GetRowCount(table3) > 0)
+            DataTable dtDestination = this.sqlitehelper.GetSqliteData("TAB_DESTINATION");
+            if (Utility.GetRowCount(dtDestination) > 0)
             {
-                this.cbe_DESTINATION.SetButtonEditConfig(table3, LocalDataType.TAB_DESTINATION);
+                this.cbe_DESTINATION.SetButtonEditConfig(dtDestination, LocalDataType.TAB_DESTINATION);
             }
             this.cbe_DISPATCH_OR_SEND_MAN.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
             this.cbe_SCAN_SITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
@@ -130,27 +130,27 @@ namespace TALTARIA
                     {
                         builder.AppendFormat("{0},", str);
                     }
-                    string str2 = builder.ToString().Trim(new char[] { ',' });
-                    paramList.Add(this.mme_code.Tag.ToString(), str2);
+                    string billCodes = builder.ToString().Trim(new char[] { ',' });
+                    paramList.Add(this.mme_code.Tag.ToString(), billCodes);
                 }
                 else
                 {
                     paramList.Add("timeColumn", "SCAN_DATE");
-                    string text = this.date_Start.Text;
-                    string str4 = this.date_End.Text;
-                    if (string.IsNullOrWhiteSpace(text) || string.IsNullOrWhiteSpace(str4))
+                    string beginDate = this.date_Start.Text;
+                    string endDate = this.date_End.Text;
+                    if (string.IsNullOrWhiteSpace(beginDate) || string.IsNullOrWhiteSpace(endDate))
                     {
                         XtraMessageBox.Show("时间不能为空！", "系统提示", MessageBoxButtons.OK);
                         this.date_Start.Focus();
                         return;
                     }
-                    if (Convert.ToDateTime(str4) < Convert.ToDateTime(text))
+                    if (Convert.ToDateTime(endDate) < Convert.ToDateTime(beginDate))
                     {
                         XtraMessageBox.Show("结束时间不能早于开始时间！", "系统提示", MessageBoxButtons.OK);
                         this.date_End.Focus();
                         return;
                     }
-                    if (Convert.ToDateTime(text).AddDays(31.0) < Convert.ToDateTime(str4))
+                    if (Convert.ToDateTime(beginDate).AddDays(31.0) < Convert.ToDateTime(endDate))
                     {
                         XtraMessageBox.Show("日期范围应在31天以内！", "系统提示", MessageBoxButtons.OK);
                         this.date_End.Focus();
@@ -185,16 +185,16 @@ namespace TALTARIA
                     paramList.Add("SCAN_SITE", BaseInfoCommon.CurrentUser.OWNER_SITE);
                 }
                 string jsonStr = JsonConvertHelper.DicToTableJson(paramList, "TAB_SCAN_DISP_QRY");
-                DataSet set = HttpHelper.TransData(ServerName.CONTRACTSERVER, MethodName.qryRANGE_TAB_SCAN_DISP, jsonStr);
-                if (Utility.IsTranOK(set))
+                DataSet ds = HttpHelper.TransData(ServerName.CONTRACTSERVER, MethodName.qryRANGE_TAB_SCAN_DISP, jsonStr);
+                if (Utility.IsTranOK(ds))
                 {
-                    if (Utility.GetRowCount(set.Tables[0]) == 0)
+                    if (Utility.GetRowCount(ds.Tables[0]) == 0)
                     {
                         this.dt_scan.Rows.Clear();
                     }
                     else
                     {
-                        this.dt_scan = set.Tables[0];
+                        this.dt_scan = ds.Tables[0];
                     }
                     this.curDataSource1.RemoveFilter();
                     this.curDataSource1.DataSource = this.dt_scan;
