@@ -111,8 +111,8 @@ namespace TALTARIA
         private void ScanRecAdd(System.Data.DataRow row)
         {
             //工单号
-            string text = this.txt_REC_BILLCODE.Text.Trim();
-            if (string.IsNullOrWhiteSpace(text))
+            string bilCode = this.txt_REC_BILLCODE.Text.Trim();
+            if (string.IsNullOrWhiteSpace(bilCode))
             {
                 XtraMessageBox.Show("扫描单号不能为空！", "系统提示", MessageBoxButtons.OK);
                 this.txt_REC_BILLCODE.Focus();
@@ -123,7 +123,7 @@ namespace TALTARIA
                 this.ds_first = sqlitebs.GetSqliteDataSet(TableName, string.Format(" and SCAN_MAN_CODE='{0}' order by SCAN_DATE DESC ", BaseInfoCommon.CurrentUser.EMPLOYEE_CODE.ToString().Replace("'", "''")));
                 if (Utility.GetRowCount(this.ds_first)>0)
                 {
-                    if (!RowFilter(ds_first.Tables[0], text))
+                    if (!RowFilter(ds_first.Tables[0], bilCode))
                     {
                         XtraMessageBox.Show("该单号已存在！", "系统提示", MessageBoxButtons.OK);
                         this.txt_REC_BILLCODE.SelectAll();
@@ -159,7 +159,7 @@ namespace TALTARIA
                 else
                 {
                     row["LISTING_CODE"] = this.txt_REC_LISTING_CODE.Text;
-                    row["BILL_CODE"] = text;
+                    row["BILL_CODE"] = bilCode;
                     row["SCAN_DATE"] = this.de_REC_SCANDATE.Text;
                     row["SCAN_TYPE"] = "收件";
                     row["DISPATCH_OR_SEND_MAN"] = this.ube_REC_DISPATCH_OR_SEND_MAN.Text;
@@ -170,8 +170,8 @@ namespace TALTARIA
                     row["SCAN_MAN_CODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                     this.dt_add.Rows.Add(row);
                     //检查是否存在
-                    int num = sqlitebs.ValidateIsInt(TableName);
-                    if (num == 0)
+                    int intHasNumConf = sqlitebs.ValidateIsInt(TableName);
+                    if (intHasNumConf == 0)
                     {
                         this.sqlitebs.AddNewTable(dt_add, TableName);
                     }
@@ -317,9 +317,9 @@ namespace TALTARIA
                 {
                     this.txt_REC_BILLCODE.Focus();
                     System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
-                    foreach (System.Data.DataRow dataRow in ds_first.Tables[0].Rows)
+                    foreach (System.Data.DataRow row_dt in ds_first.Tables[0].Rows)
                     {
-                        list.Add(dataRow["BILL_CODE"].ToString());
+                        list.Add(row_dt["BILL_CODE"].ToString());
                     }
                     this.sqlitebs.DeleteData(list, this.TableName, "BILL_CODE");
                     this.ds_first.Clear();
