@@ -114,12 +114,12 @@ namespace TALTARIA
                 list.Add("TOTAL");
                 if (!list.Contains(e.Column.FieldName) && ((e.Clicks == 2) && (e.Button == MouseButtons.Left)))
                 {
-                    DataRow focusedDataRow = this.bandedGridView8.GetFocusedDataRow();
-                    if (focusedDataRow != null)
+                    DataRow dr = this.bandedGridView8.GetFocusedDataRow();
+                    if (dr != null)
                     {
                         try
                         {
-                            this.GetDetail(focusedDataRow, e.Column.Caption);
+                            this.GetDetail(dr, e.Column.Caption);
                         }
                         catch (Exception exception)
                         {
@@ -137,8 +137,8 @@ namespace TALTARIA
 
         public void GetDetail(DataRow row, string strFeeType)
         {
-            StringBuilder builder = new StringBuilder();
-            builder.Append(@"SELECT T.CENTER_NAME,
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append(@"SELECT T.CENTER_NAME,
        T.SITE_NAME ,T.BALANCE_DATE,T.BALANCE_TYPE,T.BILL_CODE,T.FINANCE_DATE,T.BALANCE_CUR_MONEY,T.SOURCE_TYPE,
       sum(CASE  WHEN T.BALANCE_TYPE IN ('收中转费', '收中转费取消', '收中转费调整') THEN
                                               NVL(T.BALANCE_CUR_MONEY, 0)
@@ -158,41 +158,41 @@ namespace TALTARIA
                                               0
                                            END) as pjf
   FROM TAB_BALANCE_DETAIL T   WHERE 1=1");
-            builder.Append(string.Format(" AND T.BALANCE_DATE >=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.strQryStart));
-            builder.Append(string.Format(" AND T.BALANCE_DATE <=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.strQryEnd));
+            strSql.Append(string.Format(" AND T.BALANCE_DATE >=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.strQryStart));
+            strSql.Append(string.Format(" AND T.BALANCE_DATE <=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.strQryEnd));
             if (strFeeType.Equals("派件费"))
             {
-                builder.AppendFormat(" AND ({0} like '%{1}%' OR {0} like '%{2}%' )", "T.BALANCE_TYPE", strFeeType, "付派费");
-                builder.AppendFormat(" AND {0} = '{1}'", "T.CENTER_NAME", row["CENTER_NAME"].ToString().Replace("'", "''"));
-                builder.AppendFormat(" AND {0} = '{1}'", "T.SITE_NAME", row["SITE_NAME"].ToString().Replace("'", "''"));
+                strSql.AppendFormat(" AND ({0} like '%{1}%' OR {0} like '%{2}%' )", "T.BALANCE_TYPE", strFeeType, "付派费");
+                strSql.AppendFormat(" AND {0} = '{1}'", "T.CENTER_NAME", row["CENTER_NAME"].ToString().Replace("'", "''"));
+                strSql.AppendFormat(" AND {0} = '{1}'", "T.SITE_NAME", row["SITE_NAME"].ToString().Replace("'", "''"));
             }
             if (strFeeType.Equals("总部收财务中心中转费"))
             {
-                builder.AppendFormat(" AND {0} IN ('收中转费', '收中转费取消', '收中转费调整')", "T.BALANCE_TYPE");
-                builder.AppendFormat(" AND {0} = '{1}'", "T.CENTER_NAME", row["CENTER_NAME"].ToString().Replace("'", "''"));
-                builder.AppendFormat(" AND {0} = '{1}'", "T.SITE_NAME", row["SITE_NAME"].ToString().Replace("'", "''"));
+                strSql.AppendFormat(" AND {0} IN ('收中转费', '收中转费取消', '收中转费调整')", "T.BALANCE_TYPE");
+                strSql.AppendFormat(" AND {0} = '{1}'", "T.CENTER_NAME", row["CENTER_NAME"].ToString().Replace("'", "''"));
+                strSql.AppendFormat(" AND {0} = '{1}'", "T.SITE_NAME", row["SITE_NAME"].ToString().Replace("'", "''"));
             }
             if (strFeeType.Equals("财务中心收下属网点中转费"))
             {
-                builder.AppendFormat(" AND {0} IN ('收中转费', '收中转费取消', '收中转费调整')", "T.BALANCE_TYPE");
-                builder.AppendFormat(" AND {0} = '{1}'", "T.CENTER_NAME", row["SITE_NAME"].ToString().Replace("'", "''"));
+                strSql.AppendFormat(" AND {0} IN ('收中转费', '收中转费取消', '收中转费调整')", "T.BALANCE_TYPE");
+                strSql.AppendFormat(" AND {0} = '{1}'", "T.CENTER_NAME", row["SITE_NAME"].ToString().Replace("'", "''"));
             }
-            builder.Append("  GROUP BY T.CENTER_NAME, T.SITE_NAME,T.BALANCE_DATE,T.BALANCE_TYPE,T.SOURCE_TYPE,T.BILL_CODE,T.FINANCE_DATE,T.BALANCE_CUR_MONEY");
+            strSql.Append("  GROUP BY T.CENTER_NAME, T.SITE_NAME,T.BALANCE_DATE,T.BALANCE_TYPE,T.SOURCE_TYPE,T.BILL_CODE,T.FINANCE_DATE,T.BALANCE_CUR_MONEY");
             Dictionary<string, string> parameter = new Dictionary<string, string>();
-            parameter.Add("SQL", builder.ToString());
-            string str = JsonConvertHelper.DicToTableJson(parameter, "BALANCE_QRY");
+            parameter.Add("SQL", strSql.ToString());
+            string jsonStr = JsonConvertHelper.DicToTableJson(parameter, "BALANCE_QRY");
             base.ShowWait();
-            DataSet set = HttpHelper.TransData(ServerName.OUTER_API, MethodName.qryBALANCE_INTERFACE, str);
+            DataSet dataSet = HttpHelper.TransData(ServerName.OUTER_API, MethodName.qryBALANCE_INTERFACE, jsonStr);
             base.CloseWait();
-            if (Utility.IsTranOK(set))
+            if (Utility.IsTranOK(dataSet))
             {
-                if (Utility.GetRowCount(set.Tables[0]) == 0)
+                if (Utility.GetRowCount(dataSet.Tables[0]) == 0)
                 {
                     this.dtInfoDetail.Rows.Clear();
                 }
                 else
                 {
-                    this.dtInfoDetail = set.Tables[0];
+                    this.dtInfoDetail = dataSet.Tables[0];
                 }
                 this.curDataSource2.RemoveFilter();
                 this.curDataSource2.DataSource = this.dtInfoDetail;
@@ -839,54 +839,54 @@ namespace TALTARIA
 
         private void BindData()
         {
-            StringBuilder builder = new StringBuilder();
-            builder.Append(string.Format("SELECT TS.SUPERIOR_FINANCE_CENTER as CENTER_NAME ,\r\n       TS.SITE_NAME,\r\n       TBD.ZZF,\r\n       TBD.PJF,\r\n       (SELECT SUM(NVL(BALANCE_CUR_MONEY, 0))\r\n          FROM TAB_BALANCE_DETAIL\r\n         WHERE BALANCE_TYPE IN ('收中转费', '收中转费取消', '收中转费调整')\r\n           AND center_name = TS.site_name\r\n           AND BALANCE_DATE >=\r\n               TO_DATE('{0}', 'YYYY-MM-DD HH24:MI:SS')\r\n           AND BALANCE_DATE <=\r\n               TO_DATE('{1}', 'YYYY-MM-DD HH24:MI:SS')) AS CZF\r\n  FROM TAB_SITE TS\r\n  LEFT JOIN (SELECT T.CENTER_NAME AS CENTER_NAME,\r\n                    T.SITE_NAME AS SITE_NAME,\r\n                    SUM(CASE\r\n                          WHEN T.BALANCE_TYPE IN\r\n                               ('收中转费', '收中转费取消', '收中转费调整') THEN\r\n                           NVL(T.BALANCE_CUR_MONEY, 0)\r\n                          ELSE\r\n                           0\r\n                        END) AS ZZF,\r\n                    SUM(CASE\r\n                          WHEN T.BALANCE_TYPE IN ('付派件费',\r\n                                                  '付派件费取消',\r\n                                                  '付派件费调整',\r\n                                                  '付派费',\r\n                                                  '付派费调整') THEN\r\n                           NVL(T.BALANCE_CUR_MONEY, 0)\r\n                          ELSE\r\n                           0\r\n                        END) AS PJF\r\n               FROM TAB_BALANCE_DETAIL T\r\n              WHERE 1 = 1", this.date_sitestart.Text.Trim(), this.date_siteend.Text.Trim()));
-            string text = this.date_sitestart.Text;
-            string str2 = this.date_siteend.Text;
-            if (string.IsNullOrWhiteSpace(text) || string.IsNullOrWhiteSpace(str2))
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append(string.Format("SELECT TS.SUPERIOR_FINANCE_CENTER as CENTER_NAME ,\r\n       TS.SITE_NAME,\r\n       TBD.ZZF,\r\n       TBD.PJF,\r\n       (SELECT SUM(NVL(BALANCE_CUR_MONEY, 0))\r\n          FROM TAB_BALANCE_DETAIL\r\n         WHERE BALANCE_TYPE IN ('收中转费', '收中转费取消', '收中转费调整')\r\n           AND center_name = TS.site_name\r\n           AND BALANCE_DATE >=\r\n               TO_DATE('{0}', 'YYYY-MM-DD HH24:MI:SS')\r\n           AND BALANCE_DATE <=\r\n               TO_DATE('{1}', 'YYYY-MM-DD HH24:MI:SS')) AS CZF\r\n  FROM TAB_SITE TS\r\n  LEFT JOIN (SELECT T.CENTER_NAME AS CENTER_NAME,\r\n                    T.SITE_NAME AS SITE_NAME,\r\n                    SUM(CASE\r\n                          WHEN T.BALANCE_TYPE IN\r\n                               ('收中转费', '收中转费取消', '收中转费调整') THEN\r\n                           NVL(T.BALANCE_CUR_MONEY, 0)\r\n                          ELSE\r\n                           0\r\n                        END) AS ZZF,\r\n                    SUM(CASE\r\n                          WHEN T.BALANCE_TYPE IN ('付派件费',\r\n                                                  '付派件费取消',\r\n                                                  '付派件费调整',\r\n                                                  '付派费',\r\n                                                  '付派费调整') THEN\r\n                           NVL(T.BALANCE_CUR_MONEY, 0)\r\n                          ELSE\r\n                           0\r\n                        END) AS PJF\r\n               FROM TAB_BALANCE_DETAIL T\r\n              WHERE 1 = 1", this.date_sitestart.Text.Trim(), this.date_siteend.Text.Trim()));
+            string sDate = this.date_sitestart.Text;
+            string eDate = this.date_siteend.Text;
+            if (string.IsNullOrWhiteSpace(sDate) || string.IsNullOrWhiteSpace(eDate))
             {
                 XtraMessageBox.Show("时间不能为空！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.date_sitestart.Focus();
             }
-            else if (Convert.ToDateTime(str2) < Convert.ToDateTime(text))
+            else if (Convert.ToDateTime(eDate) < Convert.ToDateTime(sDate))
             {
                 XtraMessageBox.Show("结束时间不能早于开始时间！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.date_siteend.Focus();
             }
-            else if (Convert.ToDateTime(str2) > Convert.ToDateTime(text).AddDays(90.0))
+            else if (Convert.ToDateTime(eDate) > Convert.ToDateTime(sDate).AddDays(90.0))
             {
                 XtraMessageBox.Show("日期范围应在90天以内！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.date_siteend.Focus();
             }
             else
             {
-                builder.Append(string.Format(" AND balance_date >=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.date_sitestart.Text.Trim()));
-                builder.Append(string.Format(" AND balance_date <=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.date_siteend.Text.Trim()));
-                builder.Append("   GROUP BY T.CENTER_NAME, T.SITE_NAME) TBD ON TBD.SITE_NAME = TS.SITE_NAME WHERE TS.type = '财务中心'");
+                strSql.Append(string.Format(" AND balance_date >=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.date_sitestart.Text.Trim()));
+                strSql.Append(string.Format(" AND balance_date <=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.date_siteend.Text.Trim()));
+                strSql.Append("   GROUP BY T.CENTER_NAME, T.SITE_NAME) TBD ON TBD.SITE_NAME = TS.SITE_NAME WHERE TS.type = '财务中心'");
                 if (BaseInfoCommon.CurrentUser.TYPE.Equals("财务中心"))
                 {
-                    builder.Append(" AND  TS.SITE_NAME='" + BaseInfoCommon.CurrentUser.OWNER_SITE.Replace("'", "''") + "'");
+                    strSql.Append(" AND  TS.SITE_NAME='" + BaseInfoCommon.CurrentUser.OWNER_SITE.Replace("'", "''") + "'");
                 }
                 base.ShowWait();
                 Dictionary<string, string> parameter = new Dictionary<string, string>();
-                parameter.Add("SQL", builder.ToString());
-                string str3 = JsonConvertHelper.DicToTableJson(parameter, "BALANCE_QRY");
-                DataSet set = HttpHelper.TransData(ServerName.OUTER_API, MethodName.qryBALANCE_INTERFACE, str3);
+                parameter.Add("SQL", strSql.ToString());
+                string jsonStr = JsonConvertHelper.DicToTableJson(parameter, "BALANCE_QRY");
+                DataSet dataSet = HttpHelper.TransData(ServerName.OUTER_API, MethodName.qryBALANCE_INTERFACE, jsonStr);
                 base.CloseWait();
-                if (Utility.IsTranOK(set))
+                if (Utility.IsTranOK(dataSet))
                 {
-                    if (Utility.GetRowCount(set.Tables[0]) == 0)
+                    if (Utility.GetRowCount(dataSet.Tables[0]) == 0)
                     {
                         this.dtInfo.Rows.Clear();
                     }
                     else
                     {
-                        this.dtInfo = set.Tables[0];
+                        this.dtInfo = dataSet.Tables[0];
                     }
                     this.curDataSource1.RemoveFilter();
                     this.curDataSource1.DataSource = this.dtInfo;
-                    this.strQryStart = text.Trim();
-                    this.strQryEnd = str2.Trim();
+                    this.strQryStart = sDate.Trim();
+                    this.strQryEnd = eDate.Trim();
                 }
                 else
                 {
