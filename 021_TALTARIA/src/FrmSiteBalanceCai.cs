@@ -436,17 +436,17 @@ namespace TALTARIA
             this.bandedGridView8.Bands.AddRange(new GridBand[] { this.gridBand28, this.gridBand29, this.gridBand31, this.gridBand32, this.gridBand33 });
             this.bandedGridView8.Columns.AddRange(new BandedGridColumn[] { this.bandedGridColumn1, this.bandedGridColumn2, this.bandedGridColumn3, this.bandedGridColumn5, this.bandedGridColumn4 });
             this.bandedGridView8.FixedLineWidth = 1;
-            StyleFormatCondition condition = new StyleFormatCondition {
+            StyleFormatCondition styleFormatCondition1 = new StyleFormatCondition {
                 Appearance = { Font = new System.Drawing.Font("Tahoma", 9f, FontStyle.Bold), ForeColor = Color.Red, Options = { UseFont = true, UseForeColor = true } },
                 Condition = FormatConditionEnum.Greater,
                 Value1 = "0"
             };
-            StyleFormatCondition condition2 = new StyleFormatCondition {
+            StyleFormatCondition styleFormatCondition2 = new StyleFormatCondition {
                 Appearance = { Font = new System.Drawing.Font("Tahoma", 9f, FontStyle.Bold), ForeColor = Color.Blue, Options = { UseFont = true, UseForeColor = true } },
                 Condition = FormatConditionEnum.Less,
                 Value1 = "0"
             };
-            this.bandedGridView8.FormatConditions.AddRange(new StyleFormatCondition[] { condition, condition2 });
+            this.bandedGridView8.FormatConditions.AddRange(new StyleFormatCondition[] { styleFormatCondition1, styleFormatCondition2 });
             this.bandedGridView8.GridControl = this.gridControl9;
             this.bandedGridView8.Name = "bandedGridView8";
             this.bandedGridView8.OptionsBehavior.CopyToClipboardWithColumnHeaders = false;
@@ -569,19 +569,19 @@ namespace TALTARIA
             this.gv_Info2.Bands.AddRange(new GridBand[] { this.gridBand82, this.gridBand85, this.gridBand107, this.gridBand84, this.gridBand83, this.gridBand2, this.gridBand86, this.gridBand6, this.gridBand8 });
             this.gv_Info2.Columns.AddRange(new BandedGridColumn[] { this.BALANCE_ORDER, this.FINANCE_DATE, this.BALANCE_DATE, this.CENTER_NAME2, this.SITE_NAME2, this.SEND_SITE, this.BALANCE_TYPE, this.REMARK2, this.BL_SITE, this.SITE_MAN, this.SITE_DATE, this.BL_CENTER, this.CENTER_MAN, this.CENTER_DATE, this.SOURCE_TYPE, this.BALANCE_MAN, this.BALANCE_SITE, this.GUID, this.CHECK, this.BALANCE_MAN_CODE, this.BALANCE_CUR_MONEY });
             this.gv_Info2.FixedLineWidth = 1;
-            StyleFormatCondition condition3 = new StyleFormatCondition {
+            StyleFormatCondition styleFormatCondition3 = new StyleFormatCondition {
                 Appearance = { Font = new System.Drawing.Font("Tahoma", 9f, FontStyle.Bold), ForeColor = Color.Red, Options = { UseFont = true, UseForeColor = true } },
                 Column = this.BALANCE_CUR_MONEY,
                 Condition = FormatConditionEnum.Greater,
                 Value1 = "0"
             };
-            StyleFormatCondition condition4 = new StyleFormatCondition {
+            StyleFormatCondition styleFormatCondition4 = new StyleFormatCondition {
                 Appearance = { Font = new System.Drawing.Font("Tahoma", 9f, FontStyle.Bold), ForeColor = Color.Blue, Options = { UseFont = true, UseForeColor = true } },
                 Column = this.BALANCE_CUR_MONEY,
                 Condition = FormatConditionEnum.Less,
                 Value1 = "0"
             };
-            this.gv_Info2.FormatConditions.AddRange(new StyleFormatCondition[] { condition3, condition4 });
+            this.gv_Info2.FormatConditions.AddRange(new StyleFormatCondition[] { styleFormatCondition3, styleFormatCondition4 });
             this.gv_Info2.GridControl = this.gc_Info2;
             this.gv_Info2.Name = "gv_Info2";
             this.gv_Info2.OptionsBehavior.CopyToClipboardWithColumnHeaders = false;
