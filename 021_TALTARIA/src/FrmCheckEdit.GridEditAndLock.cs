@@ -161,24 +161,24 @@ namespace TALTARIA
 
         private void rep_DESTINATION_Validating(object sender, CancelEventArgs e)
         {
-            DataRow rdataRow = null;
+            DataRow dr = null;
 
             DevExpress.XtraEditors.TextEdit txt = sender as DevExpress.XtraEditors.TextEdit;
             string txtValue = txt.Text;
 
-            DataRow dataRow = this.gv4.GetDataRow(this.gv4.FocusedRowHandle);
-            if (dataRow != null)
+            DataRow focusedRow = this.gv4.GetDataRow(this.gv4.FocusedRowHandle);
+            if (focusedRow != null)
             {
                 if (Utility.GetRowCount(des) > 0)
                 {
                     DataRow[] drs = des.Select("DESTINATION_NAME" + " ='" + txtValue.Replace("'", "''") + "'");
                     if (drs.Length > 0)
                     {
-                        rdataRow = drs[0];
+                        dr = drs[0];
                     }
                 }
             }
-            if (rdataRow == null)
+            if (dr == null)
             {
                 txt.Text = "";
             }
@@ -217,8 +217,8 @@ namespace TALTARIA
             DevExpress.XtraEditors.TextEdit txt = sender as DevExpress.XtraEditors.TextEdit;
             string txtValue = txt.Text;
 
-            DataRow dataRow = this.gv4.GetDataRow(this.gv4.FocusedRowHandle);
-            if (dataRow != null)
+            DataRow focusedRow = this.gv4.GetDataRow(this.gv4.FocusedRowHandle);
+            if (focusedRow != null)
             {
                 if (Utility.GetRowCount(dt) > 0)
                 {
@@ -446,10 +446,10 @@ namespace TALTARIA
         {
             if (e.Column == this.BL_CHECKALL)
             {
-                DataRow dataRow = this.gv4.GetFocusedDataRow();
-                if (dataRow != null)
+                DataRow dr = this.gv4.GetFocusedDataRow();
+                if (dr != null)
                 {
-                    if (dataRow["BL_CHECKALL", DataRowVersion.Original].ToString().Equals("1"))
+                    if (dr["BL_CHECKALL", DataRowVersion.Original].ToString().Equals("1"))
                     {
                         return;
                     }
@@ -469,20 +469,20 @@ namespace TALTARIA
             }
             if (e.Column == this.BL_SIGNCOME)
             {
-                DataRow dataRow = this.gv4.GetFocusedDataRow();
-                if (dataRow["BL_CHECKALL", DataRowVersion.Original].ToString().Equals("1"))
+                DataRow dr = this.gv4.GetFocusedDataRow();
+                if (dr["BL_CHECKALL", DataRowVersion.Original].ToString().Equals("1"))
                 {
                     return;
                 }
 
-                if (dataRow["BL_SIGNCOME", DataRowVersion.Original].ToString().Equals("1"))
+                if (dr["BL_SIGNCOME", DataRowVersion.Original].ToString().Equals("1"))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("已经付派费的不能取消！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                if (!String.IsNullOrWhiteSpace(dataRow["SIGN_SITE"].ToString()) && dataRow["BL_NECHECK"].ToString().Equals("1") && dataRow["BL_SIGN"].ToString().Equals("1"))
+                if (!String.IsNullOrWhiteSpace(dr["SIGN_SITE"].ToString()) && dr["BL_NECHECK"].ToString().Equals("1") && dr["BL_SIGN"].ToString().Equals("1"))
                 {
-                    if (dataRow["BL_SIGNCOME"].ToString().Equals("1"))
+                    if (dr["BL_SIGNCOME"].ToString().Equals("1"))
                     {
                         this.gv4.SetFocusedRowCellValue(this.BL_SIGNCOME, "0");
                     }
@@ -496,10 +496,10 @@ namespace TALTARIA
 
         private void gv4_ShowingEditor(object sender, CancelEventArgs e)
         {
-            DataRow dataRow = this.gv4.GetFocusedDataRow();
-            if (dataRow != null)
+            DataRow dr = this.gv4.GetFocusedDataRow();
+            if (dr != null)
             {
-                if (dataRow["BL_CHECKALL"].ToString().Equals("1"))
+                if (dr["BL_CHECKALL"].ToString().Equals("1"))
                 {
 
                     e.Cancel = true;
@@ -511,23 +511,23 @@ namespace TALTARIA
         {
             if (this.gv4.DataRowCount > 0)
             {
-                foreach (DataRow dataRow in dtInfo.Rows)
+                foreach (DataRow dr in dtInfo.Rows)
                 {
-                    if (dataRow["BL_CHECKALL", DataRowVersion.Original].ToString().Equals("1"))
+                    if (dr["BL_CHECKALL", DataRowVersion.Original].ToString().Equals("1"))
                     {
                         continue;
                     }
                     if (chk_Check.Checked)
                     {
-                        dataRow["BL_CHECKALL"] = 1;
-                        dataRow["CHECKALL_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
-                        dataRow["CHECKALL_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                        dr["BL_CHECKALL"] = 1;
+                        dr["CHECKALL_MAN"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
+                        dr["CHECKALL_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     else
                     {
-                        dataRow["BL_CHECKALL"] = 0;
-                        dataRow["CHECKALL_MAN"] = "";
-                        dataRow["CHECKALL_DATE"] = "";
+                        dr["BL_CHECKALL"] = 0;
+                        dr["CHECKALL_MAN"] = "";
+                        dr["CHECKALL_DATE"] = "";
                     }
                 }
             }
@@ -541,17 +541,17 @@ namespace TALTARIA
                 List<Dictionary<string, string>> upts = new List<Dictionary<string, string>>();
                 foreach (int rowhandle in rowHandles)
                 {
-                    DataRow dataRow = this.gv4.GetDataRow(rowhandle);
+                    DataRow dr = this.gv4.GetDataRow(rowhandle);
                     Dictionary<string, string> dic = new Dictionary<string, string>();
-                    if (!dataRow["BL_LOCK"].ToString().Equals("1"))
+                    if (!dr["BL_LOCK"].ToString().Equals("1"))
                     {
                         dic["BL_LOCK"] = "1";
                         dic["MODIFIER"] = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
                         dic["MODIFIER_CODE"] = BaseInfoCommon.CurrentUser.EMPLOYEE_CODE;
                         dic["MODIFY_DATE"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         dic["MODIFY_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
-                        dic["BILL_CODE"] = dataRow["BILL_CODE"].ToString();
-                        dic["SCAN_SITE"] = dataRow["SCAN_SITE"].ToString();
+                        dic["BILL_CODE"] = dr["BILL_CODE"].ToString();
+                        dic["SCAN_SITE"] = dr["SCAN_SITE"].ToString();
                         upts.Add(dic);
                     }
                 }
