@@ -376,11 +376,11 @@ namespace TALTARIA
                     {
                         foreach (int rowHandle in selectedRows)
                         {
-                            string str = this.gv5.GetRowCellValue(rowHandle, this.BILL_CODE.Name).ToString();
+                            string billCode = this.gv5.GetRowCellValue(rowHandle, this.BILL_CODE.Name).ToString();
                             Dictionary<string, string> jsonDic = new Dictionary<string, string> {
                                 { 
                                     "BILL_CODE",
-                                    str
+                                    billCode
                                 },
                                 { 
                                     "START_BOX_NO",
@@ -398,16 +398,16 @@ namespace TALTARIA
                     {
                         foreach (int rowHandle in selectedRows)
                         {
-                            DataRow dataRow = this.gv5.GetDataRow(rowHandle);
-                            if ((dataRow != null) && ((Bvalue == "1") || (dataRow[Bvalue].ToString() != "")))
+                            DataRow dr = this.gv5.GetDataRow(rowHandle);
+                            if ((dr != null) && ((Bvalue == "1") || (dr[Bvalue].ToString() != "")))
                             {
                                 if (Bvalue == "1")
                                 {
-                                    dataRow[Avalue] = "1";
+                                    dr[Avalue] = "1";
                                 }
                                 else
                                 {
-                                    dataRow[Avalue] = dataRow[Bvalue];
+                                    dr[Avalue] = dr[Bvalue];
                                 }
                             }
                         }
