@@ -542,7 +542,7 @@ namespace TALTARIA
                 //重量范围验证
                 if (dt_Formulas.Rows.Count > 1)//大于大于1时验证
                 {
-                    decimal flag = 0;
+                    decimal nextStartWeight = 0;
                     foreach (DataRow dr in dt_Formulas.Rows)
                     {
                         if (dr.RowState == DataRowState.Deleted)
@@ -559,13 +559,13 @@ namespace TALTARIA
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
-                        if (flag != startCompute)
+                        if (nextStartWeight != startCompute)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
-                        flag = endCompute;
+                        nextStartWeight = endCompute;
                         dr["FM_BEGINWEIGHT"] = startCompute;
                         dr["FM_ENDWEIGHT"] = endCompute;
                     }

@@ -534,7 +534,7 @@ namespace TALTARIA
             {
                 if (dt_Formulas.Rows.Count > 1)
                 {
-                    decimal str = 0;
+                    decimal nextStartWeight = 0;
                     foreach (DataRow dr in dt_Formulas.Rows)
                     {
                         if (dr.RowState == DataRowState.Deleted)
@@ -552,14 +552,14 @@ namespace TALTARIA
                             return false;
                         }
 
-                        if (str != begin)
+                        if (nextStartWeight != begin)
                         {
                             XtraMessageBox.Show("重量范围有冲突,请检查表达式", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             txt_FM_EXPRESSION.Focus();
                             return false;
                         }
 
-                        str = end;
+                        nextStartWeight = end;
                         dr["FM_BEGINWEIGHT"] = begin;
                         dr["FM_ENDWEIGHT"] = end;
                     }

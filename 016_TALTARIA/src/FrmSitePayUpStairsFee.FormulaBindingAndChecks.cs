@@ -176,7 +176,7 @@ namespace TALTARIA
         /// <returns></returns>
         public decimal GetMaxEndWeight()
         {
-            decimal zzz = 0;
+            decimal maxEndweight = 0;
             if (Utility.GetRowCount(dt_Formulas) > 0)
             {
                 foreach (DataRow dr in dt_Formulas.Rows)
@@ -185,14 +185,14 @@ namespace TALTARIA
                     decimal end = 0;
                     if (decimal.TryParse(dr["FM_ENDWEIGHT"].ToString(), out end))
                     {
-                        if (end>zzz)
+                        if (end>maxEndweight)
                         {
-                            zzz = end;
+                            maxEndweight = end;
                         }
                     }
                 }
             }
-            return zzz;
+            return maxEndweight;
         }
 
         /// <summary>
@@ -352,8 +352,8 @@ namespace TALTARIA
             }
             //验证运算公式
 
-            string zzz = txt_FM_TEXT.Text.Trim();
-            foreach (char c in zzz)
+            string strValueFM_TEXT = txt_FM_TEXT.Text.Trim();
+            foreach (char c in strValueFM_TEXT)
             {
                 switch (c)
                 {
@@ -371,19 +371,19 @@ namespace TALTARIA
                 }
             }
 
-            zzz = zzz.Replace("w", "1.4");//替换重量
+            strValueFM_TEXT = strValueFM_TEXT.Replace("w", "1.4");//替换重量
             Regex r;
             try
             {
                 r = new Regex(@"^\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(((?<o>\()\s*[-+]?(((([0-9]\,?[0-9]*)+\.?[0-9]*))+\s*([-+*/]+?|[<>!=]+)\s*)*)+((([0-9]\,?[0-9]*)+\.?[0-9]*))+(\s*(?<-o>\)) (\s*([-+*/]+?|[<>!=]+)\s*((([0-9]\,?[0-9]*)+\.?[0-9]*))+)*)+(\s*$|\s*([-+*/]+?|[<>!=]+)\s*))*(?(o)(?!))(?<=[0-9)]\s*)\s*$", RegexOptions.IgnorePatternWhitespace, TimeSpan.FromSeconds(1));
                 
-                if(!r.IsMatch(zzz))
+                if(!r.IsMatch(strValueFM_TEXT))
                 {
                     XtraMessageBox.Show("计算公式错误", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txt_FM_TEXT.Focus();
                     return false; ;
                 }
-                string value = new DataTable().Compute(zzz, "").ToString();
+                string value = new DataTable().Compute(strValueFM_TEXT, "").ToString();
             }
             catch (Exception ex)
             {
