@@ -1238,8 +1238,7 @@ namespace TALTARIA
                     {
                         if (!string.IsNullOrWhiteSpace(Showtextcolumn))
                         {
-                            // From an empty box, Down shows row 0 and then moves the index on to
-                            // 1.
+                            // From an empty box, Down shows row 0 and the index stays on it.
                             if (string.IsNullOrWhiteSpace(this.Text.Trim()))
                             {
                                 MoveNumber = 0;
@@ -1268,8 +1267,6 @@ namespace TALTARIA
                                 }
 
                                 this.Refresh();
-
-                                MoveNumber++;
 
                                 this.SelectAll();
                             }

@@ -209,6 +209,22 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void SiteManage_DownFromAnEmptySiteBoxWalksTheRowsOneByOne()
+        {
+            var frm = Open<FrmSiteManage>();
+            TestEnv.Ui(() =>
+            {
+                CurButtonEdit box = F<CurButtonEdit>(frm, "cub_SUPERIOR_SITE");
+                box.Text = "";
+                MethodInfo keyDown = typeof(CurButtonEdit).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                keyDown.Invoke(box, new object[] { new KeyEventArgs(Keys.Down) });
+                Assert.Same(box.SourceData.Rows[0], box.Result);
+                keyDown.Invoke(box, new object[] { new KeyEventArgs(Keys.Down) });
+                Assert.Same(box.SourceData.Rows[1], box.Result);
+            });
+        }
+
+        [Fact]
         public void SiteManage_AddSaveStoresTheSiteAndTheLocalSiteList()
         {
             var frm = Open<FrmSiteManage>();
