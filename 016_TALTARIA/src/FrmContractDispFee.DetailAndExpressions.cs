@@ -388,14 +388,14 @@ namespace TALTARIA
                 if (Utility.IsTranOK(dsResult))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    flagFormulas = 0;
+                    //重新查询
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                flagFormulas = 0;
-                //重新查询
-                BindFormulas(0);
             }
             catch (Exception ex)
             {

@@ -393,13 +393,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(sparesStruct))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flagFormulas = 0;
+                    BindFormulas(flagFormulas);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                flagFormulas = 0;
-                BindFormulas(flagFormulas);
             }
             catch (Exception ex)
             {

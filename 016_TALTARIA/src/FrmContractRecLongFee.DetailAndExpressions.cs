@@ -409,13 +409,13 @@ namespace TALTARIA
                 if (Utility.IsTranOK(dsResult))
                 {
                     XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    flagFormulas = 0;
+                    BindFormulas(0);
                 }
                 else
                 {
                     XtraMessageBox.Show("保存失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                flagFormulas = 0;
-                BindFormulas(0);
             }
             catch (Exception ex)
             {

@@ -400,6 +400,42 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>A formula save that the server refuses (another user stored a formula of that number on the quote
+        /// meanwhile) keeps the unsaved formula on the screen.</summary>
+        [Theory]
+        [InlineData(typeof(FrmContractDispFee))]
+        [InlineData(typeof(FrmContractComePayFee))]
+        [InlineData(typeof(FrmContractOptationFee))]
+        [InlineData(typeof(FrmContractPayDispFee))]
+        [InlineData(typeof(FrmContractPayWeightFee))]
+        [InlineData(typeof(FrmContractRecLongFee))]
+        public void FormulaSaveThatFailsKeepsTheUnsavedFormula(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                FormulasOfSecondQuote(frm);
+                Click(frm, "btn_AddFormulas");
+                TextEdit range = Field<TextEdit>(frm, "txt_FM_EXPRESSION");
+                decimal from = decimal.Parse(range.Text.Split('<')[0]);
+                Input(range, range.Text + (from + 5));
+                string text = "w*" + new Random().Next(200, 299);
+                Input(Field<TextEdit>(frm, "txt_FM_TEXT"), text);
+                DataRow added = Field<GridView>(frm, "gv_Formulas").GetFocusedDataRow();
+                Dictionary<string, string> other = added.Table.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => added[c].ToString());
+                other["FM_TEXT"] = "w*1";
+                other["FM_BEGINWEIGHT"] = from.ToString();
+                other["FM_ENDWEIGHT"] = (from + 5).ToString();
+                Assert.True(Utility.IsTranOK(HttpHelper.TransData(ServerName.BMPService, MethodName.saveFormulas, JsonConvertHelper.DicToTableJson(other, "T_FINANCE_FORMULAS_ADD"))));
+                Click(frm, "btn_SaveFormulas");
+                Assert.Equal(new[] { "保存失败" }, TestEnv.Messages);
+                GridView formulas = Field<GridView>(frm, "gv_Formulas");
+                Assert.Contains(Enumerable.Range(0, formulas.RowCount), h => formulas.GetDataRow(h)["FM_TEXT"].ToString() == text);
+                Click(frm, "btn_Cancel");
+                HttpHelper.TransData(ServerName.BMPService, MethodName.saveFormulas, JsonConvertHelper.DicToTableJson(other, "T_FINANCE_FORMULAS_DEL"));
+            });
+        }
+
         [Theory]
         [MemberData(nameof(Discount))]
         [InlineData(typeof(FrmCenterRecTransFreight))]
