@@ -71,13 +71,13 @@ namespace TALTARIA
                 txt_APPLY_COUNT.Focus();
             }
             else if (string.IsNullOrWhiteSpace(txt_START_NO.Text.ToString()) &&
-                      (!cbe_Name.Text.Equals("便携式打印纸") || !cbe_Name.Text.Equals("桌面打印纸")))
+                      (!cbe_Name.Text.Equals("便携式打印纸") && !cbe_Name.Text.Equals("桌面打印纸")))
             {
                 erMsg = "起始单号不能为空";
                 txt_START_NO.Focus();
             }
             else if (string.IsNullOrWhiteSpace(txt_END_NO.Text.ToString()) &&
-                     (!cbe_Name.Text.Equals("便携式打印纸") || !cbe_Name.Text.Equals("桌面打印纸")))
+                     (!cbe_Name.Text.Equals("便携式打印纸") && !cbe_Name.Text.Equals("桌面打印纸")))
             {
                 erMsg = "结束单号不能为空";
                 txt_START_NO.Focus();
@@ -164,6 +164,11 @@ namespace TALTARIA
 
         public string ValidateDan()
         {
+            //打印纸不需单号（见ValidateRow），无单号时不校验
+            if (string.IsNullOrWhiteSpace(this.txt_START_NO.Text))
+            {
+                return string.Empty;
+            }
             //单号格式效验--20151217
             string shenqing_pinming = cbe_Name.Text;
             string share_desc= string.Empty;

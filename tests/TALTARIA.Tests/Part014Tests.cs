@@ -527,5 +527,28 @@ namespace TALTARIA.Tests
                 Assert.Contains("此页面是给总部使用!", TestEnv.Messages);
             });
         }
+
+        // ------------------------------------------------------------------ 快捷发放
+
+        [Fact]
+        public void BillProvideSmall_IssuesPrinterPaperWithoutBillNumbers()
+        {
+            TestEnv.Login("ZB001");
+            TestEnv.Ui(() =>
+            {
+                DataTable apply = new DataTable();
+                foreach (string c in new[] { "APPLY_SEQ", "APPLY_SITE", "APPLY_NAME", "UNIT_MONEY", "APPLY_COUNT", "GUID" }) apply.Columns.Add(c);
+                apply.Rows.Add("AP0001", "上海浦东网点", "桌面打印纸", "12", "2", "14-AP1");
+                DataTable share = new DataTable();
+                share.Columns.Add("SHARE_DESC");
+                share.Columns.Add("SHARE_VALUE");
+                var d = new FrmBillProvideSmall(apply, share);
+                d.Show();
+                Click(d, "btn_Ok_Click");
+                Assert.Empty(TestEnv.Messages);
+                DataRow issued = d.dtResult.Rows.Cast<DataRow>().Single();
+                Assert.Equal("桌面打印纸|24|", issued["GOODS_NAME"] + "|" + issued["MONEY1"] + "|" + issued["START_NO"]);
+            });
+        }
     }
 }
