@@ -142,10 +142,14 @@ namespace TALTARIA
                 if (this.check_site.Checked)
                 {
                     sql.Append("  And a.Scan_Site In(select same_site from tab_site where site_name='" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "')");
+                    sql.Append(" And (Not Exists (Select /*+index(b,TAB_SCAN_COME_I)*/ 1 From Tab_Scan_Come b Where Bill_Code = a.Bill_Code And Scan_Site In(select same_site from tab_site where site_name='" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "')))");
+                    sql.Append(" And (Not Exists (Select /*+index(b,TAB_SCAN_COME_I2)*/ 1 From Tab_Scan_Come b Where Sub_Bill_Code = a.Bill_Code And Scan_Site In(select same_site from tab_site where site_name='" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "')))");
                 }
                 else
                 {
                     sql.Append("  And a.Scan_Site ='" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "'");
+                    sql.Append(" And (Not Exists (Select /*+index(b,TAB_SCAN_COME_I)*/ 1 From Tab_Scan_Come b Where Bill_Code = a.Bill_Code And Scan_Site = '" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "'))");
+                    sql.Append(" And (Not Exists (Select /*+index(b,TAB_SCAN_COME_I2)*/ 1 From Tab_Scan_Come b Where Sub_Bill_Code = a.Bill_Code And Scan_Site = '" + EscapeSql(this.cub_SCAN_SITES.Text.Trim()) + "'))");
                 }
                 if (!string.IsNullOrWhiteSpace(this.cbx_goods_type.Text) && this.cbx_goods_type.Text != "全部")
                 {

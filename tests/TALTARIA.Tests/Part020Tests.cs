@@ -199,6 +199,14 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>By date, a site's sends that already arrived there (9020000016) stay out, as by bills.</summary>
+        [Fact]
+        public void SendNotComeQuery_ByDateLeavesOutTheSendsThatArrived()
+        {
+            var f = Open<FrmSendNotComeQuery>();
+            TestEnv.Ui(() => Assert.Equal(new[] { "9020000014" }, Search(f, "gvw", "BILL_CODE", "date_Start", D0, "date_end_time", D1, "cub_SCAN_SITES", PD)));
+        }
+
         /// <summary>By date: arrivals from the previous site; by bills: arrivals from the user's site that it never sent.</summary>
         [Fact]
         public void ComeNotSendQuery_ShowsTheArrivalsByDateOrByBills()
