@@ -594,7 +594,7 @@ namespace TALTARIA
                             }
                             if (dt_exit.Rows.Count > 0)
                             {
-                                sqlitehelper.AddNewTable(dt_exit, "T_BUSS_SPEARSCANREAD");
+                                sqlitehelper.TableInsert(dt_exit, "T_BUSS_SPEARSCANREAD");
                                 XtraMessageBox.Show("保存成功", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 dt_exit.Rows.Clear();
                             }

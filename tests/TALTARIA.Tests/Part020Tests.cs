@@ -758,6 +758,37 @@ namespace TALTARIA.Tests
             Assert.Equal(2, Server("TAB_SCAN_REC", "SCAN_DATE", "2024-06-10 09:30:00").Rows.Count);
         }
 
+        /// <summary>Scans saved locally in two goes all stay in the local table.</summary>
+        [Fact]
+        public void SpearScanUploading_KeepsTheScansSavedBefore()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "020gun" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string first = Path.Combine(dir, "WD001.txt"), second = Path.Combine(dir, "WD002.txt");
+            File.WriteAllLines(first, new[] { GunLine("01", "WD001", "9020000411"), GunLine("01", "WD001", "9020000412") }, System.Text.Encoding.GetEncoding("gb2312"));
+            File.WriteAllLines(second, new[] { GunLine("01", "WD001", "9020000413") }, System.Text.Encoding.GetEncoding("gb2312"));
+            var f = Open<FrmSpearScanUploading>();
+            string file = first;
+            TestEnv.OnDialog = d => PickFile(d, file);
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    Click(f, "sbtn_OpenFile_Click");
+                    Click(f, "sbtn_NativeSave_Click");
+                    file = second;
+                    Click(f, "sbtn_OpenFile_Click");
+                    Click(f, "sbtn_NativeSave_Click");
+                    Assert.Equal(3, new SQLiteBusiness().GetSqliteData("T_BUSS_SPEARSCANREAD", "").Rows.Count);
+                });
+            }
+            finally
+            {
+                TestEnv.OnDialog = null;
+                TestEnv.Ui(() => new SQLiteBusiness().DelTable("T_BUSS_SPEARSCANREAD"));
+            }
+        }
+
         /// <summary>Answers an open file dialog with the given file, as the user types it and presses its button.</summary>
         static bool PickFile(Form dialog, string path)
         {
