@@ -69,7 +69,7 @@ namespace TALTARIA
         {
 
             DataTable dt_count = sqlitehelper.ValidateIsTable("T_BUSS_SPEARSCANREAD");//从数据库中查询数据表是否已经存在
-            if (Utility.GetRowCount(dt_count) > 0 && Convert.ToSingle(dt_count.Rows[0]["CNT"]).Equals("0"))//如果已经存在此表，需要把已经存在的数据展示出来
+            if (Utility.GetRowCount(dt_count) > 0 && dt_count.Rows[0]["CNT"].ToString() != "0")//如果已经存在此表，需要把已经存在的数据展示出来
             {
                 dt_add = sqlitehelper.GetSqliteData("T_BUSS_SPEARSCANREAD", " and 1=1");
                 if (Utility.GetRowCount(dt_add) > 0)

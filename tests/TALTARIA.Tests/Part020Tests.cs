@@ -758,9 +758,9 @@ namespace TALTARIA.Tests
             Assert.Equal(2, Server("TAB_SCAN_REC", "SCAN_DATE", "2024-06-10 09:30:00").Rows.Count);
         }
 
-        /// <summary>Scans saved locally in two goes all stay in the local table.</summary>
+        /// <summary>Scans saved locally in two goes all stay in the local table, and a screen opened later shows them.</summary>
         [Fact]
-        public void SpearScanUploading_KeepsTheScansSavedBefore()
+        public void SpearScanUploading_KeepsAndShowsTheScansSavedBefore()
         {
             string dir = Path.Combine(Path.GetTempPath(), "020gun" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -780,6 +780,11 @@ namespace TALTARIA.Tests
                     Click(f, "sbtn_OpenFile_Click");
                     Click(f, "sbtn_NativeSave_Click");
                     Assert.Equal(3, new SQLiteBusiness().GetSqliteData("T_BUSS_SPEARSCANREAD", "").Rows.Count);
+                });
+                f = Open<FrmSpearScanUploading>();
+                TestEnv.Ui(() =>
+                {
+                    Assert.Equal(new[] { "9020000411", "9020000412", "9020000413" }, Sorted(Col(F<GridView>(f, "gv_SpearScanUploading"), "BILL_CODE")));
                 });
             }
             finally
