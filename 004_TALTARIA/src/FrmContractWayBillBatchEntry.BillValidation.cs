@@ -576,7 +576,7 @@ namespace TALTARIA
                     {
                         subnums = subs.Length;
                     }
-                    int number = Convert.ToInt32(OldSubNumber);
+                    int number = string.IsNullOrWhiteSpace(OldSubNumber) ? 1 : Convert.ToInt32(OldSubNumber);
                     int j = number - 1;
                     if (number > 1)
                     {

@@ -40,6 +40,10 @@ namespace TALTARIA
             string preSite = row["SEND_SITE"].ToString();
             //件数
             string piceNum = row["PIECE_NUMBER"].ToString();
+            if (string.IsNullOrWhiteSpace(piceNum))
+            {
+                piceNum = "1";
+            }
             //收到付款金额
             string receivedPay = row["TOPAYMENT"].ToString();
             if (string.IsNullOrWhiteSpace(receivedPay))

@@ -749,6 +749,20 @@ namespace TALTARIA.Tests
             Assert.All(bills.Rows.Cast<DataRow>(), r => Assert.Equal("总部", r["SEND_SITE"]));
         }
 
+        /// <summary>A sheet's bill with an empty piece count is uploaded: the sub-code check takes it as one piece.</summary>
+        [Fact]
+        public void BatchSaveUploadsABillWithAnEmptyPieceCount()
+        {
+            FrmContractWayBillBatchEntry frm = TestEnv.Open<FrmContractWayBillBatchEntry>();
+            DataTable sheet = new DataTable();
+            foreach (string c in new[] { "运单编号", "寄件网点", "目的地", "目的网点", "物品类别", "快件类型", "服务方式", "件数", "实重", "运费", "付款方式", "取件员", "寄件人", "收件人" }) sheet.Columns.Add(c);
+            sheet.Rows.Add("882000000131", "总部", "北京朝阳", "北京朝阳网点", "货样", "汽运", "派送", "", "2", "10", "现金", "总部直营区", "吴先生", "郑女士");
+            WithDialog(ImportSheet(sheet), () => frm.Import());
+            TestEnv.Ui(() => frm.Save());
+            Assert.Contains(TestEnv.Messages, m => m.Contains("成功上传1条数据，失败0条。"));
+            Assert.Equal(1, Server("TAB_BILL", "BILL_CODE = '882000000131'").Rows.Count);
+        }
+
         [Fact]
         public void BatchDeleteExportAndRevocation()
         {
