@@ -617,7 +617,6 @@ namespace TALTARIA
                                            (SELECT COUNT(1)
                                               FROM TAB_OPERATE_ASSESSMENT_INFO TOAI
                                              WHERE TOAI.REGISTER_SITE = '{1}'
-                                               AND TOAI.HQ_CHECK = '1'
                                                AND TOAI.REGISTER_DATE <= to_date('{2}', 'yyyy-mm-dd hh24:mi:ss')
                                                AND TOAI.REGISTER_DATE >
                                                    to_date('{2}', 'yyyy-mm-dd hh24:mi:ss') - 7) AS YYKH,

@@ -82,6 +82,29 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>The workbench's 运营考核 counts the site's assessments of the last seven days, its 已处理 those that
+        /// headquarters checked.</summary>
+        [Fact]
+        public void WorkbenchCountsTheSitesAssessmentsApartFromTheCheckedOnes()
+        {
+            TestEnv.Login("WD001");
+            string day = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss");
+            using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + System.IO.Path.Combine(TestEnv.Dir, "TransServer.db")))
+            {
+                cn.Open();
+                new Mono.Data.Sqlite.SqliteCommand("ALTER TABLE TAB_EXCEPTION1 ADD COLUMN REGISTER_DATE TEXT", cn).ExecuteNonQuery();    // the seed's problems lack it
+                new Mono.Data.Sqlite.SqliteCommand("CREATE TABLE IF NOT EXISTS TAB_OPERATE_ASSESSMENT_INFO (REGISTER_SITE TEXT, HQ_CHECK TEXT, REGISTER_DATE TEXT)", cn).ExecuteNonQuery();
+                new Mono.Data.Sqlite.SqliteCommand("INSERT INTO TAB_OPERATE_ASSESSMENT_INFO VALUES ('上海浦东网点', '1', '" + day + "'), ('上海浦东网点', '0', '" + day + "')", cn).ExecuteNonQuery();
+            }
+            TestEnv.Ui(() =>
+            {
+                Home().GetScanData();
+                Call(Home(), "BindScanData");
+                Assert.Equal("2.00 1.00 50.00%", string.Join(" ", new[] { "labelControl57", "labelControl55", "labelControl38" }.Select(n => Field<LabelControl>(Home(), n).Text)));
+                Assert.Empty(TestEnv.Messages);
+            });
+        }
+
         [Fact]
         public void ResourcesPageListsTheSharedFilesOfEachCentreAndTheNewestInItsBanner()
         {
