@@ -41,7 +41,7 @@ namespace TALTARIA
             }
             DataRow[] dr = dt_DispSite.Select(" SITE_NAME='" + EscapeSql(BaseInfoCommon.CurrentUser.OWNER_SITE) + "'");
             //cb_RANGE_NAME
-            DataTable dt_RANGE_NAME = sqlitehelper.GetSqliteData("TAB_RANGE", " and province='"+ EscapeSql(dr[0]["PROVINCE"].ToString()) +"'");
+            DataTable dt_RANGE_NAME = dr.Length > 0 ? sqlitehelper.GetSqliteData("TAB_RANGE", " and province='"+ EscapeSql(dr[0]["PROVINCE"].ToString()) +"'") : null;
             if (Utility.GetRowCount(dt_RANGE_NAME) > 0)
             {
                 cb_RANGE_NAME.SetButtonEditConfig(dt_RANGE_NAME, LocalDataType.TAB_RANGE);

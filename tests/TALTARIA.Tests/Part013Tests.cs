@@ -827,6 +827,25 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>The screen opens, without a range list, for a login site that the local site table lacks.</summary>
+        [Fact]
+        public void NoReturn_OpensWhenTheLocalSiteTableLacksTheLoginSite()
+        {
+            TestEnv.Login("WD001");
+            SQLiteBusiness local = TestEnv.Ui(() => new SQLiteBusiness());
+            TestEnv.Ui(() => local.sh.ExecuteSql("update loginSiteOwner set SITE_NAME = SITE_NAME || '#' where SITE_NAME = '" + PD + "'"));
+            try
+            {
+                var frm = Open<FrmNoReturnPaymentQuery>();
+                Assert.Empty(TestEnv.Messages);
+                TestEnv.Ui(() => Assert.Equal(CW, F<CurButtonEdit>(frm, "cur_DispCenter").Text));
+            }
+            finally
+            {
+                TestEnv.Ui(() => local.sh.ExecuteSql("update loginSiteOwner set SITE_NAME = '" + PD + "' where SITE_NAME = '" + PD + "#'"));
+            }
+        }
+
         [Fact]
         public void OpenAccountCheck_LockAllAndSave()
         {
