@@ -200,7 +200,12 @@ namespace TALTARIA
                 dicType.Add("PROBLEM", ube_PM_TYPE.Text.Trim());
                 string paramJsonType = JsonConvertHelper.DicToTableJson(dicType, "TAB_PROBLEM_TYPE_QRY");
                 DataSet dsType = HttpHelper.TransData(ServerName.K9Service, MethodName.qryTAB_PROBLEM_TYPE, paramJsonType);
-                string isUploadPicture = dsType.Tables[0].Rows[0]["UPLOAD_PICTURE"].ToString();
+                if(!Utility.IsTranOK(dsType)) {
+                    XtraMessageBox.Show("访问服务器失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    BaseFrm.Istool = false;
+                    return;
+                }
+                string isUploadPicture = Utility.GetRowCount(dsType.Tables["TAB_PROBLEM_TYPE"]) > 0 ? dsType.Tables["TAB_PROBLEM_TYPE"].Rows[0]["UPLOAD_PICTURE"].ToString() : string.Empty;
                 if(isUploadPicture.Equals("1") && (string.IsNullOrWhiteSpace(txt_ImageUrl.Text)
                     && string.IsNullOrWhiteSpace(txt_ImageUrl2.Text)
                     && string.IsNullOrWhiteSpace(txt_ImageUrl3.Text)

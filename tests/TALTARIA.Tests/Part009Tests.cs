@@ -112,6 +112,26 @@ namespace TALTARIA.Tests
             Assert.Equal(0, Rows("TAB_PROBLEM", "PROBLEM_CAUSE", "无单号").Rows.Count);
         }
 
+        /// <summary>保存 with a typed problem type that no type record has asks for no picture and goes on to the register's
+        /// own checks: leaving the type box empties it, and the register asks for a type.</summary>
+        [Fact]
+        public void ProblemRegister_SaveWithATypeOutsideTheListAsksForAType()
+        {
+            FrmProblemRegister f = TestEnv.Open<FrmProblemRegister>("WD001");
+            TestEnv.Ui(() =>
+            {
+                f.Add();
+                Set(F<TextEdit>(f, "txt_PM_CODE"), "9000000042");
+                Set(F<TextEdit>(f, "ube_PM_TYPE"), "外包装潮湿");
+                Set(F<TextEdit>(f, "ube_PM_SENDSITE"), "上海张江网点");
+                Set(F<TextEdit>(f, "txt_PM_CAUSE"), "雨天受潮");
+                F<Control>(f, "ube_PM_TYPE").Focus();
+                f.Save();
+                Assert.Equal(new[] { "问题类型不能为空！" }, TestEnv.Messages.ToArray());
+            });
+            Assert.Equal(0, Rows("TAB_PROBLEM", "BILL_CODE", "9000000042").Rows.Count);
+        }
+
         [Fact]
         public void ProblemRegister_BillCodeLooksUpTheScanSites()
         {
