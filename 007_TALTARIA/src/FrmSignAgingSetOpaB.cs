@@ -174,6 +174,7 @@ namespace TALTARIA
                         ck_BL_MON.Checked = false;
                         cb_MON_DELAY.Enabled = false;
                     }
+                    cb_MON_DELAY.Text = rowSon["MON_DELAY"].ToString();
                     if (rowSon["BL_TUE"].ToString() == "1")
                     {
                         ck_BL_TUE.Checked = true;
@@ -184,6 +185,7 @@ namespace TALTARIA
                         ck_BL_TUE.Checked = false;
                         cb_TUE_DELAY.Enabled = false;
                     }
+                    cb_TUE_DELAY.Text = rowSon["TUE_DELAY"].ToString();
                     if (rowSon["BL_WED"].ToString() == "1")
                     {
                         ck_BL_WED.Checked = true;
@@ -194,6 +196,7 @@ namespace TALTARIA
                         ck_BL_WED.Checked = false;
                         cb_WED_DELAY.Enabled = false;
                     }
+                    cb_WED_DELAY.Text = rowSon["WED_DELAY"].ToString();
                     if (rowSon["BL_THU"].ToString() == "1")
                     {
                         ck_BL_THU.Checked = true;
@@ -204,6 +207,7 @@ namespace TALTARIA
                         ck_BL_THU.Checked = false;
                         cb_THU_DELAY.Enabled = false;
                     }
+                    cb_THU_DELAY.Text = rowSon["THU_DELAY"].ToString();
                     if (rowSon["BL_FRI"].ToString() == "1")
                     {
                         ck_BL_FRI.Checked = true;
@@ -214,6 +218,7 @@ namespace TALTARIA
                         ck_BL_FRI.Checked = false;
                         cb_FRI_DELAY.Enabled = false;
                     }
+                    cb_FRI_DELAY.Text = rowSon["FRI_DELAY"].ToString();
                     if (rowSon["BL_SAT"].ToString() == "1")
                     {
                         ck_BL_SAT.Checked = true;
@@ -224,6 +229,7 @@ namespace TALTARIA
                         ck_BL_SAT.Checked = false;
                         cb_SAT_DELAY.Enabled = false;
                     }
+                    cb_SAT_DELAY.Text = rowSon["SAT_DELAY"].ToString();
                     if (rowSon["BL_SUN"].ToString() == "1")
                     {
                         ck_BL_SUN.Checked = true;
@@ -234,6 +240,7 @@ namespace TALTARIA
                         ck_BL_SUN.Checked = false;
                         cb_SUN_DELAY.Enabled = false;
                     }
+                    cb_SUN_DELAY.Text = rowSon["SUN_DELAY"].ToString();
                 }
                 else
                 {

@@ -558,7 +558,8 @@ namespace TALTARIA.Tests
                 Assert.Contains("保存成功！", TestEnv.Messages);
             });
             DataRow changed = Server("TAB_SIGN_TIME1", "SIGN_TIME_NAME", "沪杭签收时效").Rows[0];
-            Assert.Equal("沪杭组|陆运", changed["GROUP_NAME"] + "|" + changed["TRANSPORT_WAY"]);
+            // the weekday delays stay as stored: 不延后 on a counted Monday, 不统计 on an uncounted Saturday
+            Assert.Equal("沪杭组|陆运|不延后|不统计", changed["GROUP_NAME"] + "|" + changed["TRANSPORT_WAY"] + "|" + changed["MON_DELAY"] + "|" + changed["SAT_DELAY"]);
             TestEnv.Ui(() =>
             {
                 Focus(view, "SIGN_TIME_NAME", "沪杭签收时效");
