@@ -274,6 +274,7 @@ namespace TALTARIA
                     return "单号已经发放过!";
                 }
             }
+            else { return "查询失败!"; }
 
             //网点需验证单号是否已下发--20151221
             if (!BaseInfoCommon.CurrentUser.TYPE.Equals("总部"))

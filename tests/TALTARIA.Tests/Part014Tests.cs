@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -548,6 +550,36 @@ namespace TALTARIA.Tests
                 Assert.Empty(TestEnv.Messages);
                 DataRow issued = d.dtResult.Rows.Cast<DataRow>().Single();
                 Assert.Equal("桌面打印纸|24|", issued["GOODS_NAME"] + "|" + issued["MONEY1"] + "|" + issued["START_NO"]);
+            });
+        }
+
+        /// <summary>When the server cannot be reached, the check for numbers issued before fails, and 发放 issues nothing.</summary>
+        [Fact]
+        public void BillProvideSmall_IssuesNoNumbersWhenTheIssuedNumbersCannotBeChecked()
+        {
+            TestEnv.Login("ZB001");
+            TestEnv.Ui(() =>
+            {
+                DataTable apply = new DataTable();
+                foreach (string c in new[] { "APPLY_SEQ", "APPLY_SITE", "APPLY_NAME", "UNIT_MONEY", "APPLY_COUNT", "GUID" }) apply.Columns.Add(c);
+                apply.Rows.Add("AP0002", "上海浦东网点", "主面单", "0.1", "100", "14-AP2");
+                DataTable share = new DataTable();
+                share.Columns.Add("SHARE_DESC");
+                share.Columns.Add("SHARE_VALUE");
+                var d = new FrmBillProvideSmall(apply, share);
+                d.Show();
+                F<TextEdit>(d, "txt_START_NO").Text = "900000000001";
+                d.GetStart();
+                TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+                closed.Start();
+                string port = GlobalVariable.GlobalSystem.Port;
+                GlobalVariable.GlobalSystem.Port = ((IPEndPoint)closed.LocalEndpoint).Port.ToString();
+                closed.Stop();
+                try { Click(d, "btn_Ok_Click"); }
+                finally { GlobalVariable.GlobalSystem.Port = port; }
+                Assert.Equal(new[] { "查询失败!" }, TestEnv.Messages.ToArray());
+                Assert.Empty(d.dtResult.Rows);
+                d.Close();
             });
         }
     }
