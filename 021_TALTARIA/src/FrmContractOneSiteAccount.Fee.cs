@@ -198,12 +198,12 @@ namespace TALTARIA
                         items[FeeCalcParam.费用类型] = "一级承包区付派费";
                         money = calc.Calculate(items, ref returnFee);
                         row1["DISPATCH_FEE2"] = money;
-                    }
-                    if (ck_Fchaozhong.Checked)//超重费
-                    {
                         double.TryParse(row1["DISPATCH_FEE"].ToString(), out oldmoney);
                         area = oldmoney - money;
                         row1["RANGE_DISPATCH_FEE"] = area < 0 ? 0 : area;
+                    }
+                    if (ck_Fchaozhong.Checked)//超重费
+                    {
                         if (row1["BL_OVER_WEIGHT"].ToString() == "1")
                         {
                             items[FeeCalcParam.费用类型] = "一级承包区付超重费";

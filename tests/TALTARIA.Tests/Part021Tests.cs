@@ -67,6 +67,30 @@ namespace TALTARIA.Tests
 
         static DataRow RowOf(GridView view, string bill) => Rows(view).First(r => r["BILL_CODE"].ToString() == bill);
 
+        /// <summary>一级网点承包区对账, 派件明细: the fee button with 付派件费 checked and 付超重费 not writes the bill's range
+        /// dispatch fee, its dispatch fee less the new fee (0, as the stand-in's cache has no price tables).</summary>
+        [Fact]
+        public void ContractOneSite_DispatchFeeAloneWritesTheRangeDispatchFee()
+        {
+            BaseFrm frm = Open("FrmContractOneSiteAccount", "WD001");
+            GridView view = F<CurDataSource>(frm, "curDataSource2").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 1;
+                Search(frm);
+                frm.Modify();
+                view.FocusedRowHandle = Rows(view).FindIndex(r => r["BILL_CODE"].ToString() == "9021000023");
+                RowOf(view, "9021000023")["DISPATCH_FEE"] = 10;
+                RowOf(view, "9021000023")["RANGE_DISPATCH_FEE"] = 3;
+                F<CheckEdit>(frm, "ck_Fpaijian").Checked = true;
+                F<CheckEdit>(frm, "ck_Fchaozhong").Checked = false;
+                Click(frm, "btn_fee_Click");
+                Assert.Contains("计算完成！", TestEnv.Messages);
+                Assert.Equal("10", RowOf(view, "9021000023")["RANGE_DISPATCH_FEE"].ToString());
+                frm.Revocation();
+            });
+        }
+
         /// <summary>The screen's query as its user runs it for June 2024: the grid shows the stand-in's rows that match (the
         /// value in the column), and not those of another site or centre, of another kind or outside the range (absent).</summary>
         [Theory]
