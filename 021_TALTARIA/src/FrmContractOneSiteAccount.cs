@@ -263,7 +263,7 @@ namespace TALTARIA
                     }
                     if (ck_addpaijian.Checked)
                     {
-                        sql.AppendFormat(" AND NVL({0})={1}", "T.RANGE_PAY_DISPATCH_FEE2,0", '0');//派件费
+                        sql.AppendFormat(" AND NVL({0})={1}", "T.RANGE_PAY_DISPATCH_FEE_ADD,0", '0');//派件费
                     }
 
                     if (ck_chaochang.Checked)

@@ -91,6 +91,28 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>一级网点承包区对账, 寄件明细 with 加收派件费为0 checked lists the bills whose added dispatch fee is 0.</summary>
+        [Fact]
+        public void ContractOneSite_AddedDispatchFeeZeroListsThoseBills()
+        {
+            Func<string, DataSet> set = v => TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "saveTAB_TABLES", JsonConvertHelper.DicToTableJson(
+                new Dictionary<string, string> { { "BILL_CODE", "9021000021" }, { "RANGE_PAY_DISPATCH_FEE_ADD", v } }, "TAB_ACCOUNT_LIST_UPT")));
+            set("0");
+            try
+            {
+                BaseFrm frm = Open("FrmContractOneSiteAccount", "WD001");
+                GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+                TestEnv.Ui(() =>
+                {
+                    F<CheckEdit>(frm, "ck_addpaijian").Checked = true;
+                    Search(frm);
+                    Assert.Empty(TestEnv.Messages);
+                    Assert.Equal(new[] { "9021000021" }, Rows(view).Select(r => r["BILL_CODE"].ToString()).ToArray());
+                });
+            }
+            finally { set("1.5"); }
+        }
+
         /// <summary>The screen's query as its user runs it for June 2024: the grid shows the stand-in's rows that match (the
         /// value in the column), and not those of another site or centre, of another kind or outside the range (absent).</summary>
         [Theory]
