@@ -867,6 +867,10 @@ namespace TALTARIA
                 {
                     strSql.Append(" AND  TS.SITE_NAME='" + BaseInfoCommon.CurrentUser.OWNER_SITE.Replace("'", "''") + "'");
                 }
+                if (!string.IsNullOrWhiteSpace(this.cur_sitecountcenter.Text))
+                {
+                    strSql.Append(" AND  TS.SITE_NAME='" + this.cur_sitecountcenter.Text.Replace("'", "''") + "'");
+                }
                 base.ShowWait();
                 Dictionary<string, string> parameter = new Dictionary<string, string>();
                 parameter.Add("SQL", strSql.ToString());

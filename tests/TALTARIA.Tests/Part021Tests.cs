@@ -113,6 +113,20 @@ namespace TALTARIA.Tests
             finally { set("1.5"); }
         }
 
+        /// <summary>财务中心总部对账报表: a head-office user who picks a finance centre sees that centre's row alone.</summary>
+        [Fact]
+        public void SiteBalanceCai_PickedCenterIsTheOnlyRowShown()
+        {
+            BaseFrm frm = Open("FrmSiteBalanceCai", "ZB001");
+            GridView view = F<CurDataSource>(frm, "curDataSource1").CurGridView;
+            TestEnv.Ui(() =>
+            {
+                F<CurButtonEdit>(frm, "cur_sitecountcenter").Text = "华南财务中心";
+                Search(frm);
+                Assert.Equal(new[] { "华南财务中心" }, Rows(view).Select(r => r["SITE_NAME"].ToString()).ToArray());
+            });
+        }
+
         /// <summary>The screen's query as its user runs it for June 2024: the grid shows the stand-in's rows that match (the
         /// value in the column), and not those of another site or centre, of another kind or outside the range (absent).</summary>
         [Theory]
