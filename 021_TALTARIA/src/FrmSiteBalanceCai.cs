@@ -162,7 +162,7 @@ namespace TALTARIA
             strSql.Append(string.Format(" AND T.BALANCE_DATE <=to_date('{0}','yyyy-mm-dd hh24:mi:ss')", this.strQryEnd));
             if (strFeeType.Equals("派件费"))
             {
-                strSql.AppendFormat(" AND ({0} like '%{1}%' OR {0} like '%{2}%' )", "T.BALANCE_TYPE", strFeeType, "付派费");
+                strSql.AppendFormat(" AND {0} IN ('付派件费', '付派件费取消', '付派件费调整', '付派费', '付派费调整')", "T.BALANCE_TYPE");
                 strSql.AppendFormat(" AND {0} = '{1}'", "T.CENTER_NAME", row["CENTER_NAME"].ToString().Replace("'", "''"));
                 strSql.AppendFormat(" AND {0} = '{1}'", "T.SITE_NAME", row["SITE_NAME"].ToString().Replace("'", "''"));
             }

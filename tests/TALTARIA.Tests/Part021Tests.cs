@@ -127,6 +127,28 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>财务中心总部对账报表: the 派件费 detail lists the bills of the kinds that the total counts, not a 收派件费.</summary>
+        [Fact]
+        public void SiteBalanceCai_DispatchFeeDetailListsOnlyThePaidDispatchFees()
+        {
+            Func<string, string, DataSet> save = (op, type) => TestEnv.Ui(() => HttpHelper.TransData(ServerName.Default, "saveTAB_TABLES", JsonConvertHelper.DicToTableJson(
+                new Dictionary<string, string> { { "GUID", "D0210000000000000000000000000H21" }, { "CENTER_NAME", "总部" }, { "SITE_NAME", "华东财务中心" },
+                    { "BILL_CODE", "9021000003" }, { "BALANCE_TYPE", type }, { "BALANCE_DATE", "2024-06-13 10:00:00" }, { "BALANCE_CUR_MONEY", "7" }, { "BL_CONFIRM", "0" } }, "TAB_BALANCE_DETAIL" + op)));
+            save("_ADD", "收派件费");
+            try
+            {
+                BaseFrm frm = Open("FrmSiteBalanceCai", "ZB001");
+                TestEnv.Ui(() =>
+                {
+                    Search(frm);
+                    DataRow row = Rows(F<CurDataSource>(frm, "curDataSource1").CurGridView).Single(r => r["SITE_NAME"].ToString() == "华东财务中心");
+                    frm.GetType().GetMethod("GetDetail").Invoke(frm, new object[] { row, "派件费" });
+                    Assert.Equal(new[] { "9021000002" }, Rows(F<CurDataSource>(frm, "curDataSource2").CurGridView).Select(r => r["BILL_CODE"].ToString()).ToArray());
+                });
+            }
+            finally { save("_DEL", "收派件费"); }
+        }
+
         /// <summary>The screen's query as its user runs it for June 2024: the grid shows the stand-in's rows that match (the
         /// value in the column), and not those of another site or centre, of another kind or outside the range (absent).</summary>
         [Theory]
