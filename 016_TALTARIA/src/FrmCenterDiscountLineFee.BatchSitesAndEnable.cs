@@ -153,7 +153,7 @@
           fas.ShowDialog();
           if (fas.dtDisp != null && fas.dtDisp.Rows.Count > 0)
           {
-            for (int i = 0; i < gv_UsingQprice.DataRowCount; i++)
+            foreach (int i in gv_UsingQprice.GetSelectedRows())
             {
               DataRow gRow = this.gv_UsingQprice.GetDataRow(i);
               DataRow[] selQdr = dt_Disp.Select(" QDR_ID='" + gRow["QDA_QDRID"] + "'");

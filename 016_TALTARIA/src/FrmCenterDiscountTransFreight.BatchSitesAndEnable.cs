@@ -199,7 +199,7 @@ namespace TALTARIA
 
                 if (frmAdd.dtDisp != null && frmAdd.dtDisp.Rows.Count > 0)
                 {
-                    for (int i = 0; i < this.gv_UsingQprice.DataRowCount; i++)
+                    foreach (int i in this.gv_UsingQprice.GetSelectedRows())
                     {
                         DataRow drMast = this.gv_UsingQprice.GetDataRow(i);
                         DataRow[] drDet = dt_Disp.Select(" QDR_ID='" + drMast["QDA_QDRID"] + "'");

@@ -169,7 +169,7 @@ namespace TALTARIA
             FrmAdd.ShowDialog();
             if (FrmAdd.dtDisp != null && FrmAdd.dtDisp.Rows.Count > 0)
             {
-                for (int row = 0; row < gv_UsingQprice.DataRowCount; row++)
+                foreach (int row in gv_UsingQprice.GetSelectedRows())
                 {
                     DataRow dr = gv_UsingQprice.GetDataRow(row);
                     //寻找本地里是否有包含发送站点信息的信息

@@ -142,7 +142,7 @@ namespace TALTARIA
                 //无站点栏位
 
                 if (frmAddSendSite.dtDisp != null && frmAddSendSite.dtDisp.Rows.Count > 0)
-                    for (int i = 0; i < gv_UsingQprice.DataRowCount; i++)
+                    foreach (int i in gv_UsingQprice.GetSelectedRows())
                     {
                         DataRow drq = gv_UsingQprice.GetDataRow(i);
                         DataRow[] drs = dt_Disp.Select(" QDR_ID='" + drq["QDA_QDRID"] + "'");

@@ -129,7 +129,7 @@ namespace TALTARIA
                 if (frmAddSendSite.dtDisp != null && frmAddSendSite.dtDisp.Rows.Count > 0)
                 {
 
-                    for (int i = 0; i < gv_UsingQprice.DataRowCount; i++)
+                    foreach (int i in gv_UsingQprice.GetSelectedRows())
                     {
                         DataRow rowUsingQprice = gv_UsingQprice.GetDataRow(i);
                         DataRow[] rowsSearch = dt_Disp.Select(" QDR_ID='" + rowUsingQprice["QDA_QDRID"] + "'");

@@ -161,7 +161,7 @@ namespace TALTARIA
                 d.ShowDialog();
                 if (d.dtDisp != null && d.dtDisp.Rows.Count > 0)
                 {
-                    for (int i = 0; i < this.gv_UsingQprice.DataRowCount; i++)
+                    foreach (int i in this.gv_UsingQprice.GetSelectedRows())
                     {
                         DataRow row = gv_UsingQprice.GetDataRow(i);
                         DataRow[] rows = dt_Disp.Select(" QDR_ID='" + row["QDA_QDRID"].ToString().Replace("'", "''") + "'");

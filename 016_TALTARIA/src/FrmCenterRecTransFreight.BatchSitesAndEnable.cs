@@ -186,7 +186,7 @@ namespace TALTARIA
                 {
 
 
-                    for (int i = 0; i < gv_UsingQprice.DataRowCount; i++)
+                    foreach (int i in gv_UsingQprice.GetSelectedRows())
                     {
                         DataRow dr = gv_UsingQprice.GetDataRow(i);
                         //这行删除的时候可能配送站点全部删除了，目前打开保存无警告提示暂未重新计算，下次打开此行会查询数据库

@@ -157,7 +157,7 @@ namespace TALTARIA
                 fas.ShowDialog();
                 if (fas.dtDisp != null && fas.dtDisp.Rows.Count > 0)
                 {
-                    for (int i = 0; i < gv_UsingQprice.DataRowCount; i++)
+                    foreach (int i in gv_UsingQprice.GetSelectedRows())
                     {
                         DataRow dr = gv_UsingQprice.GetDataRow(i);
                         DataRow[] rows = dt_Disp.Select(" QDR_ID='" + dr["QDA_QDRID"] + "'");

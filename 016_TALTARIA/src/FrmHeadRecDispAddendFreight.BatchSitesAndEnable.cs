@@ -155,7 +155,7 @@ namespace TALTARIA
                 frm.ShowDialog();
                 if (frm.dtDisp != null && frm.dtDisp.Rows.Count > 0)
                 {
-                    for (int row = 0; row < gv_UsingQprice.DataRowCount; row++)
+                    foreach (int row in gv_UsingQprice.GetSelectedRows())
                     {
                         DataRow drSelect = gv_UsingQprice.GetDataRow(row);//根据行索引获取对应行的数据
                         DataRow[] dr = dt_Disp.Select(" QDR_ID='" + drSelect["QDA_QDRID"] + "'");

@@ -176,7 +176,7 @@ namespace TALTARIA
 
                 if (frmADD.dtDisp != null && frmADD.dtDisp.Rows.Count > 0)
                 {
-                    for (int i = 0; i < gv_UsingQprice.DataRowCount; i++)
+                    foreach (int i in gv_UsingQprice.GetSelectedRows())
                     {
                         DataRow row = gv_UsingQprice.GetDataRow(i);
 

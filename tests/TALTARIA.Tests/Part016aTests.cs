@@ -889,9 +889,10 @@ namespace TALTARIA.Tests
             BaseFrm frm = Open(screen);
             TestEnv.Ui(() =>
             {
+                GridView view = Quotes(frm);
+                view.SelectAll();
                 ChooseDestination("上海");
                 Click(frm, "btn_DelLess");
-                GridView view = Quotes(frm);
                 Assert.All(Enumerable.Range(0, view.RowCount), h => Assert.DoesNotContain("上海", view.GetDataRow(h)["QDR_RELATIONSITE"].ToString()));
                 Assert.Contains("北京", view.GetDataRow(1)["QDR_RELATIONSITE"].ToString());
                 frm.Revocation();

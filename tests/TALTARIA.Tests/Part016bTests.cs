@@ -694,6 +694,34 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>The screens whose 列表增加 works on the selected quotes.</summary>
+        public static IEnumerable<object[]> SelectedSites => With(new[] { typeof(FrmHeadRecSendAddendFreight), typeof(FrmHeadRecDispAddendFreight) });
+
+        [Theory]
+        [MemberData(nameof(SelectedSites))]
+        public void RemovingASiteLeavesTheQuotesThatAreNotSelected(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                FocusRow(frm, 0);
+                DataRow other = Quotes(frm).GetDataRow(1);
+                string site = Stored("T_FINANCE_DISAREA", "QDA_QDRID", other["QDA_QDRID"].ToString()).First()["QDA_SITE"].ToString();
+                object sites = other["QDR_RELATIONSITE"], loaded = other["ISLOAD"];
+                OnDialog<FrmAddSendSite>(d =>
+                {
+                    Field<TextEdit>(d, "txtSendSite").Text = site;
+                    d.GetType().GetMethod("textEdit1_Validating", Any).Invoke(d, new object[] { d, new System.ComponentModel.CancelEventArgs() });
+                    ((IButtonControl)Field<SimpleButton>(d, "simpleButton1")).PerformClick();
+                });
+                Call(frm, "btn_DelLess_Click");
+                Assert.Equal(new[] { 0 }, Quotes(frm).GetSelectedRows());
+                Assert.Equal(sites, other["QDR_RELATIONSITE"]);
+                Assert.Equal(loaded, other["ISLOAD"]);
+                frm.Revocation();
+            });
+        }
+
         [Theory]
         [MemberData(nameof(One))]
         public void AppendingASiteAQuoteHasKeepsItOnce(Type screen)
