@@ -149,7 +149,8 @@ namespace TALTARIA
 
                         if (!(Utility.IsTranOK(d_OrderSet)) || Utility.GetRowCount(d_OrderSet) <= 0)
                         {
-
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                         else
                         {
@@ -222,7 +223,8 @@ namespace TALTARIA
 
                         if (!(Utility.IsTranOK(d_OrderSet)) || Utility.GetRowCount(d_OrderSet) <= 0)
                         {
-
+                            XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                         else
                         {
@@ -339,7 +341,8 @@ namespace TALTARIA
 
                                 if (!(Utility.IsTranOK(d_OrderSet)) || Utility.GetRowCount(d_OrderSet) <= 0)
                                 {
-
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                                 else
                                 {
@@ -406,7 +409,8 @@ namespace TALTARIA
 
                                 if (!(Utility.IsTranOK(d_OrderSet)) || Utility.GetRowCount(d_OrderSet) <= 0)
                                 {
-
+                                    XtraMessageBox.Show("访问服务器失败", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    return;
                                 }
                                 else
                                 {

@@ -686,6 +686,42 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>Runs a statement on the stand-in server's db.</summary>
+        static void ServerSql(string sql)
+        {
+            using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + System.IO.Path.Combine(TestEnv.Dir, "TransServer.db")))
+            {
+                cn.Open();
+                using (var cmd = cn.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
+            }
+        }
+
+        /// <summary>A copy for which the server gives no new relation id is refused, not added with an empty id.</summary>
+        [Fact]
+        public void CopyIsRefusedWhenTheServerGivesNoNewRelationId()
+        {
+            BaseFrm frm = Open(typeof(FrmCenterRecSendAddendFreight));
+            ServerSql("CREATE TABLE IF NOT EXISTS TAB_SEQUENCE (SEQUENCE_NAME TEXT, SEQUENCE_VALUE NUMERIC)");
+            foreach (string op in new[] { "INSERT", "UPDATE" })
+                ServerSql("CREATE TRIGGER NO_DISPRELATION_" + op + " BEFORE " + op + " ON TAB_SEQUENCE WHEN NEW.SEQUENCE_NAME = 'SEQUENCE_DISPRELATION' BEGIN SELECT RAISE(ABORT, 'no sequence'); END");
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    Focus(frm, r => true);
+                    int before = Quotes(frm).RowCount;
+                    Click(frm, "sb_Copy");
+                    Assert.Equal(new[] { "访问服务器失败" }, TestEnv.Messages);
+                    Assert.Equal(before, Quotes(frm).RowCount);
+                    frm.Revocation();
+                });
+            }
+            finally
+            {
+                foreach (string op in new[] { "INSERT", "UPDATE" }) ServerSql("DROP TRIGGER IF EXISTS NO_DISPRELATION_" + op);
+            }
+        }
+
         [Theory]
         [MemberData(nameof(Button), "sb_AllCopy")]
         public void BatchCopyAddsACopyOfEachSelectedQuote(Type screen)
