@@ -649,6 +649,7 @@ namespace TALTARIA
         private void sbtn_UploadServers_Click(object sender, EventArgs e)
         {
             errorCount = 0;
+            succeedUp = true;
             listFail = new List<string>();
             dt_rec = dt_add.Clone();
             dt_send = dt_add.Clone();
@@ -773,7 +774,6 @@ namespace TALTARIA
                 DataSet outds = HttpHelper.TransData(ServerName.SERVER, methodName, sqlPara);
                 if (Utility.IsTranOK(outds))
                 {
-                    succeedUp = true;
                     XtraMessageBox.Show("保存成功！", ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 }

@@ -794,6 +794,48 @@ namespace TALTARIA.Tests
             }
         }
 
+        /// <summary>Runs a statement on the stand-in server's db.</summary>
+        static void ServerSql(string sql)
+        {
+            using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(TestEnv.Dir, "TransServer.db")))
+            {
+                cn.Open();
+                using (var cmd = cn.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
+            }
+        }
+
+        /// <summary>When the receive scans fail to upload and the dispatch scans then succeed, the scans stay in the list and the local table.</summary>
+        [Fact]
+        public void SpearScanUploading_KeepsTheScansWhenOneKindFailsToUpload()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "020gun" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "WD001.txt");
+            File.WriteAllLines(file, new[] { GunLine("01", "WD001", "9020000421"), GunLine("04", "WD001", "9020000422") }, System.Text.Encoding.GetEncoding("gb2312"));
+            var f = Open<FrmSpearScanUploading>();
+            TestEnv.OnDialog = d => PickFile(d, file);
+            ServerSql("CREATE TRIGGER NO_REC_9020000421 BEFORE INSERT ON TAB_SCAN_REC WHEN NEW.BILL_CODE = '9020000421' BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    Click(f, "sbtn_OpenFile_Click");
+                    Click(f, "sbtn_NativeSave_Click");
+                    TestEnv.Messages.Clear();
+                    Click(f, "sbtn_UploadServers_Click");
+                    Assert.Equal(new[] { "访问服务器失败！", "保存成功！" }, TestEnv.Messages);
+                    Assert.Equal(new[] { "9020000421", "9020000422" }, Sorted(Col(F<GridView>(f, "gv_SpearScanUploading"), "BILL_CODE")));
+                    Assert.Equal(2, new SQLiteBusiness().GetSqliteData("T_BUSS_SPEARSCANREAD", "").Rows.Count);
+                });
+            }
+            finally
+            {
+                TestEnv.OnDialog = null;
+                ServerSql("DROP TRIGGER IF EXISTS NO_REC_9020000421");
+                TestEnv.Ui(() => new SQLiteBusiness().DelTable("T_BUSS_SPEARSCANREAD"));
+            }
+        }
+
         /// <summary>Answers an open file dialog with the given file, as the user types it and presses its button.</summary>
         static bool PickFile(Form dialog, string path)
         {
