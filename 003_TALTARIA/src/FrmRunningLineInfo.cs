@@ -241,6 +241,14 @@ CREATE_TIME, F_GET_NODEINFO(SITE_CODE,'2') AS LEVEL_SITE, F_GET_NODEINFO(SITE_CO
                 var dtDel = dtInfo.GetChanges(DataRowState.Deleted);
                 var errmsg = string.Empty;
                 var ds = curDataSource1.CommitData("TAB_RUNNING_LINE_NODE_INFO", "saveTAB_RUNNING_LINE_NODE_INFO", "");
+                if (!Utility.IsTranOK(ds) && (flag == 1 || flag == 2))
+                {
+                    //一表保存失败，撤回ValidateRow中已同步到二表的新增、修改
+                    DataTable dtBack = dtInfo.Clone();
+                    dtBack.ImportRow(this.gv_Employee.GetFocusedDataRow());
+                    if (flag == 2) dtBack.RejectChanges();
+                    HttpHelper.TransData(TALTARIA.ServerName.EAI2, "saveTAB_RUNNING_LINE_NODE_INFO2", JsonConvertHelper.DicToTableJson(dtBack, "TAB_RUNNING_LINE_NODE_INFO2_" + (flag == 1 ? "DEL" : "UPT")));
+                }
                 if (Utility.IsTranOK(ds))
                 {
                     #region
