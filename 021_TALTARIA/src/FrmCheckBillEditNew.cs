@@ -341,11 +341,11 @@ namespace TALTARIA
         }
         protected void cms_click7(object sender, EventArgs e)
         {
-            UPdateCheckRow("标识为已退到付", "SEND_SITE", "1");
+            UPdateCheckRow("标识为已退到付", "BL_RETURN_TOPAYMENT", "1");
         }
         protected void cms_click8(object sender, EventArgs e)
         {
-            UPdateCheckRow("标识为已付派件费", "SEND_SITE", "1");
+            UPdateCheckRow("标识为已付派件费", "BL_SIGNCOME", "1");
 
         }
         /// <summary>

@@ -412,7 +412,7 @@ namespace TALTARIA
         /// <param name="e"></param>
         protected void cms_click7(object sender, EventArgs e)
         {
-            this.UPdateCheckRow("标识为已退到付", "SEND_SITE", "1");
+            this.UPdateCheckRow("标识为已退到付", "BL_RETURN_TOPAYMENT", "1");
         }
         /// <summary>
         /// 标识为已付派件费
@@ -421,7 +421,7 @@ namespace TALTARIA
         /// <param name="e"></param>
         protected void cms_click8(object sender, EventArgs e)
         {
-            this.UPdateCheckRow("标识为已付派件费", "SEND_SITE", "1");
+            this.UPdateCheckRow("标识为已付派件费", "BL_SIGNCOME", "1");
         }
 
         private void UPdateCheckRow(string mes, string Avalue, string Bvalue)

@@ -95,6 +95,7 @@ namespace TALTARIA
                             T.CHECKALL_MAN,
                             T.CHECKALL_DATE,
                             T.BL_SIGNCOME,
+                            T.BL_RETURN_TOPAYMENT,
                             T.BL_SIGN,
                             B.BL_UPSTAIRS_FEE,
                             T.UPSTAIRS_REC_FEE,T.BL_LOCK,

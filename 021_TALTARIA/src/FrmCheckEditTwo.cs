@@ -472,7 +472,7 @@ namespace TALTARIA
         /// <param name="e"></param>
         protected void cms_click7(object sender, EventArgs e)
         {
-            UPdateCheckRow("标识为已退到付", "SEND_SITE", "1");
+            UPdateCheckRow("标识为已退到付", "BL_RETURN_TOPAYMENT", "1");
         }
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace TALTARIA
         /// <param name="e"></param>
         protected void cms_click8(object sender, EventArgs e)
         {
-            UPdateCheckRow("标识为已付派件费", "SEND_SITE", "1");
+            UPdateCheckRow("标识为已付派件费", "BL_SIGNCOME", "1");
         }
         /// <summary>
         /// 批量修改网点信息

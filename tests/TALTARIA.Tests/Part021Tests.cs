@@ -1094,11 +1094,11 @@ namespace TALTARIA.Tests
         /// <summary>A batch menu item answered with Cancel changes nothing and reports nothing; answered with OK it
         /// copies the source column (or marks "1") into the chosen bill and reports the edit done.</summary>
         [Theory]
-        [InlineData("FrmCheckEditTwo", "CW001", "cms_click7", "SEND_SITE", "1")]
-        [InlineData("FrmSiteCheckBillEditNew", "CW001", "cms_click7", "SEND_SITE", "1")]
-        [InlineData("FrmCheckEdit", "CW001", "cms_click7", "SEND_SITE", "1")]
-        [InlineData("FrmCheckEditOne", "CW001", "cms_click7", "SEND_SITE", "1")]
-        [InlineData("FrmCheckBillEditNew", "CW001", "cms_click7", "SEND_SITE", "1")]
+        [InlineData("FrmCheckEditTwo", "CW001", "cms_click7", "BL_RETURN_TOPAYMENT", "1")]
+        [InlineData("FrmSiteCheckBillEditNew", "CW001", "cms_click7", "BL_RETURN_TOPAYMENT", "1")]
+        [InlineData("FrmCheckEdit", "CW001", "cms_click7", "BL_RETURN_TOPAYMENT", "1")]
+        [InlineData("FrmCheckEditOne", "CW001", "cms_click7", "BL_RETURN_TOPAYMENT", "1")]
+        [InlineData("FrmCheckBillEditNew", "CW001", "cms_click7", "BL_RETURN_TOPAYMENT", "1")]
         [InlineData("FrmHQCheckEdit", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
         [InlineData("FrmHQCheckEditOne", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
         [InlineData("FrmHQCheckEditTwo", "ZB001", "cms_click4", "DESTINATION", "DISPATCH_SITE")]
@@ -1441,6 +1441,47 @@ namespace TALTARIA.Tests
             finally { TestEnv.OnDialog = null; }
             Assert.Equal(new[] { "浦东承包乙|80|上海浦东网点" }, TestEnv.Ui(() => Rows(view).Select(r => r["SITE_NAME"] + "|" + r["BALANCE_CUR_MONEY"] + "|" + r["CENTER_NAME"]).ToArray()));
             Assert.Contains("无此承包区:详细：承包区不存在！", tip);
+        }
+
+        /// <summary>标识为已退到付 and 标识为已付派件费 mark the chosen bill as returned to-pay and dispatch fee paid, its
+        /// send site stays, and a save stores both flags.</summary>
+        [Theory]
+        [InlineData("FrmCheckEdit")]
+        [InlineData("FrmCheckEditOne")]
+        [InlineData("FrmCheckEditTwo")]
+        [InlineData("FrmCheckBillEditNew")]
+        [InlineData("FrmSiteCheckBillEditNew")]
+        public void FlagMenus_MarkTheBillAndKeepItsSendSite(string name)
+        {
+            BaseFrm frm = Open(name, "CW001");
+            GridView view = QueryAndFocus(frm, "9021000003");
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    DataRow row = RowOf(view, "9021000003");
+                    string site = row["SEND_SITE"].ToString();
+                    Click(frm, "cms_click7");
+                    Click(frm, "cms_click8");
+                    Assert.Equal(site, row["SEND_SITE"].ToString());
+                    Assert.Equal("1|1", row["BL_RETURN_TOPAYMENT"] + "|" + row["BL_SIGNCOME"]);
+                    frm.Save();
+                    Assert.Contains("保存成功！", TestEnv.Messages);
+                });
+                DataRow stored = Server("TAB_ACCOUNT_LIST", "BILL_CODE", "9021000003").Rows[0];
+                Assert.Equal("上海浦东网点|1|1", stored["SEND_SITE"] + "|" + stored["BL_RETURN_TOPAYMENT"] + "|" + stored["BL_SIGNCOME"]);
+            }
+            finally
+            {
+                TestEnv.Ui(() =>
+                {
+                    DataRow row = RowOf(view, "9021000003");
+                    if (row["SEND_SITE"].ToString() == "1") row["SEND_SITE"] = "上海浦东网点";
+                    if (row.Table.Columns.Contains("BL_RETURN_TOPAYMENT")) row["BL_RETURN_TOPAYMENT"] = "0";
+                    row["BL_SIGNCOME"] = "0";
+                    frm.Save();
+                });
+            }
         }
     }
 }
