@@ -221,7 +221,7 @@ namespace TALTARIA
                 row["REC_TRANSFER_FEE"] = money;
             }
             //总部收干线费-------------------------------------------------------------
-            if (checkEdit7.Checked)
+            if (checkEdit29.Checked)
             {
                 feeInfo[FeeCalcParam.费用类型] = "总部收干线费";
                 money = calc.Calculate(feeInfo, ref msg2);

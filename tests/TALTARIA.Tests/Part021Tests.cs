@@ -1483,5 +1483,31 @@ namespace TALTARIA.Tests
                 });
             }
         }
+
+        /// <summary>总部二审's fee button recalculates the trunk-line fee under its own box 总部收干线费 and the overweight
+        /// fee under 总部收超重费: each box left unticked keeps its fee, each ticked one recalculates it (a bill not
+        /// overweight gets 0, and the stand-in's cache has no price tables).</summary>
+        [Fact]
+        public void HQCheckTwo_FeeButtonTakesTheTrunkLineAndOverweightFeesByTheirOwnBoxes()
+        {
+            BaseFrm frm = Open("FrmHQCheckEditTwo", "ZB001");
+            GridView view = QueryAndFocus(frm, "9021000003");
+            TestEnv.Ui(() =>
+            {
+                DataRow row = RowOf(view, "9021000003");
+                row["TRUNK_LINE_FEE"] = 5;
+                row["REC_OVERWEIGHT_FEE"] = 7;
+                F<CheckEdit>(frm, "checkEdit29").Checked = false;
+                Click(frm, "btn_FEE_Click");
+                Assert.Equal("5|0", row["TRUNK_LINE_FEE"] + "|" + row["REC_OVERWEIGHT_FEE"]);
+                row["REC_OVERWEIGHT_FEE"] = 7;
+                F<CheckEdit>(frm, "checkEdit29").Checked = true;
+                F<CheckEdit>(frm, "checkEdit7").Checked = false;
+                Click(frm, "btn_FEE_Click");
+                Assert.Equal("0|7", row["TRUNK_LINE_FEE"] + "|" + row["REC_OVERWEIGHT_FEE"]);
+                F<CheckEdit>(frm, "checkEdit7").Checked = true;
+                frm.Revocation();
+            });
+        }
     }
 }
