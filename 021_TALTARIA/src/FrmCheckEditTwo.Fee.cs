@@ -131,6 +131,7 @@ namespace TALTARIA
                 dic[FeeCalcParam.分拨中心] = desccenter;
                 down = feecalc.Calculate(dic, ref err);
                 row["DISPATCH_FEE"] = down;
+                dic[FeeCalcParam.分拨中心] = wlzx;
             }
             if (checkEdit18.Checked)
             {

@@ -1509,5 +1509,43 @@ namespace TALTARIA.Tests
                 frm.Revocation();
             });
         }
+
+        /// <summary>复审's fee button prices 中心付派件费 with the bill's destination centre and the fees after it with its
+        /// own centre again: a price kept for the own centre alone gives the overweight fee of an overweight bill bound
+        /// for another centre.</summary>
+        [Fact]
+        public void CheckTwo_FeesAfterTheDispatchFeeArePricedWithTheBillsOwnCentre()
+        {
+            BaseFrm frm = Open("FrmCheckEditTwo", "CW001");
+            GridView view = QueryAndFocus(frm, "9021000003");
+            SQLiteBusiness sqlite = new SQLiteBusiness();
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    DataRow row = RowOf(view, "9021000003");
+                    DataTable calc = new DataTable();
+                    foreach (string c in new[] { "calc_type", "cds_commandtext", "cds_desc" }) calc.Columns.Add(c);
+                    calc.Rows.Add("中心收超重费", "SELECT 'Q9' AS QE_ID, '" + row["DISPATCH_MODE"] + "' AS QE_SOONTYPE, '' AS QE_GOODSTYPE, '' AS QE_WEIGHTTYPE, '' AS QE_CARRIESNUM, '' AS QE_DISCARDSNUM, '' AS QE_LEASTPRICE WHERE '?QE_TIMELIMITED' = '" + row["SCAN_SITE3"] + "'", "");
+                    sqlite.AddNewTable(calc, "t_finance_calcsql");
+                    DataTable formulas = new DataTable();
+                    foreach (string c in new[] { "FM_ID", "FM_NAME", "FM_TEXT", "FM_BEGINWEIGHT", "FM_ENDWEIGHT", "FM_EXPRESSION", "FM_TYPE", "FM_MODEL", "FM_FLAG", "FM_REMARK", "UPDATESTATUS", "FM_QEID", "FM_QENAME", "QUOTE_ID", "QE_USERSITENAME" }) formulas.Columns.Add(c);
+                    formulas.Rows.Add("F9", "", "8", "0", "99999", "", "", "", "1", "", "", "Q9", "", "", "");
+                    sqlite.AddNewTable(formulas, "T_FINANCE_FORMULAS");
+                    row["DESTINATION_CENTER"] = "北京中心";
+                    row["BL_OVER_WEIGHT"] = "1";
+                    row["OVER_WEIGHT_PIECE"] = 3;
+                    Click(frm, "btn_FEE_Click");
+                    Assert.Contains("计算完成！", TestEnv.Messages);
+                    Assert.Equal("8", row["REC_OVERWEIGHT_FEE"].ToString());
+                    frm.Revocation();
+                });
+            }
+            finally
+            {
+                sqlite.GetSqlExec("delete from t_finance_calcsql");
+                sqlite.GetSqlExec("delete from T_FINANCE_FORMULAS");
+            }
+        }
     }
 }
