@@ -205,7 +205,7 @@ namespace TALTARIA
                     BaseFrm.Istool = false;
                     return;
                 }
-                string isUploadPicture = Utility.GetRowCount(dsType.Tables["TAB_PROBLEM_TYPE"]) > 0 ? dsType.Tables["TAB_PROBLEM_TYPE"].Rows[0]["UPLOAD_PICTURE"].ToString() : string.Empty;
+                string isUploadPicture = Utility.GetRowCount(dsType.Tables[0]) > 0 ? dsType.Tables[0].Rows[0]["UPLOAD_PICTURE"].ToString() : string.Empty;
                 if(isUploadPicture.Equals("1") && (string.IsNullOrWhiteSpace(txt_ImageUrl.Text)
                     && string.IsNullOrWhiteSpace(txt_ImageUrl2.Text)
                     && string.IsNullOrWhiteSpace(txt_ImageUrl3.Text)
