@@ -1439,22 +1439,12 @@ namespace TALTARIA.Tests
             Assert.Equal("300001", Server("TAB_RUNNING_LINE_NODE_INFO", "SITE_NAME", "上海闵行网点").Rows[0]["SUPER_SITE_CODE"].ToString());
         }
 
-        /// <summary>Runs a statement on the stand-in server's db.</summary>
-        static void ServerSql(string sql)
-        {
-            using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(TestEnv.Dir, "TransServer.db")))
-            {
-                cn.Open();
-                using (var cmd = cn.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
-            }
-        }
-
         /// <summary>A new node that the server refuses is not left in the second table, which the save writes first.</summary>
         [Fact]
         public void RunningLineInfo_ARefusedSaveLeavesNoNodeInTheSecondTable()
         {
             var frm = Open<FrmRunningLineInfo>();
-            ServerSql("CREATE TRIGGER NO_NODE_400003 BEFORE INSERT ON TAB_RUNNING_LINE_NODE_INFO WHEN NEW.SITE_NAME = '杭州西湖网点' BEGIN SELECT RAISE(ABORT, '网点名称重复'); END");
+            TestEnv.ServerSql("CREATE TRIGGER NO_NODE_400003 BEFORE INSERT ON TAB_RUNNING_LINE_NODE_INFO WHEN NEW.SITE_NAME = '杭州西湖网点' BEGIN SELECT RAISE(ABORT, '网点名称重复'); END");
             try
             {
                 TestEnv.Ui(() =>
@@ -1469,7 +1459,7 @@ namespace TALTARIA.Tests
                     Job(frm, f => f.Revocation());
                 });
             }
-            finally { ServerSql("DROP TRIGGER IF EXISTS NO_NODE_400003"); }
+            finally { TestEnv.ServerSql("DROP TRIGGER IF EXISTS NO_NODE_400003"); }
             Assert.Empty(Server("TAB_RUNNING_LINE_NODE_INFO2", "SITE_NAME", "杭州西湖网点").Rows);
         }
 

@@ -686,24 +686,14 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>Runs a statement on the stand-in server's db.</summary>
-        static void ServerSql(string sql)
-        {
-            using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + System.IO.Path.Combine(TestEnv.Dir, "TransServer.db")))
-            {
-                cn.Open();
-                using (var cmd = cn.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
-            }
-        }
-
         /// <summary>A copy for which the server gives no new relation id is refused, not added with an empty id.</summary>
         [Fact]
         public void CopyIsRefusedWhenTheServerGivesNoNewRelationId()
         {
             BaseFrm frm = Open(typeof(FrmCenterRecSendAddendFreight));
-            ServerSql("CREATE TABLE IF NOT EXISTS TAB_SEQUENCE (SEQUENCE_NAME TEXT, SEQUENCE_VALUE NUMERIC)");
+            TestEnv.ServerSql("CREATE TABLE IF NOT EXISTS TAB_SEQUENCE (SEQUENCE_NAME TEXT, SEQUENCE_VALUE NUMERIC)");
             foreach (string op in new[] { "INSERT", "UPDATE" })
-                ServerSql("CREATE TRIGGER NO_DISPRELATION_" + op + " BEFORE " + op + " ON TAB_SEQUENCE WHEN NEW.SEQUENCE_NAME = 'SEQUENCE_DISPRELATION' BEGIN SELECT RAISE(ABORT, 'no sequence'); END");
+                TestEnv.ServerSql("CREATE TRIGGER NO_DISPRELATION_" + op + " BEFORE " + op + " ON TAB_SEQUENCE WHEN NEW.SEQUENCE_NAME = 'SEQUENCE_DISPRELATION' BEGIN SELECT RAISE(ABORT, 'no sequence'); END");
             try
             {
                 TestEnv.Ui(() =>
@@ -718,7 +708,7 @@ namespace TALTARIA.Tests
             }
             finally
             {
-                foreach (string op in new[] { "INSERT", "UPDATE" }) ServerSql("DROP TRIGGER IF EXISTS NO_DISPRELATION_" + op);
+                foreach (string op in new[] { "INSERT", "UPDATE" }) TestEnv.ServerSql("DROP TRIGGER IF EXISTS NO_DISPRELATION_" + op);
             }
         }
 

@@ -794,16 +794,6 @@ namespace TALTARIA.Tests
             }
         }
 
-        /// <summary>Runs a statement on the stand-in server's db.</summary>
-        static void ServerSql(string sql)
-        {
-            using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(TestEnv.Dir, "TransServer.db")))
-            {
-                cn.Open();
-                using (var cmd = cn.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
-            }
-        }
-
         /// <summary>When the receive scans fail to upload and the dispatch scans then succeed, the scans stay in the list and the local table.</summary>
         [Fact]
         public void SpearScanUploading_KeepsTheScansWhenOneKindFailsToUpload()
@@ -814,7 +804,7 @@ namespace TALTARIA.Tests
             File.WriteAllLines(file, new[] { GunLine("01", "WD001", "9020000421"), GunLine("04", "WD001", "9020000422") }, System.Text.Encoding.GetEncoding("gb2312"));
             var f = Open<FrmSpearScanUploading>();
             TestEnv.OnDialog = d => PickFile(d, file);
-            ServerSql("CREATE TRIGGER NO_REC_9020000421 BEFORE INSERT ON TAB_SCAN_REC WHEN NEW.BILL_CODE = '9020000421' BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            TestEnv.ServerSql("CREATE TRIGGER NO_REC_9020000421 BEFORE INSERT ON TAB_SCAN_REC WHEN NEW.BILL_CODE = '9020000421' BEGIN SELECT RAISE(ABORT, 'refused'); END");
             try
             {
                 TestEnv.Ui(() =>
@@ -831,7 +821,7 @@ namespace TALTARIA.Tests
             finally
             {
                 TestEnv.OnDialog = null;
-                ServerSql("DROP TRIGGER IF EXISTS NO_REC_9020000421");
+                TestEnv.ServerSql("DROP TRIGGER IF EXISTS NO_REC_9020000421");
                 TestEnv.Ui(() => new SQLiteBusiness().DelTable("T_BUSS_SPEARSCANREAD"));
             }
         }

@@ -109,6 +109,13 @@ namespace TALTARIA.Tests
             if (error != null) throw new Exception(error.Message, error);
         }
 
+        /// <summary>Runs a statement on the stand-in server's own db connection: a second connection's schema change beside
+        /// a save that the server rolled back may leave its later saves waiting on the db's lock.</summary>
+        public static void ServerSql(string sql)
+        {
+            typeof(TransServer.Server).GetMethod("Exec", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Server, new object[] { sql, new object[0] });
+        }
+
         public static T Ui<T>(Func<T> func)
         {
             T result = default(T);
