@@ -409,6 +409,8 @@ namespace TALTARIA.Tests
         [InlineData(typeof(FrmContractPayDispFee))]
         [InlineData(typeof(FrmContractPayWeightFee))]
         [InlineData(typeof(FrmContractRecLongFee))]
+        [InlineData(typeof(FrmCenterRecSendAddendFreight))]
+        [InlineData(typeof(FrmCenterRecTransFreight))]
         public void FormulaSaveThatFailsKeepsTheUnsavedFormula(Type screen)
         {
             BaseFrm frm = Open(screen);
@@ -686,9 +688,11 @@ namespace TALTARIA.Tests
             });
         }
 
-        /// <summary>A copy for which the server gives no new relation id is refused, not added with an empty id.</summary>
-        [Fact]
-        public void CopyIsRefusedWhenTheServerGivesNoNewRelationId()
+        /// <summary>A copy or batch copy for which the server gives no new relation id is refused, not added with an empty id.</summary>
+        [Theory]
+        [InlineData("sb_Copy")]
+        [InlineData("sb_AllCopy")]
+        public void CopyIsRefusedWhenTheServerGivesNoNewRelationId(string button)
         {
             BaseFrm frm = Open(typeof(FrmCenterRecSendAddendFreight));
             TestEnv.ServerSql("CREATE TABLE IF NOT EXISTS TAB_SEQUENCE (SEQUENCE_NAME TEXT, SEQUENCE_VALUE NUMERIC)");
@@ -700,8 +704,8 @@ namespace TALTARIA.Tests
                 {
                     Focus(frm, r => true);
                     int before = Quotes(frm).RowCount;
-                    Click(frm, "sb_Copy");
-                    Assert.Equal(new[] { "访问服务器失败" }, TestEnv.Messages);
+                    Click(frm, button);
+                    Assert.Equal("访问服务器失败", TestEnv.Messages.Last());
                     Assert.Equal(before, Quotes(frm).RowCount);
                     frm.Revocation();
                 });
@@ -884,6 +888,27 @@ namespace TALTARIA.Tests
                 ChooseDestination("北京");
                 Click(frm, "btn_AddPlus");
                 Assert.EndsWith(";北京;", row["QDR_RELATIONSITE"].ToString());
+                frm.Revocation();
+            });
+        }
+
+        /// <summary>列表减少 takes the chosen site out of the selected quotes only, as 列表增加 adds it to them.</summary>
+        [Theory]
+        [MemberData(nameof(Has), "btn_DelLess")]
+        [InlineData(typeof(FrmCenterRecSendAddendFreight))]
+        public void RemoveSitesLeavesTheQuotesThatAreNotSelected(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                Focus(frm, r => true);
+                DataRow other = Quotes(frm).GetDataRow(1);
+                object sites = other["QDR_RELATIONSITE"], loaded = other["ISLOAD"];
+                ChooseDestination(Rows("T_FINANCE_DISAREA", "QDA_QDRID", other["QDA_QDRID"]).First()["QDA_SITE"].ToString());
+                Click(frm, "btn_DelLess");
+                Assert.Equal(new[] { 0 }, Quotes(frm).GetSelectedRows());
+                Assert.Equal(sites, other["QDR_RELATIONSITE"]);
+                Assert.Equal(loaded, other["ISLOAD"]);
                 frm.Revocation();
             });
         }
