@@ -296,6 +296,26 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>A send area chosen on the out-of-date tab is not written into the in-use quote.</summary>
+        [Theory]
+        [InlineData(typeof(FrmHeadPayTransFreight))]
+        public void SendAreaOnTheOutOfDateTabLeavesTheInUseQuote(Type screen)
+        {
+            BaseFrm frm = Open(screen);
+            TestEnv.Ui(() =>
+            {
+                DataRow row = Quotes(frm).GetFocusedDataRow();
+                string before = row["QSR_RELATIONNAME"].ToString();
+                Field<DevExpress.XtraTab.XtraTabControl>(frm, "tabInfo").SelectedTabPageIndex = 1;
+                LookUpEdit send = Field<LookUpEdit>(frm, "txt_SendArea");
+                Input(send, ((DataTable)send.Properties.DataSource).Rows.Cast<DataRow>().Last()["QSR_ID"]);
+                Assert.NotEqual(before, send.Text);
+                Call(frm, "txt_SendArea_Leave");
+                Assert.Equal(before, row["QSR_RELATIONNAME"].ToString());
+                frm.Revocation();
+            });
+        }
+
         [Theory]
         [MemberData(nameof(Saving))]
         public void RevocationDropsTheUnsavedQuote(Type screen)
