@@ -788,25 +788,29 @@ namespace TALTARIA
             if (drs != null && drs.Length > 0)
             {
                 Dictionary<string, string> dic = new Dictionary<string, string>();
-                dic.Add("qsr_Usesite", drs[0]["SITE_NAME"].ToString());
-                dic.Add("qsr_Feetype", strFeeType);
-                dic.Add("se_Name", ube_QSR_USESITE.Text);
-                string _jsonE = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_SENDRELATION_QRY");
-                DataSet _dtSendArea = HttpHelper.TransData(ServerName.BASESERVICE, MethodName.qryNoRepeatSendrelation, _jsonE);
+                dic.Add("UPDATESTATUS", "1");
+                dic.Add("QDR_USESITE", drs[0]["SITE_NAME"].ToString());
+                dic.Add("QDR_FEETYPE", strFeeType);
+                string _jsonE = JsonConvertHelper.DicToTableJson(dic, "T_FINANCE_DISPRELATION_QRY");
+                DataSet _dtSendArea = HttpHelper.TransData(ServerName.BASESERVICE, MethodName.qryT_FINANCE_DISPRELATION, _jsonE);
                 if (Utility.IsTranOK(_dtSendArea))
                 {
                     DataTable dt = _dtSendArea.Tables[0];
-                    dt.Columns.Add("SENDSITENAME");
+                    dt.Columns.Add("DISPSITENAME");
                     if (Utility.GetRowCount(dt) > 0)
                     {
                         foreach (DataRow dr in dt.Rows)
                         {
+                            if (dt_sendArea.Select(" QDR_RELATIONNAME='" + dr["QDR_RELATIONNAME"].ToString().Replace("'", "''") + "'").Length > 0)
+                            {
+                                continue;//本网点已有的区域不复制
+                            }
                             //到达网点
                             Dictionary<string, string> dicQry = new Dictionary<string, string>();
-                            dicQry.Add("QSA_QSRID", dr["QSR_ID"].ToString());
+                            dicQry.Add("QDA_QDRID", dr["QDR_ID"].ToString());
                             dicQry.Add("UPDATESTATUS", "1");
-                            string jsonQry = JsonConvertHelper.DicToTableJson(dicQry, "T_FINANCE_SENDAREA_QRY");
-                            DataSet dsQry = HttpHelper.TransData(ServerName.BASESERVICE, MethodName.qryT_FINANCE_SENDAREA, jsonQry);
+                            string jsonQry = JsonConvertHelper.DicToTableJson(dicQry, "T_FINANCE_DISAREA_QRY");
+                            DataSet dsQry = HttpHelper.TransData(ServerName.BASESERVICE, MethodName.qryT_FINANCE_DISAREA, jsonQry);
                             if (Utility.IsTranOK(dsQry))
                             {
                                 string strTemp = string.Empty;
@@ -819,14 +823,14 @@ namespace TALTARIA
                                         {
                                             strTemp += ";";
                                         }
-                                        strTemp += drTemp["QSA_SITE"].ToString();
+                                        strTemp += drTemp["QDA_SITE"].ToString();
                                     }
-                                    dr["SENDSITENAME"] = strTemp;
+                                    dr["DISPSITENAME"] = strTemp;
                                 }
                             }
                             Dictionary<string, string> dic_No = new Dictionary<string, string>();
-                            dic_No.Add("TABLE_NAME", "T_FINANCE_SENDRELATION");
-                            dic_No.Add("SEQUENCE_NAME", "SEQUENCE_SENDRELATION");
+                            dic_No.Add("TABLE_NAME", "T_FINANCE_DISPRELATION");
+                            dic_No.Add("SEQUENCE_NAME", "SEQUENCE_DISPRELATION");
                             string jsonT = JsonConvertHelper.DicToTableJson(dic_No, "TAB_SEQUENCE_QRY");
                             DataSet dsT = HttpHelper.TransData(ServerName.BASESERVICE, MethodName.qryTAB_SEQUENCE, jsonT);
                             string strIDT = string.Empty;
@@ -838,10 +842,10 @@ namespace TALTARIA
                                 }
                             }
 
-                            dr["QSR_ID"] = strIDT;
+                            dr["QDR_ID"] = strIDT;
                             dr[ube_QSR_USESITE.Tag.ToString()] = ube_QSR_USESITE.Text;//使用网点
-                            dr["QSR_USESITECODE"] = ube_QSR_USESITE.Result["SITE_CODE"].ToString();//使用网点编号
-                            dt_sendArea.Rows.Add(dr.ItemArray);
+                            dr["QDR_USESITECODE"] = ube_QSR_USESITE.Result["SITE_CODE"].ToString();//使用网点编号
+                            dt_sendArea.Rows.Add(dt_sendArea.Columns.Cast<DataColumn>().Select(c => dt.Columns.Contains(c.ColumnName) ? dr[c.ColumnName] : null).ToArray());
                         }
                     }
                 }
