@@ -212,31 +212,39 @@ namespace TALTARIA
             //计算结束单号
             this.GetStart();
 
-            string star = this.txt_START_NO.Text.Trim().Substring(0, 1);
-            if (star.Equals("H") || star.Equals("T"))
+            try
             {
-                string star2 = this.txt_START_NO.Text.Trim().Substring(1);
-                if ((Convert.ToDouble(star2) + Convert.ToDouble(this.txt_APPLY_COUNT.Text.Trim())) == (Convert.ToDouble(this.txt_END_NO.Text.Trim().Substring(1)) + 1))
+                string star = this.txt_START_NO.Text.Trim().Substring(0, 1);
+                if (star.Equals("H") || star.Equals("T"))
                 {
+                    string star2 = this.txt_START_NO.Text.Trim().Substring(1);
+                    if ((Convert.ToDouble(star2) + Convert.ToDouble(this.txt_APPLY_COUNT.Text.Trim())) == (Convert.ToDouble(this.txt_END_NO.Text.Trim().Substring(1)) + 1))
+                    {
 
+                    }
+                    else
+                    {
+                        this.txt_START_NO.Focus();
+                        return "结束单号有错误,请在起始单号点击下回车!";
+                    }
                 }
                 else
                 {
-                    this.txt_START_NO.Focus();
-                    return "结束单号有错误,请在起始单号点击下回车!";
+                    if ((Convert.ToDouble(this.txt_START_NO.Text.Trim()) + Convert.ToDouble(this.txt_APPLY_COUNT.Text.Trim())) == (Convert.ToDouble(this.txt_END_NO.Text.Trim()) + 1))
+                    {
+
+                    }
+                    else
+                    {
+                        this.txt_START_NO.Focus();
+                        return "结束单号有错误,请在起始单号点击下回车!";
+                    }
                 }
             }
-            else
+            catch
             {
-                if ((Convert.ToDouble(this.txt_START_NO.Text.Trim()) + Convert.ToDouble(this.txt_APPLY_COUNT.Text.Trim())) == (Convert.ToDouble(this.txt_END_NO.Text.Trim()) + 1))
-                {
-
-                }
-                else
-                {
-                    this.txt_START_NO.Focus();
-                    return "结束单号有错误,请在起始单号点击下回车!";
-                }
+                this.txt_START_NO.Focus();
+                return "单号或份数输入有误，必须是数值!";
             }
 
             string startNo = EscapeSql(this.txt_START_NO.Text.Trim());
