@@ -441,6 +441,23 @@ namespace TALTARIA.Tests
             Assert.Equal("2031-06-30 23:59:59", Server("T_FINANCE_QPRICE", "QE_NAME = '" + name + "'").Rows[0]["QE_ENDDATE"]);
         }
 
+        /// <summary>批量修改启用、截止时间 with a ticked box whose date is empty says so and changes no quote.</summary>
+        [Fact]
+        public void TransferQuoteBatchDatesWithAnEmptyDateChangeNothing()
+        {
+            BaseFrm frm = OpenQuote(typeof(FrmTransFreightMaintenanceCon));
+            TestEnv.Ui(() =>
+            {
+                NewQuote(frm, "空日期报价");
+                string start = Field<GridView>(frm, "gv_UsingQprice").GetFocusedDataRow()["QE_STARTDATE"].ToString();
+                Field<CheckEdit>(frm, "ck_Enable").Checked = true;
+                Field<Control>(frm, "date_Start").Text = "";
+                ClickText(frm, "批量修改启用、截止时间");
+                Assert.Contains("日期格式不正确", TestEnv.Messages);
+                Assert.Equal(start, Field<GridView>(frm, "gv_UsingQprice").GetFocusedDataRow()["QE_STARTDATE"].ToString());
+            });
+        }
+
         [Fact]
         public void DispatchAreaDialogOfTheTransferQuoteAddsAndSavesAnArea()
         {
@@ -1153,6 +1170,45 @@ namespace TALTARIA.Tests
                 }
             }
             finally { TestEnv.Login("ZB001"); }
+        }
+
+        /// <summary>复制网点 brings the chosen site's dispatch areas of the same fee type, with their sites, and saves them
+        /// as the user's own.</summary>
+        [Fact]
+        public void DispatchAreaCopySiteSavesTheChosenSitesAreasAsOwn()
+        {
+            TestEnv.Login("ZX001");
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    FrmDispAreaMaintain f = new FrmDispAreaMaintain("中转费(承包区)", "");
+                    f.Show();
+                    try
+                    {
+                        Click(f, "btn_Add");
+                        Field<Control>(f, "txt_QSR_RELATIONNAME").Text = "上海中心自建区";
+                        Call(f, "txt_QSR_RELATIONNAME_Validating", null, new System.ComponentModel.CancelEventArgs());
+                        Field<Control>(f, "memo_SendSite").Text = "广州";
+                        Call(f, "memo_SendSite_Leave", null, EventArgs.Empty);
+                        OnDialog<FrmCopySendSite>(d =>
+                        {
+                            Field<Control>(d, "cb_Site").Text = "总部";
+                            Click(d, "sb_OK");
+                        });
+                        Click(f, "btn_RemoveSendSite");
+                        Assert.Contains("派件区域1航空", Col(Field<GridView>(f, "gv_SendArea"), "QDR_RELATIONNAME"));
+                        Click(f, "btn_Save");
+                        Assert.Contains("数据保存成功", TestEnv.Messages);
+                    }
+                    finally { f.Dispose(); }
+                });
+            }
+            finally { TestEnv.Login("ZB001"); }
+            DataTable rel = Server("T_FINANCE_DISPRELATION", "QDR_USESITE = '上海中心' AND QDR_RELATIONNAME = '派件区域1'");
+            Assert.Equal("中转费(承包区)|300001", rel.Rows[0]["QDR_FEETYPE"] + "|" + rel.Rows[0]["QDR_USESITECODE"]);
+            Assert.NotEqual("900200", rel.Rows[0]["QDR_ID"].ToString());
+            Assert.Equal(new[] { "北京" }, Server("T_FINANCE_DISAREA", "QDA_QDRID = '" + rel.Rows[0]["QDR_ID"] + "'").Rows.Cast<DataRow>().Select(r => r["QDA_SITE"].ToString()).ToArray());
         }
 
         [Fact]

@@ -553,6 +553,32 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>A start number changed after its end number was worked out, to one that is not a number (no number format
+        /// is set for its goods), is refused by 发放.</summary>
+        [Fact]
+        public void BillProvideSmall_RefusesAStartNumberThatIsNotANumber()
+        {
+            TestEnv.Login("ZB001");
+            TestEnv.Ui(() =>
+            {
+                DataTable apply = new DataTable();
+                foreach (string c in new[] { "APPLY_SEQ", "APPLY_SITE", "APPLY_NAME", "UNIT_MONEY", "APPLY_COUNT", "GUID" }) apply.Columns.Add(c);
+                apply.Rows.Add("AP0003", "上海浦东网点", "主面单", "0.1", "100", "14-AP3");
+                DataTable share = new DataTable();
+                share.Columns.Add("SHARE_DESC");
+                share.Columns.Add("SHARE_VALUE");
+                var d = new FrmBillProvideSmall(apply, share);
+                d.Show();
+                F<TextEdit>(d, "txt_START_NO").Text = "900000000001";
+                d.GetStart();
+                F<TextEdit>(d, "txt_START_NO").Text = "90000A000001";
+                Click(d, "btn_Ok_Click");
+                Assert.Equal(new[] { "单号或份数输入有误，必须是数值!" }, TestEnv.Messages.ToArray());
+                Assert.Empty(d.dtResult.Rows);
+                d.Close();
+            });
+        }
+
         /// <summary>When the server cannot be reached, the check for numbers issued before fails, and 发放 issues nothing.</summary>
         [Fact]
         public void BillProvideSmall_IssuesNoNumbersWhenTheIssuedNumbersCannotBeChecked()
