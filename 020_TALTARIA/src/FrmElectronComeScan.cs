@@ -620,7 +620,7 @@ namespace TALTARIA
                     return;
                 string subbills = string.Empty;
                 billWeight = Decimal.ToDouble(txt_WEIGHT.Value);
-                int pieceNum = int.Parse(txt_PIECE.Text.Trim());
+                int pieceNum = Decimal.ToInt32(txt_PIECE.Value);
                 if (pieceNum > 1 && !ck_OnlyScan.Checked)
                 {
                     FrmRecScanSon frmSubBill = new FrmRecScanSon(txt_BILL_CODE.Text, pieceNum - 1);

@@ -486,7 +486,7 @@ namespace TALTARIA
                     return;
                 string subBillList = string.Empty;
                 billWeight = decimal.ToDouble(txt_WEIGHT.Value);
-                int piece = int.Parse(txt_PIECE.Text.Trim());
+                int piece = decimal.ToInt32(txt_PIECE.Value);
                 if (piece > 1 && !ck_OnlyScan.Checked)
                 {
                     FrmRecScanSon frm = new FrmRecScanSon(txt_BILL_CODE.Text, piece - 1);

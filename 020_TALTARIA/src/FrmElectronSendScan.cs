@@ -498,7 +498,7 @@ namespace TALTARIA
                 string subBill = string.Empty;
                 billWeight = (double)this.txt_WEIGHT.Value;
                 //子单
-                int pieceInt = int.Parse(this.txt_PIECE.Text.Trim());
+                int pieceInt = (int)this.txt_PIECE.Value;
                 if (pieceInt > 1 && !this.ck_OnlyScan.Checked)
                 {
                     FrmRecScanSon f = new FrmRecScanSon(this.txt_BILL_CODE.Text, pieceInt - 1);

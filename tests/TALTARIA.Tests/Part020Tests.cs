@@ -595,6 +595,35 @@ namespace TALTARIA.Tests
             Assert.Equal("2024-06-10 15:00:00", Server("TAB_SCAN_COME", "BILL_CODE", "9020000001", "SCAN_TYPE", "到件").Rows[0]["SCAN_DATE"].ToString());
         }
 
+        /// <summary>A piece count typed with decimals, as the piece box shows it (1.00), still adds the bill.</summary>
+        [Theory]
+        [InlineData(typeof(FrmElectronRecScan), "gv_ScanRec")]
+        [InlineData(typeof(FrmElectronSendScan), "gv_ScanSend")]
+        [InlineData(typeof(FrmElectronComeScan), "gv_ScanCome")]
+        public void ElectronScales_AddABillWhosePieceCountShowsDecimals(Type screen, string grid)
+        {
+            var f = (BaseFrm)typeof(Part020Tests).GetMethod("OpenScale", BindingFlags.Static | BindingFlags.NonPublic).MakeGenericMethod(screen).Invoke(null, null);
+            TestEnv.Messages.Clear();
+            TestEnv.Ui(() =>
+            {
+                Call(f, "timer1_Tick", f, EventArgs.Empty);
+                F<CheckEdit>(f, "ck_BILL").Checked = false;
+                F<ComboBoxEdit>(f, "cbo_GOODS_TYPE").Text = "包裹";
+                F<ComboBoxEdit>(f, "cbo_CLASSTYPE").Text = "汽运";
+                if (screen == typeof(FrmElectronSendScan)) F<CurButtonEdit>(f, "ube_PRE_OR_NEXT_STATION").Text = ZX;
+                F<CurButtonEdit>(f, "ube_DESTINATION").Text = "上海";
+                F<SpinEdit>(f, "txt_WEIGHT").Text = "2.5";
+                F<SpinEdit>(f, "txt_PIECE").Text = "1.00";
+                TextEdit code = F<TextEdit>(f, "txt_BILL_CODE");
+                code.Text = "9020000003";
+                Enter(f, "txt_BILL_CODE_KeyDown", code);
+                Assert.Empty(TestEnv.Messages);
+                Assert.Equal(new[] { "9020000003" }, Col(F<GridView>(f, grid), "BILL_CODE"));
+                F<GridView>(f, grid).FocusedRowHandle = 0;
+                f.Delete();
+            });
+        }
+
         [Fact]
         public void ElectronScans_RefuseEmptySavesUnknownOrRepeatedBillsAndDeleteARow()
         {
