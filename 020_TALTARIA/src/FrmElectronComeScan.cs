@@ -991,6 +991,10 @@ namespace TALTARIA
                                 txt_BILL_CODE.Focus();
                             }
                         }
+                        else
+                        {
+                            isMoneyLess = false;
+                        }
                         curDataSource1.DeleteData();
 
                         sqlitehelper.DeleteData(code, "TAB_SCAN_COME_ELECTRON", BILL_CODE.Name);

@@ -624,6 +624,52 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>
+        /// 电子称到: a scan that takes the balance below the watch limit blocks the save; once its row is deleted and
+        /// the balance is back above the limit, the next bill saves.
+        /// </summary>
+        [Fact]
+        public void ElectronComeScan_SavesAgainOnceADeletedRowBringsTheBalanceBack()
+        {
+            DataRow account = Server("TAB_BALANCE_ACCOUNT", "SITE_NAME", PD).Rows[0];
+            TestEnv.ServerSql("UPDATE TAB_BALANCE_ACCOUNT SET CONFIRM_MONEY = 150, WATCH_MONEY = 100 WHERE SITE_NAME = '" + PD + "'");
+            try
+            {
+                var f = OpenScale<FrmElectronComeScan>();
+                TestEnv.Messages.Clear();
+                TestEnv.Ui(() =>
+                {
+                    TextEdit code = F<TextEdit>(f, "txt_BILL_CODE");
+                    foreach (var bill in new[] { Tuple.Create("9020000441", "80"), Tuple.Create("9020000442", "0") })
+                    {
+                        Call(f, "timer1_Tick", f, EventArgs.Empty);
+                        F<CheckEdit>(f, "ck_BL_NO_INPUT_BILL_ID").Checked = true;
+                        F<ComboBoxEdit>(f, "cbo_GOODS_TYPE").Text = "包裹";
+                        F<ComboBoxEdit>(f, "cbo_CLASSTYPE").Text = "汽运";
+                        F<CurButtonEdit>(f, "ube_PRE_OR_NEXT_STATION").Text = ZX;
+                        F<CurButtonEdit>(f, "ube_DESTINATION").Text = "上海";
+                        F<SpinEdit>(f, "txt_PIECE").Text = "1";
+                        F<SpinEdit>(f, "txt_WEIGHT").Text = "2.5";
+                        F<SpinEdit>(f, "txt_OTHER_FEE2").Text = bill.Item2;
+                        code.Text = bill.Item1;
+                        Enter(f, "txt_BILL_CODE_KeyDown", code);
+                        if (bill.Item1 != "9020000441") continue;
+                        F<GridView>(f, "gv_ScanCome").FocusedRowHandle = 0;
+                        f.Delete();
+                    }
+                    Assert.Equal(new[] { "9020000442" }, Col(F<GridView>(f, "gv_ScanCome"), "BILL_CODE"));
+                    f.Save();
+                });
+                Assert.Equal(new[] { "余额不足请充值！", "是否删除编号为：9020000441的数据？", "保存成功！" }, TestEnv.Messages);
+            }
+            finally
+            {
+                TestEnv.ServerSql("UPDATE TAB_BALANCE_ACCOUNT SET CONFIRM_MONEY = " + account["CONFIRM_MONEY"] + ", WATCH_MONEY = " + account["WATCH_MONEY"] + " WHERE SITE_NAME = '" + PD + "'");
+                TestEnv.ServerSql("DELETE FROM TAB_SCAN_COME WHERE BILL_CODE = '9020000442'");
+                TestEnv.ServerSql("DELETE FROM TAB_SCAN WHERE BILL_CODE = '9020000442'");
+            }
+        }
+
         [Fact]
         public void ElectronScans_RefuseEmptySavesUnknownOrRepeatedBillsAndDeleteARow()
         {
