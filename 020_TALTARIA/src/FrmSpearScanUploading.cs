@@ -305,8 +305,8 @@ namespace TALTARIA
                                     //收/派件员代码
                                     sqman = sqman + "'" + temp[i].Substring(2, 14).Trim().Replace("'", "''") + "',";
                                 }
-                                //两位的快件类型代码  
-                                sqfast = sqfast + "'" + temp[i].Substring(31, 2).Trim().Replace("'", "''") + "',";
+                                //一位的快件类型代码  
+                                sqfast = sqfast + "'" + temp[i].Substring(31, 1).Trim().Replace("'", "''") + "',";
                                 //扫描员代码
                                 sqpro = sqpro + "'" + temp[i].Substring(58, 9).Trim().Trim().Replace("'", "''") + "',";
                             }

@@ -901,6 +901,32 @@ namespace TALTARIA.Tests
             }
         }
 
+        /// <summary>A scanner line's one-character fast type code (before the bill code) shows as the fast type's name.</summary>
+        [Fact]
+        public void SpearScanUploading_ShowsTheNameOfTheLinesFastType()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "020gun" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "WD001.txt");
+            File.WriteAllLines(file, new[] { GunLine("01", "WD001", "9020000431") }, System.Text.Encoding.GetEncoding("gb2312"));
+            var f = Open<FrmSpearScanUploading>();
+            TestEnv.Ui(() => new SQLiteBusiness().sh.ExecuteSql("INSERT INTO TAB_FAST_TYPE (TYPE_CODE, TYPE_NAME) VALUES ('1', '当日达')"));
+            TestEnv.OnDialog = d => PickFile(d, file);
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    Click(f, "sbtn_OpenFile_Click");
+                    Assert.Equal(new[] { "当日达" }, Col(F<GridView>(f, "gv_SpearScanUploading"), "FAST_TYPE"));
+                });
+            }
+            finally
+            {
+                TestEnv.OnDialog = null;
+                TestEnv.Ui(() => new SQLiteBusiness().sh.ExecuteSql("DELETE FROM TAB_FAST_TYPE WHERE TYPE_CODE = '1'"));
+            }
+        }
+
         /// <summary>Answers an open file dialog with the given file, as the user types it and presses its button.</summary>
         static bool PickFile(Form dialog, string path)
         {
