@@ -22,7 +22,7 @@ namespace TALTARIA
         private string frmFullName = string.Empty;
         private string column = "TD_ID，CLASS_CODE，CLASS_NAME，COME_ENDTIME，SCAN_ENDTIME，SCAN_BEGINTIME，SCAN_DAYS，" +
                                 "PROBLEM_BEGINTIME，PROBLEM_ENDTIME，PROBLEM_DAYS，IN_DELAYTIME，IN_ENDTIME，IN_ENDDAY，" +
-                                "SIGN_DELAYTIME，SIGN_ENDTIME，SIGN_ENDDAY，NEXTSIGN_DELAYTIME，NEXTSIGN_ENDTIME，NEXTSIGN_ENDDAY,REMARK";
+                                "SIGN_DELAYTIME，SIGN_ENDTIME，SIGN_ENDDAY，NEXTSIGN_DELAYTIME，NEXTSIGN_ENDTIME，NEXTSIGN_ENDDAY，REMARK";
 
         private BindingSource bindSource = new BindingSource();
         private int flag = 0;

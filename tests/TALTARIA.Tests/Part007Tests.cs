@@ -839,6 +839,34 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void AgingMaintenance_FirstShiftOfAnEmptyTableIsSavedWithItsSites()
+        {
+            var frm = Open<FrmAgingMaintenance>();
+            TestEnv.ServerSql("CREATE TABLE T_BASE_TIMEDEFINE_KEPT AS SELECT * FROM T_BASE_TIMEDEFINE");
+            TestEnv.ServerSql("DELETE FROM T_BASE_TIMEDEFINE");
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    frm.Serach();
+                    frm.Add();
+                    Leave(F<TextEdit>(frm, "txt_ClassCode"), "01");
+                    Leave(F<TextEdit>(frm, "txt_ClassName"), "早班");
+                    Leave(F<MemoEdit>(frm, "memd_Site"), ";上海中心;");
+                    frm.Save();
+                    Assert.Contains("保存成功！", TestEnv.Messages);
+                });
+                Assert.Equal(";上海中心;", Server("T_BASE_TIMEDEFINE", "CLASS_CODE", "01").Rows[0]["REMARK"].ToString());
+            }
+            finally
+            {
+                TestEnv.ServerSql("DELETE FROM T_BASE_TIMEDEFINE");
+                TestEnv.ServerSql("INSERT INTO T_BASE_TIMEDEFINE SELECT * FROM T_BASE_TIMEDEFINE_KEPT");
+                TestEnv.ServerSql("DROP TABLE T_BASE_TIMEDEFINE_KEPT");
+            }
+        }
+
+        [Fact]
         public void BlackWhiteIP_QueryAddModifyAndDeleteAreSaved()
         {
             var frm = Open<FrmBlackWhiteIPManagement>();
