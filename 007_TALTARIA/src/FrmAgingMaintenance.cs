@@ -214,6 +214,7 @@ namespace TALTARIA
            
            
             gv_Count.OptionsBehavior.Editable = false;
+            IsReadOnly();
 
             flag = 0;
             gv_Count.MoveFirst();

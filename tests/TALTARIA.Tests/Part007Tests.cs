@@ -867,6 +867,24 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void AgingMaintenance_UndoLeavesTheDetailReadOnly()
+        {
+            var frm = Open<FrmAgingMaintenance>();
+            GridView view = F<GridView>(frm, "gv_Count");
+            TestEnv.Ui(() =>
+            {
+                frm.Add();
+                frm.Revocation();
+                Assert.True(F<TextEdit>(frm, "txt_ClassCode").Properties.ReadOnly);
+                Assert.True(F<MemoEdit>(frm, "memd_Site").Properties.ReadOnly);
+                Focus(view, "CLASS_NAME", "早班");
+                frm.Modify();
+                frm.Revocation();
+                Assert.True(F<TextEdit>(frm, "txt_ClassName").Properties.ReadOnly);
+            });
+        }
+
+        [Fact]
         public void BlackWhiteIP_QueryAddModifyAndDeleteAreSaved()
         {
             var frm = Open<FrmBlackWhiteIPManagement>();
