@@ -193,6 +193,7 @@ namespace TALTARIA
             this.gv_Count.OptionsView.ShowFooter = true;
             this.gv_Count.OptionsView.ShowGroupPanel = false;
             this.gv_Count.EndSorting += new System.EventHandler(this.gv_Count_EndSorting);
+            this.gv_Count.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gv_Count_FocusedRowChanged);
             this.gv_Count.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gv_Count_CellValueChanged);
             this.gv_Count.BeforeLeaveRow += new DevExpress.XtraGrid.Views.Base.RowAllowEventHandler(this.gv_Count_BeforeLeaveRow);
             // 

@@ -885,6 +885,25 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void AgingMaintenance_ClickedRowIsShownAndTabbingThroughItsBoxesKeepsItsValues()
+        {
+            var frm = Open<FrmAgingMaintenance>();
+            GridView view = F<GridView>(frm, "gv_Count");
+            TestEnv.Ui(() =>
+            {
+                Focus(view, "CLASS_NAME", "午班");
+                Assert.Equal("02|午班|;上海张江网点;", F<TextEdit>(frm, "txt_ClassCode").Text + "|" + F<TextEdit>(frm, "txt_ClassName").Text + "|" + F<MemoEdit>(frm, "memd_Site").Text);
+                frm.Modify();
+                foreach (string box in new[] { "txt_ClassCode", "txt_ClassName", "txt_ComEndTime" })
+                    Leave(F<TextEdit>(frm, box), F<TextEdit>(frm, box).Text);
+                frm.Save();
+                Assert.Contains("保存成功！", TestEnv.Messages);
+            });
+            DataRow saved = Server("T_BASE_TIMEDEFINE", "CLASS_CODE", "02").Rows[0];
+            Assert.Equal("午班|12:00:00|;上海张江网点;", saved["CLASS_NAME"] + "|" + saved["COME_ENDTIME"] + "|" + saved["REMARK"]);
+        }
+
+        [Fact]
         public void BlackWhiteIP_QueryAddModifyAndDeleteAreSaved()
         {
             var frm = Open<FrmBlackWhiteIPManagement>();
