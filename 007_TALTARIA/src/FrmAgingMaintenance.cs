@@ -668,7 +668,7 @@ namespace TALTARIA
                 {
                      if( ((DataRow) gv_Count.GetFocusedDataRow()) != dr)//不同行检查关键字
                     {
-                        if (dr["REMARK"].ToString().Contains(items))
+                        if (dr["REMARK"].ToString().Split(';').Contains(items))
                         {
                             lst.Add(items);
                             classname = dr["CLASS_NAME"].ToString();

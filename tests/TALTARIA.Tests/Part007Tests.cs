@@ -904,6 +904,25 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void AgingMaintenance_CheckFindsOnlyASiteNamedInAnotherShift()
+        {
+            var frm = Open<FrmAgingMaintenance>();
+            GridView view = F<GridView>(frm, "gv_Count");
+            TestEnv.Ui(() =>
+            {
+                Focus(view, "CLASS_NAME", "早班");
+                frm.Modify();
+                Leave(F<MemoEdit>(frm, "memd_Site"), ";上海浦东网点;上海中心北区;");
+                Focus(view, "CLASS_NAME", "晚班");
+                Click(frm, "simpleButton2_Click");
+                F<MemoEdit>(frm, "memd_Site").Text = ";上海浦东网点;";
+                Click(frm, "simpleButton2_Click");
+                Assert.Equal(new[] { "详细:时效没有设置重复", "详细:时效设置重复,使用网点:上海浦东网点 班次名称:早班" }, TestEnv.Messages);
+                frm.Revocation();
+            });
+        }
+
+        [Fact]
         public void BlackWhiteIP_QueryAddModifyAndDeleteAreSaved()
         {
             var frm = Open<FrmBlackWhiteIPManagement>();
