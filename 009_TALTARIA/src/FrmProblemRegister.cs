@@ -184,6 +184,7 @@ namespace TALTARIA
                     BaseFrm.Istool = false;
                 }
             } catch(Exception ex) {
+                CloseWait();
                 LogHelper.Error("保存出错：", ex);
                 XtraMessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
