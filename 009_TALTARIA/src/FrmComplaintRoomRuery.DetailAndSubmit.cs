@@ -221,13 +221,13 @@ namespace TALTARIA
             {
                 txt_CENTER_CHECK_MAN.Text = BaseInfoCommon.CurrentUser.EMPLOYEE_NAME;
                 txt_CENTER_CHECK_DATE.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                txt_CENTER_SITE_1.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
+                txt_CENTER_CHECK_SITE.Text = BaseInfoCommon.CurrentUser.OWNER_SITE;
             }
             else
             {
                 txt_CENTER_CHECK_MAN.Text = string.Empty;
                 txt_CENTER_CHECK_DATE.Text = string.Empty;
-                txt_CENTER_SITE_1.Text = string.Empty;
+                txt_CENTER_CHECK_SITE.Text = string.Empty;
             }
         }
 
