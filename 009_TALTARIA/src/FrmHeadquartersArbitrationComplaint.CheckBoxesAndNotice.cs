@@ -97,6 +97,7 @@ namespace TALTARIA
             DataSet ds = HttpHelper.TransData(ServerName.CommonWebService, MethodName.saveTAB_EXCEPTION1, TabInfoJson);
             if (Utility.IsTranOK(ds))
             {
+                foreach (string[] n in notices) fs(n[0], n[1], n[2]);
                 // 数据更新成功后作相应操作
                 DevExpress.XtraEditors.XtraMessageBox.Show("提交成功！", "系统提示",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -107,6 +108,22 @@ namespace TALTARIA
 
 
         #region 发送网点消息
+        /// <summary>
+        /// 提交成功后才发送的网点消息
+        /// </summary>
+        private List<string[]> notices = new List<string[]>();
+
+        /// <summary>
+        /// 记下勾选环节的网点消息；该环节已保存为同一结论时不再发送
+        /// </summary>
+        private void Notice(CheckEdit ck, string mg, string content, string contents)
+        {
+            if (Convert.ToString(row[ck.Tag.ToString()]) != "1")
+            {
+                notices.Add(new string[] { mg, content, contents });
+            }
+        }
+
         private void fs(string mg, string content, string contents)
         {
             string strJson = "";

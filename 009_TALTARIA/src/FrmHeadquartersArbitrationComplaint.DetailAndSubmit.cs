@@ -162,6 +162,7 @@ namespace TALTARIA
 				DataSet ds = HttpHelper.TransData(ServerName.REPORT, MethodName.saveTAB_EXCEPTION1, tabInfoJson);
 				if (Utility.IsTranOK(ds))
 				{
+					foreach (string[] n in notices) fs(n[0], n[1], n[2]);
 					XtraMessageBox.Show("提交成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					xtraTabControl1.SelectedTabPage = xtraTabPage2;
 					Serach();
@@ -171,6 +172,7 @@ namespace TALTARIA
 
 		private Dictionary<string, string> GetSubmitData()
 		{
+			notices.Clear();
 			Dictionary<string, string> dic = new Dictionary<string, string>();
 			dic.Add(txtEXCEPTIONID.Tag.ToString(), txtEXCEPTIONID.Text.Trim());
 			dic.Add(txtEXCEPTIONSITE_SIDE.Tag.ToString(), txtEXCEPTIONSITE_SIDE.Text.Trim());
@@ -182,14 +184,14 @@ namespace TALTARIA
 					dic.Add(ckBL_AGREE1.Tag.ToString(), "1");
 					dic.Add(ckBL_NO_AGREE1.Tag.ToString(), "0");
 					noticeTitle = "关于总部初审同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(noticeTitle, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_1.Text);
+					Notice(ckBL_AGREE1, noticeTitle, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_1.Text);
 				}
 				else
 				{
 					dic.Add(ckBL_AGREE1.Tag.ToString(), "0");
 					dic.Add(ckBL_NO_AGREE1.Tag.ToString(), "1");
 					noticeTitle = "关于总部初审驳回仲裁投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(noticeTitle, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_1.Text);
+					Notice(ckBL_NO_AGREE1, noticeTitle, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_1.Text);
 				}
 				dic.Add(txtCENTER_MAN_1.Tag.ToString(), txtCENTER_MAN_1.Text.Trim());
 				dic.Add("CENTER_DATE_1", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -203,14 +205,14 @@ namespace TALTARIA
 					dic.Add(ckBL_AGREE2.Tag.ToString(), "1");
 					dic.Add(ckBL_NO_AGREE2.Tag.ToString(), "0");
 					noticeTitle = "关于总部处理同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(noticeTitle, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
+					Notice(ckBL_AGREE2, noticeTitle, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
 				}
 				else
 				{
 					dic.Add(ckBL_AGREE2.Tag.ToString(), "0");
 					dic.Add(ckBL_NO_AGREE2.Tag.ToString(), "1");
 					noticeTitle = "关于总部未处理同意仲裁投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(noticeTitle, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
+					Notice(ckBL_NO_AGREE2, noticeTitle, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_RESULT_2.Text.Trim());
 				}
 				dic.Add(txtCENTER_MAN_2.Tag.ToString(), txtCENTER_MAN_2.Text.Trim());
 				dic.Add("CENTER_DATE_2", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -224,14 +226,14 @@ namespace TALTARIA
 					dic.Add(ckBL_CHECK.Tag.ToString(), "1");
 					dic.Add(ckBL_NO_CHECK.Tag.ToString(), "0");
 					noticeTitle = "关于总部仲裁处罚成立投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(noticeTitle, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
+					Notice(ckBL_CHECK, noticeTitle, txtEXCEPTIONSITE_SIDE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
 				}
 				else
 				{
 					dic.Add(ckBL_CHECK.Tag.ToString(), "0");
 					dic.Add(ckBL_NO_CHECK.Tag.ToString(), "1");
 					noticeTitle = "关于总部仲裁处罚不成立投诉通知：单号:" + txt_Bill_Code.Text;
-					fs(noticeTitle, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
+					Notice(ckBL_NO_CHECK, noticeTitle, txtEXCEPTIONSITE.Text.Trim(), memoCENTER_CHECK_RESULT.Text);
 				}
 				dic.Add(txtCENTER_CHECK_MAN.Tag.ToString(), txtCENTER_CHECK_MAN.Text.Trim());
 				dic.Add(txtCENTER_CHECK_Date.Tag.ToString(), txtCENTER_CHECK_Date.Text.Trim());
