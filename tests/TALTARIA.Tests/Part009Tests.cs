@@ -921,6 +921,45 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>总部初审's notice to the complained site goes out once, after the save: a save that the server refuses
+        /// sends none, and saving the reviewed complaint again sends no second one.</summary>
+        [Fact]
+        public void HeadquartersArbitration_FirstReviewNoticeIsSentOnceAfterTheSave()
+        {
+            FrmHeadquartersArbitrationComplaint f = TestEnv.Open<FrmHeadquartersArbitrationComplaint>("ZB001");
+            GridView gv = F<GridView>(f, "bandedGridView2");
+            string title = null;
+            Action review = () =>
+            {
+                F<CheckEdit>(f, "ckBILL_CODE").Checked = true;
+                F<MemoEdit>(f, "memoBLL_CODE").Text = "9000000004";
+                f.Serach();
+                gv.FocusedRowHandle = 0;
+                Call(f, "bandedGridView1_RowClick", gv, DoubleClick(0));
+                F<CheckEdit>(f, "ckBL_AGREE1").Checked = true;
+                F<MemoEdit>(f, "memoCENTER_RESULT_1").Text = "同意仲裁";
+                title = "关于总部初审同意仲裁投诉通知：单号:" + F<TextEdit>(f, "txt_Bill_Code").Text;
+                f.Save();
+            };
+            TestEnv.ServerSql("CREATE TRIGGER NO_EXCEPTION_E0090004 BEFORE UPDATE ON TAB_EXCEPTION1 WHEN NEW.EXCEPTIONID = 'E009-0004' BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            try { TestEnv.Ui(review); }
+            finally { TestEnv.ServerSql("DROP TRIGGER IF EXISTS NO_EXCEPTION_E0090004"); }
+            Assert.Equal(0, Rows("TAB_NOTICE", "TITLE", title).Rows.Count);
+            TestEnv.Ui(() =>
+            {
+                review();
+                Assert.Contains("提交成功！", TestEnv.Messages);
+            });
+            Assert.Equal(1, Rows("TAB_NOTICE", "TITLE", title).Rows.Count);
+            TestEnv.Ui(() =>
+            {
+                review();
+                Assert.Contains("提交成功！", TestEnv.Messages);
+            });
+            Assert.Equal(1, Rows("TAB_NOTICE", "TITLE", title).Rows.Count);
+            Assert.Equal("1", Rows("TAB_EXCEPTION1", "EXCEPTIONID", "E009-0004").Rows[0]["BL_AGREE1"].ToString());
+        }
+
         [Fact]
         public void HeadquartersAudit_ToolbarQueryShowsTheComplaintsInTheRangeOrThoseOfTheBills()
         {
@@ -1096,6 +1135,27 @@ namespace TALTARIA.Tests
                 gv.SelectRow(row);
                 Call(f, "simpleButton3_Click", f, EventArgs.Empty);
                 Assert.Contains("总部已仲裁，不允许回复！", TestEnv.Messages);
+            });
+        }
+
+        /// <summary>仲裁's boxes fill and clear the arbitration site; the first review's site stays as it is.</summary>
+        [Fact]
+        public void ComplaintRoomRuery_ArbitrationBoxesFillTheArbitrationSiteOnly()
+        {
+            FrmComplaintRoomRuery f = TestEnv.Open<FrmComplaintRoomRuery>("WD002");
+            GridView gv = F<GridView>(f, "gv_SearchResult");
+            TestEnv.Ui(() =>
+            {
+                Range(f, "2024-03-01 00:00:00", "2024-03-31 23:59:59");
+                f.Serach();
+                gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).First(i => gv.GetDataRow(i)["EXCEPTIONID"].ToString() == "E009-0002");
+                f.ShowDetail();
+                string firstSite = F<TextEdit>(f, "txt_CENTER_SITE_1").Text;
+                F<CheckEdit>(f, "chk_BL_CHECK").Checked = true;
+                Assert.Equal(firstSite + "|上海张江网点", F<TextEdit>(f, "txt_CENTER_SITE_1").Text + "|" + F<TextEdit>(f, "txt_CENTER_CHECK_SITE").Text);
+                F<CheckEdit>(f, "chk_BL_CHECK").Checked = false;
+                Assert.Equal(firstSite + "|", F<TextEdit>(f, "txt_CENTER_SITE_1").Text + "|" + F<TextEdit>(f, "txt_CENTER_CHECK_SITE").Text);
+                Assert.NotEqual("", firstSite);
             });
         }
 
