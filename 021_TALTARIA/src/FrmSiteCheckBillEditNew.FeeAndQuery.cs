@@ -118,7 +118,7 @@ namespace TALTARIA
 
                                 }
                                 //计算 电子子单费用 总部费用
-                                rw["BILL_FEE1"] = (Convert.ToDecimal(rw["BILL_FEE"]) + Convert.ToDecimal(rw["BILL_FEE2"])).ToString() ;
+                                rw["BILL_FEE1"] = ((string.IsNullOrWhiteSpace(rw["BILL_FEE"].ToString()) ? 0 : Convert.ToDecimal(rw["BILL_FEE"])) + Convert.ToDecimal(rw["BILL_FEE2"])).ToString() ;
 
                             }  
                         }

@@ -1510,6 +1510,26 @@ namespace TALTARIA.Tests
             });
         }
 
+        /// <summary>网点对账's fee button with 一级网点收二级网点电子子单费 ticked takes a bill without a bill fee as 0: the
+        /// recalculation ends, its head-office fee is its sub-bill fee alone and the wait form closes.</summary>
+        [Fact]
+        public void SiteCheckBill_FeeButtonTakesAnEmptyBillFeeAsZero()
+        {
+            BaseFrm frm = Open("FrmSiteCheckBillEditNew", "CW001");
+            GridView view = QueryAndFocus(frm, "9021000003");
+            TestEnv.Ui(() =>
+            {
+                DataRow row = RowOf(view, "9021000003");
+                row["BILL_FEE"] = DBNull.Value;
+                Assert.True(F<CheckEdit>(frm, "checkEdit29").Checked);
+                Click(frm, "btn_FEE_Click");
+                Assert.Contains("计算完成！", TestEnv.Messages);
+                Assert.Equal(Convert.ToDecimal(row["BILL_FEE2"]), Convert.ToDecimal(row["BILL_FEE1"]));
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is WaitForm1);
+                frm.Revocation();
+            });
+        }
+
         /// <summary>复审's fee button prices 中心付派件费 with the bill's destination centre and the fees after it with its
         /// own centre again: a price kept for the own centre alone gives the overweight fee of an overweight bill bound
         /// for another centre.</summary>
