@@ -18,9 +18,12 @@ namespace TALTARIA
         /// <param name="e"></param>
         private void btn_Commit_Click(object sender, EventArgs e)
         {
+            DataRow drFocused = null;
+            DataRow[] drCftBalanceDetailUpts = null;
+            bool committed = false;
             try
             {
-                DataRow drFocused = this.gv_Balance.GetFocusedDataRow();
+                drFocused = this.gv_Balance.GetFocusedDataRow();
 
                 #region 判断
 
@@ -50,7 +53,7 @@ namespace TALTARIA
                                 drFocused["CONFIRM_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
                                 drFocused["CONFIRM_DATE"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-                                DataRow[] drCftBalanceDetailUpts = dtCftBalanceDetail.Select(" BATCH_NO='" + drFocused["BATCH_NO"].ToString().Replace("'", "''") + "' and PAY_STATUS='已审核'");
+                                drCftBalanceDetailUpts = dtCftBalanceDetail.Select(" BATCH_NO='" + drFocused["BATCH_NO"].ToString().Replace("'", "''") + "' and PAY_STATUS='已审核'");
                                 if (drCftBalanceDetailUpts != null && drCftBalanceDetailUpts.Length > 0)
                                 {
                                     foreach (DataRow drCftBalanceDetailUpt in drCftBalanceDetailUpts)
@@ -194,6 +197,7 @@ namespace TALTARIA
 
                                 if (Utility.IsTranOK(dsUploadResult))
                                 {
+                                    committed = true;
                                     CloseWait();
                                     DevExpress.XtraEditors.XtraMessageBox.Show("提交成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
@@ -229,7 +233,7 @@ namespace TALTARIA
                                 drFocused["CONFIRM_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
                                 drFocused["CONFIRM_DATE"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-                                DataRow[] drCftBalanceDetailUpts = dtCftBalanceDetail.Select(" BATCH_NO='" + drFocused["BATCH_NO"].ToString().Replace("'", "''") + "' and PAY_STATUS='已审核'");
+                                drCftBalanceDetailUpts = dtCftBalanceDetail.Select(" BATCH_NO='" + drFocused["BATCH_NO"].ToString().Replace("'", "''") + "' and PAY_STATUS='已审核'");
                                 if (drCftBalanceDetailUpts != null && drCftBalanceDetailUpts.Length > 0)
                                 {
                                     foreach (DataRow drCftBalanceDetailUpt in drCftBalanceDetailUpts)
@@ -363,6 +367,7 @@ namespace TALTARIA
 
                                 if (Utility.IsTranOK(dsUploadResult))
                                 {
+                                    committed = true;
                                     CloseWait();
                                     DevExpress.XtraEditors.XtraMessageBox.Show("提交成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
@@ -398,7 +403,7 @@ namespace TALTARIA
                                 drFocused["CONFIRM_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
                                 drFocused["CONFIRM_DATE"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-                                DataRow[] drCftBalanceDetailUpts = dtCftBalanceDetail.Select(" BATCH_NO='" + drFocused["BATCH_NO"].ToString().Replace("'", "''") + "' and PAY_STATUS='已审核'");
+                                drCftBalanceDetailUpts = dtCftBalanceDetail.Select(" BATCH_NO='" + drFocused["BATCH_NO"].ToString().Replace("'", "''") + "' and PAY_STATUS='已审核'");
                                 if (drCftBalanceDetailUpts != null && drCftBalanceDetailUpts.Length > 0)
                                 {
                                     foreach (DataRow drCftBalanceDetailUpt in drCftBalanceDetailUpts)
@@ -544,6 +549,7 @@ namespace TALTARIA
 
                                 if (Utility.IsTranOK(dsUploadResult))
                                 {
+                                    committed = true;
                                     CloseWait();
                                     DevExpress.XtraEditors.XtraMessageBox.Show("提交成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
@@ -578,7 +584,7 @@ namespace TALTARIA
                                 drFocused["CONFIRM_SITE"] = BaseInfoCommon.CurrentUser.OWNER_SITE;
                                 drFocused["CONFIRM_DATE"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-                                DataRow[] drCftBalanceDetailUpts = dtCftBalanceDetail.Select(" BATCH_NO='" + drFocused["BATCH_NO"].ToString().Replace("'", "''") + "' and PAY_STATUS='已审核'");
+                                drCftBalanceDetailUpts = dtCftBalanceDetail.Select(" BATCH_NO='" + drFocused["BATCH_NO"].ToString().Replace("'", "''") + "' and PAY_STATUS='已审核'");
                                 if (drCftBalanceDetailUpts != null && drCftBalanceDetailUpts.Length > 0)
                                 {
                                     foreach (DataRow drCftBalanceDetailUpt in drCftBalanceDetailUpts)
@@ -678,6 +684,7 @@ namespace TALTARIA
 
                                 if (Utility.IsTranOK(dsUploadResult))
                                 {
+                                    committed = true;
                                     CloseWait();
                                     DevExpress.XtraEditors.XtraMessageBox.Show("提交成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
@@ -719,6 +726,21 @@ namespace TALTARIA
                 CloseWait();
                 LogHelper.Error("批量付款（到银行卡）审核页面废弃报错：" + ex.ToString());
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, ShowMessage.SystemTips, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                //未提交成功：汇总和明细仍为已审核，可以再次提交
+                if (!committed && drFocused != null && drFocused["PAY_STATUS"].ToString().Equals("提交中"))
+                {
+                    drFocused["PAY_STATUS"] = "已审核";
+                    if (drCftBalanceDetailUpts != null)
+                    {
+                        foreach (DataRow drCftBalanceDetailUpt in drCftBalanceDetailUpts)
+                        {
+                            drCftBalanceDetailUpt["PAY_STATUS"] = "已审核";
+                        }
+                    }
+                }
             }
         }
     }

@@ -499,22 +499,40 @@ namespace TALTARIA.Tests
             Assert.All(TestEnv.Ui(() => ServerRows("TAB_CFT_BALANCE_DETAIL", "BATCH_NO", "2401020000001")), r => Assert.Equal("已审核", r["PAY_STATUS"].ToString()));
         }
 
+        /// <summary>发放 asks for the password and stores the payment request; one that the server refuses leaves the batch
+        /// and its details audited, so that it can be sent again.</summary>
         [Fact]
         public void BatchPayAudit_CommitAsksForThePasswordAndStoresThePaymentRequest()
         {
             FrmBatchPayToBankCardAudit frm = TestEnv.Open<FrmBatchPayToBankCardAudit>("CW001");
             GridView view = Field<GridView>(frm, "gv_Balance");
-            TestEnv.Ui(() =>
+            Action commit = () =>
             {
-                January2024(frm);
-                frm.Serach();
-                view.FocusedRowHandle = RowOf(view, "BATCH_NO", "2401020000002");
                 OnNext<FrmVerificationPwd>(dlg =>
                 {
                     Field<TextEdit>(dlg, "txt_PWD").Text = "pay123";
                     Click(dlg, "btn_OK_Click");
                 });
                 Click(frm, "btn_Commit_Click");
+            };
+            TestEnv.ServerSql("CREATE TRIGGER NO_COMMIT_2401020000002 BEFORE UPDATE ON TAB_CFT_BALANCE WHEN NEW.BATCH_NO = '2401020000002' AND NEW.PAY_STATUS = '提交中' BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            try
+            {
+                TestEnv.Ui(() =>
+                {
+                    January2024(frm);
+                    frm.Serach();
+                    view.FocusedRowHandle = RowOf(view, "BATCH_NO", "2401020000002");
+                    commit();
+                    Assert.Contains("提交失败！", TestEnv.Messages);
+                    Assert.Equal("已审核", view.GetFocusedDataRow()["PAY_STATUS"].ToString());
+                    Assert.Equal("已审核", Field<GridView>(frm, "gv_BalanceDetail").GetDataRow(0)["PAY_STATUS"].ToString());
+                });
+            }
+            finally { TestEnv.ServerSql("DROP TRIGGER IF EXISTS NO_COMMIT_2401020000002"); }
+            TestEnv.Ui(() =>
+            {
+                commit();
                 Assert.Contains("提交成功！", TestEnv.Messages);
             });
             Assert.Equal("提交中", TestEnv.Ui(() => ServerRows("TAB_CFT_BALANCE", "BATCH_NO", "2401020000002").Single()["PAY_STATUS"].ToString()));
